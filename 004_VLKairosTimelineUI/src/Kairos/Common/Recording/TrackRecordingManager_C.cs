@@ -1,0 +1,185 @@
+using System;
+using ImGuiNET;
+using Kairos;
+using Kairos.Common.Recording;
+using Kairos.Runtime;
+using Kairos.Track;
+using Stride.Core.Mathematics;
+using VL.Core;
+using VL.Lib.Collections;
+using VL.Lib.Mathematics;
+using VL.Lib.Primitive;
+using VL.Lib.Reactive;
+
+namespace Kairos.Common.Recording;
+
+public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel>
+    : PatchedObject<TrackRecordingManager_C<TTrackUIModel, TTrackModel>>, IDisposable
+    where TTrackUIModel : class, ITrackUIModel_I
+    where TTrackModel: ITrackModel_I
+{
+    /// <summary>
+    /// Shared settings for the recording panel. Every field is static and mutable, so one
+    /// assignment changes all instances of every closed generic form that share these type
+    /// arguments. Sizes and paddings are small fractions rather than pixels.
+    /// </summary>
+    public static Color4 PanelBackgroundColor = new Color4(0.20000012f, 0.20000012f, 0.20000012f, 1f);
+    public static string PanelBackgroundLabel = "Panel Background";
+    public static Color4 PanelFrameColor = new Color4(0.15000018f, 0.15000018f, 0.15000018f, 1f);
+    public static Color4 PanelTextColor = new Color4(0.6900003f, 0.6900003f, 0.6900003f, 0.99f);
+    public static Vector2 PanelTextAlign = new Vector2(0.5f, 0.5f);
+    public static float PanelRounding = 0f;
+    public static Vector2 PanelPadding = new Vector2(0.04f, 0.01f);
+    public static Color4 PanelButtonColor = new Color4(0.20000021f, 0.20000021f, 0.20000021f, 1f);
+    public static Color4 PanelButtonHoveredColor = new Color4(0.2500002f, 0.2500002f, 0.2500002f, 1f);
+    public static Color4 PanelButtonActiveColor = new Color4(0.30000046f, 0.30000046f, 0.30000046f, 1f);
+    public static float PanelBorderSize = 0.01f;
+
+    public static Color4 HeaderBackgroundColor = new Color4(0.20000012f, 0.20000012f, 0.20000012f, 1f);
+    public static Color4 HeaderFrameColor = new Color4(0.15000018f, 0.15000018f, 0.15000018f, 1f);
+    public static Color4 HeaderTextColor = new Color4(0.86000013f, 0.86000013f, 0.86000013f, 0.99f);
+    public static Vector2 HeaderTextAlign = new Vector2(0.5f, 0.5f);
+
+    public static Spread<string> NewItemTypeLabels = new[] { "Constant Value", "Live Value", "Layer" }.ToSpread();
+
+    public static Color4 ComboBackgroundColor = new Color4(0.20000012f, 0.20000012f, 0.20000012f, 1f);
+    public static Color4 ComboFrameColor = new Color4(0.15000018f, 0.15000018f, 0.15000018f, 1f);
+    public static Color4 ComboTextColor = new Color4(0.6900003f, 0.6900003f, 0.6900003f, 0.99f);
+    public static Vector2 ComboTextAlign = new Vector2(0.5f, 0.5f);
+    public static float ComboRounding = 0f;
+    /// <summary>
+    /// Negative zero is equal to zero, so this padding behaves as no padding.
+    /// </summary>
+    public static Vector2 ComboPadding = new Vector2(-0f, -0f);
+    public static Color4 ComboButtonColor = new Color4(0.20000021f, 0.20000021f, 0.20000021f, 1f);
+    public static Color4 ComboButtonHoveredColor = new Color4(0.2500002f, 0.2500002f, 0.2500002f, 1f);
+    public static Color4 ComboButtonActiveColor = new Color4(0.30000046f, 0.30000046f, 0.30000046f, 1f);
+    public static float ComboBorderSize = 0.01f;
+
+    public static string RecEnabledLabel = "Rec Enabled";
+    public static string RecSourceLabel = "Rec Source";
+    public static string RecNewItemTypeLabel = "Rec New Item Type";
+    /// <summary>
+    /// The recording combo offers only the first two labels of NewItemTypeLabels, so its indices
+    /// line up with the first two entries of NewItemTypes. Layer cannot be picked as a recorded
+    /// item type.
+    /// </summary>
+    public static Spread<string> RecNewItemTypeLabels = new[] { "Constant Value", "Live Value" }.ToSpread();
+
+    public static float SettingsLabelWidth = 0.08f;
+    public static Vector2 SettingsPadding = new Vector2(0.04f, 0.01f);
+    public static Color4 SettingsButtonColor = new Color4(0.20000021f, 0.20000021f, 0.20000021f, 1f);
+    public static Color4 SettingsButtonHoveredColor = new Color4(0.2500002f, 0.2500002f, 0.2500002f, 1f);
+    public static Color4 SettingsButtonActiveColor = new Color4(0.30000046f, 0.30000046f, 0.30000046f, 1f);
+    public static float SettingsBorderSize = 0.01f;
+
+    public static bool WindowOpen = true;
+    /// <summary>
+    /// The window flags are kept as separate values so they can be combined bitwise. NoDecoration
+    /// already includes NoTitleBar, NoResize and NoCollapse in ImGui, so combining them repeats the
+    /// same bits without changing anything.
+    /// </summary>
+    public static ImGuiWindowFlags WindowFlagNoTitleBar = ImGuiWindowFlags.NoTitleBar;
+    public static ImGuiWindowFlags WindowFlagNoDecoration = ImGuiWindowFlags.NoDecoration;
+    public static ImGuiWindowFlags WindowFlagNoResize = ImGuiWindowFlags.NoResize;
+    public static ImGuiWindowFlags WindowFlagNoCollapse = ImGuiWindowFlags.NoCollapse;
+    public static ImGuiWindowFlags WindowFlagNoMove = ImGuiWindowFlags.NoMove;
+    public static ImGuiWindowFlags WindowFlagNoBackground = ImGuiWindowFlags.NoBackground;
+    public static ImGuiWindowFlags WindowFlagNoScrollWithMouse = ImGuiWindowFlags.NoScrollWithMouse;
+    public static float WindowRounding = 0f;
+    public static Vector2 WindowPadding = new Vector2(0.03f, 0.03f);
+    public static ImGuiWindowFlags WindowFlagNoFocusOnAppearing = ImGuiWindowFlags.NoFocusOnAppearing;
+    public static ImGuiWindowFlags WindowFlagNoDocking = ImGuiWindowFlags.NoDocking;
+    public static RectangleAnchor WindowAnchor = global::_CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+    /// <summary>
+    /// A default channel is created once for the type and is shared by every panel using these type
+    /// arguments. Its collapsed state is therefore common to all of them unless a caller supplies
+    /// its own channel.
+    /// </summary>
+    public static IChannel<bool> WindowCollapsed = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
+    /// <summary>
+    /// Shared the same way as WindowCollapsed. Bounds written by one panel are seen by every other
+    /// panel using this channel.
+    /// </summary>
+    public static IChannel<RectangleF> WindowBounds = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<RectangleF>();
+    public static ProcessLifespan WindowLifespan = ProcessLifespan.Long;
+
+    public static Color4 RecButtonTextColor = new Color4(1f, 1f, 1f, 1f);
+    public static Vector2 RecButtonSize = new Vector2(0.15f, 0.15f);
+    public static Vector2 RecButtonPadding = new Vector2(-0f, -0f);
+    public static string RecButtonLabel = "R";
+    /// <summary>
+    /// Single-entry list for when there is no recording source, so the source combo still has one
+    /// item to show and select.
+    /// </summary>
+    public static Spread<string> NoSourceLabels = new[] { "None" }.ToSpread();
+    public static Color4 ToggleOffColor = new Color4(0.1f, 0.1f, 0.1f, 1f);
+    /// <summary>
+    /// An empty optional leaves the rounding at the inherited style, while a filled one such as
+    /// ToggleBorderSize overrides it.
+    /// </summary>
+    public static Optional<float> ToggleRounding = default(Optional<float>);
+    public static Optional<float> ToggleBorderSize = new Optional<float>(0.01f);
+
+    public static string GlobalChannelLabel = "Global Channel";
+    public static string NewItemTypeLabel = "New Item Type";
+    public static float SmallColumnWidth = 0.04f;
+    public static float MediumColumnWidth = 0.12f;
+    public static float WideColumnWidth = 0.2f;
+    /// <summary>
+    /// HeightLargest lets the dropdown grow as tall as ImGui allows, so long channel lists need
+    /// less scrolling.
+    /// </summary>
+    public static ImGuiComboFlags ChannelComboFlags = ImGuiComboFlags.HeightLargest;
+    public static Vector2 SpacerSize = new Vector2(0f, 0.03f);
+    public static ImGuiComboFlags ItemTypeComboFlags = ImGuiComboFlags.HeightLargest;
+
+    public static string LiveButtonLabel = "L";
+    public static Color4 ToggleButtonOffColor = new Color4(0.1f, 0.1f, 0.1f, 1f);
+    /// <summary>
+    /// The on colour must differ from ToggleButtonOffColor, or the L and T toggles give no visible
+    /// state.
+    /// </summary>
+    public static Color4 ToggleButtonOnColor = new Color4(0.18880007f, 0.5899998f, 0.5899997f, 1f);
+    public static Color4 ToggleButtonTextColor = new Color4(1f, 1f, 1f, 1f);
+    public static string TypeButtonLabel = "T";
+    public static Optional<Vector2> ToggleButtonPadding = default(Optional<Vector2>);
+    public static Optional<float> ToggleButtonRounding = default(Optional<float>);
+    public static Optional<float> ToggleButtonBorderSize = new Optional<float>(0.01f);
+
+    public static float ChildHeight = 0.18f;
+    public static ImGuiWindowFlags ChildFlagNoScrollbar = ImGuiWindowFlags.NoScrollbar;
+    public static ImGuiWindowFlags ChildFlagNoScrollWithMouse = ImGuiWindowFlags.NoScrollWithMouse;
+    public static ImGuiWindowFlags ChildExtraFlags = ImGuiWindowFlags.None;
+    public static ImGuiChildFlags ChildFlags = ImGuiChildFlags.None;
+
+    public static string CompositionSamplerName = "CompositionSampler";
+    /// <summary>
+    /// Kept in the same order as NewItemTypeLabels, so index i of the label list names
+    /// NewItemTypes[i]. Reordering or adding an entry in one list without the other makes the combo
+    /// show one type and create another.
+    /// </summary>
+    public static Spread<TrackItemType> NewItemTypes = new[] { TrackItemType.ConstantValue, TrackItemType.LiveValue, TrackItemType.Layer }.ToSpread();
+    /// <summary>
+    /// Must be one of the NewItemTypes entries, or the item type combo has no index to select at
+    /// start.
+    /// </summary>
+    public static TrackItemType DefaultNewItemType = TrackItemType.ConstantValue;
+    public static global::_VL_Skia_.Graphics.Skia.SkiaPaint_R DefaultPaint = global::_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+
+    /// <summary>
+    /// All of these style overrides are empty, so the window keeps the surrounding ImGui style for
+    /// these colours and sizes.
+    /// </summary>
+    public static Optional<Color4> WindowBackground = default(Optional<Color4>);
+    public static Optional<Color4> MenuBarBackground = default(Optional<Color4>);
+    public static Optional<Color4> TitleBackground = default(Optional<Color4>);
+    public static Optional<Color4> TitleBackgroundActive = default(Optional<Color4>);
+    public static Optional<Color4> TitleBackgroundCollapsed = default(Optional<Color4>);
+    public static Optional<Color4> ResizeGripColor = default(Optional<Color4>);
+    public static Optional<Color4> ResizeGripHovered = default(Optional<Color4>);
+    public static Optional<Color4> ResizeGripActive = default(Optional<Color4>);
+    public static Optional<Vector2> WindowMinSize = default(Optional<Vector2>);
+    public static Optional<Vector2> TitleAlign = default(Optional<Vector2>);
+    public static Optional<float> WindowStyleRounding = default(Optional<float>);
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Reactive.Linq;
+using Microsoft.Extensions.Logging;
+using VL.Lang;
+using VL.Lib.Mathematics;
+
+#pragma warning disable 105
+
+namespace VL.Kairos.Common
+{
+    /// <summary>
+    /// Main menu contract; implementers are disposable, so whoever creates the menu must dispose
+    /// it.
+    /// </summary>
+    public interface IMainMenu
+    : System.IDisposable
+    {
+         /// <summary>
+         /// Takes the ImGui context and passes it on as output so drawing steps stay in order.
+         /// </summary>
+         IMainMenu Update(VL.ImGui.Context Context_In, out VL.ImGui.Context Context_Out);
+     }
+}

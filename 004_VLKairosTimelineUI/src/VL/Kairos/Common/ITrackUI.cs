@@ -1,0 +1,19 @@
+using System;
+using System.Reactive.Linq;
+using Microsoft.Extensions.Logging;
+using VL.Lang;
+using VL.Lib.Mathematics;
+
+#pragma warning disable 105
+
+namespace VL.Kairos.Common
+{
+    public interface ITrackUI
+    {
+         /// <summary>
+         /// Gives the track the composition-wide recording flag so it can combine it with its own
+         /// setting.
+         /// </summary>
+         ITrackUI Recording(System.Boolean Composition_Recording_Enabled_In);
+     }
+}

@@ -1,0 +1,17 @@
+using System.Reactive.Linq;
+using Microsoft.Extensions.Logging;
+using VL.Lang;
+using VL.Lib.Mathematics;
+
+#pragma warning disable 105
+
+namespace VL.Kairos.Common.Recording
+{
+    public interface IRecordingMasterManagerUngeneric
+    {
+         /// <summary>
+         /// Returns two colours: one for the background and one for the active recording state.
+         /// </summary>
+         IRecordingMasterManagerUngeneric GetColor(out Stride.Core.Mathematics.Color4 Background_Color_Out, out Stride.Core.Mathematics.Color4 Active_Color_Out);
+     }
+}

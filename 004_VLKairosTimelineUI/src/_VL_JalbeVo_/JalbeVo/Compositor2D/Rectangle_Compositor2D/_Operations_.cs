@@ -1,0 +1,54 @@
+using System;
+using System.Text.Json.Serialization;
+using System.Runtime.CompilerServices;
+
+using VL.Lib.Basics.Primitive;
+using VL.Lib.Basics.Runtime;
+using VL.Lib.Basics.Numerics;
+using VL.Lib.Basics.Collections;
+using VL.Lib.Basics.Text;
+using VL.Lib.Basics.Imaging;
+using VL.Lib.Basics.Resources;
+
+using VL.AppServices.Compilation;
+using VL.Core.CompilerServices;
+using VL.Core;
+using VL.AppServices;
+using _CoreLibBasics_.Primitive.Object;
+using _CoreLibBasics_.Primitive;
+using _CoreLibBasics_;
+using _CoreLibBasics_._2D.Vector2;
+using _CoreLibBasics_._3D.Matrix;
+using VL.Core.BuildConfiguration;
+
+using VL.Lib.Collections;
+using VL.Lib.Mathematics;
+using VL.Lib.IO;
+using VL.Lib.Basics.Directories;
+using VL.Core.Diagnostics;
+using VL.Lib.Basics.Video;
+
+using _VL_JalbeVo_.JalbeVo.Compositor2D;
+
+using _VL_JalbeVo_.JalbeVo.Compositor2D.Rectangle_Compositor2D;
+namespace _VL_JalbeVo_.JalbeVo.Compositor2D.Rectangle_Compositor2D {
+public static class _Operations_
+{
+[VL.Core.CompilerServices.CreateDefault]
+#if !NO_RECORD_TYPES
+[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)4)]
+#endif
+[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "RKscaZ4tlNZMI0hg93OJjW", Name = "CreateDefault")]
+[VL.Core.CompilerServices.ShowCategory(false)]
+public static 
+Rectangle_Compositor2D_R<T> CreateDefault<T>()
+{
+Rectangle_Compositor2D_R<T> 
+v;
+_CoreLibBasics_.Primitive.Object._Operations_.NULL<Rectangle_Compositor2D_R<T>>(out v);
+return v;
+}
+
+}
+#nullable restore
+}

@@ -1,0 +1,30 @@
+using VL.Core;
+using VL.Core.CompilerServices;
+using VL.AppServices.CompilerServices;
+using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip;
+
+namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.LiveValueClipUIModel
+{
+    public static class _Operations_
+    {
+            #region PinGroupOperations
+        
+            #endregion PinGroupOperations
+
+            #region Operations
+            
+                [Element(PersistentId = "V7EQmLnzbYOPeWmpVCZUgk", DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", Name = "CreateClipUIModel")]
+                [ShowCategory(false)]
+                [Smell(SymbolSmell.Materialize)]
+                public static void CreateClipUIModel(LiveValueClipModel_Launcher1D_R Model_In, out IClipUIModel_I Output_Out)
+                {
+                    var runtimeContext = NodeContext.CurrentRoot;
+                    var launcher1DUILiveValueClipUIModelR = LiveValueClipUIModel_R.Create(runtimeContext.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "Lqrds239VmiB51BKn1zTRe"));
+                    
+                    Output_Out = launcher1DUILiveValueClipUIModelR;
+                    return;
+                }
+            
+        #endregion Operations
+    }
+}

@@ -1,0 +1,690 @@
+using System.Collections.Generic;
+using System.Collections.Immutable;
+using Stride.Core.Mathematics;
+using VL.Lib.Collections;
+using IControllerUI = _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUI_Launcher1D_I;
+using IControllerUIModel = _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUIModel_Launcher1D_I;
+using CompositionClipUI = _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.CompositionClipUI_C;
+using CompositionClipUIModel = _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.CompositionClipUIModel_R;
+using CompositionTrackSlotUI = _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.CompositionTrackSlotUI_C;
+using SceneUIModel = _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.SceneUI.SceneUIModel_R;
+using DrawContext = _VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C;
+using KairosUITheme = _VL_Kairos_Common_.Kairos.Common.Skia.KairosUITheme_C;
+using KairosUIThemeOps = _VL_Kairos_Common_.Kairos.Common.Skia.KairosUITheme._Operations_;
+using LauncherKairosCamera = _VL_Kairos_Common_.Kairos.Common.LauncherKairosCamera_C;
+using KairosCamera2D = _VL_Kairos_Common_.Kairos.Common.KairosCamera2D_C;
+using KairosCameraOps = _VL_Kairos_Common_.Kairos.Common.IKairosCamera._Operations_;
+using LauncherRuntime = _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Launcher1D_C;
+using LauncherRuntimeModel = _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Launcher1DModel_R;
+using CompositionClipModel = _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Controller.CompositionClipModel_Launcher1D_R;
+using ClipSettings = _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.Settings_Launcher1D_R;
+using ICompositionModel = _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I;
+using IInteractiveObject = _VL_Touchy_.Touchy.Object.IInteractiveObject_I;
+using Canvas = _VL_Touchy_.Touchy.Object.Canvas_C;
+using IObjectFeature = _VL_Touchy_.Touchy.Feature.IObjectFeature_I;
+using EditableObjectFeature = _VL_Touchy_.Touchy.Feature.EditableObjectFeature_C;
+using IObjectBehavior = _VL_Touchy_.Touchy.Behavior.IObjectBehavior_I;
+using SelectableBehavior = _VL_Touchy_.Touchy.Behavior.SelectableBehavior_C;
+using SelectionEmitterBehavior = _VL_Touchy_.Touchy.Behavior.SelectionEmitterBehavior_C;
+using SkiaPaint = _VL_Skia_.Graphics.Skia.SkiaPaint_R;
+using RectangleBounds = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C;
+using ClipRect = _VL_Skia_.Graphics.Skia.Layers.ClipRect_GlOIyEaUbHsMosVV0w15Lj;
+using LayerGroup = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy;
+using FillPaint = _VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC;
+using RectangleOps = _CoreLibBasics_._2D.Rectangle._Operations_;
+using RectangleAnchorOps = _CoreLibBasics_._2D.RectangleAnchor._Operations_;
+using Vector2Ops = _CoreLibBasics_._2D.Vector2._Operations_;
+using TransformOps = _CoreLibBasics_._2D.Transform._Operations_;
+using MatrixOps = _CoreLibBasics_._3D.Matrix._Operations_;
+using Float32Ops = _CoreLibBasics_.Primitive.Float32._Operations_;
+using BooleanOps = _CoreLibBasics_.Primitive.Boolean._Operations_;
+using ObjectOps = _CoreLibBasics_.Primitive.Object._Operations_;
+using ConsoleOps = _CoreLibBasics_.System.Console._Operations_;
+using SpreadOps = _VL_Collections_.Collections.Spread._Operations_;
+using ChannelOps = _VL_Reactive_.Reactive.Channel._Operations_;
+using ControllersCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUIModel_Launcher1D_I>, System.Collections.Immutable.ImmutableDictionary<string, int>>, System.ValueTuple>;
+using SlotsCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<int, VL.Lib.Collections.Spread<_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.SceneUI.SceneUIModel_R>>, System.ValueTuple<VL.Lib.Collections.Spread<_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUI_Launcher1D_I>>>;
+
+namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
+{
+    /// <summary>
+    /// Panel that stacks one slot per routed scene, draws them over a themed background clipped to
+    /// its bounds, and exposes a selectable, editable canvas.
+    /// </summary>
+    [System.Serializable]
+    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517277u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "Gk3z7vNTyozQWE1xVcov1U", Name = "CompositionTrackBodyUI")]
+    [VL.Core.CompilerServices.NameAttribute("CompositionTrackBodyUI")]
+    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
+    public sealed class CompositionTrackBodyUI_C : VL.Core.PatchedObject<CompositionTrackBodyUI_C>, System.IDisposable
+    {
+        private const string PatchDocumentId = "NFgpLJ5sA5wLLiT0CPNcMc";
+        private const string PatchPersistentId = "Gk3z7vNTyozQWE1xVcov1U";
+
+        [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+        [System.ThreadStatic]
+        public static CompositionTrackBodyUI_C __instanceBeingConstructed__;
+
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518075u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "I90c1ZkvBJmLyPfN60xsmp", Name = "__slot_I90c1ZkvBJmLyPfN60xsmp", IsAutoGenerated = true)]
+        public float __slot_I90c1ZkvBJmLyPfN60xsmp;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518128u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "ArfKySOutcgLYuaFcxVuqJ", Name = "__slot_ArfKySOutcgLYuaFcxVuqJ", IsAutoGenerated = true)]
+        public float __slot_ArfKySOutcgLYuaFcxVuqJ;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518312u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "TagHPCiUthTPHmAlv0cjHk", Name = "__slot_TagHPCiUthTPHmAlv0cjHk", IsAutoGenerated = true)]
+        public SkiaPaint __slot_TagHPCiUthTPHmAlv0cjHk;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517465u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "AFeFPjspu2eLkn8nba9nIB", Name = "Launcher UI")]
+        public Launcher1DUI_C Launcher_UI;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517469u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "NA6JZa0hUA8NK1JRBaqaed", Name = "Slots")]
+        public Spread<IControllerUI> Slots;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518006u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "EQ1mbsAKVIOQck4JK9kQp4", Name = "DrawContext", IsManaged = true, IsAutoGenerated = true)]
+        public DrawContext __p_EQ1mbsAKVIOQck4JK9kQp4;
+        [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+        public Spread<IInteractiveObject> __cp_FLtP3E2QjAdLUrIIxnWYbX;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517318u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "PSndw59quG2OrNOb1shGdm", Name = "Canvas", IsManaged = true, IsAutoGenerated = true)]
+        public Canvas __p_PSndw59quG2OrNOb1shGdm;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517418u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "RERQQK7qunAMHC37vnHxqk", Name = "EditableObjectFeature", IsManaged = true, IsAutoGenerated = true)]
+        public EditableObjectFeature __p_RERQQK7qunAMHC37vnHxqk;
+        [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+        public Spread<IObjectFeature> __pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518195u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "FOsJLOjfipaNpgbHzIoEyQ", Name = "SelectableBehavior", IsManaged = true, IsAutoGenerated = true)]
+        public SelectableBehavior __p_FOsJLOjfipaNpgbHzIoEyQ;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518168u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "O9NouNwTizXMWo42tS5ZFm", Name = "SelectionEmitterBehavior", IsManaged = true, IsAutoGenerated = true)]
+        public SelectionEmitterBehavior __p_O9NouNwTizXMWo42tS5ZFm;
+        [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+        public Spread<IObjectBehavior> __pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518352u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "Bbbce3LdXnOL0wENzlFofm", Name = "Rectangle (Bounds)", IsManaged = true, IsAutoGenerated = true)]
+        public RectangleBounds __p_Bbbce3LdXnOL0wENzlFofm;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517285u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "QsZQajrHu9wM2FffwmlxnD", Name = "Group", IsManaged = true, IsAutoGenerated = true)]
+        public LayerGroup __p_QsZQajrHu9wM2FffwmlxnD;
+        [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+        public Spread<VL.Skia.ILayer> __pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517391u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "UsYwB8tm2MhQB2eHTkDfTp", Name = "ClipRect", IsManaged = true, IsAutoGenerated = true)]
+        public ClipRect __p_UsYwB8tm2MhQB2eHTkDfTp;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517669u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "DdMqV3dxdEtP3yVwOWNjrw", Name = "Cache", IsManaged = true, IsAutoGenerated = true)]
+        public ControllersCache __cache_DdMqV3dxdEtP3yVwOWNjrw;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517577u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "OHtoCdfQPsSNiYyCwuC7Qf", Name = "Cache", IsManaged = true, IsAutoGenerated = true)]
+        public SlotsCache __cache_OHtoCdfQPsSNiYyCwuC7Qf;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518269u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "Jshd4uKcm6jQZunh394aFf", Name = "Fill", IsManaged = true, IsAutoGenerated = true)]
+        public FillPaint __p_Jshd4uKcm6jQZunh394aFf;
+
+        [VL.Core.CompilerServices.CreateNewAttribute]
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "B97WjWEN1O9O79zxg8eQjv", Name = "Create")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
+        public static CompositionTrackBodyUI_C Create(VL.Core.NodeContext Node_Context, Launcher1DUI_C Launcher_UI_In)
+        {
+            Node_Context = Node_Context.WithDefinitionId(PatchDocumentId, PatchPersistentId).WithIsImmutable(false);
+            var instance = new CompositionTrackBodyUI_C(Node_Context, VL.Core.PatchedObject.NewIdentity());
+            return instance.__Create__(Node_Context, Launcher_UI_In);
+        }
+
+        [VL.Core.CompilerServices.CreateDefaultAttribute]
+        [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)24)]
+        public static CompositionTrackBodyUI_C CreateDefault()
+        {
+            // Asking for a default instance while one is already being built on this thread is
+            // reported as recursion instead of looping.
+            if (__instanceBeingConstructed__ != null)
+                return VL.AppServices.CompilationHelper.ReportRecursive<CompositionTrackBodyUI_C>(__instanceBeingConstructed__);
+            try
+            {
+                var context = VL.Core.NodeContext.CurrentRoot.WithDefinitionId(PatchDocumentId, PatchPersistentId).WithIsImmutable(false);
+                __instanceBeingConstructed__ = new CompositionTrackBodyUI_C(context, VL.Core.PatchedObject.NewIdentity());
+                return __instanceBeingConstructed__.__CreateDefault__();
+            }
+            finally
+            {
+                // The marker is cleared even when construction throws, so later CreateDefault
+                // calls on this thread still work.
+                __instanceBeingConstructed__ = null;
+            }
+        }
+
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "LRnahH3onM3M1mbg4PZYLf", Name = "Update")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
+        public CompositionTrackBodyUI_C Update(RectangleF Bounds_In, LauncherKairosCamera Camera_In, out VL.Skia.ILayer Output_Out, out Canvas Interactive_Object_Out)
+        {
+            VL.Core.NodeContext context = base.__GetContext__();
+            Spread<IControllerUI> slots = Slots;
+            Launcher1DUI_C launcherUI = Launcher_UI;
+            float slotStride = __slot_ArfKySOutcgLYuaFcxVuqJ;
+            float slotHeight = __slot_I90c1ZkvBJmLyPfN60xsmp;
+            SkiaPaint backgroundPaint = __slot_TagHPCiUthTPHmAlv0cjHk;
+            bool isSelectionObservable = IsSelectionObservableKey;
+            string selectionCategory = SelectionCategoryKey;
+
+            // The draw context is cleared before the slots draw into it, otherwise last frame's
+            // drawing would be repeated.
+            DrawContext drawContext = __p_EQ1mbsAKVIOQck4JK9kQp4.Clear();
+            launcherUI.GetCamera(out LauncherKairosCamera launcherCamera);
+            RectangleOps.Width(Bounds_In, out float width);
+            RectangleOps.TopLeft(Bounds_In, out Vector2 topLeft);
+            KairosCameraOps.GetCenterWidth(Camera_In, out KairosCamera2D _, out float _, out float _, out Vector2 cameraCenter, out float _, out float _);
+            Vector2Ops.Vector_Split(cameraCenter, out float _, out float centerY);
+
+            // Lay out one slot per scene, stacked vertically and following the camera
+            var interactiveObjectsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IInteractiveObject>(__cp_FLtP3E2QjAdLUrIIxnWYbX, 16);
+            Spread<IInteractiveObject> interactiveObjects;
+            try
+            {
+                System.ReadOnlySpan<IControllerUI> slotSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<IControllerUI>(slots);
+                for (int i = 0; i < slotSpan.Length; i++)
+                {
+                    IControllerUI slot = slotSpan[i];
+                    // Each slot sits one stride lower than the one before, offset by the camera
+                    // centre Y. With height 40 and margin 4 the stride is 44, so slot 2 starts at
+                    // topLeft.Y + 88 + centerY.
+                    Float32Ops.OperatorMultiply(i, slotStride, out float offset);
+                    Float32Ops.OperatorPlus(offset, centerY, out float y);
+                    Vector2Ops.Vector_Join(0f, y, out Vector2 delta);
+                    Vector2Ops.OperatorPlus(topLeft, delta, out Vector2 position);
+                    Vector2Ops.Vector_Join(width, slotHeight, out Vector2 size);
+                    // Width spans the whole panel and height is the theme's scene height; the
+                    // margin lives only in the stride, giving the gap between slots.
+                    RectangleOps.Rectangle_Join(position, size, SlotAnchor, out RectangleF slotBounds);
+                    // Each slot is hit-tested, laid out with the launcher's camera (not Camera_In)
+                    // and drawn into the shared draw context in that order, so layout sees this
+                    // frame's interaction.
+                    slot.Interact(out bool _, out IInteractiveObject interactiveObject).Layout(launcherCamera, slotBounds, out bool _).Draw(drawContext);
+                    interactiveObjectsBuilder.Add(interactiveObject);
+                }
+            }
+            finally
+            {
+                interactiveObjects = interactiveObjectsBuilder.Commit();
+                __cp_FLtP3E2QjAdLUrIIxnWYbX = interactiveObjects;
+            }
+
+            drawContext.Draw(launcherCamera, Bounds_In, out VL.Skia.ILayer tracksLayer);
+            RectangleOps.Split(Bounds_In, BoundsAnchor, out Vector2 boundsPosition, out Vector2 boundsSize);
+
+            Canvas canvas = __p_PSndw59quG2OrNOb1shGdm;
+            canvas = canvas.Update(boundsPosition, boundsSize);
+            __p_PSndw59quG2OrNOb1shGdm = canvas;
+            // Children are set after Update so the canvas holds this frame's slot objects, in the
+            // same order as Slots.
+            canvas = canvas.SetChildren(interactiveObjects);
+            __p_PSndw59quG2OrNOb1shGdm = canvas;
+
+            launcherUI.GetLauncher(out LauncherRuntime launcher);
+            launcher.GetModelStream_(out VL.Lib.Reactive.IChannel<ICompositionModel> modelStream);
+            EditableObjectFeature editableFeature = __p_RERQQK7qunAMHC37vnHxqk.Update(modelStream);
+            __p_RERQQK7qunAMHC37vnHxqk = editableFeature;
+
+            var featuresBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IObjectFeature>(__pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD, 1);
+            featuresBuilder.Add(editableFeature);
+            Spread<IObjectFeature> features = featuresBuilder.Commit();
+            __pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD = features;
+            SpreadOps.Cons<IObjectFeature>(features, out Spread<IObjectFeature> allFeatures);
+            canvas = canvas.SetFeatures(allFeatures);
+            __p_PSndw59quG2OrNOb1shGdm = canvas;
+
+            // Selection uses the shared category from SelectionCategoryKey, so panels using the
+            // same category take part in one selection set.
+            SelectableBehavior selectable = __p_FOsJLOjfipaNpgbHzIoEyQ.Update(false, true, isSelectionObservable, selectionCategory, true);
+            __p_FOsJLOjfipaNpgbHzIoEyQ = selectable;
+            SelectionEmitterBehavior selectionEmitter = __p_O9NouNwTizXMWo42tS5ZFm.Update(true, false, "", true);
+            __p_O9NouNwTizXMWo42tS5ZFm = selectionEmitter;
+
+            var behaviorsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IObjectBehavior>(__pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX, 2);
+            behaviorsBuilder.Add(selectable);
+            behaviorsBuilder.Add(selectionEmitter);
+            Spread<IObjectBehavior> behaviors = behaviorsBuilder.Commit();
+            __pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX = behaviors;
+            SpreadOps.Cons<IObjectBehavior>(behaviors, out Spread<IObjectBehavior> allBehaviors);
+            canvas = canvas.SetBehaviors(allBehaviors);
+            __p_PSndw59quG2OrNOb1shGdm = canvas;
+
+            // The view translates by minus the panel origin, so child coordinates inside the
+            // canvas are relative to the panel's anchor position.
+            Vector2Ops.OperatorMinus_Negate(boundsPosition, out Vector2 translation);
+            TransformOps.TransformSRT(ViewInput, ViewScaling, 0f, translation, out Matrix view);
+            canvas = canvas.SetView(view);
+            __p_PSndw59quG2OrNOb1shGdm = canvas;
+
+            RectangleBounds background = __p_Bbbce3LdXnOL0wENzlFofm.Update(Bounds_In, backgroundPaint, true, out VL.Skia.ILayer backgroundLayer);
+            __p_Bbbce3LdXnOL0wENzlFofm = background;
+
+            var layersBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD, 2);
+            // Background is added first so the tracks draw on top of it.
+            layersBuilder.Add(backgroundLayer);
+            layersBuilder.Add(tracksLayer);
+            Spread<VL.Skia.ILayer> layers = layersBuilder.Commit();
+            __pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD = layers;
+            LayerGroup group = __p_QsZQajrHu9wM2FffwmlxnD.Update(layers, false, true, out VL.Skia.ILayer groupLayer);
+            __p_QsZQajrHu9wM2FffwmlxnD = group;
+
+            // The grouped layer is clipped to the panel bounds, so slots pushed outside by the
+            // camera offset are not drawn.
+            ClipRect clip = __p_UsYwB8tm2MhQB2eHTkDfTp.Update(groupLayer, Bounds_In, true, true, out VL.Skia.ILayer clippedLayer);
+            __p_UsYwB8tm2MhQB2eHTkDfTp = clip;
+
+            // Rebuild the slots whenever the controllers or the scene routing change
+            launcherUI.GetLauncher1DUIModelStream(out VL.Lib.Reactive.IChannel<Launcher1DUIModel_R> uiModelStream);
+            ChannelOps.Value<Launcher1DUIModel_R>(uiModelStream, out _, out Launcher1DUIModel_R uiModel);
+            uiModel.GetControllers(out ImmutableDictionary<string, IControllerUIModel> controllers);
+            uiModel.GetSourceModel(out LauncherRuntimeModel sourceModel);
+            sourceModel.GetScenesRoutingTable(out ImmutableDictionary<string, int> routingTable);
+
+            ControllersCache cache = __cache_DdMqV3dxdEtP3yVwOWNjrw ?? new ControllersCache(System.ValueTuple.Create());
+            var inputs = new System.ValueTuple<ImmutableDictionary<string, IControllerUIModel>, ImmutableDictionary<string, int>>(controllers, routingTable);
+            // SyncControllersToScene runs only when the controller dictionary or routing table
+            // instance changes, not every frame; a change to clip settings that keeps both the
+            // same is not picked up here.
+            if (cache.InputsChanged(inputs))
+            {
+                UpdateControllersState state = VL.AppServices.CompilationHelper.Restore<UpdateControllersState>(cache.State, context) ?? new UpdateControllersState();
+                // SyncControllersToScene replaces Slots, but this frame's layout above already
+                // used the old spread; the new slots are drawn from the next Update.
+                SyncControllersToScene();
+                cache = cache.Update(inputs, context.IsImmutable, false, state, System.ValueTuple.Create());
+            }
+            else
+            {
+                cache.Update(inputs, context.IsImmutable, false);
+            }
+            __cache_DdMqV3dxdEtP3yVwOWNjrw = cache;
+
+            Output_Out = clippedLayer;
+            Interactive_Object_Out = canvas;
+            return this;
+        }
+
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "UNw97RbGTq1NF3Jn8fEG9s", Name = "SyncControllersToScene")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
+        public CompositionTrackBodyUI_C SyncControllersToScene()
+        {
+            VL.Core.NodeContext context = base.__GetContext__();
+            Launcher1DUI_C launcherUI = Launcher_UI;
+            launcherUI.GetControllers(out Dictionary<string, IControllerUI> controllers);
+            launcherUI.GetLauncher1DUIModelStream(out VL.Lib.Reactive.IChannel<Launcher1DUIModel_R> uiModelStream);
+            ChannelOps.Value<Launcher1DUIModel_R>(uiModelStream, out _, out Launcher1DUIModel_R uiModel);
+            uiModel.GetScenes(out Spread<SceneUIModel> scenes);
+            uiModel.GetSourceModel(out LauncherRuntimeModel sourceModel);
+            sourceModel.GetScenesRoutingTable(out ImmutableDictionary<string, int> routingTable);
+            int sceneCount = routingTable.Count;
+
+            // One empty slot per routed scene, rebuilt only when the scenes change
+            SlotsCache cache = __cache_OHtoCdfQPsSNiYyCwuC7Qf ?? new SlotsCache(System.ValueTuple.Create(SpreadOps.CreateDefault<IControllerUI>()));
+            var inputs = new System.ValueTuple<int, Spread<SceneUIModel>>(sceneCount, scenes);
+            System.ValueTuple<Spread<IControllerUI>> outputs = cache.Outputs;
+            // Slots are rebuilt only when the routed scene count or the scene spread changes;
+            // otherwise the cached spread from the last rebuild is reused as the starting point.
+            if (cache.InputsChanged(inputs))
+            {
+                // The previous slot spread is disposed before new slots are created, so slot
+                // objects from an earlier rebuild must not be kept elsewhere.
+                cache.DisposeOutputs();
+                SyncControllersState state = VL.AppServices.CompilationHelper.Restore<SyncControllersState>(cache.State, context)
+                    ?? new SyncControllersState { Slots = SpreadOps.CreateDefault<IControllerUI>() };
+                var slotsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<IControllerUI>(state.Slots, 16);
+                Spread<IControllerUI> newSlots;
+                try
+                {
+                    int availableScenes = scenes.Count;
+                    bool hasAllScenes = availableScenes >= sceneCount;
+                    // The slot count follows the routing table size, not the scene list length;
+                    // scenes[i] is used only when every index below sceneCount exists.
+                    for (int i = 0; i < sceneCount; i++)
+                    {
+                        // When the routing table has more entries than scenes, scenes are reused
+                        // by index modulo the scene count; with no scenes at all the scene is null
+                        // and the following call receives null.
+                        SceneUIModel scene = hasAllScenes ? scenes[i] : availableScenes > 0 ? scenes[i % availableScenes] : null;
+                        scene.GetID_(out string sceneId);
+                        IControllerUI slot = CompositionTrackSlotUI.Create(context.CreateSubContext(PatchDocumentId, "AviPxzx9eRjNV4P3Y45inf"), launcherUI, sceneId);
+                        slotsBuilder.Add(slot);
+                    }
+                }
+                finally
+                {
+                    newSlots = slotsBuilder.Commit();
+                }
+                state.Slots = newSlots;
+                outputs = System.ValueTuple.Create(newSlots);
+                // The cache stores the fresh empty slots as outputs; clip placement below works on
+                // a new spread, so cached outputs stay free of clips.
+                cache = cache.Update(inputs, context.IsImmutable, true, state, outputs);
+            }
+            else
+            {
+                cache.Update(inputs, context.IsImmutable, true);
+            }
+            // Placement starts from the empty slots every time this runs, so a clip moved to
+            // another scene never lingers in its old slot.
+            Spread<IControllerUI> result = outputs.Item1;
+            __cache_OHtoCdfQPsSNiYyCwuC7Qf = cache;
+
+            // Put every composition clip into the slot of its scene
+            foreach (KeyValuePair<string, IControllerUI> entry in controllers)
+            {
+                // Controllers that are not composition clips fall back to a default clip instance
+                // instead of failing the cast, so every dictionary entry still goes through the
+                // placement below.
+                ObjectOps.CastAs<CompositionClipUI>(entry.Value, CompositionClipUI.CreateDefault(), out CompositionClipUI clipUI, out bool _);
+                IControllerUI controller = clipUI.GetModel_(out IControllerUIModel model);
+                // HardCast throws if the clip's model is not a composition clip model, so every
+                // composition clip is expected to carry one.
+                ObjectOps.HardCast<CompositionClipUIModel>(model, out CompositionClipUIModel clipUIModel);
+                clipUIModel.GetSourceModel(out CompositionClipModel clipModel);
+                clipModel.GetSettings_(out ClipSettings settings);
+                settings.GetSceneID(out string sceneId);
+                bool sceneFound = routingTable.TryGetValue(sceneId, out int sceneIndex);
+                Spread<IControllerUI> updated = result;
+                if (sceneFound)
+                    SpreadOps.SetSlice<IControllerUI>(result, controller, sceneIndex, out updated);
+                BooleanOps.NOT(sceneFound, out bool sceneMissing);
+                // The message is written only when sceneMissing is true, that is when the clip's
+                // scene ID has no entry in the routing table; such a clip is left out of Slots.
+                ConsoleOps.WriteLine(MissingSceneMessage, sceneMissing);
+                result = updated;
+            }
+            // Slots is only replaced at the end, after all clips are placed; Update reads Slots on
+            // its next call.
+            Slots = result;
+            return this;
+        }
+
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
+        public CompositionTrackBodyUI_C __Create__(VL.Core.NodeContext Node_Context, Launcher1DUI_C Launcher_UI_In)
+        {
+            VL.Core.NodeContext context = Node_Context;
+            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            __pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD = null;
+            __pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX = null;
+            __pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD = null;
+            Launcher_UI = Launcher_UI_In;
+
+            KairosUIThemeOps.GetKairosUITheme(out KairosUITheme theme);
+            // Scene height and margin come from the theme once at creation; theme changes after
+            // that do not resize the slots.
+            theme.GetSetting(SceneDefaultHeightKey, out float sceneHeight).GetSetting(MarginKey, out float margin);
+            // Stride is height plus margin, for example 40 + 4 = 44.
+            Float32Ops.OperatorPlus(sceneHeight, margin, out float sceneStride);
+            __slot_I90c1ZkvBJmLyPfN60xsmp = sceneHeight;
+            __slot_ArfKySOutcgLYuaFcxVuqJ = sceneStride;
+
+            // The background paint is built once here from the theme colour and reused every frame
+            // by the background rectangle.
+            KairosUIThemeOps.GetKairosUITheme(out KairosUITheme colorTheme);
+            colorTheme.GetColor(CategoryBGColorKey, out Color4 backgroundColor);
+            FillPaint fill = FillPaint.Create(context.CreateSubContext(PatchDocumentId, "Jshd4uKcm6jQZunh394aFf"));
+            __p_Jshd4uKcm6jQZunh394aFf = fill;
+            SkiaSharp.SKShader shader = null;
+            fill = fill.Update(FillInput, backgroundColor, shader, out SkiaPaint backgroundPaint);
+            __p_Jshd4uKcm6jQZunh394aFf = fill;
+            __slot_TagHPCiUthTPHmAlv0cjHk = backgroundPaint;
+
+            __p_QsZQajrHu9wM2FffwmlxnD = LayerGroup.Create(context.CreateSubContext(PatchDocumentId, "QsZQajrHu9wM2FffwmlxnD"));
+            __p_Bbbce3LdXnOL0wENzlFofm = RectangleBounds.Create(context.CreateSubContext(PatchDocumentId, "Bbbce3LdXnOL0wENzlFofm"));
+            __p_EQ1mbsAKVIOQck4JK9kQp4 = DrawContext.Create(context.CreateSubContext(PatchDocumentId, "EQ1mbsAKVIOQck4JK9kQp4"));
+            __p_PSndw59quG2OrNOb1shGdm = Canvas.Create(context.CreateSubContext(PatchDocumentId, "PSndw59quG2OrNOb1shGdm"));
+            __p_RERQQK7qunAMHC37vnHxqk = EditableObjectFeature.Create(context.CreateSubContext(PatchDocumentId, "RERQQK7qunAMHC37vnHxqk"), "EditableObjectFeature");
+            __p_FOsJLOjfipaNpgbHzIoEyQ = SelectableBehavior.Create(context.CreateSubContext(PatchDocumentId, "FOsJLOjfipaNpgbHzIoEyQ"));
+            __p_O9NouNwTizXMWo42tS5ZFm = SelectionEmitterBehavior.Create(context.CreateSubContext(PatchDocumentId, "O9NouNwTizXMWo42tS5ZFm"));
+            __p_UsYwB8tm2MhQB2eHTkDfTp = ClipRect.Create(context.CreateSubContext(PatchDocumentId, "UsYwB8tm2MhQB2eHTkDfTp"));
+
+            // Slots starts empty, so nothing is drawn until the first controllers or routing
+            // change triggers SyncControllersToScene.
+            Slots = SpreadOps.CreateDefault<IControllerUI>();
+            __cp_FLtP3E2QjAdLUrIIxnWYbX = SpreadOps.CreateDefault<IInteractiveObject>();
+            // Null caches force both caches to be created fresh, so the first Update always counts
+            // as an input change.
+            __cache_DdMqV3dxdEtP3yVwOWNjrw = null;
+            __cache_OHtoCdfQPsSNiYyCwuC7Qf = null;
+            return this;
+        }
+
+        [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)24)]
+        public CompositionTrackBodyUI_C __CreateDefault__()
+        {
+            __pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD = null;
+            __pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX = null;
+            __pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD = null;
+            __slot_I90c1ZkvBJmLyPfN60xsmp = 0f;
+            __slot_ArfKySOutcgLYuaFcxVuqJ = 0f;
+            __slot_TagHPCiUthTPHmAlv0cjHk = SkiaPaint.CreateDefault();
+            Launcher_UI = null;
+            Slots = SpreadOps.CreateDefault<IControllerUI>();
+            __p_EQ1mbsAKVIOQck4JK9kQp4 = DrawContext.CreateDefault();
+            __cp_FLtP3E2QjAdLUrIIxnWYbX = SpreadOps.CreateDefault<IInteractiveObject>();
+            __p_PSndw59quG2OrNOb1shGdm = Canvas.CreateDefault();
+            __p_RERQQK7qunAMHC37vnHxqk = EditableObjectFeature.CreateDefault();
+            __p_FOsJLOjfipaNpgbHzIoEyQ = SelectableBehavior.CreateDefault();
+            __p_O9NouNwTizXMWo42tS5ZFm = SelectionEmitterBehavior.CreateDefault();
+            __p_Bbbce3LdXnOL0wENzlFofm = RectangleBounds.CreateDefault();
+            __p_QsZQajrHu9wM2FffwmlxnD = LayerGroup.CreateDefault();
+            __p_UsYwB8tm2MhQB2eHTkDfTp = ClipRect.CreateDefault();
+            __cache_DdMqV3dxdEtP3yVwOWNjrw = null;
+            __cache_OHtoCdfQPsSNiYyCwuC7Qf = null;
+            __p_Jshd4uKcm6jQZunh394aFf = FillPaint.CreateDefault();
+            return this;
+        }
+
+        public void Dispose()
+        {
+            // Owned parts are disposed one by one through a shielded helper, so a failure in one
+            // does not stop the rest.
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UsYwB8tm2MhQB2eHTkDfTp);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_O9NouNwTizXMWo42tS5ZFm);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FOsJLOjfipaNpgbHzIoEyQ);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RERQQK7qunAMHC37vnHxqk);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PSndw59quG2OrNOb1shGdm);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_EQ1mbsAKVIOQck4JK9kQp4);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Bbbce3LdXnOL0wENzlFofm);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_QsZQajrHu9wM2FffwmlxnD);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Jshd4uKcm6jQZunh394aFf);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_OHtoCdfQPsSNiYyCwuC7Qf);
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_DdMqV3dxdEtP3yVwOWNjrw);
+        }
+
+        void System.IDisposable.Dispose()
+        {
+            // Disposal runs inside this object's app host frame, made current only if none is.
+            using (VL.Core.AppHost.Frame frame = base.__GetAppHost__().MakeCurrentIfNone())
+            {
+                Dispose();
+            }
+        }
+
+        public CompositionTrackBodyUI_C()
+        {
+        }
+
+        public CompositionTrackBodyUI_C(VL.Core.NodeContext context, uint identity) : base(context, identity)
+        {
+        }
+
+        public CompositionTrackBodyUI_C(CompositionTrackBodyUI_C other) : base(other)
+        {
+            __slot_I90c1ZkvBJmLyPfN60xsmp = other.__slot_I90c1ZkvBJmLyPfN60xsmp;
+            __slot_ArfKySOutcgLYuaFcxVuqJ = other.__slot_ArfKySOutcgLYuaFcxVuqJ;
+            __slot_TagHPCiUthTPHmAlv0cjHk = other.__slot_TagHPCiUthTPHmAlv0cjHk;
+            Launcher_UI = other.Launcher_UI;
+            Slots = other.Slots;
+            __p_EQ1mbsAKVIOQck4JK9kQp4 = other.__p_EQ1mbsAKVIOQck4JK9kQp4;
+            __cp_FLtP3E2QjAdLUrIIxnWYbX = other.__cp_FLtP3E2QjAdLUrIIxnWYbX;
+            __p_PSndw59quG2OrNOb1shGdm = other.__p_PSndw59quG2OrNOb1shGdm;
+            __p_RERQQK7qunAMHC37vnHxqk = other.__p_RERQQK7qunAMHC37vnHxqk;
+            __pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD = other.__pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD;
+            __p_FOsJLOjfipaNpgbHzIoEyQ = other.__p_FOsJLOjfipaNpgbHzIoEyQ;
+            __p_O9NouNwTizXMWo42tS5ZFm = other.__p_O9NouNwTizXMWo42tS5ZFm;
+            __pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX = other.__pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX;
+            __p_Bbbce3LdXnOL0wENzlFofm = other.__p_Bbbce3LdXnOL0wENzlFofm;
+            __p_QsZQajrHu9wM2FffwmlxnD = other.__p_QsZQajrHu9wM2FffwmlxnD;
+            __pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD = other.__pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD;
+            __p_UsYwB8tm2MhQB2eHTkDfTp = other.__p_UsYwB8tm2MhQB2eHTkDfTp;
+            __cache_DdMqV3dxdEtP3yVwOWNjrw = other.__cache_DdMqV3dxdEtP3yVwOWNjrw;
+            __cache_OHtoCdfQPsSNiYyCwuC7Qf = other.__cache_OHtoCdfQPsSNiYyCwuC7Qf;
+            __p_Jshd4uKcm6jQZunh394aFf = other.__p_Jshd4uKcm6jQZunh394aFf;
+        }
+
+        protected override VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
+        {
+            return __WITH__(
+                VL.AppServices.CompilationHelper.GetValueOrExisting<float>(values, "__slot_I90c1ZkvBJmLyPfN60xsmp", ref __slot_I90c1ZkvBJmLyPfN60xsmp),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<float>(values, "__slot_ArfKySOutcgLYuaFcxVuqJ", ref __slot_ArfKySOutcgLYuaFcxVuqJ),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<SkiaPaint>(values, "__slot_TagHPCiUthTPHmAlv0cjHk", ref __slot_TagHPCiUthTPHmAlv0cjHk),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Launcher1DUI_C>(values, "Launcher_UI", ref Launcher_UI),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<IControllerUI>>(values, "Slots", ref Slots),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<DrawContext>(values, "__p_EQ1mbsAKVIOQck4JK9kQp4", ref __p_EQ1mbsAKVIOQck4JK9kQp4),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<IInteractiveObject>>(values, "__cp_FLtP3E2QjAdLUrIIxnWYbX", ref __cp_FLtP3E2QjAdLUrIIxnWYbX),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Canvas>(values, "__p_PSndw59quG2OrNOb1shGdm", ref __p_PSndw59quG2OrNOb1shGdm),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<EditableObjectFeature>(values, "__p_RERQQK7qunAMHC37vnHxqk", ref __p_RERQQK7qunAMHC37vnHxqk),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<IObjectFeature>>(values, "__pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD", ref __pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<SelectableBehavior>(values, "__p_FOsJLOjfipaNpgbHzIoEyQ", ref __p_FOsJLOjfipaNpgbHzIoEyQ),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<SelectionEmitterBehavior>(values, "__p_O9NouNwTizXMWo42tS5ZFm", ref __p_O9NouNwTizXMWo42tS5ZFm),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<IObjectBehavior>>(values, "__pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX", ref __pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<RectangleBounds>(values, "__p_Bbbce3LdXnOL0wENzlFofm", ref __p_Bbbce3LdXnOL0wENzlFofm),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<LayerGroup>(values, "__p_QsZQajrHu9wM2FffwmlxnD", ref __p_QsZQajrHu9wM2FffwmlxnD),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<Spread<VL.Skia.ILayer>>(values, "__pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD", ref __pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ClipRect>(values, "__p_UsYwB8tm2MhQB2eHTkDfTp", ref __p_UsYwB8tm2MhQB2eHTkDfTp),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<ControllersCache>(values, "__cache_DdMqV3dxdEtP3yVwOWNjrw", ref __cache_DdMqV3dxdEtP3yVwOWNjrw),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<SlotsCache>(values, "__cache_OHtoCdfQPsSNiYyCwuC7Qf", ref __cache_OHtoCdfQPsSNiYyCwuC7Qf),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<FillPaint>(values, "__p_Jshd4uKcm6jQZunh394aFf", ref __p_Jshd4uKcm6jQZunh394aFf));
+        }
+
+        internal CompositionTrackBodyUI_C __WITH__(float __slot_I90c1ZkvBJmLyPfN60xsmp, float __slot_ArfKySOutcgLYuaFcxVuqJ, SkiaPaint __slot_TagHPCiUthTPHmAlv0cjHk, Launcher1DUI_C Launcher_UI, Spread<IControllerUI> Slots, DrawContext __p_EQ1mbsAKVIOQck4JK9kQp4, Spread<IInteractiveObject> __cp_FLtP3E2QjAdLUrIIxnWYbX, Canvas __p_PSndw59quG2OrNOb1shGdm, EditableObjectFeature __p_RERQQK7qunAMHC37vnHxqk, Spread<IObjectFeature> __pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD, SelectableBehavior __p_FOsJLOjfipaNpgbHzIoEyQ, SelectionEmitterBehavior __p_O9NouNwTizXMWo42tS5ZFm, Spread<IObjectBehavior> __pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX, RectangleBounds __p_Bbbce3LdXnOL0wENzlFofm, LayerGroup __p_QsZQajrHu9wM2FffwmlxnD, Spread<VL.Skia.ILayer> __pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD, ClipRect __p_UsYwB8tm2MhQB2eHTkDfTp, ControllersCache __cache_DdMqV3dxdEtP3yVwOWNjrw, SlotsCache __cache_OHtoCdfQPsSNiYyCwuC7Qf, FillPaint __p_Jshd4uKcm6jQZunh394aFf)
+        {
+            this.__slot_I90c1ZkvBJmLyPfN60xsmp = __slot_I90c1ZkvBJmLyPfN60xsmp;
+            this.__slot_ArfKySOutcgLYuaFcxVuqJ = __slot_ArfKySOutcgLYuaFcxVuqJ;
+            this.__slot_TagHPCiUthTPHmAlv0cjHk = __slot_TagHPCiUthTPHmAlv0cjHk;
+            this.Launcher_UI = Launcher_UI;
+            this.Slots = Slots;
+            this.__p_EQ1mbsAKVIOQck4JK9kQp4 = __p_EQ1mbsAKVIOQck4JK9kQp4;
+            this.__cp_FLtP3E2QjAdLUrIIxnWYbX = __cp_FLtP3E2QjAdLUrIIxnWYbX;
+            this.__p_PSndw59quG2OrNOb1shGdm = __p_PSndw59quG2OrNOb1shGdm;
+            this.__p_RERQQK7qunAMHC37vnHxqk = __p_RERQQK7qunAMHC37vnHxqk;
+            this.__pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD = __pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD;
+            this.__p_FOsJLOjfipaNpgbHzIoEyQ = __p_FOsJLOjfipaNpgbHzIoEyQ;
+            this.__p_O9NouNwTizXMWo42tS5ZFm = __p_O9NouNwTizXMWo42tS5ZFm;
+            this.__pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX = __pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX;
+            this.__p_Bbbce3LdXnOL0wENzlFofm = __p_Bbbce3LdXnOL0wENzlFofm;
+            this.__p_QsZQajrHu9wM2FffwmlxnD = __p_QsZQajrHu9wM2FffwmlxnD;
+            this.__pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD = __pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD;
+            this.__p_UsYwB8tm2MhQB2eHTkDfTp = __p_UsYwB8tm2MhQB2eHTkDfTp;
+            this.__cache_DdMqV3dxdEtP3yVwOWNjrw = __cache_DdMqV3dxdEtP3yVwOWNjrw;
+            this.__cache_OHtoCdfQPsSNiYyCwuC7Qf = __cache_OHtoCdfQPsSNiYyCwuC7Qf;
+            this.__p_Jshd4uKcm6jQZunh394aFf = __p_Jshd4uKcm6jQZunh394aFf;
+            return this;
+        }
+
+        protected override object __ReadProperty__(string key)
+        {
+            if (key == "__slot_I90c1ZkvBJmLyPfN60xsmp")
+                return __slot_I90c1ZkvBJmLyPfN60xsmp;
+            if (key == "__slot_ArfKySOutcgLYuaFcxVuqJ")
+                return __slot_ArfKySOutcgLYuaFcxVuqJ;
+            if (key == "__slot_TagHPCiUthTPHmAlv0cjHk")
+                return __slot_TagHPCiUthTPHmAlv0cjHk;
+            if (key == "Launcher_UI")
+                return Launcher_UI;
+            if (key == "Slots")
+                return Slots;
+            if (key == "__p_EQ1mbsAKVIOQck4JK9kQp4")
+                return __p_EQ1mbsAKVIOQck4JK9kQp4;
+            if (key == "__cp_FLtP3E2QjAdLUrIIxnWYbX")
+                return __cp_FLtP3E2QjAdLUrIIxnWYbX;
+            if (key == "__p_PSndw59quG2OrNOb1shGdm")
+                return __p_PSndw59quG2OrNOb1shGdm;
+            if (key == "__p_RERQQK7qunAMHC37vnHxqk")
+                return __p_RERQQK7qunAMHC37vnHxqk;
+            if (key == "__pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD")
+                return __pin_group_Input_In_NwWU9AoSqrLNflYYQqIAfD;
+            if (key == "__p_FOsJLOjfipaNpgbHzIoEyQ")
+                return __p_FOsJLOjfipaNpgbHzIoEyQ;
+            if (key == "__p_O9NouNwTizXMWo42tS5ZFm")
+                return __p_O9NouNwTizXMWo42tS5ZFm;
+            if (key == "__pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX")
+                return __pin_group_Input_In_IasB4qfMuHIMcbhiqCWLNX;
+            if (key == "__p_Bbbce3LdXnOL0wENzlFofm")
+                return __p_Bbbce3LdXnOL0wENzlFofm;
+            if (key == "__p_QsZQajrHu9wM2FffwmlxnD")
+                return __p_QsZQajrHu9wM2FffwmlxnD;
+            if (key == "__pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD")
+                return __pin_group_Input_In_QsZQajrHu9wM2FffwmlxnD;
+            if (key == "__p_UsYwB8tm2MhQB2eHTkDfTp")
+                return __p_UsYwB8tm2MhQB2eHTkDfTp;
+            if (key == "__cache_DdMqV3dxdEtP3yVwOWNjrw")
+                return __cache_DdMqV3dxdEtP3yVwOWNjrw;
+            if (key == "__cache_OHtoCdfQPsSNiYyCwuC7Qf")
+                return __cache_OHtoCdfQPsSNiYyCwuC7Qf;
+            if (key == "__p_Jshd4uKcm6jQZunh394aFf")
+                return __p_Jshd4uKcm6jQZunh394aFf;
+            return null;
+        }
+
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518091u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "VzVWNSP1bW4ODogfanGTAx", Name = "__slot_VzVWNSP1bW4ODogfanGTAx", IsAutoGenerated = true)]
+        public static string SceneDefaultHeightKey = "Scene Default Height";
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518110u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "KBqj2NEubXTOkVcU8r6KS1", Name = "__slot_KBqj2NEubXTOkVcU8r6KS1", IsAutoGenerated = true)]
+        public static string MarginKey = "Panel Margin";
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518220u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "Qp5hfFmtQm2LXb5UpG84bu", Name = "__slot_Qp5hfFmtQm2LXb5UpG84bu", IsAutoGenerated = true)]
+        public static bool IsSelectionObservableKey = true;
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518231u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "IE3b04eYSeePWO8d1HaCPK", Name = "__slot_IE3b04eYSeePWO8d1HaCPK", IsAutoGenerated = true)]
+        public static string SelectionCategoryKey = "TracksSelection";
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518344u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "UQ5ZkiuoXATPNMkWMT61Hl", Name = "__slot_UQ5ZkiuoXATPNMkWMT61Hl", IsAutoGenerated = true)]
+        public static string CategoryBGColorKey = "Panel Background";
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517946u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "Lt9SfVMUlB0Nr5OJNZdqfT", Name = "Anchor", IsAutoGenerated = true)]
+        public static VL.Lib.Mathematics.RectangleAnchor SlotAnchor = RectangleAnchorOps.CreateDefault();
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517350u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "Pxrn4fSkp94NBJ3QWh29Va", Name = "Anchor", IsAutoGenerated = true)]
+        public static VL.Lib.Mathematics.RectangleAnchor BoundsAnchor = RectangleAnchorOps.CreateDefault();
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517362u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "GN3EeZ64KsxLw74vZrqKmY", Name = "Input", IsAutoGenerated = true)]
+        public static Matrix ViewInput = MatrixOps.CreateDefault();
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517363u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "OxOIMCteBCtNCmEaI9iUcW", Name = "Scaling", IsAutoGenerated = true)]
+        public static Vector2 ViewScaling = VL.AppServices.CompilationHelper.Deserialize<Vector2>("1, 1", false, PatchDocumentId, "OxOIMCteBCtNCmEaI9iUcW");
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517506u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "BXHKhe6PwL5NVA5qroJByK", Name = "__slot_BXHKhe6PwL5NVA5qroJByK", IsAutoGenerated = true)]
+        public static string MissingSceneMessage = "Launcher1D CompositionClip couldn't find the belonging Scene";
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 518276u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "CGsUVIzhHHNOB2R3gVdvIF", Name = "Input", IsAutoGenerated = true)]
+        public static SkiaPaint FillInput = SkiaPaint.CreateDefault();
+
+        /// <summary>
+        /// Per-change state kept by the controllers cache; it holds no slots itself.
+        /// </summary>
+        [System.Serializable]
+        private sealed class UpdateControllersState : System.IDisposable
+        {
+            [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 517692u, DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "CmNpuud3QLMNoGvBeTwlgH", Name = "This", IsManaged = true, IsAutoGenerated = true)]
+            public object This;
+
+            public UpdateControllersState()
+            {
+            }
+
+            public UpdateControllersState(UpdateControllersState other)
+            {
+                This = other.This;
+            }
+
+            void System.IDisposable.Dispose()
+            {
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(This);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the last built slot spread so its builder can reuse that storage on the next
+        /// rebuild.
+        /// </summary>
+        [System.Serializable]
+        private sealed class SyncControllersState : System.IDisposable
+        {
+            [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
+            public Spread<IControllerUI> Slots;
+
+            public SyncControllersState()
+            {
+            }
+
+            public SyncControllersState(SyncControllersState other)
+            {
+                Slots = other.Slots;
+            }
+
+            void System.IDisposable.Dispose()
+            {
+            }
+        }
+    }
+}

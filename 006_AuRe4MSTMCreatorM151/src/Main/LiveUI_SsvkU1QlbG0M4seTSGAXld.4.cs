@@ -1,0 +1,142 @@
+namespace _AuRe4MSTMCreatorM1_5_1_.Main;
+
+#pragma warning disable
+#nullable enable
+
+using System;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+
+using global::System.IO;
+using global::System.Collections.Generic;
+using global::System.Collections;
+using global::System.Linq;
+using global::System.Threading.Tasks;
+using global::Stride.Core.Mathematics;
+using global::System.Collections.Immutable;
+using global::VL.Lib.Collections;
+using global::VL.Skia;
+using global::VL.Lib.Reactive;
+using global::VL.Lib.Animation;
+using global::VL.Core;
+// Type aliases
+using _VPTT30_ = global::Stride.Core.Mathematics.Vector3;
+using _VPTT33_ = global::Stride.Core.Mathematics.Quaternion;
+using _VPTT38_ = global::Stride.Core.Mathematics.Vector2;
+using _VPTT50_ = global::Stride.Core.Mathematics.Color;
+using _VPTT57_ = global::Stride.Core.Mathematics.Color4;
+using _VPTT100_ = global::System.Numerics.Vector2;
+
+public sealed partial class LiveUI_SsvkU1QlbG0M4seTSGAXld : VL.Core.PatchedObject<LiveUI_SsvkU1QlbG0M4seTSGAXld>, System.IDisposable
+{
+    public LiveUI_SsvkU1QlbG0M4seTSGAXld(LiveUI_SsvkU1QlbG0M4seTSGAXld other) : base(other)
+    {
+        __slot_FMm3rdFYHxeLJBAHd5ppk5 = other.__slot_FMm3rdFYHxeLJBAHd5ppk5;
+        __slot_LDpWDMzlNsiPLkNLikubaC = other.__slot_LDpWDMzlNsiPLkNLikubaC;
+        __slot_QgeOel63qHqQOAwmlgLTDB = other.__slot_QgeOel63qHqQOAwmlgLTDB;
+        __slot_AdlKFybcEu9MVaNkLJoVfy = other.__slot_AdlKFybcEu9MVaNkLJoVfy;
+        __slot_A9YZFi5Pg2bLiNmNpNt1fJ = other.__slot_A9YZFi5Pg2bLiNmNpNt1fJ;
+        __slot_SnCMada0s80NxTkcOKtZRR = other.__slot_SnCMada0s80NxTkcOKtZRR;
+        __slot_FYuRRppYuI0PcKg2EI5JXG = other.__slot_FYuRRppYuI0PcKg2EI5JXG;
+        __slot_RTTCLN0JR1SOUO28FMP7zj = other.__slot_RTTCLN0JR1SOUO28FMP7zj;
+        __slot_UziKQETZu8dNMjIGRJwxzh = other.__slot_UziKQETZu8dNMjIGRJwxzh;
+        __slot_Lu6bLnrE0fMPzlQco90DSD = other.__slot_Lu6bLnrE0fMPzlQco90DSD;
+        __slot_NmqsW4FiogiMe6RxGFgv91 = other.__slot_NmqsW4FiogiMe6RxGFgv91;
+        __slot_BpSVw66mdyNNlFazMWs9Dr = other.__slot_BpSVw66mdyNNlFazMWs9Dr;
+        __slot_MyrZiYhGR6aMBxIlUs8Qbt = other.__slot_MyrZiYhGR6aMBxIlUs8Qbt;
+        __slot_KpqTCcz5BuyNDhqhmfaumM = other.__slot_KpqTCcz5BuyNDhqhmfaumM;
+        __slot_LY809O8UTmhOMZHg5wiRJT = other.__slot_LY809O8UTmhOMZHg5wiRJT;
+        __slot_AwLZHqxPs5rO2qHQliV03l = other.__slot_AwLZHqxPs5rO2qHQliV03l;
+        __slot_VEBaWHC1WDWLpaQOlYIpqV = other.__slot_VEBaWHC1WDWLpaQOlYIpqV;
+        __slot_BovNeoB1YjDM2OtVF9eFcq = other.__slot_BovNeoB1YjDM2OtVF9eFcq;
+        __slot_UD9Zc4cpYkxPIIDlyWupdZ = other.__slot_UD9Zc4cpYkxPIIDlyWupdZ;
+        __slot_IarMsm2l6HyLctGsiwRe4o = other.__slot_IarMsm2l6HyLctGsiwRe4o;
+        __slot_FdbIp1h9XVVLAc0iiqR477 = other.__slot_FdbIp1h9XVVLAc0iiqR477;
+        __slot_RRqVQ1UYUGeQZCD0T6w1Gs = other.__slot_RRqVQ1UYUGeQZCD0T6w1Gs;
+        __slot_FAZXkGtUc5VMhohekq9NNV = other.__slot_FAZXkGtUc5VMhohekq9NNV;
+        __slot_FQdxl2EYbaWN5tcoQn3owe = other.__slot_FQdxl2EYbaWN5tcoQn3owe;
+        __slot_GkWiFTWZ9HlQPwpmpIbEW9 = other.__slot_GkWiFTWZ9HlQPwpmpIbEW9;
+        __slot_LtbjjyZBrtvLfDi8D7lXiu = other.__slot_LtbjjyZBrtvLfDi8D7lXiu;
+        __slot_CqdBdGyBUUENfhsrOrh5DH = other.__slot_CqdBdGyBUUENfhsrOrh5DH;
+        __slot_UjLq6KL5lOgNgckH4aBZqh = other.__slot_UjLq6KL5lOgNgckH4aBZqh;
+        __slot_BRKJcpxf0EHPRNOHz0SXGP = other.__slot_BRKJcpxf0EHPRNOHz0SXGP;
+        __slot_RLEc9DiNLjKNEuXXvIj6pn = other.__slot_RLEc9DiNLjKNEuXXvIj6pn;
+        AU3DProjectLoadedParams = other.AU3DProjectLoadedParams;
+        OBJAmount = other.OBJAmount;
+        LightAmount = other.LightAmount;
+        Viewport_Size = other.Viewport_Size;
+        Enabled = other.Enabled;
+        ClockPosition = other.ClockPosition;
+        ClockBeat = other.ClockBeat;
+        LightsTrackValues = other.LightsTrackValues;
+        BAseparams = other.BAseparams;
+        TCTrackValues = other.TCTrackValues;
+        TCamount = other.TCamount;
+        RecordRamdomizer = other.RecordRamdomizer;
+        RDMSavecValues = other.RDMSavecValues;
+        BaseRandomValue = other.BaseRandomValue;
+        SavedObjAmount = other.SavedObjAmount;
+        SavedLightAmount = other.SavedLightAmount;
+        ObjNames = other.ObjNames;
+        SavedObjNames = other.SavedObjNames;
+        internalrefresh = other.internalrefresh;
+        ActualOBJsended = other.ActualOBJsended;
+        ActualLightSended = other.ActualLightSended;
+        ActualTCSended = other.ActualTCSended;
+        LiveObjClips = other.LiveObjClips;
+        LIveLightClips = other.LIveLightClips;
+        LiveTCSClips = other.LiveTCSClips;
+        PlayingEmptySpread = other.PlayingEmptySpread;
+        ClipNames = other.ClipNames;
+        __cp_N87WDAUZa4RMVhPUG5An9l = other.__cp_N87WDAUZa4RMVhPUG5An9l;
+        __p_JB5YoGo2JU7OQKRCuGxlmA = other.__p_JB5YoGo2JU7OQKRCuGxlmA;
+        __p_C3N9M9ImR5DQVoq52W87IM = other.__p_C3N9M9ImR5DQVoq52W87IM;
+        __p_NSRiBC4sHQsQS4MSVBuHSx = other.__p_NSRiBC4sHQsQS4MSVBuHSx;
+        __p_GstEj34kWfwOHds3ExoTfN = other.__p_GstEj34kWfwOHds3ExoTfN;
+        __loop_IzjTWglz9S7PF1gX5hyiGy = other.__loop_IzjTWglz9S7PF1gX5hyiGy;
+        __cp_MJKxVg0LYNbN4ZeNqvl8tF = other.__cp_MJKxVg0LYNbN4ZeNqvl8tF;
+        __cp_PDHxeue5vRSPwJKDE1amKZ = other.__cp_PDHxeue5vRSPwJKDE1amKZ;
+        __p_BNWDmp2DJITOjXkuzBOwzI = other.__p_BNWDmp2DJITOjXkuzBOwzI;
+        __p_RFNwfvpgVvkPdTMh1h1OGM = other.__p_RFNwfvpgVvkPdTMh1h1OGM;
+        __p_PPylP51hYa1M7dd06uCZ6p = other.__p_PPylP51hYa1M7dd06uCZ6p;
+        __p_MlnoSEbnwdHPuaMBSSAarK = other.__p_MlnoSEbnwdHPuaMBSSAarK;
+        __p_IxUB2ctN6KJP5TNn6NcdHv = other.__p_IxUB2ctN6KJP5TNn6NcdHv;
+        __cp_OjT4ytRsqZGNBPkD1sgR9b = other.__cp_OjT4ytRsqZGNBPkD1sgR9b;
+        __p_G7Q2IeQeXz7NIjW9AOasvr = other.__p_G7Q2IeQeXz7NIjW9AOasvr;
+        __p_RbDB2CxJ3ghQIvC2a72jC7 = other.__p_RbDB2CxJ3ghQIvC2a72jC7;
+        __p_U4s0AGrPXSeLETgBINEkbX = other.__p_U4s0AGrPXSeLETgBINEkbX;
+        __p_OStQKZmWnjfLKST3aFZK0o = other.__p_OStQKZmWnjfLKST3aFZK0o;
+        __loop_Ip3YNkEDgcWOLu0PzQVdAM = other.__loop_Ip3YNkEDgcWOLu0PzQVdAM;
+        __cp_Vh4UQqRDPquMiSBV8wRvsA = other.__cp_Vh4UQqRDPquMiSBV8wRvsA;
+        __cp_LOnyTZYl37mN791KPBigha = other.__cp_LOnyTZYl37mN791KPBigha;
+        __p_SPixJ79YBslMvPQu70dtoo = other.__p_SPixJ79YBslMvPQu70dtoo;
+        __p_Tdvnaj4VlFKM1YEhD6zmOB = other.__p_Tdvnaj4VlFKM1YEhD6zmOB;
+        __p_AuRSjrD2ZAGQc0fQRoDvu3 = other.__p_AuRSjrD2ZAGQc0fQRoDvu3;
+        __p_A9OHSwcTPkvPEatTGAWsht = other.__p_A9OHSwcTPkvPEatTGAWsht;
+        __p_FQO3oMoB5YaMOb7gxxMyBa = other.__p_FQO3oMoB5YaMOb7gxxMyBa;
+        __p_TTt31qyWrfiLLSqeyY4s4T = other.__p_TTt31qyWrfiLLSqeyY4s4T;
+        __p_FCN2yCl14zsOpQvPMRkjji = other.__p_FCN2yCl14zsOpQvPMRkjji;
+        __loop_RG59cCREV0yPLlgCMVUU4I = other.__loop_RG59cCREV0yPLlgCMVUU4I;
+        __cp_EHi5OYr7FqvLaCnlwVC4pA = other.__cp_EHi5OYr7FqvLaCnlwVC4pA;
+        __cp_MpwFbzGyMWYLyfUmxEYFES = other.__cp_MpwFbzGyMWYLyfUmxEYFES;
+        __p_FyPCTf5LiwCPoz9iYZD5OK = other.__p_FyPCTf5LiwCPoz9iYZD5OK;
+        __p_FRCKnTXOj3QQXzpFoPu0YF = other.__p_FRCKnTXOj3QQXzpFoPu0YF;
+        __p_DOyNYsfsoM2LUFTLD1v06o = other.__p_DOyNYsfsoM2LUFTLD1v06o;
+        __pin_group_Input_In_VJehtTP0ok6NKV0IN9HxGT = other.__pin_group_Input_In_VJehtTP0ok6NKV0IN9HxGT;
+        __p_LPDVAkpPfwOLWF4yOskkup = other.__p_LPDVAkpPfwOLWF4yOskkup;
+        __pin_group_Input_In_VRfqnIWQyHrNlmDxa6jALm = other.__pin_group_Input_In_VRfqnIWQyHrNlmDxa6jALm;
+        __p_JeHcr2iQcyeNY8cxKNbwyz = other.__p_JeHcr2iQcyeNY8cxKNbwyz;
+        __pin_group_Input_In_D1vO2U5wKdPOGmI8uLpBWk = other.__pin_group_Input_In_D1vO2U5wKdPOGmI8uLpBWk;
+        __pin_group_Input_In_BWM1G6fLC9fOwtUTheKKGD = other.__pin_group_Input_In_BWM1G6fLC9fOwtUTheKKGD;
+        __pin_group_Input_In_VbGbqqdOS1DP1VyYQrj1Ck = other.__pin_group_Input_In_VbGbqqdOS1DP1VyYQrj1Ck;
+        __p_Oy06pUjxMwSMz7WPfaCnlV = other.__p_Oy06pUjxMwSMz7WPfaCnlV;
+        __p_Brz516wjeSNMScZFuIMqj0 = other.__p_Brz516wjeSNMScZFuIMqj0;
+        __cp_LYk1pKpXnqqPIrd3WQbiEX = other.__cp_LYk1pKpXnqqPIrd3WQbiEX;
+        __p_M4q8bqVSHo7MDVSuFcistT = other.__p_M4q8bqVSHo7MDVSuFcistT;
+        __p_BYVnbYAYfJjNxkfk97bwi0 = other.__p_BYVnbYAYfJjNxkfk97bwi0;
+        __cp_Swqf02gVU9hQXPedTyDhAo = other.__cp_Swqf02gVU9hQXPedTyDhAo;
+        __p_Fj2iIkoP2H1PHXRCnVEaLM = other.__p_Fj2iIkoP2H1PHXRCnVEaLM;
+        __p_VGO1TgaIJ76MJnM6XzhqSr = other.__p_VGO1TgaIJ76MJnM6XzhqSr;
+        __p_SvFLJfk3qNNNl6Q2PP9Oza = other.__p_SvFLJfk3qNNNl6Q2PP9Oza;
+    }
+}

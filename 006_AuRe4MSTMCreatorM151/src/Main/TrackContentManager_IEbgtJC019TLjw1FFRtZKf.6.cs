@@ -1,0 +1,167 @@
+using System;
+using System.Runtime.CompilerServices;
+using VL.Core;
+using VL.Lib.Collections;
+
+namespace _AuRe4MSTMCreatorM1_5_1_.Main
+{
+    [System.Serializable]
+    #pragma warning disable 184
+    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 17418u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "IEbgtJC019TLjw1FFRtZKf", Name = "TrackContentManager")]
+    [VL.Core.CompilerServices.Name("TrackContentManager")]
+    [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)8)]
+    public sealed partial class TrackContentManager_IEbgtJC019TLjw1FFRtZKf : VL.Core.PatchedObject<TrackContentManager_IEbgtJC019TLjw1FFRtZKf>, System.IDisposable
+    {
+        protected override System.Object __ReadProperty__(string key)
+        {
+            if (key == "__slot_H6hDyPe6YLPNZBYv5sDsNY") return __slot_H6hDyPe6YLPNZBYv5sDsNY;
+            else if (key == "__slot_VKgIlx197P3Qdgqq63B5Wq") return __slot_VKgIlx197P3Qdgqq63B5Wq;
+            else if (key == "__slot_S8HIpeKRDGxPurK3L9lpQ9") return __slot_S8HIpeKRDGxPurK3L9lpQ9;
+            else if (key == "__slot_LdWkvz7z0MUL2ksG9jXDbB") return __slot_LdWkvz7z0MUL2ksG9jXDbB;
+            else if (key == "__slot_SR4OULrkSoaOqpXaL0dkhx") return __slot_SR4OULrkSoaOqpXaL0dkhx;
+            else if (key == "__slot_SCFZjhj73gzLJWXCw9RZZD") return __slot_SCFZjhj73gzLJWXCw9RZZD;
+            else if (key == "__slot_TJU8PWQgsXCOQrWn4SxHJf") return __slot_TJU8PWQgsXCOQrWn4SxHJf;
+            else if (key == "__slot_BRkjvjuCIGEOnJxzpJb6Gi") return __slot_BRkjvjuCIGEOnJxzpJb6Gi;
+            else if (key == "__slot_PTeJcClgvcvMDlErzCJTZd") return __slot_PTeJcClgvcvMDlErzCJTZd;
+            else if (key == "__slot_D6TWmjnVXc8LaZlXZcMiJh") return __slot_D6TWmjnVXc8LaZlXZcMiJh;
+            else if (key == "__slot_V3FOYOiWpDyMYqUkf5yxjm") return __slot_V3FOYOiWpDyMYqUkf5yxjm;
+            else if (key == "__slot_VmSTSkgJSDTNxiFLhEFfeD") return __slot_VmSTSkgJSDTNxiFLhEFfeD;
+            else if (key == "__slot_GzEUa4esMAeOMTFu3v7RGF") return __slot_GzEUa4esMAeOMTFu3v7RGF;
+            else if (key == "__slot_LMggOApmKykQL5MOg8drdC") return __slot_LMggOApmKykQL5MOg8drdC;
+            else if (key == "__slot_TOzSK5E4a1tO9IUtnchS3v") return __slot_TOzSK5E4a1tO9IUtnchS3v;
+            else if (key == "__slot_NUoaUUH2OwrM9f7ROb2Q62") return __slot_NUoaUUH2OwrM9f7ROb2Q62;
+            else if (key == "__slot_HhAajpGvHTPNbVSKrp5AGJ") return __slot_HhAajpGvHTPNbVSKrp5AGJ;
+            else if (key == "__slot_DCHstBwnn9FNd0eXd0Lnta") return __slot_DCHstBwnn9FNd0eXd0Lnta;
+            else if (key == "__slot_UiDxi2j6biHP1ck38qGipe") return __slot_UiDxi2j6biHP1ck38qGipe;
+            else if (key == "__slot_F399KLQSJx8O7Rc2dmZIz2") return __slot_F399KLQSJx8O7Rc2dmZIz2;
+            else if (key == "__slot_AiUKVBJykCdOnF2WeiYEyB") return __slot_AiUKVBJykCdOnF2WeiYEyB;
+            else if (key == "__slot_It1QuVzP1L0NuObUvz5ylw") return __slot_It1QuVzP1L0NuObUvz5ylw;
+            else if (key == "__slot_DzbAFFdqt3hMX16LZnMi3x") return __slot_DzbAFFdqt3hMX16LZnMi3x;
+            else if (key == "A43DObjectTrackscontrol") return A43DObjectTrackscontrol;
+            else if (key == "A43DlightsTrackControl") return A43DlightsTrackControl;
+            else if (key == "A4TCTracksControls") return A4TCTracksControls;
+            else if (key == "Mouse") return Mouse;
+            else if (key == "BooleanSpread") return BooleanSpread;
+            else if (key == "TCTracksValuesOut") return TCTracksValuesOut;
+            else if (key == "A4TCHoveredSliceIndex") return A4TCHoveredSliceIndex;
+            else if (key == "A43DlightsHoveredSliceIndex") return A43DlightsHoveredSliceIndex;
+            else if (key == "A43DOBJHoveredSliceIndex") return A43DOBJHoveredSliceIndex;
+            else if (key == "SavedTCValues") return SavedTCValues;
+            else if (key == "ZoomRatio") return ZoomRatio;
+            else if (key == "ViewPosition") return ViewPosition;
+            else if (key == "PannelHoverd") return PannelHoverd;
+            else if (key == "ClockPosition") return ClockPosition;
+            else if (key == "Decalage") return Decalage;
+            else if (key == "DoubleClic") return DoubleClic;
+            else if (key == "MosePose") return MosePose;
+            else if (key == "ModifiedTCValue") return ModifiedTCValue;
+            else if (key == "TCSelectedtrack") return TCSelectedtrack;
+            else if (key == "TCSelectedKey") return TCSelectedKey;
+            else if (key == "Saved3DOBJValues") return Saved3DOBJValues;
+            else if (key == "Saved3DLightsValues") return Saved3DLightsValues;
+            else if (key == "ModifiedOBJValue") return ModifiedOBJValue;
+            else if (key == "ModifiedLIGHTValue") return ModifiedLIGHTValue;
+            else if (key == "LIGHTSelectedtrack") return LIGHTSelectedtrack;
+            else if (key == "OBJselectedtrack") return OBJselectedtrack;
+            else if (key == "LightSelectedKey") return LightSelectedKey;
+            else if (key == "OBJSelectedKey") return OBJSelectedKey;
+            else if (key == "OBJAmount") return OBJAmount;
+            else if (key == "LightAmount") return LightAmount;
+            else if (key == "OBJBaseSpread") return OBJBaseSpread;
+            else if (key == "LightBaseSpread") return LightBaseSpread;
+            else if (key == "LightIntegerSpread") return LightIntegerSpread;
+            else if (key == "OBJIntegerSpread") return OBJIntegerSpread;
+            else if (key == "LightsValusOut") return LightsValusOut;
+            else if (key == "OBJValuesOut") return OBJValuesOut;
+            else if (key == "RecordRamdomizer") return RecordRamdomizer;
+            else if (key == "RDMOBJSpreadOut") return RDMOBJSpreadOut;
+            else if (key == "RDMLiteSpreadOut") return RDMLiteSpreadOut;
+            else if (key == "TCSpreadOut") return TCSpreadOut;
+            else if (key == "loadproject") return loadproject;
+            else if (key == "LiveOBJSpreadOut") return LiveOBJSpreadOut;
+            else if (key == "LiveLiteSpreadOut") return LiveLiteSpreadOut;
+            else if (key == "LiveTCSpreadOut") return LiveTCSpreadOut;
+            else if (key == "RecordLive") return RecordLive;
+            else if (key == "ActualPlayMode") return ActualPlayMode;
+            else if (key == "__p_EtD1L7mMLh4QVRQpxGJ1LD") return __p_EtD1L7mMLh4QVRQpxGJ1LD;
+            else if (key == "__loop_DVzgQxraxsjLDdza4T1ZGs") return __loop_DVzgQxraxsjLDdza4T1ZGs;
+            else if (key == "__cp_BRg9vSm9gmZQF21jVNaKVD") return __cp_BRg9vSm9gmZQF21jVNaKVD;
+            else if (key == "__pin_group_Input_In_JcH5nW5yPCLOEQKT66ShNi") return __pin_group_Input_In_JcH5nW5yPCLOEQKT66ShNi;
+            else if (key == "__pin_group_Input_In_DfriZ2Ad3skPd5Yvxh8Sdc") return __pin_group_Input_In_DfriZ2Ad3skPd5Yvxh8Sdc;
+            else if (key == "__loop_FkZYvmFTxPuNNyiVpn92kT") return __loop_FkZYvmFTxPuNNyiVpn92kT;
+            else if (key == "__cp_Ofl8c5NnHwTMCCNjI68Jbc") return __cp_Ofl8c5NnHwTMCCNjI68Jbc;
+            else if (key == "__cp_ELOTv03RoQjMgoITybY2db") return __cp_ELOTv03RoQjMgoITybY2db;
+            else if (key == "__pin_group_Input_In_AKQJYo4XuRmNcO7Zym68aa") return __pin_group_Input_In_AKQJYo4XuRmNcO7Zym68aa;
+            else if (key == "__loop_RhkmUjxHSOqOzX1SPzSIX0") return __loop_RhkmUjxHSOqOzX1SPzSIX0;
+            else if (key == "__cp_Nf1jbtJGrOwMYb41EPxvjR") return __cp_Nf1jbtJGrOwMYb41EPxvjR;
+            else if (key == "__cp_TTipJ9vJXVKQGnVjqRMCym") return __cp_TTipJ9vJXVKQGnVjqRMCym;
+            else if (key == "__pin_group_Input_In_PujOM2yugkeLvWC5IbeOgG") return __pin_group_Input_In_PujOM2yugkeLvWC5IbeOgG;
+            else if (key == "__pin_group_Input_In_KrUQCJahQdQPHZ4YAivrOu") return __pin_group_Input_In_KrUQCJahQdQPHZ4YAivrOu;
+            else if (key == "__pin_group_Input_In_LV1u6hbpxXoOqa9YR8NPix") return __pin_group_Input_In_LV1u6hbpxXoOqa9YR8NPix;
+            else if (key == "__pin_group_Input_In_O8wGoWUDEgMLu1SnkppRMC") return __pin_group_Input_In_O8wGoWUDEgMLu1SnkppRMC;
+            else if (key == "__pin_group_Input_In_AeNktJEyNeELSzNc7oZhjM") return __pin_group_Input_In_AeNktJEyNeELSzNc7oZhjM;
+            else if (key == "__pin_group_Input_In_Cwaz1kW5iH4LlzKfJi0IGk") return __pin_group_Input_In_Cwaz1kW5iH4LlzKfJi0IGk;
+            else if (key == "__p_DN1m9EXwPmtP3QDoo3Ibym") return __p_DN1m9EXwPmtP3QDoo3Ibym;
+            else if (key == "__p_KteacXYfY2qQXopD0zRYXC") return __p_KteacXYfY2qQXopD0zRYXC;
+            else if (key == "__p_NiC5yq87BfaN7vQNlYWpeX") return __p_NiC5yq87BfaN7vQNlYWpeX;
+            else if (key == "__loop_RoETbydiuX9On8MZm4PtLN") return __loop_RoETbydiuX9On8MZm4PtLN;
+            else if (key == "__cp_E8jbjXKfwOZNMSFfpOYFWO") return __cp_E8jbjXKfwOZNMSFfpOYFWO;
+            else if (key == "__cp_NYlw8vj3Bn3O5AUxRfCUZj") return __cp_NYlw8vj3Bn3O5AUxRfCUZj;
+            else if (key == "__p_Nh9V27hRfO7N1LmdU4ajSC") return __p_Nh9V27hRfO7N1LmdU4ajSC;
+            else if (key == "__p_MqCnh0RunTvOULpep7ezof") return __p_MqCnh0RunTvOULpep7ezof;
+            else if (key == "__p_I191SURfbBJLfdiNt1EsYE") return __p_I191SURfbBJLfdiNt1EsYE;
+            else if (key == "__p_JDVUpkjIoMKM1M63sk2BAb") return __p_JDVUpkjIoMKM1M63sk2BAb;
+            else if (key == "__loop_HU4dLrB4VwfOsDWZBbh41m") return __loop_HU4dLrB4VwfOsDWZBbh41m;
+            else if (key == "__cp_EKyA1MY5UOePyqs0hp4oGY") return __cp_EKyA1MY5UOePyqs0hp4oGY;
+            else if (key == "__pin_group_Input_In_OZMasez5Y2qQYq26r5yXPV") return __pin_group_Input_In_OZMasez5Y2qQYq26r5yXPV;
+            else if (key == "__pin_group_Input_In_IAEkyXSj8G7LrhCasDrNtk") return __pin_group_Input_In_IAEkyXSj8G7LrhCasDrNtk;
+            else if (key == "__loop_B4QuWMa8uLnLrr9DcbqPCr") return __loop_B4QuWMa8uLnLrr9DcbqPCr;
+            else if (key == "__cp_AQ2sT32inScO3cn3aQF1QV") return __cp_AQ2sT32inScO3cn3aQF1QV;
+            else if (key == "__cp_R3WAfSfPhkWQXXKWeBI3io") return __cp_R3WAfSfPhkWQXXKWeBI3io;
+            else if (key == "__pin_group_Input_In_FbDig5PBVI0NO0atfAwf1U") return __pin_group_Input_In_FbDig5PBVI0NO0atfAwf1U;
+            else if (key == "__loop_SKK3v8zIuw6Nb3YWHqd3Xk") return __loop_SKK3v8zIuw6Nb3YWHqd3Xk;
+            else if (key == "__cp_Rjemw34kfuiNMSDtAVB79m") return __cp_Rjemw34kfuiNMSDtAVB79m;
+            else if (key == "__cp_NvTapnN1AXxMdRRitP42au") return __cp_NvTapnN1AXxMdRRitP42au;
+            else if (key == "__pin_group_Input_In_HgqPXwL2dCQNKBn1qEODkW") return __pin_group_Input_In_HgqPXwL2dCQNKBn1qEODkW;
+            else if (key == "__pin_group_Input_In_AwH76UQq8yTL1zJZhOHYK4") return __pin_group_Input_In_AwH76UQq8yTL1zJZhOHYK4;
+            else if (key == "__pin_group_Input_In_RI45SNCug0bMu7wdyyCxPd") return __pin_group_Input_In_RI45SNCug0bMu7wdyyCxPd;
+            else if (key == "__pin_group_Input_In_HMfJBchkYHCMgoR64OxjAJ") return __pin_group_Input_In_HMfJBchkYHCMgoR64OxjAJ;
+            else if (key == "__pin_group_Input_In_MnvnCeYfvTmOEJts0WHK6S") return __pin_group_Input_In_MnvnCeYfvTmOEJts0WHK6S;
+            else if (key == "__pin_group_Input_In_MR9gS90OJe2Oz5nRmuyWvs") return __pin_group_Input_In_MR9gS90OJe2Oz5nRmuyWvs;
+            else if (key == "__p_GRaxEqhMWAGNtMe3iMZXt7") return __p_GRaxEqhMWAGNtMe3iMZXt7;
+            else if (key == "__p_UPrXwKwXz9qQNVFCAnQe0a") return __p_UPrXwKwXz9qQNVFCAnQe0a;
+            else if (key == "__p_TNwL9PBLHrxNErgCX3GBFd") return __p_TNwL9PBLHrxNErgCX3GBFd;
+            else if (key == "__loop_TxrmT2uncNDOOTL4YhPKwV") return __loop_TxrmT2uncNDOOTL4YhPKwV;
+            else if (key == "__cp_Fs9xSq99ft5QWAwCGPq1Uz") return __cp_Fs9xSq99ft5QWAwCGPq1Uz;
+            else if (key == "__p_UfXrqAa1bDnOt5FALu9gsb") return __p_UfXrqAa1bDnOt5FALu9gsb;
+            else if (key == "__loop_Qzyr61BvdoxP6IsMwCwi7I") return __loop_Qzyr61BvdoxP6IsMwCwi7I;
+            else if (key == "__cp_Sy6F0PBBlIiOCPF8F7Ftfp") return __cp_Sy6F0PBBlIiOCPF8F7Ftfp;
+            else if (key == "__pin_group_Input_In_MZJfVEBvowtMk7i9sBrxhB") return __pin_group_Input_In_MZJfVEBvowtMk7i9sBrxhB;
+            else if (key == "__pin_group_Input_In_CLksjeGDlBwOG8lQMwR1K2") return __pin_group_Input_In_CLksjeGDlBwOG8lQMwR1K2;
+            else if (key == "__loop_JQNNDWxUVUuMUpZyo1BIN3") return __loop_JQNNDWxUVUuMUpZyo1BIN3;
+            else if (key == "__cp_JWUXNqeme0PLFV3yIT3rC2") return __cp_JWUXNqeme0PLFV3yIT3rC2;
+            else if (key == "__cp_HA0Tc7dhN6eO8dJ2giOB13") return __cp_HA0Tc7dhN6eO8dJ2giOB13;
+            else if (key == "__pin_group_Input_In_I4wwmlkCDp5Qc69S2h28QK") return __pin_group_Input_In_I4wwmlkCDp5Qc69S2h28QK;
+            else if (key == "__loop_VgLzMHluvtfN7saV4Y3B88") return __loop_VgLzMHluvtfN7saV4Y3B88;
+            else if (key == "__cp_B9Ur3EwgPaCLHTAK24Hray") return __cp_B9Ur3EwgPaCLHTAK24Hray;
+            else if (key == "__cp_MIKAJ9Ac2CuNsn97BGYHPM") return __cp_MIKAJ9Ac2CuNsn97BGYHPM;
+            else if (key == "__pin_group_Input_In_OmFljlPj3coM8i2TWksBFL") return __pin_group_Input_In_OmFljlPj3coM8i2TWksBFL;
+            else if (key == "__pin_group_Input_In_J8dGFT2DrzSOPYLXVPC49E") return __pin_group_Input_In_J8dGFT2DrzSOPYLXVPC49E;
+            else if (key == "__pin_group_Input_In_VBpM8kse22GL7BTd7hojXd") return __pin_group_Input_In_VBpM8kse22GL7BTd7hojXd;
+            else if (key == "__pin_group_Input_In_TZqaLtgzfNeMReRNGc2ns4") return __pin_group_Input_In_TZqaLtgzfNeMReRNGc2ns4;
+            else if (key == "__pin_group_Input_In_HvIuazSpo0eOXRCuzLcFtR") return __pin_group_Input_In_HvIuazSpo0eOXRCuzLcFtR;
+            else if (key == "__pin_group_Input_In_C8rtWxznGaEQNhzPlfXZRF") return __pin_group_Input_In_C8rtWxznGaEQNhzPlfXZRF;
+            else if (key == "__p_D5dDv5UzT6uPWG9BG9JGT7") return __p_D5dDv5UzT6uPWG9BG9JGT7;
+            else if (key == "__p_S0oZHYrNaaMPhhVVhQvDyF") return __p_S0oZHYrNaaMPhhVVhQvDyF;
+            else if (key == "__p_QoJMgbptPZvN6xxNJG4C26") return __p_QoJMgbptPZvN6xxNJG4C26;
+            else if (key == "__loop_Orpju79lMT3L0icrMiXPqj") return __loop_Orpju79lMT3L0icrMiXPqj;
+            else if (key == "__cp_Uo5RIf9jnBXMZqbrpkqMg1") return __cp_Uo5RIf9jnBXMZqbrpkqMg1;
+            else if (key == "__cp_T3mQmqx3CXaP7bVxkiNtit") return __cp_T3mQmqx3CXaP7bVxkiNtit;
+            else if (key == "__cp_R4UKlHdIxrmMYIiUFI63o7") return __cp_R4UKlHdIxrmMYIiUFI63o7;
+            else if (key == "__cp_HQakcVOy10xObUKT3UhYni") return __cp_HQakcVOy10xObUKT3UhYni;
+            else if (key == "__cp_Vc8jmJN15J0LyqeVaHaJFn") return __cp_Vc8jmJN15J0LyqeVaHaJFn;
+            else if (key == "__cp_IKLVbWubot4NdxxGvavJ8W") return __cp_IKLVbWubot4NdxxGvavJ8W;
+            return default;
+        }
+    }
+}

@@ -1,0 +1,143 @@
+#pragma warning disable 1591
+namespace _AuRe4MSTMCreatorM1_5_1_.__auto
+{
+    using global::_AuRe4MSTMCreatorM1_5_1_.Main;
+    using global::_CoreLibBasics_.Control;
+    using global::_CoreLibBasics_.System.Application;
+    using global::_VL_Animation_.Animation;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::VL.AppServices;
+    using global::VL.AppServices.CompilerServices;
+    using global::VL.AppServices.CompilerServices.Intrinsics;
+    using global::VL.Core;
+    using global::VL.Core.CompilerServices;
+    using global::VL.Lib.Collections;
+    using global::VL.Lib.IO;
+    using global::_VL_Elementa_Component_Style_.Elementa.Component;
+    using global::Stride.Core.Mathematics;
+    using global::_VL_IO_OSC_.IO.OSC;
+
+    public sealed partial class AuRe4MSTMCreatorM1_5_1Application_OPSC89d9fCENJORkvWfwFm : VL.Core.PatchedObject<AuRe4MSTMCreatorM1_5_1Application_OPSC89d9fCENJORkvWfwFm>, System.IDisposable
+    {
+        protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, Object> values) => __WITH__(
+            CompilationHelper.GetValueOrExisting(values, "__slot_RpRNxAjILWcMJINgjdPZeX", ref __slot_RpRNxAjILWcMJINgjdPZeX),
+            CompilationHelper.GetValueOrExisting(values, "Projectpath", ref Projectpath),
+            CompilationHelper.GetValueOrExisting(values, "SaveProjectBang", ref SaveProjectBang),
+            CompilationHelper.GetValueOrExisting(values, "EditModeOn", ref EditModeOn),
+            CompilationHelper.GetValueOrExisting(values, "NewProjectName", ref NewProjectName),
+            CompilationHelper.GetValueOrExisting(values, "createProject", ref createProject),
+            CompilationHelper.GetValueOrExisting(values, "Refresh", ref Refresh),
+            CompilationHelper.GetValueOrExisting(values, "Exit", ref Exit),
+            CompilationHelper.GetValueOrExisting(values, "ClientBounds", ref ClientBounds),
+            CompilationHelper.GetValueOrExisting(values, "LiveParameters", ref LiveParameters),
+            CompilationHelper.GetValueOrExisting(values, "SavedParameters", ref SavedParameters),
+            CompilationHelper.GetValueOrExisting(values, "ID", ref ID),
+            CompilationHelper.GetValueOrExisting(values, "LocalStyleRules", ref LocalStyleRules),
+            CompilationHelper.GetValueOrExisting(values, "Play", ref Play),
+            CompilationHelper.GetValueOrExisting(values, "ResetClock", ref ResetClock),
+            CompilationHelper.GetValueOrExisting(values, "StopClock", ref StopClock),
+            CompilationHelper.GetValueOrExisting(values, "LoopStartEnd", ref LoopStartEnd),
+            CompilationHelper.GetValueOrExisting(values, "LoopActive", ref LoopActive),
+            CompilationHelper.GetValueOrExisting(values, "GradientColors", ref GradientColors),
+            CompilationHelper.GetValueOrExisting(values, "GlobalProjectPath", ref GlobalProjectPath),
+            CompilationHelper.GetValueOrExisting(values, "ClockPosition", ref ClockPosition),
+            CompilationHelper.GetValueOrExisting(values, "Bpmvalue", ref Bpmvalue),
+            CompilationHelper.GetValueOrExisting(values, "ClockBeat", ref ClockBeat),
+            CompilationHelper.GetValueOrExisting(values, "OBJAmount", ref OBJAmount),
+            CompilationHelper.GetValueOrExisting(values, "LightAmount", ref LightAmount),
+            CompilationHelper.GetValueOrExisting(values, "Asread", ref Asread),
+            CompilationHelper.GetValueOrExisting(values, "RDMOBJSpreadOut", ref RDMOBJSpreadOut),
+            CompilationHelper.GetValueOrExisting(values, "RDMLiteSpreadOut", ref RDMLiteSpreadOut),
+            CompilationHelper.GetValueOrExisting(values, "TMObjSpreadOut", ref TMObjSpreadOut),
+            CompilationHelper.GetValueOrExisting(values, "TMLiteSpreadOut", ref TMLiteSpreadOut),
+            CompilationHelper.GetValueOrExisting(values, "ActualPlayMode", ref ActualPlayMode),
+            CompilationHelper.GetValueOrExisting(values, "TMTCspreadout", ref TMTCspreadout),
+            CompilationHelper.GetValueOrExisting(values, "TCSpreadOut", ref TCSpreadOut),
+            CompilationHelper.GetValueOrExisting(values, "ZoomValues", ref ZoomValues),
+            CompilationHelper.GetValueOrExisting(values, "A43DObjectTrackscontrol", ref A43DObjectTrackscontrol),
+            CompilationHelper.GetValueOrExisting(values, "A43DlightsTrackControl", ref A43DlightsTrackControl),
+            CompilationHelper.GetValueOrExisting(values, "A4TCTracksControls", ref A4TCTracksControls),
+            CompilationHelper.GetValueOrExisting(values, "Mouse", ref Mouse),
+            CompilationHelper.GetValueOrExisting(values, "TCTracksValuesOut", ref TCTracksValuesOut),
+            CompilationHelper.GetValueOrExisting(values, "A43DOBJHoveredSliceIndex", ref A43DOBJHoveredSliceIndex),
+            CompilationHelper.GetValueOrExisting(values, "A43DlightsHoveredSliceIndex", ref A43DlightsHoveredSliceIndex),
+            CompilationHelper.GetValueOrExisting(values, "A4TCHoveredSliceIndex", ref A4TCHoveredSliceIndex),
+            CompilationHelper.GetValueOrExisting(values, "ProjectDuration", ref ProjectDuration),
+            CompilationHelper.GetValueOrExisting(values, "ZoomRatio", ref ZoomRatio),
+            CompilationHelper.GetValueOrExisting(values, "ViewPosition", ref ViewPosition),
+            CompilationHelper.GetValueOrExisting(values, "PannelHoverd", ref PannelHoverd),
+            CompilationHelper.GetValueOrExisting(values, "ZoomSlidervalue", ref ZoomSlidervalue),
+            CompilationHelper.GetValueOrExisting(values, "TCSelectedtrack", ref TCSelectedtrack),
+            CompilationHelper.GetValueOrExisting(values, "TCSelectedKey", ref TCSelectedKey),
+            CompilationHelper.GetValueOrExisting(values, "Saved3DOBJValues", ref Saved3DOBJValues),
+            CompilationHelper.GetValueOrExisting(values, "Saved3DLightsValues", ref Saved3DLightsValues),
+            CompilationHelper.GetValueOrExisting(values, "SavedTCValues", ref SavedTCValues),
+            CompilationHelper.GetValueOrExisting(values, "ModifiedTCValue", ref ModifiedTCValue),
+            CompilationHelper.GetValueOrExisting(values, "ModifiedOBJValues", ref ModifiedOBJValues),
+            CompilationHelper.GetValueOrExisting(values, "ModifiedLightValues", ref ModifiedLightValues),
+            CompilationHelper.GetValueOrExisting(values, "LightsValusOut", ref LightsValusOut),
+            CompilationHelper.GetValueOrExisting(values, "OBJValuesOut", ref OBJValuesOut),
+            CompilationHelper.GetValueOrExisting(values, "OBJSelectedTrack", ref OBJSelectedTrack),
+            CompilationHelper.GetValueOrExisting(values, "ObjSelectedKey", ref ObjSelectedKey),
+            CompilationHelper.GetValueOrExisting(values, "LightSelectedTrack", ref LightSelectedTrack),
+            CompilationHelper.GetValueOrExisting(values, "LightSelectedKey", ref LightSelectedKey),
+            CompilationHelper.GetValueOrExisting(values, "RecordRamdomizer", ref RecordRamdomizer),
+            CompilationHelper.GetValueOrExisting(values, "loadproject", ref loadproject),
+            CompilationHelper.GetValueOrExisting(values, "RamdomizerParameters", ref RamdomizerParameters),
+            CompilationHelper.GetValueOrExisting(values, "ProjectLiveFloat", ref ProjectLiveFloat),
+            CompilationHelper.GetValueOrExisting(values, "ProjectLiveString", ref ProjectLiveString),
+            CompilationHelper.GetValueOrExisting(values, "asread", ref asread),
+            CompilationHelper.GetValueOrExisting(values, "SavedRandomValues", ref SavedRandomValues),
+            CompilationHelper.GetValueOrExisting(values, "ObjNames", ref ObjNames),
+            CompilationHelper.GetValueOrExisting(values, "SavedObjNames", ref SavedObjNames),
+            CompilationHelper.GetValueOrExisting(values, "ActualOBJsended", ref ActualOBJsended),
+            CompilationHelper.GetValueOrExisting(values, "ActualLightSended", ref ActualLightSended),
+            CompilationHelper.GetValueOrExisting(values, "ActualTCSended", ref ActualTCSended),
+            CompilationHelper.GetValueOrExisting(values, "SavedProjectValues", ref SavedProjectValues),
+            CompilationHelper.GetValueOrExisting(values, "LiveOBJSpreadOut", ref LiveOBJSpreadOut),
+            CompilationHelper.GetValueOrExisting(values, "LiveLiteSpreadOut", ref LiveLiteSpreadOut),
+            CompilationHelper.GetValueOrExisting(values, "LiveTCSpreadOut", ref LiveTCSpreadOut),
+            CompilationHelper.GetValueOrExisting(values, "RecordLive", ref RecordLive),
+            CompilationHelper.GetValueOrExisting(values, "__p_UJUYRBdPvdPLdgooCYE8fP", ref __p_UJUYRBdPvdPLdgooCYE8fP),
+            CompilationHelper.GetValueOrExisting(values, "__p_GFxRmdBYFrXPsQzHAgnts7", ref __p_GFxRmdBYFrXPsQzHAgnts7),
+            CompilationHelper.GetValueOrExisting(values, "__p_JYVqTepzfsoLB0DHqTl9kl", ref __p_JYVqTepzfsoLB0DHqTl9kl),
+            CompilationHelper.GetValueOrExisting(values, "__p_DGfUoXbwI5MMyKicLsZIZH", ref __p_DGfUoXbwI5MMyKicLsZIZH),
+            CompilationHelper.GetValueOrExisting(values, "__p_HYkcqHvO9uOPbf2FspArYn", ref __p_HYkcqHvO9uOPbf2FspArYn),
+            CompilationHelper.GetValueOrExisting(values, "__p_Hk5vb35fatBP3NskffzRZ2", ref __p_Hk5vb35fatBP3NskffzRZ2),
+            CompilationHelper.GetValueOrExisting(values, "__p_VxpKdOVNVzxLKrrCDcOvvp", ref __p_VxpKdOVNVzxLKrrCDcOvvp),
+            CompilationHelper.GetValueOrExisting(values, "__p_SbOOhxiNwXYNbwJ07XXxzc", ref __p_SbOOhxiNwXYNbwJ07XXxzc),
+            CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_Vui3BUPYguzPFcVE4BEYe5", ref __pin_group_Input_In_Vui3BUPYguzPFcVE4BEYe5),
+            CompilationHelper.GetValueOrExisting(values, "__p_K94JTH1Q46vPZLJeQh9Pqv", ref __p_K94JTH1Q46vPZLJeQh9Pqv),
+            CompilationHelper.GetValueOrExisting(values, "__p_Q3GOp0wtM40L7m2CEt8mcG", ref __p_Q3GOp0wtM40L7m2CEt8mcG),
+            CompilationHelper.GetValueOrExisting(values, "__p_A6rC4BCfb9VMVmgYNDS6ZJ", ref __p_A6rC4BCfb9VMVmgYNDS6ZJ),
+            CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_G1pzLO3k4KwNwFtTfZP2OE", ref __pin_group_Input_In_G1pzLO3k4KwNwFtTfZP2OE),
+            CompilationHelper.GetValueOrExisting(values, "__p_Bsc8U0atCnOLtrNS3uwoDk", ref __p_Bsc8U0atCnOLtrNS3uwoDk),
+            CompilationHelper.GetValueOrExisting(values, "__cp_HTXJxV4GRbLPloOP7eWzBT", ref __cp_HTXJxV4GRbLPloOP7eWzBT),
+            CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_PoyxXUEQqEuPB2ruB8IlJH", ref __pin_group_Input_In_PoyxXUEQqEuPB2ruB8IlJH),
+            CompilationHelper.GetValueOrExisting(values, "__p_FZKDVRdS3zuOXMJ02ZjQCF", ref __p_FZKDVRdS3zuOXMJ02ZjQCF),
+            CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_RBl2yhONEJwLA5cpBjvikK", ref __pin_group_Input_In_RBl2yhONEJwLA5cpBjvikK),
+            CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_EuCrFgnjgTZQbbDEzaVp7d", ref __pin_group_Input_In_EuCrFgnjgTZQbbDEzaVp7d),
+            CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_QJKm5cHkOxgNSq1IwRJRBN", ref __pin_group_Input_In_QJKm5cHkOxgNSq1IwRJRBN),
+            CompilationHelper.GetValueOrExisting(values, "__cp_UPymnuVXsQbPhMtEdkj02D", ref __cp_UPymnuVXsQbPhMtEdkj02D),
+            CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_RvuEEc0AkMPQa9zYz15nEj", ref __pin_group_Input_In_RvuEEc0AkMPQa9zYz15nEj),
+            CompilationHelper.GetValueOrExisting(values, "__p_PZBhe6mtHzULe6x75VezMu", ref __p_PZBhe6mtHzULe6x75VezMu),
+            CompilationHelper.GetValueOrExisting(values, "__p_IDtF2KZ7kdyQSu5q9cLI2P", ref __p_IDtF2KZ7kdyQSu5q9cLI2P),
+            CompilationHelper.GetValueOrExisting(values, "__loop_E6AzmoAyzMqLwBOUX4kLqy", ref __loop_E6AzmoAyzMqLwBOUX4kLqy),
+            CompilationHelper.GetValueOrExisting(values, "__cp_VBQmyKbgEmOOeZBbqQt06X", ref __cp_VBQmyKbgEmOOeZBbqQt06X),
+            CompilationHelper.GetValueOrExisting(values, "__loop_T0l796QH7AWNSRUj3m4jRk", ref __loop_T0l796QH7AWNSRUj3m4jRk),
+            CompilationHelper.GetValueOrExisting(values, "__cp_M7Czxm1wNVoL1UwbzJtsQ6", ref __cp_M7Czxm1wNVoL1UwbzJtsQ6),
+            CompilationHelper.GetValueOrExisting(values, "__loop_BHoz0jYvEInPorhvDNMjk4", ref __loop_BHoz0jYvEInPorhvDNMjk4),
+            CompilationHelper.GetValueOrExisting(values, "__cp_QFSRW5zVU37MPcAbT326CF", ref __cp_QFSRW5zVU37MPcAbT326CF),
+            CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_UXlhEYCcoYcOy6Gqkm5jzw", ref __pin_group_Input_In_UXlhEYCcoYcOy6Gqkm5jzw),
+            CompilationHelper.GetValueOrExisting(values, "__p_A0W9ggPxWIaQOY9FBjH83L", ref __p_A0W9ggPxWIaQOY9FBjH83L),
+            CompilationHelper.GetValueOrExisting(values, "__p_Hqq2ZnGemUMO7YBKs0fVT3", ref __p_Hqq2ZnGemUMO7YBKs0fVT3),
+            CompilationHelper.GetValueOrExisting(values, "__p_UpfIXV28ISkLcodmOfYxha", ref __p_UpfIXV28ISkLcodmOfYxha),
+            CompilationHelper.GetValueOrExisting(values, "__p_MTz9OHudFZVOt0y6ipxsFD", ref __p_MTz9OHudFZVOt0y6ipxsFD),
+            CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_NmPPlDHnaNjMfwkeY9TyIw", ref __pin_group_Input_In_NmPPlDHnaNjMfwkeY9TyIw),
+            CompilationHelper.GetValueOrExisting(values, "__p_N3ycB66Rse9Px9mky9wOqe", ref __p_N3ycB66Rse9Px9mky9wOqe),
+            CompilationHelper.GetValueOrExisting(values, "__p_T3lm6CF2VpeLbB35ykuTRQ", ref __p_T3lm6CF2VpeLbB35ykuTRQ),
+            CompilationHelper.GetValueOrExisting(values, "__p_N49DQ6CK1zFOZ5WLbNUVZc", ref __p_N49DQ6CK1zFOZ5WLbNUVZc));
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,9 @@
+#pragma warning disable 1591
+
+namespace _AuRe4MTCMCreatorM1_5_2_
+{
+    using static _VL_Core_.VL_Core._Globals_;
+
+    partial class __AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84 {
+    }
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using VL.Core;
+using VL.AppServices;
+using VL.Core.CompilerServices;
+
+using CategoryAttribute = VL.Core.CompilerServices.CategoryAttribute;
+
+namespace _AuRe4MTCMCreatorM1_5_2_.__auto{
+	[Serializable]
+	[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 38938u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "OPSC89d9fCENJORkvWfwFm", Name = "AlneRel-TC-Creator-1.5.2Application")]
+	[NameAttribute("AlneRel-TC-Creator-1.5.2Application")]
+	[CategoryAttribute("Main")]
+	[SmellAttribute(SymbolSmell.Hidden)]
+	public sealed partial class AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm : PatchedObject<AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm>, IDisposable{
+		protected override IVLObject __With__(IReadOnlyDictionary<string, object> values){
+			return __WITH__(
+			CompilationHelper.GetValueOrExisting(values, "__slot_BLyCn20ErzcLUF3dMWBmi1", ref this.__slot_BLyCn20ErzcLUF3dMWBmi1),
+			CompilationHelper.GetValueOrExisting(values, "__slot_A6JvX9qAkzWNm0X4pbxBlm", ref this.__slot_A6JvX9qAkzWNm0X4pbxBlm),
+			CompilationHelper.GetValueOrExisting(values, "__slot_SKRtl69Qe5wMU3pVYjUixX", ref this.__slot_SKRtl69Qe5wMU3pVYjUixX),
+			CompilationHelper.GetValueOrExisting(values, "__slot_V4T5qZkKXQ7MBbacNhd2W3", ref this.__slot_V4T5qZkKXQ7MBbacNhd2W3),
+			CompilationHelper.GetValueOrExisting(values, "__slot_RKfsot7vsYuNOpzixFSBE0", ref this.__slot_RKfsot7vsYuNOpzixFSBE0),
+			CompilationHelper.GetValueOrExisting(values, "Projectpath", ref this.Projectpath),
+			CompilationHelper.GetValueOrExisting(values, "SaveProjectBang", ref this.SaveProjectBang),
+			CompilationHelper.GetValueOrExisting(values, "EditModeOn", ref this.EditModeOn),
+			CompilationHelper.GetValueOrExisting(values, "NewProjectName", ref this.NewProjectName),
+			CompilationHelper.GetValueOrExisting(values, "createProject", ref this.createProject),
+			CompilationHelper.GetValueOrExisting(values, "Refresh", ref this.Refresh),
+			CompilationHelper.GetValueOrExisting(values, "Exit", ref this.Exit),
+			CompilationHelper.GetValueOrExisting(values, "ClientBounds", ref this.ClientBounds),
+			CompilationHelper.GetValueOrExisting(values, "LiveParameters", ref this.LiveParameters),
+			CompilationHelper.GetValueOrExisting(values, "SavedParameters", ref this.SavedParameters),
+			CompilationHelper.GetValueOrExisting(values, "ID", ref this.ID),
+			CompilationHelper.GetValueOrExisting(values, "LocalStyleRules", ref this.LocalStyleRules),
+			CompilationHelper.GetValueOrExisting(values, "GradientColors", ref this.GradientColors),
+			CompilationHelper.GetValueOrExisting(values, "GlobalProjectPath", ref this.GlobalProjectPath),
+			CompilationHelper.GetValueOrExisting(values, "TexturesSpread", ref this.TexturesSpread),
+			CompilationHelper.GetValueOrExisting(values, "ParametersNames", ref this.ParametersNames),
+			CompilationHelper.GetValueOrExisting(values, "SelectedTrack", ref this.SelectedTrack),
+			CompilationHelper.GetValueOrExisting(values, "SelectedBangs", ref this.SelectedBangs),
+			CompilationHelper.GetValueOrExisting(values, "SelectedAdsr", ref this.SelectedAdsr),
+			CompilationHelper.GetValueOrExisting(values, "SelectedReacTime", ref this.SelectedReacTime),
+			CompilationHelper.GetValueOrExisting(values, "GlobalControlParams", ref this.GlobalControlParams),
+			CompilationHelper.GetValueOrExisting(values, "EditorActive", ref this.EditorActive),
+			CompilationHelper.GetValueOrExisting(values, "StepCount", ref this.StepCount),
+			CompilationHelper.GetValueOrExisting(values, "ReadedParameters", ref this.ReadedParameters),
+			CompilationHelper.GetValueOrExisting(values, "GlobalParametersOut", ref this.GlobalParametersOut),
+			CompilationHelper.GetValueOrExisting(values, "GeneralPaternParams", ref this.GeneralPaternParams),
+			CompilationHelper.GetValueOrExisting(values, "SaveGlobalPaternoverr", ref this.SaveGlobalPaternoverr),
+			CompilationHelper.GetValueOrExisting(values, "RSIP", ref this.RSIP),
+			CompilationHelper.GetValueOrExisting(values, "STIP", ref this.STIP),
+			CompilationHelper.GetValueOrExisting(values, "SetupParameters", ref this.SetupParameters),
+			CompilationHelper.GetValueOrExisting(values, "ProjectName", ref this.ProjectName),
+			CompilationHelper.GetValueOrExisting(values, "LiveResolution", ref this.LiveResolution),
+			CompilationHelper.GetValueOrExisting(values, "STTCPaternSpread", ref this.STTCPaternSpread),
+			CompilationHelper.GetValueOrExisting(values, "Globalfontlist", ref this.Globalfontlist),
+			CompilationHelper.GetValueOrExisting(values, "LiveTextSpread", ref this.LiveTextSpread),
+			CompilationHelper.GetValueOrExisting(values, "LiveFontNameSpread", ref this.LiveFontNameSpread),
+			CompilationHelper.GetValueOrExisting(values, "StringSpreadToSave", ref this.StringSpreadToSave),
+			CompilationHelper.GetValueOrExisting(values, "ReadedText", ref this.ReadedText),
+			CompilationHelper.GetValueOrExisting(values, "GeneralPatSelectedChange", ref this.GeneralPatSelectedChange),
+			CompilationHelper.GetValueOrExisting(values, "SelectedStep", ref this.SelectedStep),
+			CompilationHelper.GetValueOrExisting(values, "MainControls", ref this.MainControls),
+			CompilationHelper.GetValueOrExisting(values, "MidiControlsout", ref this.MidiControlsout),
+			CompilationHelper.GetValueOrExisting(values, "MidiPath", ref this.MidiPath),
+			CompilationHelper.GetValueOrExisting(values, "MidiActivator", ref this.MidiActivator),
+			CompilationHelper.GetValueOrExisting(values, "EditorPaternControls", ref this.EditorPaternControls),
+			CompilationHelper.GetValueOrExisting(values, "PaternsAssignedyes", ref this.PaternsAssignedyes),
+			CompilationHelper.GetValueOrExisting(values, "SelectedFXTab", ref this.SelectedFXTab),
+			CompilationHelper.GetValueOrExisting(values, "TOsendTExttures", ref this.TOsendTExttures),
+			CompilationHelper.GetValueOrExisting(values, "BusParametersOut", ref this.BusParametersOut),
+			CompilationHelper.GetValueOrExisting(values, "ProjectAsread", ref this.ProjectAsread),
+			CompilationHelper.GetValueOrExisting(values, "VideoImporterParams", ref this.VideoImporterParams),
+			CompilationHelper.GetValueOrExisting(values, "ImportVideoPath", ref this.ImportVideoPath),
+			CompilationHelper.GetValueOrExisting(values, "ImportImagePath", ref this.ImportImagePath),
+			CompilationHelper.GetValueOrExisting(values, "ImageImportParams", ref this.ImageImportParams),
+			CompilationHelper.GetValueOrExisting(values, "VideoImportCompleted", ref this.VideoImportCompleted),
+			CompilationHelper.GetValueOrExisting(values, "VideoPathsListprocessed", ref this.VideoPathsListprocessed),
+			CompilationHelper.GetValueOrExisting(values, "imageimportCompleted", ref this.imageimportCompleted),
+			CompilationHelper.GetValueOrExisting(values, "ImagePathListProcessed", ref this.ImagePathListProcessed),
+			CompilationHelper.GetValueOrExisting(values, "__p_HlE8RCjcpaHOPUM1ZZvHSN", ref this.__p_HlE8RCjcpaHOPUM1ZZvHSN),
+			CompilationHelper.GetValueOrExisting(values, "__p_GFxRmdBYFrXPsQzHAgnts7", ref this.__p_GFxRmdBYFrXPsQzHAgnts7),
+			CompilationHelper.GetValueOrExisting(values, "__p_JYVqTepzfsoLB0DHqTl9kl", ref this.__p_JYVqTepzfsoLB0DHqTl9kl),
+			CompilationHelper.GetValueOrExisting(values, "__p_IDoJAYuGy7MOlVwrt1FfGw", ref this.__p_IDoJAYuGy7MOlVwrt1FfGw),
+			CompilationHelper.GetValueOrExisting(values, "__p_DxOFMX4fLIJOwGU1iGWumw", ref this.__p_DxOFMX4fLIJOwGU1iGWumw),
+			CompilationHelper.GetValueOrExisting(values, "__p_Hk5vb35fatBP3NskffzRZ2", ref this.__p_Hk5vb35fatBP3NskffzRZ2),
+			CompilationHelper.GetValueOrExisting(values, "__p_VxpKdOVNVzxLKrrCDcOvvp", ref this.__p_VxpKdOVNVzxLKrrCDcOvvp),
+			CompilationHelper.GetValueOrExisting(values, "__p_AZV63NszRLKO9jhA2HBHfV", ref this.__p_AZV63NszRLKO9jhA2HBHfV),
+			CompilationHelper.GetValueOrExisting(values, "__p_Q3GOp0wtM40L7m2CEt8mcG", ref this.__p_Q3GOp0wtM40L7m2CEt8mcG),
+			CompilationHelper.GetValueOrExisting(values, "__p_A6rC4BCfb9VMVmgYNDS6ZJ", ref this.__p_A6rC4BCfb9VMVmgYNDS6ZJ),
+			CompilationHelper.GetValueOrExisting(values, "__p_Bsc8U0atCnOLtrNS3uwoDk", ref this.__p_Bsc8U0atCnOLtrNS3uwoDk),
+			CompilationHelper.GetValueOrExisting(values, "__p_CLsMmdn0z00NEyaRxYnMYb", ref this.__p_CLsMmdn0z00NEyaRxYnMYb),
+			CompilationHelper.GetValueOrExisting(values, "__p_JSow3W3DSPIM6RZpHHuUpo", ref this.__p_JSow3W3DSPIM6RZpHHuUpo),
+			CompilationHelper.GetValueOrExisting(values, "__cp_FKRFVu49PF6LPzSD00JExl", ref this.__cp_FKRFVu49PF6LPzSD00JExl),
+			CompilationHelper.GetValueOrExisting(values, "__p_RZW0uozCRWRMtmahdc2M3W", ref this.__p_RZW0uozCRWRMtmahdc2M3W),
+			CompilationHelper.GetValueOrExisting(values, "__loop_JoBU0WR3JGQP2TFD5pHu2I", ref this.__loop_JoBU0WR3JGQP2TFD5pHu2I),
+			CompilationHelper.GetValueOrExisting(values, "__cp_TOcYZFx7BnBQCMzVnz0m7U", ref this.__cp_TOcYZFx7BnBQCMzVnz0m7U),
+			CompilationHelper.GetValueOrExisting(values, "__cp_AY2qYM9RZx9M0SGIqxsEYd", ref this.__cp_AY2qYM9RZx9M0SGIqxsEYd),
+			CompilationHelper.GetValueOrExisting(values, "__cp_DnXJ1sfb7IVOjFft4FPa90", ref this.__cp_DnXJ1sfb7IVOjFft4FPa90),
+			CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_NMFQLPQehDTLJ8c1ajxmOM", ref this.__pin_group_Input_In_NMFQLPQehDTLJ8c1ajxmOM),
+			CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_LHOFFxbfwNROyqrGEEvBU6", ref this.__pin_group_Input_In_LHOFFxbfwNROyqrGEEvBU6),
+			CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_ASjUpJf3cjEO6l9BMIGLsY", ref this.__pin_group_Input_In_ASjUpJf3cjEO6l9BMIGLsY),
+			CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_TEbS78Rr1KNPxIsZGHJovY", ref this.__pin_group_Input_In_TEbS78Rr1KNPxIsZGHJovY),
+			CompilationHelper.GetValueOrExisting(values, "__p_J6HQDQwj0T2MQWm0dhIGNC", ref this.__p_J6HQDQwj0T2MQWm0dhIGNC),
+			CompilationHelper.GetValueOrExisting(values, "__p_O18K5zfdmskQJCqTp3uAsZ", ref this.__p_O18K5zfdmskQJCqTp3uAsZ),
+			CompilationHelper.GetValueOrExisting(values, "__p_AeuFbjwUwJWL737VlZE76H", ref this.__p_AeuFbjwUwJWL737VlZE76H),
+			CompilationHelper.GetValueOrExisting(values, "__pin_group_Input_In_T3E9lg0YD1rN7aGES2CSQe", ref this.__pin_group_Input_In_T3E9lg0YD1rN7aGES2CSQe),
+			CompilationHelper.GetValueOrExisting(values, "__p_O2wPEgR6MaMLJZ70DGyBhY", ref this.__p_O2wPEgR6MaMLJZ70DGyBhY),
+			CompilationHelper.GetValueOrExisting(values, "__p_Ri7TzDdCSmlQVow4YLtEoS", ref this.__p_Ri7TzDdCSmlQVow4YLtEoS),
+			CompilationHelper.GetValueOrExisting(values, "__p_Uzgef02EemgMLHCTk1ZYXT", ref this.__p_Uzgef02EemgMLHCTk1ZYXT),
+			CompilationHelper.GetValueOrExisting(values, "__p_P94oO482eqOLqWhtprsAWm", ref this.__p_P94oO482eqOLqWhtprsAWm),
+			CompilationHelper.GetValueOrExisting(values, "__p_Htx4ckiDRSnL28PfZRl7UF", ref this.__p_Htx4ckiDRSnL28PfZRl7UF)
+			);
+		}
+	}
+}
