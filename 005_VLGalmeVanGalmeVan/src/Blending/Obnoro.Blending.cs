@@ -37,7 +37,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Blender
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)16)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateBlender", DocumentId = "Hatf0vcG0RkNzMrtWROKa9", PersistentId = "S0LJO80MYW2LN5absRgPh2")]
-        global::_VL_GalmeVan_.GalmeVan.Blending.Blender.IBlenderFactory_I<T> CreateBlender(/*in*/ global::_VL_GalmeVan_.GalmeVan.Blending.Model.IBlendingModel.IBlendingModel_I Model_In, /*in*/ global::VL.Core.NodeContext Context_In, /*out*/ out global::_VL_GalmeVan_.GalmeVan.Blending.IBlender_I<T> Output_Out);
+        global::_VL_GalmeVan_.GalmeVan.Blending.Blender.IBlenderFactory_I<T> CreateBlender(/*in*/ global::_VL_GalmeVan_.GalmeVan.Blending.IBlendingModel_I Model_In, /*in*/ global::VL.Core.NodeContext Context_In, /*out*/ out global::_VL_GalmeVan_.GalmeVan.Blending.IBlender_I<T> Output_Out);
     }
 }
 namespace _VL_GalmeVan_.GalmeVan.Blending.Blender.AdditiveBlender

@@ -21,7 +21,6 @@ using VL.CoreLib;
 using _CoreLibBasics_.Primitive;
 using _VL_GalmeVan_.GalmeVan.Blending.Blender;
 using _VL_GalmeVan_.GalmeVan.Blending.Model;
-using _VL_GalmeVan_.GalmeVan.Blending.Utils;
 using _VL_Collections_.Collections.Spread;
 using VL.AppServices.CompilerServices.Intrinsics;
 using _CoreLibBasics_.Lang;

@@ -236,7 +236,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation
             // The count interpolator is left null here. Interpolate calls it without a check, so
             // this instance needs __Create__ before use.
             SpreadCount_Interpolator = default(IInterpolator_I<int>);
-            Interpolation_Model = IInterpolationModel._Operations_.CreateDefault();
+            Interpolation_Model = Model.IInterpolationModel._Operations_.CreateDefault();
             __cache_Lj2EPPmGIhbPVLHOrIxsWU = null;
             __cp_A3KhWsRF2tgMsutOzmo09C = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<T>();
             return this;

@@ -16,7 +16,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)16)]
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateInterpolator", DocumentId = "Hatf0vcG0RkNzMrtWROKa9", PersistentId = "ECxbgosmaYBMfaOpJWGTTv")]
-        global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolatorFactory_I<T> CreateInterpolator(/*in*/ global::_VL_GalmeVan_.GalmeVan.Interpolation.Model.IInterpolationModel.IInterpolationModel_I Model_In, /*in*/ global::VL.Core.NodeContext Context_In, /*out*/ out global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T> Output_Out);
+        global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolatorFactory_I<T> CreateInterpolator(/*in*/ global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolationModel_I Model_In, /*in*/ global::VL.Core.NodeContext Context_In, /*out*/ out global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T> Output_Out);
     }
 }
 namespace _VL_GalmeVan_.GalmeVan.Interpolation.Model.IInterpolationModel

@@ -54,9 +54,9 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator
         [global::VL.Core.CompilerServices.NameAttribute("CreateInterpolator")]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)16)]
         public override global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.InterpolatorFactory_C<T, TModel> CreateInterpolator_(
-            global::_VL_GalmeVan_.GalmeVan.Interpolation.Model.IInterpolationModel_I Model_In
+            global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolationModel_I Model_In
             , global::VL.Core.NodeContext Context_In
-            , out global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolator_I<T> Output_Out
+            , out global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T> Output_Out
         )
         {
             // AdC is a struct constraint, so new AdC() always gives a usable adaptive
@@ -75,7 +75,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator
             // afterwards reports the model that was last used.
             __slot_O36ZFCIsyDrOGVnvuh8828 = INTERNAL_TModel_Model;
             TModel node_input = INTERNAL_TModel_Model;
-            _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolator_I<T> Output_Out_0 = default(_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolator_I<T>);
+            _VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T> Output_Out_0 = default(_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T>);
             adaptive.CreateInterpolator(Input_In, node_input, Context_In, out Output_Out_0);
             Output_Out = Output_Out_0;
             // This returns the same instance so the host can keep chaining calls on the factory.
@@ -195,9 +195,9 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)16)]
         public static void CreateInterpolatorDynamic<T, AdM>(
-            _VL_GalmeVan_.GalmeVan.Interpolation.Model.IInterpolationModel_I Model_In
+            _VL_GalmeVan_.GalmeVan.Interpolation.IInterpolationModel_I Model_In
             , global::VL.Core.NodeContext Node_Context_In
-            , out _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolator_I<T> Result_Out
+            , out _VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T> Result_Out
         )
             where AdM: struct, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>
         {
@@ -283,7 +283,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator
             // instead of a soft cast, so a mismatched factory is not silently turned into null.
             global::_CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolatorFactory_I<T>>(concreteFactoryTypeInfo.CreateInstance(Node_Context_In), out interpolatorFactory);
             
-            _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolator_I<T> Output_Out_0 = default(_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolator_I<T>);
+            _VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T> Output_Out_0 = default(_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T>);
 
             // The same model object is passed on. The concrete factory casts it back to its own
             // TModel inside CreateInterpolator.
@@ -411,7 +411,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Quaternion
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)16)]
     public sealed class OscillatorInterpolator_Quaternion_C
         : global::VL.Core.PatchedObject<OscillatorInterpolator_Quaternion_C>
-        , global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolator_I<Stride.Core.Mathematics.Quaternion>
+        , global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<Stride.Core.Mathematics.Quaternion>
         , global::VL.Core.IVLObject
         , global::System.IDisposable
     {
@@ -427,7 +427,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Quaternion
             , DocumentId = "Hatf0vcG0RkNzMrtWROKa9"
             , PersistentId = "Fl5zff1lTQkTxNL6zoiWBc"
         )]
-        public global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4> __p_Fl6tku1fYLsLeKW0wnbMOc;
+        public global::_VL_GalmeVan_.GalmeVan.Interpolation.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4> __p_Fl6tku1fYLsLeKW0wnbMOc;
         
         [global::VL.Core.CompilerServices.CreateNewAttribute()]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Hatf0vcG0RkNzMrtWROKa9", PersistentId = "FcY9n4HaDvANeAPErx7047", Name = "Create")]
@@ -541,7 +541,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Quaternion
                 var accessor = __p_Fl6tku1fYLsLeKW0wnbMOc;
                 // The oscillator gets its own sub-context under this node, so its identity is kept
                 // apart from the wrapper's identity.
-                accessor = _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4>.Create<global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(
+                accessor = _VL_GalmeVan_.GalmeVan.Interpolation.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4>.Create<global::_VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(
                     outerNodeContext.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "Fl5zff1lTQkTxNL6zoiWBc")
                     );
                 __p_Fl6tku1fYLsLeKW0wnbMOc = accessor;
@@ -555,7 +555,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Quaternion
             {
                 // The default wrapper holds a default oscillator rather than null, so Interpolate
                 // and Update can be called right after CreateDefault.
-                var accessor = _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4>.CreateDefault<global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>();
+                var accessor = _VL_GalmeVan_.GalmeVan.Interpolation.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4>.CreateDefault<global::_VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>();
                 __p_Fl6tku1fYLsLeKW0wnbMOc = accessor;
             }
             return this;
@@ -593,7 +593,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Quaternion
         [global::System.ThreadStatic()]
         public static global::_VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Quaternion.OscillatorInterpolator_Quaternion_C? __instanceBeingConstructed__ = default(global::_VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Quaternion.OscillatorInterpolator_Quaternion_C);
         
-        global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolator_I<Stride.Core.Mathematics.Quaternion> global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.IInterpolator_I<Stride.Core.Mathematics.Quaternion>.Interpolate(
+        global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<Stride.Core.Mathematics.Quaternion> global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<Stride.Core.Mathematics.Quaternion>.Interpolate(
             Stride.Core.Mathematics.Quaternion A_In
             , Stride.Core.Mathematics.Quaternion B_In
             , float Scalar_In
@@ -630,10 +630,10 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Quaternion
         
         protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object?> values)
         {
-            return __WITH__(global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4>>(values, "__p_Fl5zff1lTQkTxNL6zoiWBc", ref __p_Fl6tku1fYLsLeKW0wnbMOc));
+            return __WITH__(global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_GalmeVan_.GalmeVan.Interpolation.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4>>(values, "__p_Fl5zff1lTQkTxNL6zoiWBc", ref __p_Fl6tku1fYLsLeKW0wnbMOc));
         }
         
-        internal OscillatorInterpolator_Quaternion_C __WITH__(global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4> __p_Fl6tku1fYLsLeKW0wnbMOc)
+        internal OscillatorInterpolator_Quaternion_C __WITH__(global::_VL_GalmeVan_.GalmeVan.Interpolation.OscillatorInterpolator_C<Stride.Core.Mathematics.Vector4> __p_Fl6tku1fYLsLeKW0wnbMOc)
         {
             // As in the factory, __WITH__ assigns to this same instance and returns it, rather
             // than returning a new object.

@@ -3,7 +3,6 @@ using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 
-using _VL_GalmeVan_.GalmeVan.Blending.Blender.NormalBlender;
 using _VL_GalmeVan_.GalmeVan.Blending.Model.NormalBlendingModel;
 
 

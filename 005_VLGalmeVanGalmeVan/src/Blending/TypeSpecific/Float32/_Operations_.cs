@@ -90,7 +90,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32
             , out Single Output_Out
         )
         {
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<global::System.Single, _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out Single ReturnValue); // Lnry2KPCsnLNz2krVlswGp
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<global::System.Single, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out Single ReturnValue); // Lnry2KPCsnLNz2krVlswGp
             
             Output_Out = ReturnValue; // Lnry2KPCsnLNz2krVlswGp
         }
@@ -106,7 +106,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32
             , out Single Output_Out
         )
         {
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<global::System.Single, _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out Single ReturnValue); // TajLRbmVzSOPjynsNzrTaq
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<global::System.Single, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out Single ReturnValue); // TajLRbmVzSOPjynsNzrTaq
             
             Output_Out = ReturnValue; // TajLRbmVzSOPjynsNzrTaq
         }
@@ -145,7 +145,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32
             // Only the magnitude of the difference is kept, so swapping the inputs gives the same
             // result.
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(Background_In, Value_In, out Single difference); // LGiZtOHBTjfMJK0sp9cphW
-            _CoreLibBasics_.Math.Generic._Operations_.Abs<global::System.Single, _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(difference, out Single ReturnValue); // LGiZtOHBTjfMJK0sp9cphW
+            _CoreLibBasics_.Math.Generic._Operations_.Abs<global::System.Single, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(difference, out Single ReturnValue); // LGiZtOHBTjfMJK0sp9cphW
             
             Output_Out = ReturnValue; // LGiZtOHBTjfMJK0sp9cphW
         }
@@ -189,7 +189,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32
         {
             // Unlike the double version, the threshold here comes from the generic Half operation
             // instead of scaling one by 0.5.
-            _CoreLibBasics_.Math.Generic._Operations_.Half<global::System.Single, _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(out Single half); // TicmtWxNJ1pPYp0T4ei8YW
+            _CoreLibBasics_.Math.Generic._Operations_.Half<global::System.Single, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(out Single half); // TicmtWxNJ1pPYp0T4ei8YW
             // Strictly greater, so a background of exactly one half uses the dark formula.
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(Background_In, half, out Boolean isBright); // TicmtWxNJ1pPYp0T4ei8YW
             Single brightResult; // TicmtWxNJ1pPYp0T4ei8YW

@@ -92,7 +92,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float64
             , out double Output_Out
         )
         {
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<global::System.Double, _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float64.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out double ReturnValue); // GlFUd7XC8AZMue9eGT1IwK
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<global::System.Double, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out double ReturnValue); // GlFUd7XC8AZMue9eGT1IwK
             
             Output_Out = ReturnValue; // GlFUd7XC8AZMue9eGT1IwK
         }
@@ -108,7 +108,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float64
             , out double Output_Out
         )
         {
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<global::System.Double, _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float64.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out double ReturnValue); // AvOckX1SD3PLVcRdAvmyjr
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<global::System.Double, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out double ReturnValue); // AvOckX1SD3PLVcRdAvmyjr
             
             Output_Out = ReturnValue; // AvOckX1SD3PLVcRdAvmyjr
         }
@@ -147,7 +147,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float64
             // The subtraction order does not matter for the result, because only the absolute
             // value is kept, e.g. 0.25 and 0.75 both give 0.5.
             _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(Background_In, Value_In, out double difference); // C0kcPMAjqi9MpddxRaHy6f
-            _CoreLibBasics_.Math.Generic._Operations_.Abs<global::System.Double, _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float64.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(difference, out double ReturnValue); // C0kcPMAjqi9MpddxRaHy6f
+            _CoreLibBasics_.Math.Generic._Operations_.Abs<global::System.Double, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(difference, out double ReturnValue); // C0kcPMAjqi9MpddxRaHy6f
             
             Output_Out = ReturnValue; // C0kcPMAjqi9MpddxRaHy6f
         }

@@ -90,7 +90,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Integer64
             , out Int64 Output_Out
         )
         {
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<global::System.Int64, _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Integer64.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out Int64 ReturnValue); // UIH9WScKnSjNE1CTlgm3WG
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<global::System.Int64, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out Int64 ReturnValue); // UIH9WScKnSjNE1CTlgm3WG
             
             Output_Out = ReturnValue; // UIH9WScKnSjNE1CTlgm3WG
         }
@@ -106,7 +106,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Integer64
             , out Int64 Output_Out
         )
         {
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<global::System.Int64, _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Integer64.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out Int64 ReturnValue); // K9lmwQrVHdYPpA0K4aI1s7
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<global::System.Int64, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(Background_In, Value_In, out Int64 ReturnValue); // K9lmwQrVHdYPpA0K4aI1s7
             
             Output_Out = ReturnValue; // K9lmwQrVHdYPpA0K4aI1s7
         }

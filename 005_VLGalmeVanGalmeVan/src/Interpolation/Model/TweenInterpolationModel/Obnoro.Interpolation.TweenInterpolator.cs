@@ -14,7 +14,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.Model.TweenInterpolationModel
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [global::VL.Core.CompilerServices.CreateDefaultAttribute]
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault", DocumentId = "Hatf0vcG0RkNzMrtWROKa9", PersistentId = "SWvubkGs2NNPNJdrJApHQ3")]
-        public static global::_VL_GalmeVan_.GalmeVan.Interpolation.Model.TweenInterpolationModel.TweenInterpolationModel_R CreateDefault()
+        public static global::_VL_GalmeVan_.GalmeVan.Interpolation.TweenInterpolationModel_R CreateDefault()
         {
             // The sub-context is derived from the current root, so the default model is bound to
             // whichever root context is active when this runs and not to a caller's node context.
@@ -38,7 +38,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.Model.TweenInterpolationModel
         public static void CreateInterpolator<T, AdM>
         (
             T Input_In, 
-            global::_VL_GalmeVan_.GalmeVan.Interpolation.Model.TweenInterpolationModel.TweenInterpolationModel_R Model_In, 
+            global::_VL_GalmeVan_.GalmeVan.Interpolation.TweenInterpolationModel_R Model_In, 
             VL.Core.NodeContext Node_Context_In, 
             out global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T> Output_Out
         )
@@ -52,7 +52,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.Model.TweenInterpolationModel
             Model_In.Split(out var Transition_In, out var Mode_In);
             // Update is chained straight after Create. The returned interpolator already carries
             // the model's transition and mode and needs no further setup before use.
-            var Interpolator_Out = global::_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.TweenInterpolator_C<T>.Create<AdM>(Node_Context_In_New).Update(Transition_In, Mode_In);
+            var Interpolator_Out = global::_VL_GalmeVan_.GalmeVan.Interpolation.TweenInterpolator_C<T>.Create<AdM>(Node_Context_In_New).Update(Transition_In, Mode_In);
             Output_Out = Interpolator_Out;
         }
         /// <summary>
