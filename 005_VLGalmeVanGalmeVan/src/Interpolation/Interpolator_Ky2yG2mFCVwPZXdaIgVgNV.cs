@@ -7,7 +7,6 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation
     using System.Runtime.CompilerServices;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Import;
     using VL.Lib.Collections;
     using VL.AppServices.CompilerServices.Intrinsics;
     using _CoreLibBasics_.Primitive;

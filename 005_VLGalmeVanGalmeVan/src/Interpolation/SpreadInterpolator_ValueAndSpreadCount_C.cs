@@ -67,7 +67,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation
             var cacheInputs = System.ValueTuple.Create(maxCount_LocalVariable);
             var cacheOutputs = cache.Outputs;
             Spread<IInterpolator_I<T>> interpolatorsSpread_LocalVariable;
-            SpreadBuilder<T> outputBuilder;
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<T> outputBuilder;
             Spread<T> outputSpread;
             if (cache.InputsChanged(cacheInputs))
             {

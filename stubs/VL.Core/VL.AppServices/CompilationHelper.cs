@@ -254,10 +254,11 @@ namespace VL.AppServices.CompilerServices.Intrinsics
             if (!enabled)
                 return this;
             if (isImmutable)
-                return new CacheManager<TInputs, TOutputs>(inputs, outputs);
+                return new CacheManager<TInputs, TOutputs>(inputs, outputs) { State = state };
             Inputs = inputs;
             Outputs = outputs;
             hasInputs = true;
+            State = state;
             return this;
         }
 

@@ -6,7 +6,6 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.Interpolator
     using System.Runtime.CompilerServices;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Import;
     using VL.Lib.Collections;
     using _CoreLibBasics_.Primitive;
     using _VL_GalmeVan_.GalmeVan.Interpolation;

@@ -191,9 +191,9 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32
             // instead of scaling one by 0.5.
             _CoreLibBasics_.Math.Generic._Operations_.Half<global::System.Single, _VL_GalmeVan_.__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(out Single half); // TicmtWxNJ1pPYp0T4ei8YW
             // Strictly greater, so a background of exactly one half uses the dark formula.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(Background_In, half, out Boolean isBright); // TicmtWxNJ1pPYp0T4ei8YW
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(Background_In, half, out global::System.Boolean isBright); // TicmtWxNJ1pPYp0T4ei8YW
             Single brightResult; // TicmtWxNJ1pPYp0T4ei8YW
-            Boolean isDark; // TicmtWxNJ1pPYp0T4ei8YW
+            global::System.Boolean isDark; // TicmtWxNJ1pPYp0T4ei8YW
             Single result; // TicmtWxNJ1pPYp0T4ei8YW
             
             if (isBright) // TicmtWxNJ1pPYp0T4ei8YW

@@ -1,0 +1,11 @@
+// Stand-in for the host runtime's choice of what a single instance does when the app stops (VL.Core).
+namespace VL.Core
+{
+    public enum SingleInstanceBehaviorOnStop
+    {
+        /// <summary>The instance is disposed and a new one is made on the next request.</summary>
+        Dispose,
+        /// <summary>The instance is kept across stops.</summary>
+        Keep,
+    }
+}
