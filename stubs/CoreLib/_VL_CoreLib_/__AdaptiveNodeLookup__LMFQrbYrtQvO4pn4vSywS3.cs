@@ -91,7 +91,7 @@ namespace _VL_CoreLib_
         public static void Lerp(float Input_In, float Input_2_In, float Scalar_In, out float Output_Out) => global::_CoreLibBasics_.Primitive.Float32._Operations_.Lerp(Input_In, Input_2_In, Scalar_In, out Output_Out);
         public static void Lerp(double Input_In, double Input_2_In, float Scalar_In, out double Output_Out) => Output_Out = Input_In + (Input_2_In - Input_In) * Scalar_In;
         public static void Lerp(int Input_In, int Input_2_In, float Scalar_In, out int Output_Out) => global::_CoreLibBasics_.Primitive.Integer32._Operations_.Lerp(Input_In, Input_2_In, Scalar_In, out Output_Out);
-        public static void Lerp(long Input_In, long Input_2_In, float Scalar_In, out long Output_Out) => Output_Out = (long)global::System.Math.Round(Input_In + (double)(Input_2_In - Input_In) * Scalar_In);
+        public static void Lerp(long Input_In, long Input_2_In, float Scalar_In, out long Output_Out) => Output_Out = (long)global::System.Math.Round(Input_In + (double)(Input_2_In - Input_In) * Scalar_In, global::System.MidpointRounding.AwayFromZero);
         public static void Lerp(global::Stride.Core.Mathematics.Vector2 Input_In, global::Stride.Core.Mathematics.Vector2 Input_2_In, float Scalar_In, out global::Stride.Core.Mathematics.Vector2 Output_Out) => global::_CoreLibBasics_._2D.Vector2._Operations_.Lerp(Input_In, Input_2_In, Scalar_In, out Output_Out);
         public static void Lerp(global::Stride.Core.Mathematics.Vector3 Input_In, global::Stride.Core.Mathematics.Vector3 Input_2_In, float Scalar_In, out global::Stride.Core.Mathematics.Vector3 Output_Out) => global::_CoreLibBasics_._3D.Vector3._Operations_.Lerp(Input_In, Input_2_In, Scalar_In, out Output_Out);
         public static void Lerp(global::Stride.Core.Mathematics.Vector4 Input_In, global::Stride.Core.Mathematics.Vector4 Input_2_In, float Scalar_In, out global::Stride.Core.Mathematics.Vector4 Output_Out) => global::_CoreLibBasics_._3D.Vector4._Operations_.Lerp(Input_In, Input_2_In, Scalar_In, out Output_Out);
@@ -110,6 +110,8 @@ namespace _VL_CoreLib_
         public static void CreateDefault(out global::Stride.Core.Mathematics.Quaternion Output_Out) => Output_Out = global::Stride.Core.Mathematics.Quaternion.Identity;
         public static void CreateDefault(out global::Stride.Core.Mathematics.Matrix Output_Out) => Output_Out = global::Stride.Core.Mathematics.Matrix.Identity;
         public static void CreateDefault(out global::Stride.Core.Mathematics.RectangleF Output_Out) => Output_Out = default(global::Stride.Core.Mathematics.RectangleF);
+
+        public static void CreateDefault<T>(out global::VL.Lib.Collections.Spread<T> Output_Out) => Output_Out = global::VL.Lib.Collections.Spread<T>.Empty;
 
         public static void Cos(float Input_In, out float Output_Out) => global::_CoreLibBasics_.Primitive.Float32._Operations_.Cos(Input_In, out Output_Out);
         public static void Sin(float Input_In, out float Output_Out) => global::_CoreLibBasics_.Primitive.Float32._Operations_.Sin(Input_In, out Output_Out);

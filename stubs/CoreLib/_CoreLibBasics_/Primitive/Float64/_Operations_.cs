@@ -13,9 +13,9 @@ namespace _CoreLibBasics_.Primitive.Float64
         public static void OperatorGreater(double Input_In, double Input_2_In, out bool Result_Out) => Result_Out = Input_In > Input_2_In;
         public static void OperatorLess(double Input_In, double Input_2_In, out bool Result_Out) => Result_Out = Input_In < Input_2_In;
         public static void One(out double One_Out) => One_Out = 1d;
-        public static void Round_Float(double Input_In, out double Output_Out) => Output_Out = global::System.Math.Round(Input_In);
+        public static void Round_Float(double Input_In, out double Output_Out) => Output_Out = global::System.Math.Round(Input_In, global::System.MidpointRounding.AwayFromZero);
         public static void ToFloat32(double Input_In, out float Result_Out) => Result_Out = (float)Input_In;
-        /// <summary>Rounds to the nearest integer.</summary>
-        public static void ToInt64(double Input_In, out long Result_Out) => Result_Out = (long)global::System.Math.Round(Input_In);
+        /// <summary>Rounds to the nearest integer, halves away from zero.</summary>
+        public static void ToInt64(double Input_In, out long Result_Out) => Result_Out = (long)global::System.Math.Round(Input_In, global::System.MidpointRounding.AwayFromZero);
     }
 }

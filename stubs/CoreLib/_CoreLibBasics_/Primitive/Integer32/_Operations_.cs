@@ -14,6 +14,6 @@ namespace _CoreLibBasics_.Primitive.Integer32
         public static void One(out int One_Out) => One_Out = 1;
         public static void ToFloat32(int Input_In, out float Result_Out) => Result_Out = Input_In;
         /// <summary>Interpolates linearly and rounds to the nearest integer.</summary>
-        public static void Lerp(int Input_In, int Input_2_In, float Scalar_In, out int Output_Out) => Output_Out = (int)global::System.Math.Round(Input_In + (double)(Input_2_In - Input_In) * Scalar_In);
+        public static void Lerp(int Input_In, int Input_2_In, float Scalar_In, out int Output_Out) => Output_Out = (int)global::System.Math.Round(Input_In + (double)(Input_2_In - Input_In) * Scalar_In, global::System.MidpointRounding.AwayFromZero);
     }
 }

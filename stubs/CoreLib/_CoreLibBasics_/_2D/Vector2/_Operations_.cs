@@ -19,8 +19,8 @@ namespace _CoreLibBasics_._2D.Vector2
         /// <summary>Component-wise minimum.</summary>
         public static void Min(global::Stride.Core.Mathematics.Vector2 Input_In, global::Stride.Core.Mathematics.Vector2 Input_2_In, out global::Stride.Core.Mathematics.Vector2 Output_Out) => Output_Out = global::Stride.Core.Mathematics.Vector2.Min(Input_In, Input_2_In);
         public static void Abs(global::Stride.Core.Mathematics.Vector2 Input_In, out global::Stride.Core.Mathematics.Vector2 Output_Out) => Output_Out = new global::Stride.Core.Mathematics.Vector2(global::System.Math.Abs(Input_In.X), global::System.Math.Abs(Input_In.Y));
-        /// <summary>Rounds each component to the nearest whole number.</summary>
-        public static void Round_Float(global::Stride.Core.Mathematics.Vector2 Input_In, out global::Stride.Core.Mathematics.Vector2 Output_Out) => Output_Out = new global::Stride.Core.Mathematics.Vector2((float)global::System.Math.Round(Input_In.X), (float)global::System.Math.Round(Input_In.Y));
+        /// <summary>Rounds each component to the nearest whole number, halves away from zero.</summary>
+        public static void Round_Float(global::Stride.Core.Mathematics.Vector2 Input_In, out global::Stride.Core.Mathematics.Vector2 Output_Out) => Output_Out = new global::Stride.Core.Mathematics.Vector2((float)global::System.Math.Round(Input_In.X, global::System.MidpointRounding.AwayFromZero), (float)global::System.Math.Round(Input_In.Y, global::System.MidpointRounding.AwayFromZero));
         public static void Lerp(global::Stride.Core.Mathematics.Vector2 Input_In, global::Stride.Core.Mathematics.Vector2 Input_2_In, float Scalar_In, out global::Stride.Core.Mathematics.Vector2 Output_Out) => Output_Out = global::Stride.Core.Mathematics.Vector2.Lerp(Input_In, Input_2_In, Scalar_In);
         public static void Vector_Join(float X_In, float Y_In, out global::Stride.Core.Mathematics.Vector2 Output_Out) => Output_Out = new global::Stride.Core.Mathematics.Vector2(X_In, Y_In);
         public static void Vector_Split(global::Stride.Core.Mathematics.Vector2 Input_In, out float X_Out, out float Y_Out)
