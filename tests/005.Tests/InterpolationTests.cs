@@ -26,5 +26,15 @@ namespace GalmeVan.Tests
             Assert.Equal(2.5f, linear, 5);
             Assert.Equal(2.5f, eased, 5);
         }
+
+        [Fact]
+        public void Bezier_interpolator_bends_time_by_the_handle_times()
+        {
+            // handle values on the straight line from 0 to 10; both handle times at 0 make time t^3
+            var model = BezierInterpolationModel_R.Create(Context, 0f, 10f / 3, 0f, 20f / 3);
+            var interpolator = Interpolator_Ky2yG2mFCVwPZXdaIgVgNV<float>.Create(Context);
+            interpolator.Update<__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(0f, 10f, model, 0.125f, out var value);
+            Assert.Equal(5f, value, 4);
+        }
     }
 }
