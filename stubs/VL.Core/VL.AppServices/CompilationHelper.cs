@@ -81,8 +81,9 @@ namespace VL.AppServices
             return max;
         }
 
+        /// <summary>The state kept from before; null stays null (the callers create it then).</summary>
         public static T Restore<T>(object state, NodeContext context)
-            => state is T t ? t : (T)Activator.CreateInstance(typeof(T));
+            => state is T t ? t : state == null ? default : (T)Activator.CreateInstance(typeof(T));
 
         public static void WritePin<T>(IVLPin pin, ref T value) => pin.Value = value;
 
