@@ -57,13 +57,17 @@ namespace _VL_Reactive_.Reactive.Channel
                 created = true;
                 Write(initialOutputs);
             }
-            // Channels send their current value on subscription, so the body runs once at once.
+            // The body runs once at once on the current values: as the channels' answer to the
+            // subscription where they give their current value then, else here.
+            var ran = false;
             foreach (var input in inputs)
             {
-                var subscription = Subscribe(input, Run);
+                var subscription = Subscribe(input, () => { ran = true; Run(); });
                 if (subscription != null)
                     subscriptions.Add(subscription);
             }
+            if (!ran)
+                Run();
             return this;
         }
 
