@@ -1,8 +1,7 @@
-// Stand-in for the core library's package initializer, which the packages built on it name as
-// their first dependency.
+// Stand-in for the core library's package initializer (_VL_CoreLib_), which packages name as their dependency.
 namespace _VL_CoreLib_
 {
-    public sealed partial class LMFQrbYrtQvO4pn4vSywS3Initializer : VL.Core.CompilerServices.PatchedAssemblyInitializer<LMFQrbYrtQvO4pn4vSywS3Initializer>
+    public sealed partial class LMFQrbYrtQvO4pn4vSywS3Initializer : global::VL.Core.CompilerServices.AssemblyInitializer<LMFQrbYrtQvO4pn4vSywS3Initializer>
     {
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the host runtime's spread and collection helpers (piece added for part 008).
+// Stand-in for the host runtime's spread (piece added for part 008).
 using System;
 using VL.Lib.Collections;
 
@@ -11,11 +11,3 @@ namespace VL.Lib.Collections
     }
 }
 
-namespace VL.Core.CompilerServices
-{
-    public static partial class CollectionExtensions
-    {
-        /// <summary>The outputs of a region body as a spread.</summary>
-        public static Spread<object> CreateSpreadOfObjects(params object[] items) => Spread.Create(items);
-    }
-}

@@ -1,7 +1,8 @@
-// Stand-in for the core library's adaptive interface giving the default value of a type; generic
-// nodes take a struct implementing it as a type argument.
+// Stand-in for the compiled core library: the adaptive interface IAdaptiveCreateDefault (_CoreLibBasics_.Primitive).
 namespace _CoreLibBasics_.Primitive
 {
+    /// <summary>Adaptive interface: the default value of T.</summary>
+    [global::VL.AppServices.CompilerServices.AdaptiveInterfaceAttribute]
     public partial interface IAdaptiveCreateDefault<T>
     {
         void CreateDefault(out T Output_Out);
