@@ -1,0 +1,8 @@
+// Stand-in for the runtime's MIDI data packet of an older MIDI node set; part 001 names it in using
+// aliases only, no member of it is called.
+namespace VL.Lib.IO.Midi
+{
+    public partial struct MidiPacket
+    {
+    }
+}
