@@ -13,13 +13,18 @@ namespace VLIOMidi.Tests
     public class BindingTests
     {
         /// <summary>The module with one binding: controller 7 on MIDI channel 0 (channel 1) both ways, to the channel "Volume".</summary>
-        static (MidiControllerModule_C module, IChannel<object> volume) Bind(TestApp app)
+        static (MidiControllerModule_C module, IChannel<object> volume) Bind(TestApp app, BindingType bindingType = BindingType.FeedBack)
+            => Bind(app, Channel.Create(Spread.Create(Model(app, bindingType, 7))));
+
+        static (MidiControllerModule_C module, IChannel<object> volume) Bind(TestApp app, IChannel<Spread<MidiControllerBindingModel_R>> models)
         {
-            var model = MidiControllerBindingModel_R.Create(app.Context, BindingType.FeedBack, new MidiInputDevice(app.Input), new MidiOutputDevice(app.Output), 0, 7, "Volume");
-            var module = MidiControllerModule_C.Create(Channel.Create(Spread.Create(model)), app.Context);
+            var module = MidiControllerModule_C.Create(models, app.Context);
             module = module.Update();
             return (module, AppHost.Current.ChannelHub.Channels["Volume"]);
         }
+
+        static MidiControllerBindingModel_R Model(TestApp app, BindingType bindingType, int controller)
+            => MidiControllerBindingModel_R.Create(app.Context, bindingType, new MidiInputDevice(app.Input), new MidiOutputDevice(app.Output), 0, controller, "Volume");
 
         [Fact]
         public void A_controller_change_on_the_input_sets_the_bound_value()
@@ -63,6 +68,39 @@ namespace VLIOMidi.Tests
                 app.Receive(0xB0, 8, 0);     // controller 8
                 app.Receive(0x90, 7, 0);     // a note
                 Assert.Equal(1f, volume.Value);
+                module.Dispose_();
+            }
+        }
+
+        [Fact]
+        public void A_binding_that_only_receives_sends_nothing()
+        {
+            using (var app = new TestApp())
+            {
+                var (module, volume) = Bind(app, BindingType.None);
+                app.Receive(0xB0, 7, 127);
+                Assert.Equal(1f, volume.Value);
+
+                volume.Value = 0.5f;
+                Assert.Empty(app.Sent);
+                module.Dispose_();
+            }
+        }
+
+        [Fact]
+        public void A_new_model_replaces_the_bindings()
+        {
+            using (var app = new TestApp())
+            {
+                var models = Channel.Create(Spread.Create(Model(app, BindingType.FeedBack, 7)));
+                var (module, volume) = Bind(app, models);
+
+                models.Value = Spread.Create(Model(app, BindingType.FeedBack, 8));
+                app.Receive(0xB0, 7, 127);   // the old controller
+                Assert.Equal(0f, volume.Value);
+                app.Receive(0xB0, 8, 127);
+                Assert.Equal(1f, volume.Value);
+                Assert.Single(module.Bindings);
                 module.Dispose_();
             }
         }
