@@ -104,6 +104,8 @@ namespace VL.Core
         protected PatchedObject() : base() { }
         protected PatchedObject(NodeContext context, uint identity) : base(context, identity) { }
         protected PatchedObject(PatchedObject<TSelf> other) : base(other) { }
+        // generated records also call it with the other instance cast to the untyped base
+        protected PatchedObject(PatchedObject other) : base(other) { }
     }
 
     /// <summary>The program host: holds the root context and services, and is current on the thread that runs the program.</summary>

@@ -58,12 +58,8 @@ namespace VL.Lib.Reactive
             subject.OnNext(value);
         }
 
-        /// <summary>Subscribers get the current value at once, then each new one.</summary>
-        public IDisposable Subscribe(IObserver<T> observer)
-        {
-            observer.OnNext(value);
-            return subject.Subscribe(observer);
-        }
+        /// <summary>Subscribers get each new value (not the current one: the nodes that need it add it themselves).</summary>
+        public IDisposable Subscribe(IObserver<T> observer) => subject.Subscribe(observer);
 
         public void Dispose() => subject.OnCompleted();
 
