@@ -10,7 +10,7 @@ using VL.ImGui;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
 
-namespace Kairos.Common.Recording
+namespace _VL_Kairos_Common_.Kairos.Common.Recording
 {
     public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel> : PatchedObject<TrackRecordingManager_C<TTrackUIModel, TTrackModel>>, IDisposable
         where TTrackUIModel : class, ITrackUIModel_I

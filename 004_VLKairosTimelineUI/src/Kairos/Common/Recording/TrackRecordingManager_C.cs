@@ -1,9 +1,9 @@
 using System;
 using ImGuiNET;
 using Kairos;
-using Kairos.Common.Recording;
+using _VL_Kairos_Common_.Kairos.Common.Recording;
 using Kairos.Runtime;
-using Kairos.Track;
+using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lib.Collections;
@@ -11,7 +11,7 @@ using VL.Lib.Mathematics;
 using VL.Lib.Primitive;
 using VL.Lib.Reactive;
 
-namespace Kairos.Common.Recording;
+namespace _VL_Kairos_Common_.Kairos.Common.Recording;
 
 public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel>
     : PatchedObject<TrackRecordingManager_C<TTrackUIModel, TTrackModel>>, IDisposable

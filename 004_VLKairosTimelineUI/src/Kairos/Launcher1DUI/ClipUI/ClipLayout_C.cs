@@ -16,7 +16,7 @@ using Launcher1D = _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D;
 #pragma warning disable CS1591
 #pragma warning disable CS0169
 #nullable enable
-namespace Kairos.Launcher1DUI.ClipUI
+namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI
 {
     [Serializable]
     [Name("ClipLayout")]
@@ -101,7 +101,7 @@ namespace Kairos.Launcher1DUI.ClipUI
             // A negative amount shrinks the rectangle. If each edge moves in by the amount, a 2 x
             // 0.5 row with the -0.01 button margin becomes 1.98 x 0.48, and every later rectangle
             // is cut from that inset area.
-            CoreLibBasics._2D.Rectangle._Operations_.Inflate_Uniform(Client_Bounds_In, button_Margin_In, out _clientBounds_Inflated);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Uniform(Client_Bounds_In, button_Margin_In, out _clientBounds_Inflated);
 
             (Rectangle, Rectangle, Vector2, Vector2, Vector2, Vector2, Rectangle) _layoutOutputs;
             int _cache_21_counter = 0;
@@ -112,13 +112,13 @@ namespace Kairos.Launcher1DUI.ClipUI
             if ((__cache_ULy7343sr3BP1HrJuPdHcY is null))
             {
                 _cache_21 = new CacheManager<ValueTuple<Rectangle>, ValueTuple<Rectangle, Rectangle, Vector2, Vector2, Vector2, Vector2, Rectangle>>((
-                    CoreLibBasics._2D.Rectangle._Operations_.CreateDefault(),
-                    CoreLibBasics._2D.Rectangle._Operations_.CreateDefault(),
-                    CoreLibBasics._2D.Vector2._Operations_.CreateDefault(),
-                    CoreLibBasics._2D.Vector2._Operations_.CreateDefault(),
-                    CoreLibBasics._2D.Vector2._Operations_.CreateDefault(),
-                    CoreLibBasics._2D.Vector2._Operations_.CreateDefault(),
-                    CoreLibBasics._2D.Rectangle._Operations_.CreateDefault()));
+                    _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault(),
+                    _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault(),
+                    _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(),
+                    _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(),
+                    _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(),
+                    _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(),
+                    _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault()));
             }
             // The key holds the inflated bounds rather than the raw input, so two inputs that
             // inflate to the same rectangle share one result.
@@ -132,7 +132,7 @@ namespace Kairos.Launcher1DUI.ClipUI
                 }
                 Rectangle _buttonBounds;
                 float _height;
-                CoreLibBasics._2D.Rectangle._Operations_.Height(_clientBounds_Inflated, out _height);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Height(_clientBounds_Inflated, out _height);
                 Rectangle _remainder;
                 // The row height is passed as the cut width, so the left part is square: a 1.98 x
                 // 0.48 row gives a 0.48 x 0.48 button. The third argument is the theme's "Panel
@@ -141,23 +141,23 @@ namespace Kairos.Launcher1DUI.ClipUI
                 Vector2 _buttonTopLeft;
                 // The top-left corner and the plain size come from the square before it is inset.
                 // The center and the inflated size come from the inset square.
-                CoreLibBasics._2D.Rectangle._Operations_.TopLeft(_buttonBounds, out _buttonTopLeft);
+                _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(_buttonBounds, out _buttonTopLeft);
                 Rectangle _contentBounds;
                 // The content area is inset by the scene margin, so it keeps a gap from the button
                 // and from the row edges.
-                CoreLibBasics._2D.Rectangle._Operations_.Inflate_Uniform(_remainder, scene_Margin_In, out _contentBounds);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Uniform(_remainder, scene_Margin_In, out _contentBounds);
                 float PanelMargin = (-0.04f);
                 Rectangle _buttonBounds_Inflated;
                 // A fixed -0.04 inset pulls the drawn button further in than the hit square. A
                 // 0.48 square becomes about 0.40 if each edge moves by 0.04. The center stays the
                 // same, because a uniform inset keeps it fixed.
-                CoreLibBasics._2D.Rectangle._Operations_.Inflate_Uniform(_buttonBounds, PanelMargin, out _buttonBounds_Inflated);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Uniform(_buttonBounds, PanelMargin, out _buttonBounds_Inflated);
                 Vector2 _buttonCenter;
-                CoreLibBasics._2D.Rectangle._Operations_.Center(_buttonBounds_Inflated, out _buttonCenter);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Center(_buttonBounds_Inflated, out _buttonCenter);
                 Vector2 _inflatedButtonSize;
-                CoreLibBasics._2D.Rectangle._Operations_.Size(_buttonBounds_Inflated, out _inflatedButtonSize);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Size(_buttonBounds_Inflated, out _inflatedButtonSize);
                 Vector2 _buttonSize;
-                CoreLibBasics._2D.Rectangle._Operations_.Size(_buttonBounds, out _buttonSize);
+                _CoreLibBasics_._2D.Rectangle._Operations_.Size(_buttonBounds, out _buttonSize);
                 // The element order must match the cache's output type and the deconstruction
                 // below. Swapping two entries of the same type would compile silently and mix them
                 // up.
@@ -182,7 +182,7 @@ namespace Kairos.Launcher1DUI.ClipUI
             System.Boolean __Or_Output_1;
             // Visibility is the OR of the caller's flag and the static force flag. While that
             // static flag stays true, every row reports visible whatever is passed in.
-            CoreLibBasics.Primitive.Boolean._Operations_.OR(Force_Layout_Evaluation_In, force_Layout_In, out __Or_Output_1);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Force_Layout_Evaluation_In, force_Layout_In, out __Or_Output_1);
             Is_Visible = __Or_Output_1;
             var is_Visible_Out_Out = __Or_Output_1;
 
@@ -392,16 +392,16 @@ namespace Kairos.Launcher1DUI.ClipUI
 
 
             __slot_FvTn5uvljMILfJv9Tp5wyr = _currentKairosUISetting;
-            Client_Bounds = CoreLibBasics._2D.Rectangle._Operations_.CreateDefault();
+            Client_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
             Is_Visible = false;
             Scene_ID = "";
-            Inflated_Button_Bounds = CoreLibBasics._2D.Rectangle._Operations_.CreateDefault();
-            Button_Top_Left = CoreLibBasics._2D.Vector2._Operations_.CreateDefault();
-            Button_Center = CoreLibBasics._2D.Vector2._Operations_.CreateDefault();
-            Inflated_Button_Size = CoreLibBasics._2D.Vector2._Operations_.CreateDefault();
-            Content_Bounds = CoreLibBasics._2D.Rectangle._Operations_.CreateDefault();
-            Button_Size = CoreLibBasics._2D.Vector2._Operations_.CreateDefault();
-            Button_Bounds = CoreLibBasics._2D.Rectangle._Operations_.CreateDefault();
+            Inflated_Button_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            Button_Top_Left = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            Button_Center = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            Inflated_Button_Size = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            Content_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            Button_Size = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            Button_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
             // The caches start empty, so the first Layout and the first SetModel always compute
             // their outputs.
             __cache_ULy7343sr3BP1HrJuPdHcY = null;
@@ -415,16 +415,16 @@ namespace Kairos.Launcher1DUI.ClipUI
             // A default instance has slot size 0 and skips the theme lookup. Its layout only gets
             // the theme value if the slot is set through __With__.
             __slot_FvTn5uvljMILfJv9Tp5wyr = default;
-            Client_Bounds = CoreLibBasics._2D.Rectangle._Operations_.CreateDefault();
+            Client_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
             Is_Visible = false;
             Scene_ID = "";
-            Inflated_Button_Bounds = CoreLibBasics._2D.Rectangle._Operations_.CreateDefault();
-            Button_Top_Left = CoreLibBasics._2D.Vector2._Operations_.CreateDefault();
-            Button_Center = CoreLibBasics._2D.Vector2._Operations_.CreateDefault();
-            Inflated_Button_Size = CoreLibBasics._2D.Vector2._Operations_.CreateDefault();
-            Content_Bounds = CoreLibBasics._2D.Rectangle._Operations_.CreateDefault();
-            Button_Size = CoreLibBasics._2D.Vector2._Operations_.CreateDefault();
-            Button_Bounds = CoreLibBasics._2D.Rectangle._Operations_.CreateDefault();
+            Inflated_Button_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            Button_Top_Left = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            Button_Center = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            Inflated_Button_Size = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            Content_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
+            Button_Size = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            Button_Bounds = _CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault();
             __cache_ULy7343sr3BP1HrJuPdHcY = null;
             __cache_QsC4ILcJ4yzNdKLF3vIlPs = null;
             return this;

@@ -1,18 +1,18 @@
 using System;
 using VL.Core;
 using VL.Core.CompilerServices;
-using CoreLibBasics.Primitive;
-using CoreLibBasics.Math;
+using _CoreLibBasics_.Primitive;
+using _CoreLibBasics_.Math;
 using Stride.Core.Mathematics;
-using Touchy.Object;
-using Kairos.Common;
-using Kairos.Common.Skia;
-using Kairos.TimelineUI.KeyframeUI;
-using Kairos.TimelineUI.InterpolationUI.Utils;
-using GalmeVan.Interpolation;
+using _VL_Touchy_.Touchy.Object;
+using _VL_Kairos_Common_.Kairos.Common;
+using _VL_Kairos_Common_.Kairos.Common.Skia;
+using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI;
+using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.Utils;
+using _VL_GalmeVan_.GalmeVan.Interpolation;
 using VL.AppServices.CompilerServices;
 
-namespace Kairos.TimelineUI.InterpolationUI
+namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI
 {
     /// <summary>
     /// Abstract base over T: each factory instantiates the two-parameter subclass chosen by AdM,

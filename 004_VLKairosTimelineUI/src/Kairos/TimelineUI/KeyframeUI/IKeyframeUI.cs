@@ -1,11 +1,11 @@
-namespace Kairos.TimelineUI.KeyframeUI;
+namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI;
 
 using VL.Lib.Collections;
-using Kairos.Common.Skia;
-using Kairos.Timeline.Keyframe;
-using Kairos.Timeline.Track;
-using JalbeVo.Interpolator1D;
-using Touchy.Object;
+using _VL_Kairos_Common_.Kairos.Common.Skia;
+using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe;
+using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
+using _VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D;
+using _VL_Touchy_.Touchy.Object;
 
 using Stride.Core.Mathematics;
 using VL.Lib.Reactive;
@@ -15,7 +15,7 @@ using VL.Lib.Reactive;
 using Vector2 = System.Numerics.Vector2;
 using TimelineUI.TrackUI;
 using TimelineUI.CompositionUI;
-using Kairos.Common;
+using _VL_Kairos_Common_.Kairos.Common;
 
 ////////////////////////////////////////////////////////////////////////////////
 ////////////////////////////////////////////////////////////////////////////////
@@ -63,7 +63,7 @@ public interface IKeyframeUIModelFactory_I : VL.Core.IVLObject
   DocumentId         = "JoNrxeEff3sMvD8L6qrDA8",
   PersistentId       = "OS2kt00TtyXPx9uZDTxUG6",
   TracingId          = 490425u)]
-public interface IKeyframeUIModel_I : Kairos.Common.IIDProvider_I,VL.Core.IVLObject
+public interface IKeyframeUIModel_I : _VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I,VL.Core.IVLObject
   {
   /// <summary>
   /// Pulls state from the given timeline keyframe model into this UI model and returns this UI
@@ -189,7 +189,7 @@ public interface IAdaptiveCreateKeyframeUI<T,TModel>
   DocumentId         = "JoNrxeEff3sMvD8L6qrDA8",
   PersistentId       = "LcuR1ibLxjzP0vZpl76czo",
   TracingId          = 490858u)]
-public interface IKeyframeUI_I<T> : Kairos.Common.IIDProvider_I , 
+public interface IKeyframeUI_I<T> : _VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I , 
                                               VL.Core.IVLObject
   {
   /// <summary>

@@ -14,12 +14,12 @@ using VL.Lib.IO;
 
 using VL.Lib.IO.Notifications;
 using Stride.Core.Mathematics;
-using CoreLibBasics;
+using _CoreLibBasics_;
 using VL.Skia;
-using Timeline = Kairos.Timeline;
-using JalbeVo;
+using Timeline = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
+using _VL_JalbeVo_.JalbeVo;
 
-namespace Kairos.TimelineUI.KeyframeUI
+namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
 {
     [System.Serializable]
     [Element(TracingId = 525863u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "FPzqZ6lpr55NmdbF8Oi8ev", Name = "ProxyKeyframeDrawing (String)")]
@@ -76,7 +76,7 @@ namespace Kairos.TimelineUI.KeyframeUI
         [ShowCategory(true)]
         [Name("Draw")]
         [Smell(SymbolSmell.Hidden)]
-        public ProxyKeyframeDrawing_String_C Draw_(Kairos.Common.Skia.DrawContext_C Draw_Context_In)
+        public ProxyKeyframeDrawing_String_C Draw_(_VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_In)
         {
 
             var foreground = __slot_JSsitUFelS2M4CeqIZDgZk;
@@ -120,7 +120,7 @@ namespace Kairos.TimelineUI.KeyframeUI
         [ShowCategory(true)]
         [Name("Configure")]
         [Smell(SymbolSmell.Hidden)]
-        public ProxyKeyframeDrawing_String_C Configure_(Kairos.TimelineUI.KeyframeUI.KeyframeLayout_C Keyframe_Layout_In, Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model_In, Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string> Parent_Track_UI_In, Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI_In, Timeline.Keyframe.IKeyframe_Timeline_I<string> Source_Runtime_In, JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<string> Interpolator_In, VL.Lib.Reactive.IChannel<Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I> Model_Channel_In, string Model_Path_In, VL.Lib.Reactive.IChannel<Timeline.Keyframe.IKeyframeModel_Timeline_I> Source_Model_Channel_In, string Source_Model_Path_In)
+        public ProxyKeyframeDrawing_String_C Configure_(_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.KeyframeLayout_C Keyframe_Layout_In, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model_In, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string> Parent_Track_UI_In, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI_In, Timeline.Keyframe.IKeyframe_Timeline_I<string> Source_Runtime_In, _VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<string> Interpolator_In, VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I> Model_Channel_In, string Model_Path_In, VL.Lib.Reactive.IChannel<Timeline.Keyframe.IKeyframeModel_Timeline_I> Source_Model_Channel_In, string Source_Model_Path_In)
         {
             // Configure overwrites all ten settings at once. A setting not meant to change must be
             // passed in again with its current value.
@@ -141,7 +141,7 @@ namespace Kairos.TimelineUI.KeyframeUI
         [ShowCategory(true)]
         [Name("SetModel")]
         [Smell(SymbolSmell.Hidden)]
-        public ProxyKeyframeDrawing_String_C SetModel_(Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model_In)
+        public ProxyKeyframeDrawing_String_C SetModel_(_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model_In)
         {
             // Only the model is replaced. The layout, channels and paths keep their configured
             // values.
@@ -194,19 +194,19 @@ namespace Kairos.TimelineUI.KeyframeUI
 
 
         [Element(TracingId = 525890u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "NsLK7TK78RROrdKdvu8u8K", Name = "Interpolator")]
-        public JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<string> Interpolator;
+        public _VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<string> Interpolator;
 
 
         [Element(TracingId = 525874u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "TXFIESVvUBjLbeGTZcc6D6", Name = "Keyframe Layout")]
-        public Kairos.TimelineUI.KeyframeUI.KeyframeLayout_C Keyframe_Layout;
+        public _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.KeyframeLayout_C Keyframe_Layout;
 
 
         [Element(TracingId = 525885u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "Ee8XRXOKdiuM7ClPxj0hlT", Name = "Parent Track UI")]
-        public Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string> Parent_Track_UI;
+        public _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string> Parent_Track_UI;
 
 
         [Element(TracingId = 525880u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "NVLz9I1weqVNNnq8SOaNLh", Name = "Model")]
-        public Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model;
+        public _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model;
 
 
         [Element(TracingId = 525888u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "VXT2Q8PJsenQW1rg0u6Aqc", Name = "Source Runtime")]
@@ -214,7 +214,7 @@ namespace Kairos.TimelineUI.KeyframeUI
 
 
         [Element(TracingId = 525892u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "JdinuCNVwCdL1ruylwJvwR", Name = "Model Channel")]
-        public VL.Lib.Reactive.IChannel<Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I> Model_Channel;
+        public VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I> Model_Channel;
 
 
         [Element(TracingId = 525894u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "Kf3KP0sXHLzN2gYpZGpbdq", Name = "Source Model Channel")]
@@ -222,7 +222,7 @@ namespace Kairos.TimelineUI.KeyframeUI
 
 
         [Element(TracingId = 525896u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "N0gerpEkI7jL1MoSyOILRH", Name = "Timeline UI")]
-        public Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI;
+        public _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI;
 
 
         [Element(TracingId = 525900u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "OLkKHSqDtngMFysSEaRXQP", Name = "Model Path")]
@@ -239,14 +239,14 @@ namespace Kairos.TimelineUI.KeyframeUI
         /// and disposed in Dispose.
         /// </summary>
         [Element(TracingId = 525980u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "QSvmD9jNNCDFlFkgbfvYls", Name = "GetDrawablePath", IsManaged = true, IsAutoGenerated = true)]
-        public Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2 __p_QStpH2aIGFUPmRznachMhy;
+        public _VL_Kairos_Common_.Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2 __p_QStpH2aIGFUPmRznachMhy;
 
         
         /// <summary>
         /// This helper backs the outline path. It has the same lifecycle as the fill helper.
         /// </summary>
         [Element(TracingId = 526005u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "COmhLdlyKiKCtGBgx75B2S", Name = "GetDrawablePath", IsManaged = true, IsAutoGenerated = true)]
-        public Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2 __p_COqmBoutWyWLjRCyg36U8C;
+        public _VL_Kairos_Common_.Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2 __p_COqmBoutWyWLjRCyg36U8C;
 
         #endregion
 
@@ -258,20 +258,20 @@ namespace Kairos.TimelineUI.KeyframeUI
             // empty strings. Code reading them before Configure must handle that.
             __slot_Co5xtVSkYkPMXmv53PwF5l = 0f;
             __slot_G7w7P9efyQUOX0WZs6sIY4 = 0f;
-            Interpolator = JalbeVo.Interpolator1D.Keyframe_Interpolator1D._Operations_.CreateDefault<string>();
+            Interpolator = _VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D._Operations_.CreateDefault<string>();
             Keyframe_Layout = KeyframeLayout_C.CreateDefault();
-            Parent_Track_UI = Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string>.CreateDefault<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>();
+            Parent_Track_UI = _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string>.CreateDefault<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>();
             Model = default;
             Source_Runtime = default;
-            Model_Channel = Reactive.Channel._Operations_.CreateDefault<Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I>();
+            Model_Channel = Reactive.Channel._Operations_.CreateDefault<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I>();
             Source_Model_Channel = Reactive.Channel._Operations_.CreateDefault<Timeline.Keyframe.IKeyframeModel_Timeline_I>();
             Timeline_UI = default;
             Model_Path = "";
             Source_Model_Path = "";
             // In the default path the helpers come from CreateDefault rather than from a node
             // context. This differs from __Create__.
-            __p_QStpH2aIGFUPmRznachMhy = Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2.CreateDefault();
-            __p_COqmBoutWyWLjRCyg36U8C = Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2.CreateDefault();
+            __p_QStpH2aIGFUPmRznachMhy = _VL_Kairos_Common_.Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2.CreateDefault();
+            __p_COqmBoutWyWLjRCyg36U8C = _VL_Kairos_Common_.Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2.CreateDefault();
             return this;
         }
 
@@ -286,11 +286,11 @@ namespace Kairos.TimelineUI.KeyframeUI
             var __p_0 = __p_QStpH2aIGFUPmRznachMhy;
             // Each helper gets a sub-context keyed by its own persistent id, so the two helpers
             // keep separate identities under this node.
-            __p_0 = Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2.Create(__nodeContext__.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "QSvmD9jNNCDFlFkgbfvYls"));
+            __p_0 = _VL_Kairos_Common_.Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2.Create(__nodeContext__.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "QSvmD9jNNCDFlFkgbfvYls"));
             __p_QStpH2aIGFUPmRznachMhy = __p_0;
 
             var __p_1 = __p_COqmBoutWyWLjRCyg36U8C;
-            __p_1 = Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2.Create(__nodeContext__.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "COmhLdlyKiKCtGBgx75B2S"));
+            __p_1 = _VL_Kairos_Common_.Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2.Create(__nodeContext__.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "COmhLdlyKiKCtGBgx75B2S"));
             __p_COqmBoutWyWLjRCyg36U8C = __p_1;
 
 
@@ -298,12 +298,12 @@ namespace Kairos.TimelineUI.KeyframeUI
             // lists in step.
             __slot_Co5xtVSkYkPMXmv53PwF5l = 0f;
             __slot_G7w7P9efyQUOX0WZs6sIY4 = 0f;
-            Interpolator = JalbeVo.Interpolator1D.Keyframe_Interpolator1D._Operations_.CreateDefault<string>();
+            Interpolator = _VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D._Operations_.CreateDefault<string>();
             Keyframe_Layout = KeyframeLayout_C.CreateDefault();
-            Parent_Track_UI = Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string>.CreateDefault<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>();
+            Parent_Track_UI = _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string>.CreateDefault<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>();
             Model = default;
             Source_Runtime = default;
-            Model_Channel = Reactive.Channel._Operations_.CreateDefault<Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I>();
+            Model_Channel = Reactive.Channel._Operations_.CreateDefault<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I>();
             Source_Model_Channel = Reactive.Channel._Operations_.CreateDefault<Timeline.Keyframe.IKeyframeModel_Timeline_I>();
             Timeline_UI = default;
             Model_Path = "";
@@ -329,7 +329,7 @@ namespace Kairos.TimelineUI.KeyframeUI
             }
         }
 
-        IKeyframeDrawing_I<string> IKeyframeDrawing_I<string>.Configure(Kairos.TimelineUI.KeyframeUI.KeyframeLayout_C Keyframe_Layout_In, Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model_In, Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string> Parent_Track_UI_In, Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI_In, Timeline.Keyframe.IKeyframe_Timeline_I<string> Source_Runtime_In, JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<string> Interpolator_In, VL.Lib.Reactive.IChannel<Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I> Model_Channel_In, string Model_Path_In, VL.Lib.Reactive.IChannel<Timeline.Keyframe.IKeyframeModel_Timeline_I> Source_Model_Channel_In, string Source_Model_Path_In)
+        IKeyframeDrawing_I<string> IKeyframeDrawing_I<string>.Configure(_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.KeyframeLayout_C Keyframe_Layout_In, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model_In, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string> Parent_Track_UI_In, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI_In, Timeline.Keyframe.IKeyframe_Timeline_I<string> Source_Runtime_In, _VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<string> Interpolator_In, VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I> Model_Channel_In, string Model_Path_In, VL.Lib.Reactive.IChannel<Timeline.Keyframe.IKeyframeModel_Timeline_I> Source_Model_Channel_In, string Source_Model_Path_In)
         {
             // The app host is made current only when none is, so interface calls from outside a
             // running frame still reach a host without replacing an active one.
@@ -337,13 +337,13 @@ namespace Kairos.TimelineUI.KeyframeUI
             return Configure_(Keyframe_Layout_In, Model_In, Parent_Track_UI_In, Timeline_UI_In, Source_Runtime_In, Interpolator_In, Model_Channel_In, Model_Path_In, Source_Model_Channel_In, Source_Model_Path_In);
         }
 
-        IKeyframeDrawing_I<string> IKeyframeDrawing_I<string>.Draw(Kairos.Common.Skia.DrawContext_C Draw_Context_In)
+        IKeyframeDrawing_I<string> IKeyframeDrawing_I<string>.Draw(_VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return Draw_(Draw_Context_In);
         }
 
-        IKeyframeDrawing_I<string> IKeyframeDrawing_I<string>.SetModel(Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model_In)
+        IKeyframeDrawing_I<string> IKeyframeDrawing_I<string>.SetModel(_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model_In)
         {
             using var __frame__ = __GetAppHost__().MakeCurrentIfNone();
             return SetModel_(Model_In);
@@ -405,7 +405,7 @@ namespace Kairos.TimelineUI.KeyframeUI
             CompilationHelper.GetValueOrExisting(values, nameof(__p_COqmBoutWyWLjRCyg36U8C), ref this.__p_COqmBoutWyWLjRCyg36U8C)
         );
 
-        internal ProxyKeyframeDrawing_String_C __WITH__(float __slot_Co5xtVSkYkPMXmv53PwF5l, float __slot_G7w7P9efyQUOX0WZs6sIY4, JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<string> Interpolator, Kairos.TimelineUI.KeyframeUI.KeyframeLayout_C Keyframe_Layout, Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string> Parent_Track_UI, Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model, Timeline.Keyframe.IKeyframe_Timeline_I<string> Source_Runtime, VL.Lib.Reactive.IChannel<Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I> Model_Channel, VL.Lib.Reactive.IChannel<Timeline.Keyframe.IKeyframeModel_Timeline_I> Source_Model_Channel, Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI, string Model_Path, string Source_Model_Path, Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2 __p_QStpH2aIGFUPmRznachMhy, Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2 __p_COqmBoutWyWLjRCyg36U8C)
+        internal ProxyKeyframeDrawing_String_C __WITH__(float __slot_Co5xtVSkYkPMXmv53PwF5l, float __slot_G7w7P9efyQUOX0WZs6sIY4, _VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<string> Interpolator, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.KeyframeLayout_C Keyframe_Layout, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<string> Parent_Track_UI, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I Model, Timeline.Keyframe.IKeyframe_Timeline_I<string> Source_Runtime, VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUIModel_I> Model_Channel, VL.Lib.Reactive.IChannel<Timeline.Keyframe.IKeyframeModel_Timeline_I> Source_Model_Channel, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI, string Model_Path, string Source_Model_Path, _VL_Kairos_Common_.Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2 __p_QStpH2aIGFUPmRznachMhy, _VL_Kairos_Common_.Kairos.Common.Skia.Utils.GetDrawablePath_H6FbQPTuSfaLTJs2xiqfH2 __p_COqmBoutWyWLjRCyg36U8C)
         {
             // The clone is this same instance, so __WITH__ changes the object in place and returns
             // it rather than producing a separate copy.

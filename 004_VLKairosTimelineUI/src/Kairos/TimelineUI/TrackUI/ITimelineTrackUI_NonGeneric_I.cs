@@ -1,12 +1,12 @@
-namespace Kairos.TimelineUI.TrackUI;
+namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI;
 
 using Stride.Core.Mathematics;
 
 using VL.ImGui;
-using Touchy.Object;
-using Kairos.Common;
-using Kairos.Timeline.Track;
-using Kairos.TimelineUI.CompositionUI;
+using _VL_Touchy_.Touchy.Object;
+using _VL_Kairos_Common_.Kairos.Common;
+using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
+using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI;
 
 ////////////////////////////////////////////////////////////////////////////////
 ////////////////////////////////////////////////////////////////////////////////
@@ -23,7 +23,7 @@ using Kairos.TimelineUI.CompositionUI;
   DocumentId         = "JoNrxeEff3sMvD8L6qrDA8",
   PersistentId       = "Ouv0m7q6t4POlLcceVGGGt",
   TracingId          = 539163u)]
-public interface ITimelineTrackUI_NonGeneric_I : Kairos.Common.ITrackUI_I,
+public interface ITimelineTrackUI_NonGeneric_I : _VL_Kairos_Common_.Kairos.Common.ITrackUI_I,
                                                               VL.Core.IVLObject
   {
   /// <summary>

@@ -5,17 +5,17 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable 105
 
-namespace VL.Kairos.Common
+namespace _VL_Kairos_Common_.Kairos.Common
 {
     /// <summary>
     /// Composition UI contract; each getter returns the instance itself so calls can be chained,
     /// with the result in an out parameter.
     /// </summary>
-    public interface ICompositionUI
+    public interface ICompositionUI_I
     {
-         ICompositionUI GetComposition(out VL.Kairos.Runtime.Core.Kairos.Composition.IComposition Composition_Out);
+         ICompositionUI_I GetComposition(out _VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Composition_Out);
 
-         ICompositionUI GetCompositionLayoutManager(out VL.Kairos.Common.CompositionLayoutManager Composition_Layout_Manager_Out);
+         ICompositionUI_I GetCompositionLayoutManager(out _VL_Kairos_Common_.Kairos.Common.CompositionLayoutManager_C Composition_Layout_Manager_Out);
 
      }
 }

@@ -5,22 +5,22 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable 105
 
-namespace VL.Kairos.Common
+namespace _VL_Kairos_Common_.Kairos.Common
 {
     /// <summary>
     /// Contract for the editor's 2D camera, holding a KairosCameraModel that can be set directly or
     /// followed through a channel.
     /// </summary>
-    public interface IKairosCamera
+    public interface IKairosCamera_I
     {
-         IKairosCamera SetModel(VL.Kairos.Common.KairosCameraModel Model_In);
+         IKairosCamera_I SetModel(_VL_Kairos_Common_.Kairos.Common.KairosCameraModel_R Model_In);
 
-         IKairosCamera GetKairosCamera(out VL.Kairos.Common.KairosCamera2D Kairos_Camera_Out);
+         IKairosCamera_I GetKairosCamera(out _VL_Kairos_Common_.Kairos.Common.KairosCamera2D_C Kairos_Camera_Out);
 
          /// <summary>
          /// The channel carries camera models of the same type SetModel accepts, so other parts can
          /// observe or push camera state.
          /// </summary>
-         IKairosCamera GetModelStream(out VL.Lib.Reactive.IChannel<VL.Kairos.Common.KairosCameraModel> Model_Stream_Out);
+         IKairosCamera_I GetModelStream(out VL.Lib.Reactive.IChannel<_VL_Kairos_Common_.Kairos.Common.KairosCameraModel_R> Model_Stream_Out);
      }
 }

@@ -6,18 +6,18 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable 105
 
-namespace VL.Kairos.Common
+namespace _VL_Kairos_Common_.Kairos.Common
 {
     /// <summary>
     /// Main menu contract; implementers are disposable, so whoever creates the menu must dispose
     /// it.
     /// </summary>
-    public interface IMainMenu
+    public interface IMainMenu_I
     : System.IDisposable
     {
          /// <summary>
          /// Takes the ImGui context and passes it on as output so drawing steps stay in order.
          /// </summary>
-         IMainMenu Update(VL.ImGui.Context Context_In, out VL.ImGui.Context Context_Out);
+         IMainMenu_I Update(VL.ImGui.Context Context_In, out VL.ImGui.Context Context_Out);
      }
 }

@@ -6,14 +6,14 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable 105
 
-namespace VL.Kairos.Common
+namespace _VL_Kairos_Common_.Kairos.Common
 {
-    public interface ITrackUI
+    public interface ITrackUI_I
     {
          /// <summary>
          /// Gives the track the composition-wide recording flag so it can combine it with its own
          /// setting.
          /// </summary>
-         ITrackUI Recording(System.Boolean Composition_Recording_Enabled_In);
+         ITrackUI_I Recording(System.Boolean Composition_Recording_Enabled_In);
      }
 }

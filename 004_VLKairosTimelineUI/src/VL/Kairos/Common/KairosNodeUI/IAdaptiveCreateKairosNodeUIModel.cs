@@ -5,7 +5,7 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable 105
 
-namespace VL.Kairos.Common.KairosNodeUI
+namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
 {
     /// <summary>
     /// Adaptive interface: the implementation is chosen per concrete editable node type rather than
@@ -13,8 +13,8 @@ namespace VL.Kairos.Common.KairosNodeUI
     /// </summary>
     [VL.AppServices.CompilerServices.AdaptiveInterfaceAttribute]
     public interface IAdaptiveCreateKairosNodeUIModel<TKairosNode>
-    where TKairosNode : VL.Kairos.Runtime.Core.Kairos.Common.IKairosEditableNode
+    where TKairosNode : _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosEditableNode_I
     {
-         void CreateKairosNodeUIModel(TKairosNode Kairos_Editable_Node_In, out VL.Kairos.Common.KairosNodeUI.IKairosNodeUIModel Output_Out);
+         void CreateKairosNodeUIModel(TKairosNode Kairos_Editable_Node_In, out _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I Output_Out);
      }
 }

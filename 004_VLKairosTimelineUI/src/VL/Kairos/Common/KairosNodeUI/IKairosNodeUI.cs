@@ -6,27 +6,27 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable 105
 
-namespace VL.Kairos.Common.KairosNodeUI
+namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
 {
     /// <summary>
-    /// Running node editor UI created by IKairosNodeUIModel.CreateRuntime.
+    /// Running node editor UI created by IKairosNodeUIModel_I.CreateRuntime.
     /// </summary>
-    public interface IKairosNodeUI
+    public interface IKairosNodeUI_I
     {
          /// <summary>
          /// Attached channel reports whether the UI is docked or attached; context flows in and out
          /// for ImGui draw ordering.
          /// </summary>
-         IKairosNodeUI Update(VL.ImGui.Context Context_In, VL.Lib.Reactive.IChannel<System.Boolean> Attached_Channel_In, out VL.ImGui.Context Context_Out);
+         IKairosNodeUI_I Update(VL.ImGui.Context Context_In, VL.Lib.Reactive.IChannel<System.Boolean> Attached_Channel_In, out VL.ImGui.Context Context_Out);
 
-         IKairosNodeUI GetName(out System.String Name_Out);
+         IKairosNodeUI_I GetName(out System.String Name_Out);
 
-         IKairosNodeUI GetHostWindow(out IAppWindow Host_Window_Out);
+         IKairosNodeUI_I GetHostWindow(out IAppWindow_I Host_Window_Out);
 
-         IKairosNodeUI GetNode(out VL.Kairos.Runtime.Core.Kairos.Common.IKairosEditableNode Node_Out);
+         IKairosNodeUI_I GetNode(out _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosEditableNode_I Node_Out);
 
-         IKairosNodeUI GetMainMenu(out VL.Kairos.Common.IMainMenu Main_Menu_Out);
+         IKairosNodeUI_I GetMainMenu(out _VL_Kairos_Common_.Kairos.Common.IMainMenu_I Main_Menu_Out);
 
-         IKairosNodeUI GetModelStream(out VL.Lib.Reactive.IChannel<VL.Kairos.Common.KairosNodeUI.IKairosNodeUIModel> Model_Stream_Out);
+         IKairosNodeUI_I GetModelStream(out VL.Lib.Reactive.IChannel<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I> Model_Stream_Out);
      }
 }

@@ -5,13 +5,13 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable 105
 
-namespace VL.Kairos.Common.Recording
+namespace _VL_Kairos_Common_.Kairos.Common.Recording
 {
-    public interface IRecordingMasterManagerUngeneric
+    public interface IRecordingMasterManagerUngeneric_I
     {
          /// <summary>
          /// Returns two colours: one for the background and one for the active recording state.
          /// </summary>
-         IRecordingMasterManagerUngeneric GetColor(out Stride.Core.Mathematics.Color4 Background_Color_Out, out Stride.Core.Mathematics.Color4 Active_Color_Out);
+         IRecordingMasterManagerUngeneric_I GetColor(out Stride.Core.Mathematics.Color4 Background_Color_Out, out Stride.Core.Mathematics.Color4 Active_Color_Out);
      }
 }

@@ -5,7 +5,7 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable 105
 
-namespace VL.Kairos.Common.ValueMonitorUI
+namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI
 {
     /// <summary>
     /// Adaptive interface: a value monitor UI is picked per value type T.
@@ -13,6 +13,6 @@ namespace VL.Kairos.Common.ValueMonitorUI
     [VL.AppServices.CompilerServices.AdaptiveInterfaceAttribute]
     public interface IAdaptiveCreateValueMonitorUI<T>
     {
-         void CreateValueMonitorUI(T Value_In, out VL.Kairos.Common.ValueMonitorUI.IValueMonitor<T> Output_Out);
+         void CreateValueMonitorUI(T Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<T> Output_Out);
      }
 }

@@ -1,4 +1,3 @@
-using _VL_Kairos_Common_.Kairos.Common.KairosNodeUIModel;
 using _VL_Kairos_Runtime_Core_.Kairos.Common;
 using System.Collections.Immutable;
 using System;

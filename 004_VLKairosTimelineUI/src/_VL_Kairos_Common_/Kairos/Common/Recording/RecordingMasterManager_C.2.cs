@@ -18,7 +18,6 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
     using _VL_Kairos_Common_;
     using _VL_Kairos_Runtime_Core_.Kairos.Composition;
     using _VL_Kairos_Runtime_Core_.Kairos.Track;
-    using _VL_Kairos_Runtime_Core_.Kairos.Transform;
     using global::Kairos.Runtime;
     using Stride.Core.Mathematics;
     using _CoreLibBasics_.Animation;

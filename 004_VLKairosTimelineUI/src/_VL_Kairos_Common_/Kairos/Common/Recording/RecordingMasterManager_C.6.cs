@@ -2,7 +2,6 @@ using _VL_ImGui_.ImGui.Widgets;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Reactive_.Reactive;
 using _VL_Serialization_.Serialization;
-using Kairos.Common.Settings;
 using Stride.Core.Mathematics;
 using System;
 using System.Collections.Generic;

@@ -22,7 +22,6 @@ using _VL_Kairos_Runtime_Core_.Kairos;
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
 using _CoreLibBasics_.Control;
 using _VL_Collections_.Collections.Common;
-using _VL_Kairos_Runtime_Core_.Recording;
 
 namespace _VL_Kairos_Common_.Kairos.Common.Recording
 {

@@ -28,18 +28,14 @@ using SkiaSharp.Views.Desktop;
 using _VL_Core_netCoreApp_.VL.Lib.Collections;
 using _VL_Kairos_Common_.Kairos.Common;
 using _CoreLibBasics_.Primitive;
-using _VL_Kairos_Common_.Kairos.Common.MonitorUI;
 using _VL_Kairos_Common_.Kairos.Common.Skia;
 using _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI;
 using _VL_Kairos_Runtime_Core_.Kairos.Common;
 using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip;
 using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track;
-using _VL_Kairos_Runtime_SkiaEditorKit_.Kairos.Runtime.SkiaEditorKit;
 using _VL_JalbeVo_.JalbeVo.Launcher;
 using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI;
 using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI;
-using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI.Clip;
-using _cache__VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.Drawing;
 
 using _VL_Kairos_Launcher1DUI_;
 using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI;

@@ -24,14 +24,12 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI
     using _VL_UIPatchGraph_.UIPatchGraph.PatchNode;
     using _VL_UIPatchGraph_.UIPatchGraph.PatchNode.PatchNodeChainMacro;
     using _VL_Kairos_Common_.Kairos.Common.Skia;
-    using _VL_Kairos_Common_.Kairos.Common.Skia.Roundrect;
     using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI;
     using VL.Lib.Basics.Video;
     using _CoreLibBasics_.Math;
     using _CoreLibBasics_;
     using _CoreLibBasics_.Text;
     using VL.Lang.InstanceCookies;
-    using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClockUI;
     using VL.Lib.Collections.Serialization;
 
     

@@ -19,23 +19,16 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
     using _VL_Kairos_Common_.Kairos.Common;
     using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui;
     using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI;
-    using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ModifiersUI;
     using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI;
     using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI;
-    using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipSlotUI;
-    using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CueUI;
-    using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.KairosUI;
     using _VL_Kairos_Runtime_Core_.Kairos.Common;
     using _VL_Kairos_Runtime_Core_.Kairos.Composition;
-    using _VL_Kairos_Runtime_Core_.Kairos.ControllerInput;
     using _VL_Kairos_Runtime_Core_.Kairos.Embedding;
-    using _VL_Kairos_Runtime_Core_.Kairos.Embedding.Descriptors;
     using _VL_Kairos_Runtime_Core_.Kairos.Sampling;
     using _VL_Kairos_Common_.Kairos.Common.KairosNodeUI;
     using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D;
     using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip;
     using _VL_Kairos_Common_.Kairos.Common.Recording;
-    using _VL_Kairos_Runtime_Core_.Kairos.Common.Pins.v2;
     using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI;
 
     [System.Serializable]

@@ -21,7 +21,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "PCSYyyvhM9jLIfHERgMqp0", Name = "Create")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)24)]
-        public static global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.SyncUIModelToSourceModel_QMsfjzWOSNEP7Io0S9OhXA Create(global::VL.Core.NodeContext Node_Context, global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.Launcher1DUIModel_R> LauncherUI_Model_Stream_In, global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Launcher_In)
+        public static global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.SyncUIModelToSourceModel_QMsfjzWOSNEP7Io0S9OhXA Create(global::VL.Core.NodeContext Node_Context, global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R> LauncherUI_Model_Stream_In, global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Launcher_In)
         {
             {
                 Node_Context = Node_Context.WithDefinitionId(@"NFgpLJ5sA5wLLiT0CPNcMc", @"QMsfjzWOSNEP7Io0S9OhXA");
@@ -54,7 +54,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
         }
 
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)24)]
-        public global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.SyncUIModelToSourceModel_QMsfjzWOSNEP7Io0S9OhXA __Create__(global::VL.Core.NodeContext Node_Context, global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.Launcher1DUIModel_R> LauncherUI_Model_Stream_In, global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Launcher_In)
+        public global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.SyncUIModelToSourceModel_QMsfjzWOSNEP7Io0S9OhXA __Create__(global::VL.Core.NodeContext Node_Context, global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R> LauncherUI_Model_Stream_In, global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Launcher_In)
         {
             // The app host is captured at creation so that callbacks running later, possibly on
             // another thread, can make it current when no host is set there.
@@ -84,7 +84,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
             _customRegion_LNaikmHRyy0N1nIGPuoqZo_0.AddInput(@"", typeof(global::_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I), 0);
             // Incoming link 0 is the panel's model channel; the updator casts __incomingLinks[0]
             // back to this channel type.
-            _customRegion_LNaikmHRyy0N1nIGPuoqZo_0.AddIncomingLink(typeof(global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.Launcher1DUIModel_R>), 0);
+            _customRegion_LNaikmHRyy0N1nIGPuoqZo_0.AddIncomingLink(typeof(global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R>), 0);
             _customRegion_LNaikmHRyy0N1nIGPuoqZo_0.SetInputValues(new object[] { _in_1_global_Composition_PostSyncModel_6 });
             _customRegion_LNaikmHRyy0N1nIGPuoqZo_0.SetIncomingLinkValues(new object[] { LauncherUI_Model_Stream_In });
             _customRegion_LNaikmHRyy0N1nIGPuoqZo_0.EndChanges();
@@ -100,15 +100,15 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                     var stateInput_10 = global::VL.AppServices.CompilationHelper.Restore<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.SyncUIModelToSourceModel_QMsfjzWOSNEP7Io0S9OhXA.__C1i4LyXc7JYOcyMxHrU5Zt>(__stateInput_10, nc_1);
                     global::_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I _in_11_58progn_5_global_Composition_PostSyncModel_7;
                     _in_11_58progn_5_global_Composition_PostSyncModel_7 = ((global::_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I)(__inputs_11[(int)0]));
-                    global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.Launcher1DUIModel_R> _in_13_consume_0_LauncherUIModelStreamIn_7;
-                    _in_13_consume_0_LauncherUIModelStreamIn_7 = ((global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.Launcher1DUIModel_R>)(__incomingLinks_13[(int)0]));
+                    global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R> _in_13_consume_0_LauncherUIModelStreamIn_7;
+                    _in_13_consume_0_LauncherUIModelStreamIn_7 = ((global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R>)(__incomingLinks_13[(int)0]));
                     global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Launcher1DModel_R @_Other_14;
                     // HardCast assumes the composition always publishes a Launcher1DModel_R on
                     // this channel; any other model type fails here, inside the per-value
                     // callback, rather than when the node is created.
                     global::_CoreLibBasics_.Primitive.Object._Operations_.HardCast(_in_11_58progn_5_global_Composition_PostSyncModel_7, out @_Other_14);
-                    global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.Launcher1DUIModel_R> @_Channel_17;
-                    global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.Launcher1DUIModel_R _Value_17;
+                    global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R> @_Channel_17;
+                    global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R _Value_17;
                     // The panel's value is read at the moment a source model arrives, not captured
                     // at creation, so each sync starts from the latest UI state.
                     global::_VL_Reactive_.Reactive.Channel._Operations_.Value(_in_13_consume_0_LauncherUIModelStreamIn_7, out @_Channel_17, out _Value_17);
@@ -118,7 +118,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                     var _UI_model_to_source_0_69progn_2_56progn_4 = _Value_17.SyncToSourceModel(@_Other_14);
                     string @_Name_18 = @"";
                     bool @_Append_18 = (bool)true;
-                    global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.Launcher1DUIModel_R> @_Latest_18;
+                    global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R> @_Latest_18;
                     // The result goes back into the same channel it was read from, with an empty
                     // name and Append set to true; anything subscribed to the panel's model stream
                     // sees every synced model as a new value.

@@ -72,7 +72,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
         [VL.Core.CompilerServices.ShowCategory(true)]
         public SynchronizeTracksUI_OCQHK2kn1l1LolPTDeRXIg Update
         (
-            _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.Launcher1DUIModel_R Model_In
+            _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R Model_In
         )
         {
             var context = __GetContext__();

@@ -24,7 +24,6 @@ using System.Runtime.Versioning;
 using System.Runtime.InteropServices;
 using VL.Moldable.Runtime.CSharp;
 using _VL_Kairos_Common_.Kairos.Common;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.Animation;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI;
 using _VL_JalbeVo_.JalbeVo;

@@ -5,7 +5,6 @@ using _VL_CoreLib_Experimental_.Control;
 using _VL_Collections_.Collections;
 using _VL_Collections_.Collections.Interfaces;
 using _VL_Kairos_Runtime_Core_.Kairos.Utils.Sync;
-using _VL_Kairos_Runtime_Core_.Kairos.Utils.Sync.CoreOverloads;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI;

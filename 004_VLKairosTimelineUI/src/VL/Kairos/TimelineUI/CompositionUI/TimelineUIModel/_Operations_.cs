@@ -43,15 +43,12 @@ using VL.Lib.Graphics.Text;
 using VL.Skia.Egl;
 using VL.ImGui.Skia;
 
-using VL.Kairos.TimelineUI.ClipUI;
-using VL.Kairos.UI;
-using VL.Kairos.TimelineUI;
-using AlgorithmRunnerModule;
+using _VL_Kairos_TimelineUI_.Kairos.TimelineUI;
 using VL.IO.Midi;
 
 
 
-namespace VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel
+namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel
 {
     /// <summary>
     /// Factories for the timeline UI model. Each call creates a new instance under a fixed
@@ -63,11 +60,11 @@ namespace VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "FyBIn7S450RQUV1KiphIeL", Name = "CreateDefault")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
-        public static VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R CreateDefault()
+        public static _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R CreateDefault()
         {
             // Each call builds a fresh model; unlike a cached default, no instance is shared
             // between callers.
-            return VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext(@"JoNrxeEff3sMvD8L6qrDA8", @"GUMw31Wc19ROMUMlRbLmGC"));
+            return _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext(@"JoNrxeEff3sMvD8L6qrDA8", @"GUMw31Wc19ROMUMlRbLmGC"));
         }
         
         
@@ -78,15 +75,15 @@ namespace VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "KDnsqAgqawML0nnYwZQuhv", Name = "CreateKairosNodeUIModel")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
-        public static void CreateKairosNodeUIModel(VL.Kairos.Timeline.Timeline_C Kairos_Editable_Node_In, out VL.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I Output_Out)
+        public static void CreateKairosNodeUIModel(_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Timeline_C Kairos_Editable_Node_In, out _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I Output_Out)
         {
-            VL.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I value;
-            VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R _Operations_OutValue;
+            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I value;
+            _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R _Operations_OutValue;
             {
                 // The sub-context id differs from the one CreateDefault uses, so the two factories
                 // give their models distinct contexts.
                 VL.Core.NodeContext subContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext(@"JoNrxeEff3sMvD8L6qrDA8", @"LOWTFvpwERvLRxf1baLhKv");
-                _Operations_OutValue = VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R.Create(subContext);
+                _Operations_OutValue = _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R.Create(subContext);
             }
             value = _Operations_OutValue;
             Output_Out = value;

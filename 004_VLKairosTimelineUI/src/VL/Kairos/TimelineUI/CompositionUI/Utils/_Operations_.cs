@@ -44,15 +44,12 @@ using VL.Lib.Graphics.Text;
 using VL.Skia.Egl;
 using VL.ImGui.Skia;
 
-using VL.Kairos.TimelineUI.ClipUI;
-using VL.Kairos.UI;
-using VL.Kairos.TimelineUI;
-using AlgorithmRunnerModule;
+using _VL_Kairos_TimelineUI_.Kairos.TimelineUI;
 using VL.IO.Midi;
 
 
 
-namespace VL.Kairos.TimelineUI.CompositionUI.Utils
+namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
 {
     /// <summary>
     /// Node helpers for the composition timeline UI; every method is static and keeps no state
@@ -68,28 +65,28 @@ namespace VL.Kairos.TimelineUI.CompositionUI.Utils
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "HmjqSOnIQ17NFXaVW0onuu", Name = "RetrieveTrackUISources")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
-        public static void RetrieveTrackUISources(VL.Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI_In, out VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<VL.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R>> Model_Channel_Out, out VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<VL.Kairos.Timeline.Track.TrackModel_Timeline_R>> Source_Model_Channel_Out)
+        public static void RetrieveTrackUISources(_VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUI_C Timeline_UI_In, out VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R>> Model_Channel_Out, out VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R>> Source_Model_Channel_Out)
         {
-            VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<VL.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R>> model_Channel_Out = VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<VL.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R>>.Empty;
-            VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<VL.Kairos.Timeline.Track.TrackModel_Timeline_R>> source_Model_Channel_Out = VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<VL.Kairos.Timeline.Track.TrackModel_Timeline_R>>.Empty;
+            VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R>> model_Channel_Out = VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R>>.Empty;
+            VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R>> source_Model_Channel_Out = VL.Lib.Collections.Spread<VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R>>.Empty;
             // Filled by GetTracks; if the timeline has no tracks, both outputs come back empty.
-            System.Collections.Generic.Dictionary<System.String, VL.Kairos.TimelineUI.TrackUI.ITimelineTrackUI_NonGeneric_I> trackUIs = default(System.Collections.Generic.Dictionary<System.String, VL.Kairos.TimelineUI.TrackUI.ITimelineTrackUI_NonGeneric_I>);
+            System.Collections.Generic.Dictionary<System.String, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.ITimelineTrackUI_NonGeneric_I> trackUIs = default(System.Collections.Generic.Dictionary<System.String, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.ITimelineTrackUI_NonGeneric_I>);
             Timeline_UI_In.GetTracks(out trackUIs);
             // The builders reuse the previous spreads as a base with a start capacity of 16; this
             // capacity is no upper limit on the track count.
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.Reactive.IChannel<VL.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R>> spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(model_Channel_Out, 16);
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.Reactive.IChannel<VL.Kairos.Timeline.Track.TrackModel_Timeline_R>> spreadBuilder0 = VL.Core.Utils.CollectionBuilders.GetBuilder(source_Model_Channel_Out, 16);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R>> spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(model_Channel_Out, 16);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R>> spreadBuilder0 = VL.Core.Utils.CollectionBuilders.GetBuilder(source_Model_Channel_Out, 16);
             try
             {
                 System.Int32 index = 0;
                 // Spread order follows the dictionary's enumeration order, not a sort by key, so
                 // consumers must not assume tracks arrive sorted by name.
-                foreach (System.Collections.Generic.KeyValuePair<System.String, VL.Kairos.TimelineUI.TrackUI.ITimelineTrackUI_NonGeneric_I> item in trackUIs)
+                foreach (System.Collections.Generic.KeyValuePair<System.String, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.ITimelineTrackUI_NonGeneric_I> item in trackUIs)
                 {
-                    VL.Kairos.TimelineUI.TrackUI.ITimelineTrackUI_NonGeneric_I trackUIitem = item.Value;
-                    VL.Lib.Reactive.IChannel<VL.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R> modelChannel;
+                    _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.ITimelineTrackUI_NonGeneric_I trackUIitem = item.Value;
+                    VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUIModel_R> modelChannel;
                     trackUIitem.GetModelChannel(out modelChannel);
-                    VL.Lib.Reactive.IChannel<VL.Kairos.Timeline.Track.TrackModel_Timeline_R> sourceModelChannel;
+                    VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R> sourceModelChannel;
                     trackUIitem.GetSourceModelChannel(out sourceModelChannel);
                     spreadBuilder.Add(modelChannel);
                     spreadBuilder0.Add(sourceModelChannel);
@@ -114,12 +111,12 @@ namespace VL.Kairos.TimelineUI.CompositionUI.Utils
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "NpRWnmp3lcPO5fsa2Ztjsn", Name = "ApplyTimeSnapping")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
-        public static void ApplyTimeSnapping(System.Double Input_In, VL.Kairos.TimelineUI.CompositionUI.TimelineUI_C TimelineUI_In, out System.Double Output_Out)
+        public static void ApplyTimeSnapping(System.Double Input_In, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUI_C TimelineUI_In, out System.Double Output_Out)
         {
-            VL.Lib.Reactive.IChannel<VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R> TimelineUIModelStream;
+            VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R> TimelineUIModelStream;
             TimelineUI_In.GetTimelineUIModelStream(out TimelineUIModelStream);
-            VL.Lib.Reactive.IChannel<VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R> timelineUIModelStream;
-            VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R timelineUI_Model;
+            VL.Lib.Reactive.IChannel<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R> timelineUIModelStream;
+            _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R timelineUI_Model;
             // Reads the channel's current value once per call, so a change to the snapping flag
             // takes effect on the next call.
             VL.Reactive.Channel._Operations_.Value(TimelineUIModelStream, out timelineUIModelStream, out timelineUI_Model);
@@ -128,7 +125,7 @@ namespace VL.Kairos.TimelineUI.CompositionUI.Utils
             System.Double output_Out;
             if (isSnappingEnabled)
             {
-                VL.Kairos.Common.TimelineKairosCamera_C camera;
+                _VL_Kairos_Common_.Kairos.Common.TimelineKairosCamera_C camera;
                 TimelineUI_In.GetCamera(out camera);
                 System.Single pixelsPerNanosecond;
                 System.Single snappingCoefBars;

@@ -20,7 +20,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.BezierInterpo
             _VL_GalmeVan_.GalmeVan.Interpolation.IInterpolationModel_I Model_Imp_In = Model_In;
             // The sub-context ids are fixed, so every editor built here gets a sub-context with
             // the same ids under the current root.
-            Output_Out = _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.BezierInterpolationUI.BezierInterpolationUI_C<float>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(Ctx.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "IRfGyMDrQ3tVAwH2tWOx1e"), A_In, B_In, Model_Imp_In);
+            Output_Out = _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.BezierInterpolationUI_C<float>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(Ctx.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "IRfGyMDrQ3tVAwH2tWOx1e"), A_In, B_In, Model_Imp_In);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.FallbackHeade
         {
             // AdM must supply default, zero and in-track drawing for T; it is a struct so these
             // calls resolve per type at compile time.
-            Output_Out = global::_VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.FallbackHeaderFooterInterpolationUI.FallbackHeaderFooterInterpolationUI_C<T>.Create<AdM>(VL.Core.NodeContext.CurrentRoot.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "K3k81Wd0f8OCbvL5D4XNFp"));
+            Output_Out = global::_VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.FallbackHeaderFooterInterpolationUI_C<T>.Create<AdM>(VL.Core.NodeContext.CurrentRoot.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "K3k81Wd0f8OCbvL5D4XNFp"));
         }
     }
 }

@@ -19,7 +19,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.FallbackInter
             // Unlike the linear entry point, the keyframes come before the model in the argument
             // order. The sub-context uses its own fixed id under the same document id, keeping it
             // apart from the linear element's context.
-            var inst = global::_VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.FallbackInterpolationUI.FallbackInterpolationUI_C<T>.Create<AdM>(VL.Core.NodeContext.CurrentRoot.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8","RMaPpdISx0NJ9B1LzQT6Co"), A_In, B_In, Model_In);
+            var inst = global::_VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.FallbackInterpolationUI_C<T>.Create<AdM>(VL.Core.NodeContext.CurrentRoot.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8","RMaPpdISx0NJ9B1LzQT6Co"), A_In, B_In, Model_In);
             Output_Out = inst;
         }
     };

@@ -23,7 +23,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.LinearInterpo
             // The model is passed on as the general interpolation model interface, so the element
             // only sees what that interface offers. Its sub-context is derived from the current
             // root with fixed ids, so each element built here gets a context under that root.
-            var inst = global::_VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.LinearInterpolationUI.LinearInterpolationUI_C<T>.Create<AdM>(nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8","RCHuwFEjzrlBwFOxz1B6KU"), model, A_In, B_In);
+            var inst = global::_VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.LinearInterpolationUI_C<T>.Create<AdM>(nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8","RCHuwFEjzrlBwFOxz1B6KU"), model, A_In, B_In);
             Output_Out = inst;
         }
     };

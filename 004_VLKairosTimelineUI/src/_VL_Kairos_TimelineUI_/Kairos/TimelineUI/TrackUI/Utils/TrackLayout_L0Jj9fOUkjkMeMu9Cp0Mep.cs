@@ -10,35 +10,7 @@ using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
 using VL.Lib.Mathematics;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.Utils;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.ClipUI;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.ConstantValue.Single;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ConfigurationUI.KairosEditor;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ConfigurationUI.LibraryEditor;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ConfigurationUI.LibraryEditor._Filter_;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.AnimationUI;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.ConstantValue.RectangleF;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.GraphUI;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.GraphUI.Key;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.ConstantValue.Boolean;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.Bind.RectangleF;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.ConstantValue.Vector2;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.Bind;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.Bind.Single;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.ConstantValue;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TimeConverter;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.Bind.Vector2;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.ConstantValue.Vector3;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ConfigurationUI.ParameterEditor;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ConfigurationUI.ParameterEditor._LayerWise_;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ConfigurationUI.ParameterEditor.Addon;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ConfigurationUI;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.LayerWise;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.ConstantValue.Rectangle;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.Bind.Boolean;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ParameterUI.Bind.Vector3;
-using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.AnimationEditor;
 
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.Utils
 {
