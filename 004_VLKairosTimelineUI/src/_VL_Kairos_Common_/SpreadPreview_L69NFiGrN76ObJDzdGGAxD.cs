@@ -20,7 +20,6 @@ using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Skia;
 using SkiaSharp;
-using MathF = System.MathF;
 using _VL_Kairos_Common_;
 using _VL_Kairos_Runtime_Core_;
 using VLObject = VL.Core.IVLObject;

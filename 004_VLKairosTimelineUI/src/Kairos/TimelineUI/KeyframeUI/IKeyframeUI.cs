@@ -4,7 +4,7 @@ using VL.Lib.Collections;
 using _VL_Kairos_Common_.Kairos.Common.Skia;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
-using _VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D;
+using _VL_JalbeVo_.JalbeVo.Interpolator1D;
 using _VL_Touchy_.Touchy.Object;
 
 using Stride.Core.Mathematics;

@@ -26,7 +26,6 @@ using System.Windows.Forms;
 using VL.Lib.Collections.Observable;
 using VL.Lib.Collections;
 using VL.Core.Reactive;
-using VL.Lib.Reactive.Channel;
 using VL.Lib.Mosaik.AsyncExtensions;
 using VL.Lib.Reactive;
 using VL.ImGui.Widgets;

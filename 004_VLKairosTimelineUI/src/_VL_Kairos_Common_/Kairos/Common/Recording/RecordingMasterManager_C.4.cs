@@ -19,7 +19,6 @@ using Stride.Core.Mathematics;
 namespace _VL_Kairos_Common_.Kairos.Common.Recording
 {
     #nullable enable
-    [global::System.Serializable]
     [VL.Core.CompilerServices.Name("RecordingMasterManager")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=535305u, PersistentId="Q62E2GhsXSYO1K1H11v702", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="RecordingMasterManager")]

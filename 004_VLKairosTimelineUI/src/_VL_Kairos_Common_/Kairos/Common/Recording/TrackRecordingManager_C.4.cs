@@ -1,10 +1,9 @@
 namespace _VL_Kairos_Common_.Kairos.Common.Recording {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=538551u, DocumentId="DtB1sAuTwf7MpboMgQn2vP", PersistentId="G0BZyMX4HcyMRZydjtAbOk", Name="TrackRecordingManager")]
     [VL.Core.CompilerServices.NameAttribute("TrackRecordingManager")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
     public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel> : VL.Core.PatchedObject<TrackRecordingManager_C<TTrackUIModel, TTrackModel>>, System.IDisposable
-         where TTrackUIModel : class, _VL_Kairos_Common_.Kairos.Common.Recording.ITrackUIModel_I
+         where TTrackUIModel : class, _VL_Kairos_Common_.Kairos.Common.ITrackUIModel_I
          where TTrackModel : _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel_I
         {
         /// <summary>

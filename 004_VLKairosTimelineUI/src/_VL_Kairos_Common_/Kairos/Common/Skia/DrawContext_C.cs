@@ -112,7 +112,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Skia
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="DtB1sAuTwf7MpboMgQn2vP", PersistentId="Dq7acHjoojlOViyiV2l7G9", Name="Draw")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Pin)]
-        public DrawContext_C Draw(_VL_Kairos_Common_.Kairos.Common.Skia.IKairosCamera_I Camera_In, Stride.Core.Mathematics.RectangleF Client_Bounds_In, out VL.Skia.ILayer Output_Out)
+        public DrawContext_C Draw(_VL_Kairos_Common_.Kairos.Common.IKairosCamera_I Camera_In, Stride.Core.Mathematics.RectangleF Client_Bounds_In, out VL.Skia.ILayer Output_Out)
         {
             VL.Lib.Collections.Spread<_VL_Kairos_Common_.Kairos.Common.Skia.IDrawable_I> _drawablepaths = Drawable_Paths;
             

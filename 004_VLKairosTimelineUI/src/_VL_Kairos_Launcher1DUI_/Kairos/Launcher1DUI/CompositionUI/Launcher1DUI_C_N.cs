@@ -8,7 +8,6 @@ using System.ComponentModel;
 
 // Generated Code
 namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI { 
-[System.Serializable]
 [VL.Core.CompilerServices.NameAttribute("Launcher1DUI")]
 [VL.AppServices.CompilerServices.ElementAttribute(TracingId=512652u, DocumentId="NFgpLJ5sA5wLLiT0CPNcMc", PersistentId="Ad0RZtt46E0LxYoHwUGBoc", Name="Launcher1DUI")]
 [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
@@ -139,11 +138,6 @@ public sealed partial class Launcher1DUI_C : VL.Core.PatchedObject<Launcher1DUI_
   #endregion fields & properties
   #region constructor
 
-  /// <summary>Create instance with the given node context and session identity.</summary>
-  /// <param name="context">The node context to create the instance in.</param>
-  public Launcher1DUI_C(VL.Core.NodeContext context, VL.Core.PatchedObject.Identity __sessionIdentity) : base(context, __sessionIdentity)
-  {
-  }
 
   #endregion constructor
 

@@ -12,15 +12,9 @@ using VL.Lib.Collections;
 using VL.Lib.Logging;
 using VL.Lib.Reactive;
 using VL.Lib.Text;
-using _VL_Reactive_ = VL.Lib.Reactive;
-using _VL_Kairos_Runtime_Core_ = VL.Kairos.Runtime.Core;
-using _VL_Kairos_Runtime_Launcher1D_ = VL.Kairos.Runtime.Launcher1D;
-using _CoreLibBasics_ = VL.CoreLib.Basics;
-using _VL_Collections_ = VL.Lib.Collections;
 #pragma warning disable CS0105
 using VL.Core.CompilerServices;
 using Stride.Core.Mathematics;
-using _CoreLib_ = VL.CoreLib;
 namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
 {
     #pragma warning restore CS0105

@@ -30,7 +30,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
             }
         }
         
-        IControllerUIModelFactory_I IControllerUIModelFactory_I.CreateUI(_VL_Kairos_Runtime_Core_.Kairos.Controller.IControllerModel_I Model_In, out global::IControllerUIModel_Launcher1D_I Output_Out)
+        IControllerUIModelFactory_I IControllerUIModelFactory_I.CreateUI(_VL_Kairos_Runtime_Core_.Kairos.Controller.IControllerModel_I Model_In, out global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUIModel_Launcher1D_I Output_Out)
         {
             // Interface calls can arrive from outside any host frame, so the host is made current
             // here before forwarding to the patched CreateUI.
@@ -52,16 +52,16 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
         [ShowCategory(true)]
         [Name("CreateUI")]
         [Smell(SymbolSmell.Internal)]
-        public abstract CreateControllerUIModelFactory_C<TModel> CreateUI_(_VL_Kairos_Runtime_Core_.Kairos.Controller.IControllerModel_I Model_In, out global::IControllerUIModel_Launcher1D_I Output_Out);
+        public abstract CreateControllerUIModelFactory_C<TModel> CreateUI_(_VL_Kairos_Runtime_Core_.Kairos.Controller.IControllerModel_I Model_In, out global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUIModel_Launcher1D_I Output_Out);
         
         [Smell(SymbolSmell.Hidden | SymbolSmell.Internal)]
         public abstract CreateControllerUIModelFactory_C<TModel> __Create__<AdM>(NodeContext Node_Context)
-            where AdM : struct, global::IAdaptiveCreateControllerUIModel<TModel>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TModel>
+            where AdM : struct, global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IAdaptiveCreateControllerUIModel<TModel>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TModel>
         ;
         
         [Smell(SymbolSmell.Hidden | SymbolSmell.Internal)]
         public abstract CreateControllerUIModelFactory_C<TModel> __CreateDefault__<AdM>()
-            where AdM : struct, global::IAdaptiveCreateControllerUIModel<TModel>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TModel>
+            where AdM : struct, global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IAdaptiveCreateControllerUIModel<TModel>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TModel>
         ;
         
         public abstract void Dispose();
@@ -85,7 +85,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
         [ShowCategory(true)]
         [Smell(SymbolSmell.Hidden | SymbolSmell.Internal)]
         public static CreateControllerUIModelFactory_C<TModel> Create<AdM>(NodeContext Node_Context)
-            where AdM : struct, global::IAdaptiveCreateControllerUIModel<TModel>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TModel>
+            where AdM : struct, global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IAdaptiveCreateControllerUIModel<TModel>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TModel>
         {
             // Tagging the context with this definition and marking it mutable means later updates
             // change this object in place rather than copying it.
@@ -100,7 +100,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
         [ShowCategory(true)]
         [Smell(SymbolSmell.Hidden | SymbolSmell.Internal)]
         public static CreateControllerUIModelFactory_C<TModel> CreateDefault<AdM>()
-            where AdM : struct, global::IAdaptiveCreateControllerUIModel<TModel>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TModel>
+            where AdM : struct, global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IAdaptiveCreateControllerUIModel<TModel>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TModel>
         {
             // A second CreateDefault while one is already under way on this thread would recurse
             // without end, so it is reported and the half-built instance returned instead.
@@ -126,7 +126,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
     [Name("CreateControllerUIModelFactory")]
     [Smell(SymbolSmell.Internal)]
     internal sealed class CreateControllerUIModelFactory_C<TModel, AdC> : CreateControllerUIModelFactory_C<TModel>
-        where AdC : struct, global::IAdaptiveCreateControllerUIModel<TModel>
+        where AdC : struct, global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IAdaptiveCreateControllerUIModel<TModel>
     {
         /// <summary>
         /// Keeps the last model handed to CreateUI, or the default model from construction until
@@ -143,7 +143,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
         [ShowCategory(true)]
         [Name("CreateUI")]
         [Smell(SymbolSmell.Internal)]
-        public override CreateControllerUIModelFactory_C<TModel> CreateUI_(_VL_Kairos_Runtime_Core_.Kairos.Controller.IControllerModel_I Model_In, out global::IControllerUIModel_Launcher1D_I Output_Out)
+        public override CreateControllerUIModelFactory_C<TModel> CreateUI_(_VL_Kairos_Runtime_Core_.Kairos.Controller.IControllerModel_I Model_In, out global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUIModel_Launcher1D_I Output_Out)
         {
             AdC _AdC = default(AdC);
             TModel _Model_In;

@@ -39,7 +39,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
         public RetrieveSources_CompositionClipUI_BwljzXgzSh9NZAyhzGoWn5 Update(
             global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUI_C LauncherUI_In,
             
-            global::IControllerUIModel_Launcher1D_I Composition_Clip_UI_Model_In,
+            global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUIModel_Launcher1D_I Composition_Clip_UI_Model_In,
             
             out global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Controller.CompositionClip_Launcher1D_C Source_Runtime_Out,
             out global::VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Controller.CompositionClipModel_Launcher1D_R> Source_Model_Channel_Out,

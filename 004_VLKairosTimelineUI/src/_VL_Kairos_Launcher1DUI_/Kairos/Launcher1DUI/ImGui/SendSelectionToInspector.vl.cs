@@ -1,5 +1,5 @@
 /* ReSharper disable PartialTypeWithSinglePart */
-#if WEB || AVALONIA || STRIDE || IOS || ANDROID || NET || CSHARP || XENKO || EVALUATE
+#if WEB || AVALONIA || STRIDE || IOS || ANDROID || NET || CSHARP || XENKO || EVALUATE || NETFRAMEWORK
 #pragma warning disable 1591
 namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui
 {

@@ -1,5 +1,4 @@
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI {
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 548318, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "Ad0RZtt46E0LxYoHwUGBoc", Name="TimelineUI")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.HasNoSource)]
     [VL.Core.CompilerServices.NameAttribute("TimelineUI")]

@@ -12,7 +12,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI
     /// </summary>
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 563788u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "LqJRcTXi9OEAPi1dpllmAW", Name = "FallbackInterpolationUI (Spread)"), System.Serializable]
     [VL.Core.CompilerServices.NameAttribute("FallbackInterpolationUI (Spread)"), VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell) 16)]
-    public sealed class FallbackInterpolationUI_Spread_C<T> : VL.Core.PatchedObject<FallbackInterpolationUI_Spread_C<T>> ,  IInterpolationUI_I<VL.Lib.Collections.Spread<T>> 
+    public sealed class FallbackInterpolationUI_Spread_C<T> : VL.Core.PatchedObject<FallbackInterpolationUI_Spread_C<T>> ,  IInterpolationUI_I<VL.Lib.Collections.Spread<T>>, System.IDisposable
     {
         /// <summary>
         /// Thread-static so that a CreateDefault running on one thread never sees an instance

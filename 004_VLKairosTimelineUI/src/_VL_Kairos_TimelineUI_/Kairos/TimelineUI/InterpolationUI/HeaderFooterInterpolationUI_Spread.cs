@@ -12,7 +12,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI
     /// </summary>
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 563859u, DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "DsI6yWBkxLGKbeOYYLtZpl", Name = "HeaderFooterInterpolationUI (Spread)"), System.Serializable]
     [VL.Core.CompilerServices.NameAttribute("HeaderFooterInterpolationUI (Spread)"), VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell) 16)]
-    public sealed class HeaderFooterInterpolationUI_Spread_C<T> : VL.Core.PatchedObject<HeaderFooterInterpolationUI_Spread_C<T>> ,  IHeaderFooterInterpolatotionUI_I<VL.Lib.Collections.Spread<T>>,  IInterpolationUI_I<VL.Lib.Collections.Spread<T>> 
+    public sealed class HeaderFooterInterpolationUI_Spread_C<T> : VL.Core.PatchedObject<HeaderFooterInterpolationUI_Spread_C<T>> ,  IHeaderFooterInterpolatotionUI_I<VL.Lib.Collections.Spread<T>>,  IInterpolationUI_I<VL.Lib.Collections.Spread<T>>, System.IDisposable
     {
         /// <summary>
         /// Thread-static guard against re-entrant CreateDefault on the same thread, as in the

@@ -6,7 +6,6 @@ using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Reactive;
 using VL.Lang;
-using static VL.Core.Import;
 using static System.Activator;
 using VL.Lang.PublicAPI;
 #pragma warning disable 105

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using VL.Core;
 using VL.Core.Diagnostics;
 using VL.Core.Reactive;
-using static VL.Core.Import;
 using VL.Lang;
 using VL.Lib.Basics.Video;
 using VL.Lib.Basics.Resources;
@@ -38,7 +37,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.SpreadMonitor_Vector3
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="OLyBVmyeP5SLJQ4EVvIxph", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> Value_In, out VL.Lang.IValueMonitor_I<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>> Output_Out) 
+		public static void CreateValueMonitorUI (VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>> Output_Out) 
 		{
 			#pragma warning disable 219
 			// The sub-context is made from the current root on every call. The first id is shared
@@ -70,7 +69,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.SpreadMonitor_Vector2
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="DRuMY0q6J1CQB2PDEMHG5f", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> Value_In, out VL.Lang.IValueMonitor_I<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>> Output_Out) 
+		public static void CreateValueMonitorUI (VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>> Output_Out) 
 		{
 			#pragma warning disable 219
 			// The element id here differs from the Vector3 spread one, so each spread monitor kind
@@ -98,7 +97,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.SpreadMonitor_Integer3
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="SowLwFsXuwAPS9Xy2Jybak", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (VL.Lib.Collections.Spread<int> Value_In, out VL.Lang.IValueMonitor_I<VL.Lib.Collections.Spread<int>> Output_Out) 
+		public static void CreateValueMonitorUI (VL.Lib.Collections.Spread<int> Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<VL.Lib.Collections.Spread<int>> Output_Out) 
 		{
 			#pragma warning disable 219
 			VL.Core.NodeContext nodeContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "IQdJSodW2duN3GojNOIpJh");
@@ -124,7 +123,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.StringMonitor
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="Au9qQE0dz4MOLAgy5J2snf", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (string Value_In, out VL.Lang.IValueMonitor_I<string> Output_Out) 
+		public static void CreateValueMonitorUI (string Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<string> Output_Out) 
 		{
 			#pragma warning disable 219
 			VL.Core.NodeContext nodeContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "SoUZKsPEgzpFePR8uwreBh");
@@ -149,7 +148,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.SpreadMonitor_Float32
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="HTTGaygiqWaPUvCOo1TCHl", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (VL.Lib.Collections.Spread<float> Value_In, out VL.Lang.IValueMonitor_I<VL.Lib.Collections.Spread<float>> Output_Out) 
+		public static void CreateValueMonitorUI (VL.Lib.Collections.Spread<float> Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<VL.Lib.Collections.Spread<float>> Output_Out) 
 		{
 			#pragma warning disable 219
 			VL.Core.NodeContext nodeContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "LfXKlbn3GQBBaGDGQkPx1w");
@@ -175,7 +174,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.SpreadMonitor
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="DyXoOc5nAH8PTmZrKbVkBe", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI<T> (VL.Lib.Collections.Spread<T> Value_In, out VL.Lang.IValueMonitor_I<VL.Lib.Collections.Spread<T>> Output_Out) 
+		public static void CreateValueMonitorUI<T> (VL.Lib.Collections.Spread<T> Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<VL.Lib.Collections.Spread<T>> Output_Out) 
 		{
 			#pragma warning disable 219
 			// The element id stays the same for every T, so all closed generic uses share the same
@@ -204,7 +203,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.Integer32Monitor
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="O5VArk7oq1fPr9A3WSyamE", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (int Value_In, out VL.Lang.IValueMonitor_I<int> Output_Out) 
+		public static void CreateValueMonitorUI (int Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<int> Output_Out) 
 		{
 			#pragma warning disable 219
 			VL.Core.NodeContext nodeContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "BuRo7K0KDydUhXxdTdqtoD");
@@ -230,7 +229,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.ObjectMonitor
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="OCghz0FThyqLQxUUVa3Osm", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (object Value_In, out VL.Lang.IValueMonitor_I<object> Output_Out) 
+		public static void CreateValueMonitorUI (object Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<object> Output_Out) 
 		{
 			#pragma warning disable 219
 			VL.Core.NodeContext nodeContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "GJkIORpy63UT3ySl85ABrV");
@@ -255,7 +254,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.Vector4Monitor
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="EI3gutgLG0XOjrrbjqa3Ob", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (global::Stride.Core.Mathematics.Vector4 Value_In, out VL.Lang.IValueMonitor_I<global::Stride.Core.Mathematics.Vector4> Output_Out) 
+		public static void CreateValueMonitorUI (global::Stride.Core.Mathematics.Vector4 Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<global::Stride.Core.Mathematics.Vector4> Output_Out) 
 		{
 			#pragma warning disable 219
 			VL.Core.NodeContext nodeContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "GugETVpzCqjMesnOxwk5jX");
@@ -280,7 +279,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.Vector3Monitor
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="CgdYD2k5wdENgbffJMS2lD", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (global::Stride.Core.Mathematics.Vector3 Value_In, out VL.Lang.IValueMonitor_I<global::Stride.Core.Mathematics.Vector3> Output_Out) 
+		public static void CreateValueMonitorUI (global::Stride.Core.Mathematics.Vector3 Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<global::Stride.Core.Mathematics.Vector3> Output_Out) 
 		{
 			#pragma warning disable 219
 			VL.Core.NodeContext nodeContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "FD2UjcrV3f9Nav968Us6dm");
@@ -305,7 +304,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.Vector2Monitor
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="E08D9S2Bb55OsS7c8ie3gM", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (global::Stride.Core.Mathematics.Vector2 Value_In, out VL.Lang.IValueMonitor_I<global::Stride.Core.Mathematics.Vector2> Output_Out) 
+		public static void CreateValueMonitorUI (global::Stride.Core.Mathematics.Vector2 Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<global::Stride.Core.Mathematics.Vector2> Output_Out) 
 		{
 			#pragma warning disable 219
 			VL.Core.NodeContext nodeContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "JwcPMW68bONBEcYYsJoNHw");
@@ -331,7 +330,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.RGBAMonitor
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="UWTKaJyH9IbQUgpZH7yRMU", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (global::Stride.Core.Mathematics.Color4 Value_In, out VL.Lang.IValueMonitor_I<global::Stride.Core.Mathematics.Color4> Output_Out) 
+		public static void CreateValueMonitorUI (global::Stride.Core.Mathematics.Color4 Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<global::Stride.Core.Mathematics.Color4> Output_Out) 
 		{
 			#pragma warning disable 219
 			// Like the others, the colour monitor's context hangs off the current root, not off
@@ -358,7 +357,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.Float32Monitor
 		[VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(false)]
 		[VL.AppServices.CompilerServices.ElementAttribute(PersistentId="ODmyM18dK1UOwmAvpsouo5", DocumentId="DtB1sAuTwf7MpboMgQn2vP", Name="CreateValueMonitorUI")]
-		public static void CreateValueMonitorUI (float Value_In, out VL.Lang.IValueMonitor_I<float> Output_Out) 
+		public static void CreateValueMonitorUI (float Value_In, out _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IValueMonitor_I<float> Output_Out) 
 		{
 			#pragma warning disable 219
 			// A fresh sub-context is built on each call, even when the same element is invoked

@@ -11,9 +11,9 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DU
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "NFgpLJ5sA5wLLiT0CPNcMc", PersistentId = "FyBIn7S450RQUV1KiphIeL", Name = "CreateDefault")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
-        public static _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel.Launcher1DUIModel_R CreateDefault()
+        public static _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R CreateDefault()
         {
-            return _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel.Launcher1DUIModel_R.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "GUZn81To22ZEWVBrSiUqXG"));
+            return _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "GUZn81To22ZEWVBrSiUqXG"));
         }
 
 
@@ -25,7 +25,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DU
         {
             // The incoming launcher node is not used; a fresh model is always created under a
             // sub-context, and it is returned through the generic node UI model interface.
-            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I iKairosNodeUIModelI = _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel.Launcher1DUIModel_R.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "N4tjmzFisZEFjBkmxc8B6B"));
+            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I iKairosNodeUIModelI = _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUIModel_R.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "N4tjmzFisZEFjBkmxc8B6B"));
             Output_Out = iKairosNodeUIModelI;
         }
 
