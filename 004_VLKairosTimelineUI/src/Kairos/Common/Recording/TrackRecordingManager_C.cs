@@ -24,6 +24,10 @@ public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel>
     /// arguments. Sizes and paddings are small fractions rather than pixels.
     /// </summary>
     public static Color4 PanelBackgroundColor = new Color4(0.20000012f, 0.20000012f, 0.20000012f, 1f);
+    // Padding, rounding and border size of the recording toggle (as the inspector's toggle).
+    public static Optional<Vector2> __v_FBxFMNwC9SnMPbMNktW6rA = default(Optional<Vector2>);
+    public static Optional<float> __v_Apo0vlDXrtePZBUwLffGkx = default(Optional<float>);
+    public static Optional<float> __v_OrWGfEB0rxVM6V2mSgmOKc = new Optional<float>(0.01f);
     public static string PanelBackgroundLabel = "Panel Background";
     public static Color4 PanelFrameColor = new Color4(0.15000018f, 0.15000018f, 0.15000018f, 1f);
     public static Color4 PanelTextColor = new Color4(0.6900003f, 0.6900003f, 0.6900003f, 0.99f);

@@ -124,7 +124,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             Stride.Core.Mathematics.Vector2 positionDelta;
             // positionDelta is this frame's position minus last frame's position. It feeds the pan
             // amount.
-            positionDifference = positionDifference.Update<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(position, out positionDelta);
+            positionDifference = positionDifference.Update<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(position, out positionDelta);
             // The bool becomes 1 or 0, so the pan delta passes through unchanged while dragging
             // and is zeroed otherwise. Mouse moves without a drag never pan.
             float dragFactor = System.Convert.ToSingle(dragging);
@@ -151,7 +151,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             int wheelDelta;
             // The zoom uses the per-frame change of the accumulated wheel value, not the total.
             // With no wheel motion the delta is 0, and so is the zoom.
-            wheelDifference = wheelDifference.Update<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(wheel, out wheelDelta);
+            wheelDifference = wheelDifference.Update<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(wheel, out wheelDelta);
             float scaledWheel;
             // The wheel delta is divided by wheelDivisor, which is 10. For example, a delta of 120
             // gives 12. A divisor of zero would make this infinite.
@@ -312,11 +312,11 @@ namespace _VL_Kairos_Common_.Kairos.Common
             _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyboardState_FWRYiZyypwZPvLPUVDhSgJ keyboardState = __p_VsYfldX5jECLEgRngXxWAH;
             keyboardState = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyboardState_FWRYiZyypwZPvLPUVDhSgJ.Create(context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "VsMcyvA9cTLLWsXyeMjONC"));
             _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector2> positionDifference = __p_FS7Il5IG4lAPftKZtrLzoL;
-            positionDifference = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector2>.Create<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "FS9Pa2ZS4eBEcbAYowDtuY"));
+            positionDifference = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector2>.Create<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "FS9Pa2ZS4eBEcbAYowDtuY"));
             _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv shiftKeyMatch = __p_ICzQ9FTCDB7PJGmGc8ajcp;
             shiftKeyMatch = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv.Create(context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "ICeL9NQKEJ6XTZnXr7ylxe"));
             _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<int> wheelDifference = __p_TAdE8cjAucUPeazYZlYOqv;
-            wheelDifference = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<int>.Create<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "TAgI4drPgjMZgexXXgINdg"));
+            wheelDifference = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<int>.Create<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "TAgI4drPgjMZgexXXgINdg"));
             _CoreLibBasics_.Control.TimerFlop_FdX7N0Rk7AuQXGSKZzxW0H timerFlop = __p_BiiPYfo6TwNLtyQ6wXq5Lb;
             VL.Core.NodeContext timerContext = context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "BibWLck3FsDFmwT0xCe4Rf");
             // The timer gets its own default clock, not one passed in from the caller.
@@ -333,7 +333,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             // This flag makes the first frame after creation count as a wheel change, so idle is
             // false on that frame.
             bool changedOnFirstFrame = true;
-            wheelChanged = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(wheelChangedContext, changedOnFirstFrame);
+            wheelChanged = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.Create<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(wheelChangedContext, changedOnFirstFrame);
             _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv menuKeyMatch = __p_O69N1MdhLY9LXmi5DmUizi;
             menuKeyMatch = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv.Create(context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "O63J1RwnXG8LJlm7CdNcgv"));
             _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyboardState_FWRYiZyypwZPvLPUVDhSgJ secondKeyboardState = __p_FlxO8a48BHtLZy3k0FEVeH;
@@ -387,11 +387,11 @@ namespace _VL_Kairos_Common_.Kairos.Common
             __slot_VTY52ZVnIAuOk28Ibk8WJc = false;
             Hover_Changed = false;
             __p_QhjZnSt59eDPb309SSWwTU = _VL_Kairos_Common_.Kairos.Common.MouseState_Kairos_OoZoniXclwBQWXWg65uvRZ.CreateDefault();
-            __p_FS7Il5IG4lAPftKZtrLzoL = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector2>.CreateDefault<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
-            __p_F8GH2oluKBDLftSfbS7wOx = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.CreateDefault<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
+            __p_FS7Il5IG4lAPftKZtrLzoL = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector2>.CreateDefault<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
+            __p_F8GH2oluKBDLftSfbS7wOx = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.CreateDefault<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
             __p_VsYfldX5jECLEgRngXxWAH = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyboardState_FWRYiZyypwZPvLPUVDhSgJ.CreateDefault();
             __p_Nsqe8aZ23HdN5EcKbg3cQ1 = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv.CreateDefault();
-            __p_TAdE8cjAucUPeazYZlYOqv = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<int>.CreateDefault<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
+            __p_TAdE8cjAucUPeazYZlYOqv = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<int>.CreateDefault<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
             __p_ICzQ9FTCDB7PJGmGc8ajcp = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv.CreateDefault();
             __p_FlxO8a48BHtLZy3k0FEVeH = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyboardState_FWRYiZyypwZPvLPUVDhSgJ.CreateDefault();
             __p_O69N1MdhLY9LXmi5DmUizi = _VL_Skia_.Graphics.Skia.IO.Keyboard.KeyMatch_Pj2Pg6KELmnQZbr7B4gLzv.CreateDefault();

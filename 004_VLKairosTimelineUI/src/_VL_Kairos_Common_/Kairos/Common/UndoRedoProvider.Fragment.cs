@@ -367,7 +367,7 @@ public sealed class UndoRedoProvider_C : VL.Core.PatchedObject<UndoRedoProvider_
         // The value comes from the history after it has stepped back. The history object returned
         // by Undo() is not stored back into the field, so the field must already refer to a
         // history that changes in place.
-        this.__p_BS0MwZV2ol4MuedhjWfdcY.Undo().GetItem<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(out var Channel_I_value_in);
+        this.__p_BS0MwZV2ol4MuedhjWfdcY.Undo().GetItem<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(out var Channel_I_value_in);
         // Emits the change so subscribers of the model channel react to the restored model.
         var Channel_I_doEmit_in = true;
         _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>, _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>(Channel_I_Channel_in, Channel_I_value_in, @_, Channel_I_doEmit_in, out var Channel_I_Output_out);
@@ -390,7 +390,7 @@ public sealed class UndoRedoProvider_C : VL.Core.PatchedObject<UndoRedoProvider_
         var _ = __slot_DeNBTdUcecOMoTCTud32cg;
         
         // As in Undo, the history returned by Redo() is discarded and only the item is used.
-        this.__p_BS0MwZV2ol4MuedhjWfdcY.Redo().GetItem<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(out var Channel_I_value_in);
+        this.__p_BS0MwZV2ol4MuedhjWfdcY.Redo().GetItem<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(out var Channel_I_value_in);
         var Channel_I_doEmit_in = true;
         _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>, _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>(Channel_I_Channel_in, Channel_I_value_in, @_, Channel_I_doEmit_in, out var Channel_I_Output_out);
         return this;
@@ -555,7 +555,7 @@ public sealed class UndoRedoProvider_C : VL.Core.PatchedObject<UndoRedoProvider_
         
         // The history is sized once here from the static level count (100). Later changes to that
         // static field do not resize an existing history; only a new instance picks them up.
-        var __p_c_11 = this.__p_BS0MwZV2ol4MuedhjWfdcY; __p_c_11 = _VL_Kairos_Common_.Kairos.Common.UndoRedo_C<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>.Create<_VL_Kairos_Common_.Kairos.Common.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(@node_context_6.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "BS4AePV6yl8MoqrfsImqdB")); this.__p_BS0MwZV2ol4MuedhjWfdcY = __p_c_11; __p_c_11 = __p_c_11.SetLevels(@levels_7); this.__p_BS0MwZV2ol4MuedhjWfdcY = __p_c_11;
+        var __p_c_11 = this.__p_BS0MwZV2ol4MuedhjWfdcY; __p_c_11 = _VL_Kairos_Common_.Kairos.Common.UndoRedo_C<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>.Create<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(@node_context_6.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "BS4AePV6yl8MoqrfsImqdB")); this.__p_BS0MwZV2ol4MuedhjWfdcY = __p_c_11; __p_c_11 = __p_c_11.SetLevels(@levels_7); this.__p_BS0MwZV2ol4MuedhjWfdcY = __p_c_11;
         var __p_c_12 = this.__p_VwOyp6viIywNmNnwZbGkRJ; __p_c_12 = _VL_Touchy_.Touchy.Device.KeyboardDevice.CheckKeyState_N5mC7lZgBfZOKllfLpvh1l.Create(@node_context_6.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "VwJuy7etDhxViJubGjEdOE")); this.__p_VwOyp6viIywNmNnwZbGkRJ = __p_c_12;
         var __p_c_13 = this.__p_JkIhXLj27tdMOANYWyMCxe; __p_c_13 = _VL_Touchy_.Touchy.Device.KeyboardDevice.CheckKeyState_N5mC7lZgBfZOKllfLpvh1l.Create(@node_context_6.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "JkZhZKx96eiQPADERzVDgx")); this.__p_JkIhXLj27tdMOANYWyMCxe = __p_c_13;
         var __p_c_14 = this.__p_OyJiBkTxkV1QZDaEUN6Ipv; __p_c_14 = _VL_Touchy_.Touchy.Device.KeyboardDevice.CheckKeyState_N5mC7lZgBfZOKllfLpvh1l.Create(@node_context_6.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "OyRcIaMqzJ3NIZwWBX1Egx")); this.__p_OyJiBkTxkV1QZDaEUN6Ipv = __p_c_14;

@@ -62,7 +62,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
             string _Model_Path_Out;
             // The builder is a stateful node kept across updates, and its returned instance
             // replaces the stored one at the end of Update.
-            _UIModelChannelBuilder = _UIModelChannelBuilder.Update<global::__AdaptiveImplementations__NFgpLJ5sA5wLLiT0CPNcMc>(__ModelStream, _Model, out _Model_Channel_Out, out _Model_Path_Out);
+            _UIModelChannelBuilder = _UIModelChannelBuilder.Update<global::_VL_Kairos_Launcher1DUI_.__AdaptiveImplementations__NFgpLJ5sA5wLLiT0CPNcMc>(__ModelStream, _Model, out _Model_Channel_Out, out _Model_Path_Out);
             string _ID;
             ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)Composition_Clip_UI_Model_In).GetID(out _ID);
             _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Controller.CompositionClipModel_Launcher1D_R _Source_Model;
@@ -76,7 +76,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
             global::_VL_Kairos_Runtime_Core_.Kairos.Utils.BuildDescendentChannel_HFesqjGZokyLNpa788qJaC<_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Controller.CompositionClipModel_Launcher1D_R, _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I> _SourceModelChannelBuilder = this.__p_Cke9wgwH6t5NruaZ2eBsOJ;
             global::VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Controller.CompositionClipModel_Launcher1D_R> _Source_Model_Channel_Out;
             string _Source_Model_Path_Out;
-            _SourceModelChannelBuilder = _SourceModelChannelBuilder.Update<global::__AdaptiveImplementations__NFgpLJ5sA5wLLiT0CPNcMc>(__CompositionModelStream, _Source_Model2, out _Source_Model_Channel_Out, out _Source_Model_Path_Out);
+            _SourceModelChannelBuilder = _SourceModelChannelBuilder.Update<global::_VL_Kairos_Launcher1DUI_.__AdaptiveImplementations__NFgpLJ5sA5wLLiT0CPNcMc>(__CompositionModelStream, _Source_Model2, out _Source_Model_Channel_Out, out _Source_Model_Path_Out);
             global::System.Collections.Generic.Dictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Controller.IController_I> __CompControllers;
             __Launcher.GetControllers_(out __CompControllers);
             string _Source_Model_ID;

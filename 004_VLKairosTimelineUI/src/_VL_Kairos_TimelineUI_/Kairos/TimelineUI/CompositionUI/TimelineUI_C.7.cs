@@ -22,6 +22,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
     public sealed partial class TimelineUI_C : PatchedObject<TimelineUI_C>, _VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I, IVLObject, _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUI_I, _VL_Kairos_Common_.Kairos.Common.ICompositionUI_I, IDisposable
     {
         public static bool EnabledDefault = true;
+        // Save-on-exit action handed to SaveToPin (none, as for the clock).
+        public static System.Action __v_RDC3b0wCAOwM6qTv1S6alf = _CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_0._Operations_.CreateDefault();
         public static string CameraModelLabel = "Camera Model";
         public static bool CameraModelDefault = false;
         /// <summary>

@@ -75,7 +75,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI
             _VL_Kairos_Runtime_Core_.Kairos.Utils.BuildDescendentChannel_HFesqjGZokyLNpa788qJaC<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI.CompositionKeyframeUIModel_R, _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I> uiChannelBuilder = __p_S3C0ypicKGELm5gVRRBeKB;
             // The UI channel is derived from the timeline UI's model stream, and the source
             // channel from the runtime timeline's model stream; the two are separate trees.
-            uiChannelBuilder = uiChannelBuilder.Update<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI.__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(uiModelStream, compositionKeyframe_UI_Model, out ModelChannel_Out, out ModelPath_Out);
+            uiChannelBuilder = uiChannelBuilder.Update<_VL_Kairos_TimelineUI_.__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(uiModelStream, compositionKeyframe_UI_Model, out ModelChannel_Out, out ModelPath_Out);
             string ID;
             ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)Composition_Keyframe_UI_Model_In).GetID(out ID);
             _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Controller.CompositionKeyframeModel_Timeline_R source_Model;
@@ -84,7 +84,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI
             _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Controller.CompositionKeyframeModel_Timeline_R>(source_Model, out typedSourceModel);
             global::VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I> timelineModelStream;
             targetTimeline.GetModelStream_(out timelineModelStream);
-            _VL_Kairos_Runtime_Core_.Kairos.Utils.BuildDescendentChannel_HFesqjGZokyLNpa788qJaC<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Controller.CompositionKeyframeModel_Timeline_R, _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I> sourceChannelBuilder = __p_Cke9wgwH6t5NruaZ2eBsOJ.Update<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI.__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(timelineModelStream, typedSourceModel, out global::VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Controller.CompositionKeyframeModel_Timeline_R> Source_Model_Channel, out string sourceModelPath);
+            _VL_Kairos_Runtime_Core_.Kairos.Utils.BuildDescendentChannel_HFesqjGZokyLNpa788qJaC<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Controller.CompositionKeyframeModel_Timeline_R, _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I> sourceChannelBuilder = __p_Cke9wgwH6t5NruaZ2eBsOJ.Update<_VL_Kairos_TimelineUI_.__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(timelineModelStream, typedSourceModel, out global::VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Controller.CompositionKeyframeModel_Timeline_R> Source_Model_Channel, out string sourceModelPath);
             System.Collections.Generic.Dictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Controller.IController_I> controllers;
             targetTimeline.GetControllers_(out controllers);
             string sourceID;

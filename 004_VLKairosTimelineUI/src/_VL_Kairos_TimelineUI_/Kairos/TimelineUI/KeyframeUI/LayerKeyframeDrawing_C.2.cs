@@ -292,7 +292,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
                         {
                             System.Single component = componentSpan[slice];
                             global::_VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.GetItem<global::VL.Lib.Collections.SpreadBuilder<global::Stride.Core.Mathematics.Vector2>>(Poly_sequences, slice, out var sequencesAfterGet, out var sequence);
-                            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, global::__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(component, viewMin, viewMax, valueRangeStart, valueRangeEnd, out System.Single mappedValue);
+                            global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, global::_VL_Kairos_TimelineUI_.__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(component, viewMin, viewMax, valueRangeStart, valueRangeEnd, out System.Single mappedValue);
                             // The point's x is the sample's screen x, before the step is applied,
                             // so the first point lies exactly at startX.
                             global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(currentX, mappedValue, out global::Stride.Core.Mathematics.Vector2 point);
@@ -384,7 +384,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
                 {
                     foreach (var Slice in global::VL.Core.CompilerServices.CollectionExtensions.AsSpan<System.Single>(valueSpread))
                     {
-                        global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, global::__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(Slice, viewMin, viewMax, valueRangeStart, valueRangeEnd, out System.Single mappedValue);
+                        global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, global::_VL_Kairos_TimelineUI_.__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(Slice, viewMin, viewMax, valueRangeStart, valueRangeEnd, out System.Single mappedValue);
                         List.Add(mappedValue);
                     }
                 }
