@@ -625,9 +625,9 @@ namespace _VL_Touchy_.Touchy.Behavior
       global::VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "Opaque", ref Opaque),
       global::VL.AppServices.CompilationHelper.GetValueOrExisting<float>(values, "Priority", ref Priority),
       global::VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "Enabled", ref Enabled),
-      global::VL.AppServices.CompilationHelper.GetValueOrExisting<Touchy.Behavior.SelectionProvider_C>(values, "Selection_Provider", ref Selection_Provider),
+      global::VL.AppServices.CompilationHelper.GetValueOrExisting<SelectionProvider_C>(values, "Selection_Provider", ref Selection_Provider),
       global::VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Touchy_.Touchy.Object.IInteractiveObject_I>(values, "Interactive_Object", ref Interactive_Object),
-      global::VL.AppServices.CompilationHelper.GetValueOrExisting<Touchy.Behavior.Touchy_C>(values, "Gesture_Engine", ref Gesture_Engine),
+      global::VL.AppServices.CompilationHelper.GetValueOrExisting<Touchy_C>(values, "Gesture_Engine", ref Gesture_Engine),
       global::VL.AppServices.CompilationHelper.GetValueOrExisting<string>(values, "Custom_Selection_ID", ref Custom_Selection_ID),
       global::VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "Custom_Selection_Enabled", ref Custom_Selection_Enabled),
       global::VL.AppServices.CompilationHelper.GetValueOrExisting<ObjectSelection_C>(values, "Selection", ref Selection),
@@ -643,7 +643,7 @@ namespace _VL_Touchy_.Touchy.Behavior
     }
     
     /// <summary> Assigns the given values to the fields of this instance </summary>
-    internal SelectableBehavior_C @__WITH__(_VL_Touchy_.Touchy.Object.IHitTestProvider_I @__slot_I4UNw9DHw8mL6NQh9XwYIZ, bool Opaque, float Priority, bool Enabled, Touchy.Behavior.SelectionProvider_C Selection_Provider, _VL_Touchy_.Touchy.Object.IInteractiveObject_I Interactive_Object, Touchy.Behavior.Touchy_C Gesture_Engine, string Custom_Selection_ID, bool Custom_Selection_Enabled, ObjectSelection_C Selection, VL.Lib.Reactive.IChannel<bool> Selected_Channel, VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.PushLeftGesture_C> Engaged_Gestures, bool Selection_On_Down, System.Object __if_BMCE9yoAmE9MR5Mam1B5g4, System.Object __if_OCq2aZb7nWeN0VhsY3xnEz, _VL_Reactive_.Reactive.Channel.@ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo __p_MmDDt5YSjVRMwaUWsq58rA, VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_MmDDt5YSjVRMwaUWsq58rA, _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<bool> __p_MCxmnk1xbgWPwVhTztJ5Tq)
+    internal SelectableBehavior_C @__WITH__(_VL_Touchy_.Touchy.Object.IHitTestProvider_I @__slot_I4UNw9DHw8mL6NQh9XwYIZ, bool Opaque, float Priority, bool Enabled, SelectionProvider_C Selection_Provider, _VL_Touchy_.Touchy.Object.IInteractiveObject_I Interactive_Object, Touchy_C Gesture_Engine, string Custom_Selection_ID, bool Custom_Selection_Enabled, ObjectSelection_C Selection, VL.Lib.Reactive.IChannel<bool> Selected_Channel, VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.PushLeftGesture_C> Engaged_Gestures, bool Selection_On_Down, System.Object __if_BMCE9yoAmE9MR5Mam1B5g4, System.Object __if_OCq2aZb7nWeN0VhsY3xnEz, _VL_Reactive_.Reactive.Channel.@ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo __p_MmDDt5YSjVRMwaUWsq58rA, VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_MmDDt5YSjVRMwaUWsq58rA, _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<bool> __p_MCxmnk1xbgWPwVhTztJ5Tq)
     {
       var node = this;
       node.@__slot_I4UNw9DHw8mL6NQh9XwYIZ = @__slot_I4UNw9DHw8mL6NQh9XwYIZ;

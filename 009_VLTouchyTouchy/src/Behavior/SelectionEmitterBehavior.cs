@@ -77,13 +77,13 @@ public object? __if_HN6GoteZu2CNP1FunB7970;
 public Spread<global::_VL_Touchy_.Touchy.Gesture.PushLeftGesture_C> __cp_BJ6s03X5Rd3PmBvXUn1laT;
 
 [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 69394u, DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "VXjH9ijOoafOYKrl5ejQRL", Name = "Selection Provider")]
-public global::_VL_Touchy_.Touchy.Behavior.SelectionProvider_C Selection_Provider;
+public global::_VL_Touchy_.Touchy.SelectionProvider_C Selection_Provider;
 
 [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 69396u, DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "Oo6WPEVcC37LHO4JurgMLP", Name = "Interactive Object")]
 public global::_VL_Touchy_.Touchy.Object.IInteractiveObject_I Interactive_Object;
 
 [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 69399u, DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "DloKC47fafrM9PcdD7kO0Q", Name = "Gesture Engine")]
-public global::_VL_Touchy_.Touchy.Behavior.Touchy_C Gesture_Engine;
+public global::_VL_Touchy_.Touchy.Touchy_C Gesture_Engine;
 
 [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 69401u, DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "RzYJKoxhKt1Mcbg9xaLT63", Name = "Custom Selection ID")]
 public string Custom_Selection_ID;
@@ -587,7 +587,7 @@ public global::_VL_Touchy_.Touchy.Behavior.SelectionEmitterBehavior_C GetEnabled
 [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "VMpHqFr6xJQLMImJQMEVeN",PersistentId = "H3wzWfRuYROPVqZovCx2WD", Name = "SetGestureEngine")]
 [VL.Core.CompilerServices.NameAttribute("SetGestureEngine")]
-public global::_VL_Touchy_.Touchy.Behavior.SelectionEmitterBehavior_C SetGestureEngine_(global::_VL_Touchy_.Touchy.Behavior.Touchy_C Gesture_Engine_In)
+public global::_VL_Touchy_.Touchy.Behavior.SelectionEmitterBehavior_C SetGestureEngine_(global::_VL_Touchy_.Touchy.Touchy_C Gesture_Engine_In)
 {
     
     
@@ -601,7 +601,7 @@ public global::_VL_Touchy_.Touchy.Behavior.SelectionEmitterBehavior_C SetGesture
     global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Gesture_Engine_In, out var isAssigned, out var isNotAssigned);
     
     
-    global::_VL_Touchy_.Touchy.Behavior.SelectionProvider_C selectionProvider;
+    global::_VL_Touchy_.Touchy.SelectionProvider_C selectionProvider;
     
     if (isAssigned)
     {
@@ -614,7 +614,7 @@ public global::_VL_Touchy_.Touchy.Behavior.SelectionEmitterBehavior_C SetGesture
     else
     {
         
-        selectionProvider = global::_VL_Touchy_.Touchy.Behavior.SelectionProvider_C.CreateDefault();
+        selectionProvider = global::_VL_Touchy_.Touchy.SelectionProvider_C.CreateDefault();
     }
     
     
@@ -661,9 +661,9 @@ public global::_VL_Touchy_.Touchy.Behavior.SelectionEmitterBehavior_C GetInterac
         global::VL.Lib.Collections.Spread<global::_VL_Touchy_.Touchy.Gesture.PushLeftGesture_C> Engaged_Gestures,
         float Priority,
         bool Enabled,
-        global::_VL_Touchy_.Touchy.Behavior.SelectionProvider_C Selection_Provider,
+        global::_VL_Touchy_.Touchy.SelectionProvider_C Selection_Provider,
         global::_VL_Touchy_.Touchy.Object.IInteractiveObject_I Interactive_Object,
-        global::_VL_Touchy_.Touchy.Behavior.Touchy_C Gesture_Engine,
+        global::_VL_Touchy_.Touchy.Touchy_C Gesture_Engine,
         string Custom_Selection_ID,
         bool Custom_Selection_Enabled,
         object __if_HN6GoteZu2CNP1FunB7970,
@@ -758,7 +758,7 @@ public global::_VL_Touchy_.Touchy.Behavior.SelectionEmitterBehavior_C GetInterac
         return ProcessGestureDispatch_(Gesture_Dispatch_In, out Gesture_Dispatch_Out);
     }
 
-    IObjectBehavior_I IObjectBehavior_I.SetGestureEngine(global::_VL_Touchy_.Touchy.Behavior.Touchy_C Gesture_Engine_In)
+    IObjectBehavior_I IObjectBehavior_I.SetGestureEngine(global::_VL_Touchy_.Touchy.Touchy_C Gesture_Engine_In)
     {
         using var d = __GetAppHost__().MakeCurrentIfNone();
         return SetGestureEngine_(Gesture_Engine_In);

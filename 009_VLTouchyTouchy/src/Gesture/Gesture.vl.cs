@@ -410,7 +410,7 @@ namespace _VL_Touchy_.Touchy.Gesture {
             // A default processor is created here; SetGestureEngine replaces it with the engine's
             // processor. Until then, Update registers active gestures with this private default
             // one.
-            this.Gesture_Processor = _VL_Touchy_.Touchy.Gesture.GestureProcessor_C.CreateDefault();
+            this.Gesture_Processor = _VL_Touchy_.Touchy.GestureProcessor_C.CreateDefault();
             this.Transform = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
             return this;
         }
@@ -448,7 +448,7 @@ namespace _VL_Touchy_.Touchy.Gesture {
             this.Priority = default;
             this.Engagements = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I>>();
             this.Gesture_Engine = default;
-            this.Gesture_Processor = _VL_Touchy_.Touchy.Gesture.GestureProcessor_C.CreateDefault();
+            this.Gesture_Processor = _VL_Touchy_.Touchy.GestureProcessor_C.CreateDefault();
             this.Transform = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
             this.Original_Gesture = default;
             this.__p_Gr9kvVY4ASKMw2b1S6j4YD = _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.CreateDefault();
@@ -481,7 +481,7 @@ namespace _VL_Touchy_.Touchy.Gesture {
                 return this.DispatchGesture_(Gesture_Dispatch_In, out Gesture_Dispatch_Out);
         }
 
-        IGesture_I IGesture_I.SetGestureEngine(_VL_Touchy_.Touchy.Gesture.Touchy_C Gesture_Engine_In) {
+        IGesture_I IGesture_I.SetGestureEngine(_VL_Touchy_.Touchy.Touchy_C Gesture_Engine_In) {
             using (var appHost = this.__GetAppHost__().MakeCurrentIfNone())
                 return this.SetGestureEngine_(Gesture_Engine_In);
         }
@@ -565,8 +565,8 @@ namespace _VL_Touchy_.Touchy.Gesture {
             Stride.Core.Mathematics.Vector2 Position, 
             System.Single Priority, 
             VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I>> Engagements, 
-            _VL_Touchy_.Touchy.Gesture.Touchy_C Gesture_Engine, 
-            _VL_Touchy_.Touchy.Gesture.GestureProcessor_C Gesture_Processor, 
+            _VL_Touchy_.Touchy.Touchy_C Gesture_Engine, 
+            _VL_Touchy_.Touchy.GestureProcessor_C Gesture_Processor, 
             Stride.Core.Mathematics.Matrix Transform, 
             _VL_Touchy_.Touchy.Gesture.PushMiddleGesture_C Original_Gesture, 
             _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 __p_Gr9kvVY4ASKMw2b1S6j4YD, 

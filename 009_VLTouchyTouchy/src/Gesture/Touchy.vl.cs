@@ -79,7 +79,7 @@ namespace _VL_Touchy_.Touchy.Gesture
         /// moment.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 72036u, DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "KsmETLODKtRPxVOyH0aMO5", Name = "Gesture Processor")]
-        public _VL_Touchy_.Touchy.Gesture.GestureProcessor_C Gesture_Processor;
+        public _VL_Touchy_.Touchy.GestureProcessor_C Gesture_Processor;
         /// <summary>
         /// Set only by Create. Clone puts the source gesture here, so a clone points back to what
         /// it was cloned from. On a default-created gesture it stays null.
@@ -147,7 +147,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             Position = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             Engagements = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I>>();
             Gesture_Engine = default;
-            Gesture_Processor = _VL_Touchy_.Touchy.Gesture.GestureProcessor_C.CreateDefault();
+            Gesture_Processor = _VL_Touchy_.Touchy.GestureProcessor_C.CreateDefault();
             return this;
         }
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
@@ -186,7 +186,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             Priority = 0F;
             Engagements = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I>>();
             Gesture_Engine = default;
-            Gesture_Processor = _VL_Touchy_.Touchy.Gesture.GestureProcessor_C.CreateDefault();
+            Gesture_Processor = _VL_Touchy_.Touchy.GestureProcessor_C.CreateDefault();
             Original_Gesture = default;
             __p_T6nrQBkT0BsNpzr94rV7ZP = _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.CreateDefault();
             __p_NEP3xJAiyxLL43US6C2akj = _VL_Skia_.Graphics.Skia.Layers.Circle_PkBNwasMVJjOdYsVSPoZ1g.CreateDefault();
@@ -334,7 +334,7 @@ namespace _VL_Touchy_.Touchy.Gesture
         public DoublePushLeftGesture_C SetGestureEngine_(_VL_Touchy_.Touchy.Touchy_C Gesture_Engine_In)
         {
             Gesture_Engine = Gesture_Engine_In;
-            _VL_Touchy_.Touchy.Gesture.GestureProcessor_C __local__ca202ecd5c464188ae3334500c37fb28;
+            _VL_Touchy_.Touchy.GestureProcessor_C __local__ca202ecd5c464188ae3334500c37fb28;
             Gesture_Engine_In.GetGestureProcessor(out __local__ca202ecd5c464188ae3334500c37fb28);
             Gesture_Processor = __local__ca202ecd5c464188ae3334500c37fb28;
             return this;
@@ -446,14 +446,14 @@ namespace _VL_Touchy_.Touchy.Gesture
         /// </summary>
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<string>(values, "ID", ref ID), VL.AppServices.CompilationHelper.GetValueOrExisting<global::Touchy.Utils.GestureState>(values, "State", ref State), VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Vector2>(values, "Position", ref Position), VL.AppServices.CompilationHelper.GetValueOrExisting<float>(values, "Priority", ref Priority), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I>>>(values, "Engagements", ref Engagements), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Touchy_.Touchy.Touchy_C>(values, "Gesture_Engine", ref Gesture_Engine), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Touchy_.Touchy.Gesture.GestureProcessor_C>(values, "Gesture_Processor", ref Gesture_Processor), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Touchy_.Touchy.Gesture.DoublePushLeftGesture_C>(values, "Original_Gesture", ref Original_Gesture), VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_CT5wbS2Ly9uLso8OE9bpNp", ref __if_CT5wbS2Ly9uLso8OE9bpNp), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>(values, "__pin_group_Input_In_K1zCdmsQsgZMFXw6vpOFpC", ref __pin_group_Input_In_K1zCdmsQsgZMFXw6vpOFpC), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9>(values, "__p_T6pvXYwQ9HpTnjy18kV7XH", ref __p_T6nrQBkT0BsNpzr94rV7ZP), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Circle_PkBNwasMVJjOdYsVSPoZ1g>(values, "__p_NEA9lLGsurKV87DT0N0ocb", ref __p_NEP3xJAiyxLL43US6C2akj), VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__p_GMq6K9pKzmnMS2BMAYzHmQ", ref __p_GMq6K9pKzmnMS2BMAYzHmQ), VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__p_BD96sDQLSDDPVHU9rQVD0v", ref __p_BD96sDQLSDDPVHU9rQVD0v));
+            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<string>(values, "ID", ref ID), VL.AppServices.CompilationHelper.GetValueOrExisting<global::Touchy.Utils.GestureState>(values, "State", ref State), VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Vector2>(values, "Position", ref Position), VL.AppServices.CompilationHelper.GetValueOrExisting<float>(values, "Priority", ref Priority), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I>>>(values, "Engagements", ref Engagements), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Touchy_.Touchy.Touchy_C>(values, "Gesture_Engine", ref Gesture_Engine), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Touchy_.Touchy.GestureProcessor_C>(values, "Gesture_Processor", ref Gesture_Processor), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Touchy_.Touchy.Gesture.DoublePushLeftGesture_C>(values, "Original_Gesture", ref Original_Gesture), VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_CT5wbS2Ly9uLso8OE9bpNp", ref __if_CT5wbS2Ly9uLso8OE9bpNp), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>(values, "__pin_group_Input_In_K1zCdmsQsgZMFXw6vpOFpC", ref __pin_group_Input_In_K1zCdmsQsgZMFXw6vpOFpC), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9>(values, "__p_T6pvXYwQ9HpTnjy18kV7XH", ref __p_T6nrQBkT0BsNpzr94rV7ZP), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.Circle_PkBNwasMVJjOdYsVSPoZ1g>(values, "__p_NEA9lLGsurKV87DT0N0ocb", ref __p_NEP3xJAiyxLL43US6C2akj), VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__p_GMq6K9pKzmnMS2BMAYzHmQ", ref __p_GMq6K9pKzmnMS2BMAYzHmQ), VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__p_BD96sDQLSDDPVHU9rQVD0v", ref __p_BD96sDQLSDDPVHU9rQVD0v));
         }
         
         /// <summary>
         /// Writes straight into this instance (result is this) instead of making a copy. Every
         /// holder of the reference sees the change.
         /// </summary>
-        internal DoublePushLeftGesture_C __WITH__(string ID, global::Touchy.Utils.GestureState State, Stride.Core.Mathematics.Vector2 Position, float Priority, VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I>> Engagements, _VL_Touchy_.Touchy.Touchy_C Gesture_Engine, _VL_Touchy_.Touchy.Gesture.GestureProcessor_C Gesture_Processor, _VL_Touchy_.Touchy.Gesture.DoublePushLeftGesture_C Original_Gesture, object __if_CT5wbS2Ly9uLso8OE9bpNp, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> __pin_group_Input_In_K1zCdmsQsgZMFXw6vpOFpC, _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 __p_T6nrQBkT0BsNpzr94rV7ZP, _VL_Skia_.Graphics.Skia.Layers.Circle_PkBNwasMVJjOdYsVSPoZ1g __p_NEP3xJAiyxLL43US6C2akj, object __p_GMq6K9pKzmnMS2BMAYzHmQ, object __p_BD96sDQLSDDPVHU9rQVD0v)
+        internal DoublePushLeftGesture_C __WITH__(string ID, global::Touchy.Utils.GestureState State, Stride.Core.Mathematics.Vector2 Position, float Priority, VL.Lib.Reactive.IChannel<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I>> Engagements, _VL_Touchy_.Touchy.Touchy_C Gesture_Engine, _VL_Touchy_.Touchy.GestureProcessor_C Gesture_Processor, _VL_Touchy_.Touchy.Gesture.DoublePushLeftGesture_C Original_Gesture, object __if_CT5wbS2Ly9uLso8OE9bpNp, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> __pin_group_Input_In_K1zCdmsQsgZMFXw6vpOFpC, _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 __p_T6nrQBkT0BsNpzr94rV7ZP, _VL_Skia_.Graphics.Skia.Layers.Circle_PkBNwasMVJjOdYsVSPoZ1g __p_NEP3xJAiyxLL43US6C2akj, object __p_GMq6K9pKzmnMS2BMAYzHmQ, object __p_BD96sDQLSDDPVHU9rQVD0v)
         {
             var result = this;
             result.ID = ID;

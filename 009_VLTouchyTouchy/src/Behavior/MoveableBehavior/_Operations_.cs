@@ -8,13 +8,13 @@ namespace _VL_Touchy_.Touchy.Behavior.MoveableBehavior
     {
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "GaSY1TpM9FVPkYEZS5xmUA", Name = "SiblingsInSelection")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
-        public static void SiblingsInSelection(global::_VL_Touchy_.Touchy.Feature.SelectionProvider_C Input_In, global::_VL_Touchy_.Touchy.Object.IInteractiveObject_I This_Object_In, out System.Collections.Immutable.ImmutableHashSet<global::_VL_Touchy_.Touchy.Object.IInteractiveObject_I> Output_Out, out bool In_Selection_Out)
+        public static void SiblingsInSelection(global::_VL_Touchy_.Touchy.SelectionProvider_C Input_In, global::_VL_Touchy_.Touchy.Object.IInteractiveObject_I This_Object_In, out System.Collections.Immutable.ImmutableHashSet<global::_VL_Touchy_.Touchy.Object.IInteractiveObject_I> Output_Out, out bool In_Selection_Out)
         {
             // The slot string is the key used to look up the selection frame. It is a mutable
             // static field, so changing it changes which selection every call reads.
             var slot_Kt5VxL9bS8lOTkRUt8hm7S = __slot_Kt5VxL9bS8lOTkRUt8hm7S;
             bool GetSelection_result_1466650059_hasFrame;
-            _VL_Touchy_.Touchy.Feature.ObjectSelection_C GetSelection_result_1466650059_objectSelectionOutput;
+            _VL_Touchy_.Touchy.ObjectSelection_C GetSelection_result_1466650059_objectSelectionOutput;
             Input_In.GetSelection(slot_Kt5VxL9bS8lOTkRUt8hm7S, out GetSelection_result_1466650059_hasFrame, out GetSelection_result_1466650059_objectSelectionOutput);
             System.Collections.Immutable.ImmutableHashSet<_VL_Touchy_.Touchy.Object.IInteractiveObject_I> TryGetSelectedObjects_51878886_isOutputSet;
             bool InSelectedObjects_11462569;

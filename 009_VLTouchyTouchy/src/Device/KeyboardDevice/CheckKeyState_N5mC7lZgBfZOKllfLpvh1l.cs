@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Diagnostics.CodeAnalysis;
-using _CoreLibBasics_ = global::CoreLibBasics;
 
 namespace _VL_Touchy_.Touchy.Device.KeyboardDevice
 {

@@ -4,7 +4,6 @@ using VL.Core.CompilerServices;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Diagnostics.CodeAnalysis;
-using _CoreLibBasics_ = global::CoreLibBasics;
 
 namespace _VL_Touchy_.Touchy.Device.Utils
 {

@@ -7,16 +7,22 @@ using VL.Core;
 using VL.Lib.Reactive;
 using VL.Lib.IO.Notifications;
 using Touchy.Utils;
-using Touchy.Behavior;
 using Stride.Core.Mathematics;
 using SkiaSharp;
 using VL.Skia;
 using VL.Lib.Mathematics;
 
 
-namespace Touchy.Gesture
+namespace _VL_Touchy_.Touchy.Gesture
 {
-    public sealed class PushLeftGesture : IGesture, IPositionalGesture, IMouseButtonGesture, IDisposable
+    using IGesture = global::_VL_Touchy_.Touchy.Gesture.IGesture_I;
+    using IPositionalGesture = global::_VL_Touchy_.Touchy.Gesture.IPositionalGesture_I;
+    using IMouseButtonGesture = global::_VL_Touchy_.Touchy.Gesture.IMouseButtonGesture_I;
+    using IObjectBehavior = global::_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I;
+    using Touchy = global::_VL_Touchy_.Touchy.Touchy_C;
+    using GestureProcessor = global::_VL_Touchy_.Touchy.GestureProcessor_C;
+
+    public sealed class PushLeftGesture_C : PatchedObject<PushLeftGesture_C>, IGesture, IPositionalGesture, IMouseButtonGesture, IDisposable
     {
         private static readonly Color4[] State_Colors =
         {
@@ -39,18 +45,22 @@ namespace Touchy.Gesture
         public Touchy Gesture_Engine;
         public GestureProcessor Gesture_Processor;
         public Matrix Transform;
-        public PushLeftGesture Original_Gesture;
+        public PushLeftGesture_C Original_Gesture;
 
         private SKPaint Paint;
         private CircleLayer Circle_Layer;
 
-        private PushLeftGesture()
+        private PushLeftGesture_C()
         {
         }
 
-        public static PushLeftGesture CreateDefault()
+        private PushLeftGesture_C(NodeContext context, uint identity) : base(context, identity)
         {
-            var gesture = new PushLeftGesture();
+        }
+
+        public static PushLeftGesture_C CreateDefault()
+        {
+            var gesture = new PushLeftGesture_C();
             gesture.ID = "";
             gesture.Priority = 0f;
             gesture.Original_Gesture = null;
@@ -60,9 +70,19 @@ namespace Touchy.Gesture
             return gesture;
         }
 
-        public static PushLeftGesture Create(PushLeftGesture Original_Gesture_In, float Priority_In, string ID_In)
+        public static PushLeftGesture_C Create(NodeContext Node_Context, PushLeftGesture_C Original_Gesture_In, float Priority_In, string ID_In)
         {
-            var gesture = new PushLeftGesture();
+            var gesture = new PushLeftGesture_C(Node_Context, NewIdentity());
+            gesture.Original_Gesture = Original_Gesture_In;
+            gesture.Priority = Priority_In;
+            gesture.ID = ID_In;
+            gesture.Reset();
+            return gesture;
+        }
+
+        public static PushLeftGesture_C Create(PushLeftGesture_C Original_Gesture_In, float Priority_In, string ID_In)
+        {
+            var gesture = new PushLeftGesture_C();
             gesture.Original_Gesture = Original_Gesture_In;
             gesture.Priority = Priority_In;
             gesture.ID = ID_In;
@@ -89,13 +109,13 @@ namespace Touchy.Gesture
             Transform = Matrix.Identity;
         }
 
-        public PushLeftGesture GetID(out string ID_Out)
+        public PushLeftGesture_C GetID(out string ID_Out)
         {
             ID_Out = ID;
             return this;
         }
 
-        public PushLeftGesture Split(out Vector2 Position_Out, out bool Down_Out, out bool Pressed_Out, out bool Up_Out)
+        public PushLeftGesture_C Split(out Vector2 Position_Out, out bool Down_Out, out bool Pressed_Out, out bool Up_Out)
         {
             Position_Out = Position;
             Down_Out = Down;
@@ -104,7 +124,7 @@ namespace Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture Update(Vector2 Position_In, bool Down_In, bool Pressed_In, bool Up_In, GestureState State_In)
+        public PushLeftGesture_C Update(Vector2 Position_In, bool Down_In, bool Pressed_In, bool Up_In, GestureState State_In)
         {
             // The processor is read before the fields change, so a SetGestureEngine call made
             // during this update does not redirect it.
@@ -123,13 +143,13 @@ namespace Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture GetState(out GestureState State_Out)
+        public PushLeftGesture_C GetState(out GestureState State_Out)
         {
             State_Out = State;
             return this;
         }
 
-        public PushLeftGesture Draw(out ILayer Output_Out)
+        public PushLeftGesture_C Draw(out ILayer Output_Out)
         {
             // The state's integer value indexes the four colours; the modulo wraps any value of
             // four or more back into range, so a new state never throws but reuses an earlier
@@ -152,19 +172,19 @@ namespace Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture GetEvaluationInfo(out float Priority_Out)
+        public PushLeftGesture_C GetEvaluationInfo(out float Priority_Out)
         {
             Priority_Out = Priority;
             return this;
         }
 
-        public PushLeftGesture GetEngagements(out IChannel<Spread<IObjectBehavior>> Engagements_Out)
+        public PushLeftGesture_C GetEngagements(out IChannel<Spread<IObjectBehavior>> Engagements_Out)
         {
             Engagements_Out = Engagements;
             return this;
         }
 
-        public PushLeftGesture SetGestureEngine(Touchy Gesture_Engine_In)
+        public PushLeftGesture_C SetGestureEngine(Touchy Gesture_Engine_In)
         {
             Gesture_Engine = Gesture_Engine_In;
             GestureProcessor processor;
@@ -175,7 +195,7 @@ namespace Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture DispatchGesture(SpreadBuilder<IGesture> Gesture_Dispatch_In, out SpreadBuilder<IGesture> Gesture_Dispatch_Out)
+        public PushLeftGesture_C DispatchGesture(SpreadBuilder<IGesture> Gesture_Dispatch_In, out SpreadBuilder<IGesture> Gesture_Dispatch_Out)
         {
             // Only a gesture in the Start state is added, so each press is dispatched once rather
             // than on every frame it stays active.
@@ -187,13 +207,13 @@ namespace Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture GetPosition(out Vector2 Position_Out)
+        public PushLeftGesture_C GetPosition(out Vector2 Position_Out)
         {
             Position_Out = Position;
             return this;
         }
 
-        public PushLeftGesture Clone(out IGesture Output_Out)
+        public PushLeftGesture_C Clone(out IGesture Output_Out)
         {
             // A clone keeps ID and Priority but starts reset with its own paint, layer and default
             // processor, and points back to this gesture so Project can mirror it.
@@ -201,13 +221,13 @@ namespace Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture GetOriginalGesture(out IGesture Original_Gesture_Out)
+        public PushLeftGesture_C GetOriginalGesture(out IGesture Original_Gesture_Out)
         {
             Original_Gesture_Out = Original_Gesture;
             return this;
         }
 
-        public PushLeftGesture Project(Matrix Transform_In)
+        public PushLeftGesture_C Project(Matrix Transform_In)
         {
             Transform = Transform_In;
             Vector2 Position_;
@@ -232,7 +252,7 @@ namespace Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture GetProjectionTransform(out Matrix Transform_Out)
+        public PushLeftGesture_C GetProjectionTransform(out Matrix Transform_Out)
         {
             Transform_Out = Transform;
             return this;
@@ -242,7 +262,7 @@ namespace Touchy.Gesture
         /// Only the paint is released; the circle layer keeps a reference to it, so Draw must not
         /// run after Dispose.
         /// </summary>
-        public PushLeftGesture Dispose()
+        public PushLeftGesture_C Dispose()
         {
             Paint?.Dispose();
             return this;
