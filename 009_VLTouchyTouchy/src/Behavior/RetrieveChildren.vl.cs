@@ -30,7 +30,7 @@ namespace _VL_Touchy_.Touchy.Behavior
     [Element(TracingId = 70084u, DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "TBKcdiIhi7DMSbz8qzucbY", Name = "RetrieveChildren")]
     [Name("RetrieveChildren")]
     [Smell((SymbolSmell)16)]
-    public sealed class RetrieveChildren_C<TState> : PatchedObject<RetrieveChildren_C<TState>>, IChildrenRetrievalFunc_I
+    public sealed class RetrieveChildren_C<TState> : PatchedObject<RetrieveChildren_C<TState>>, IChildrenRetrievalFunc_I, System.IDisposable
     {
         /// <summary>
         /// Set only while CreateDefault builds an instance, and cleared in its finally block. If a

@@ -145,7 +145,7 @@ namespace _VL_Touchy_.Touchy.Object
         [Element(Name = "CreateDefault")]
         [CreateDefault]
         [ShowCategory(true)]
-        [Smell(SymbolSmell.Internal)]
+        [VL.Core.CompilerServices.Smell(SymbolSmell.Internal)]
         public static RootObject_C CreateDefault()
         {
             // A non-null instance here means CreateDefault was re-entered while building the same
@@ -529,7 +529,7 @@ namespace _VL_Touchy_.Touchy.Object
             __cache_IS37fvmyBAbO4Yv5NMDydC = null;
             return this;
         }
-        [Smell(SymbolSmell.Internal)]
+        [VL.Core.CompilerServices.Smell(SymbolSmell.Internal)]
         public RootObject_C __CreateDefault__()
         {
             

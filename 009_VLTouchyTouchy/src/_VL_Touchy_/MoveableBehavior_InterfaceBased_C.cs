@@ -567,7 +567,7 @@ namespace _VL_Touchy_
                 this.__if_AliAE2iVErPMoE6VrmLbbb = other.__if_AliAE2iVErPMoE6VrmLbbb;
             }
             
-            protected override IVLObject __With__(IReadOnlyDictionary<String, Object> values)
+            protected override IVLObject __With__(IReadOnlyDictionary<String, object> values)
             {
                 return __WITH__(
                     CompilationHelper.GetValueOrExisting<System.Boolean>(values, "Opaque", ref Opaque),
@@ -626,7 +626,7 @@ namespace _VL_Touchy_
             }
             
 
-            protected override Object __ReadProperty__(String key)
+            protected override object __ReadProperty__(String key)
             {
                 switch (key)
                 {

@@ -15,14 +15,13 @@ using VL.Lib.Mathematics;
 
 namespace _VL_Touchy_.Touchy.Gesture
 {
-    using IGesture = global::_VL_Touchy_.Touchy.Gesture.IGesture_I;
     using IPositionalGesture = global::_VL_Touchy_.Touchy.Gesture.IPositionalGesture_I;
     using IMouseButtonGesture = global::_VL_Touchy_.Touchy.Gesture.IMouseButtonGesture_I;
     using IObjectBehavior = global::_VL_Touchy_.Touchy.Behavior.IObjectBehavior_I;
     using Touchy = global::_VL_Touchy_.Touchy.Touchy_C;
     using GestureProcessor = global::_VL_Touchy_.Touchy.GestureProcessor_C;
 
-    public sealed class PushLeftGesture_C : PatchedObject<PushLeftGesture_C>, IGesture, IPositionalGesture, IMouseButtonGesture, IDisposable
+    public sealed class PushLeftGesture_C : PatchedObject<PushLeftGesture_C>, IGesture_I, IPositionalGesture, IMouseButtonGesture, IDisposable
     {
         private static readonly Color4[] State_Colors =
         {
@@ -195,7 +194,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture_C DispatchGesture(SpreadBuilder<IGesture> Gesture_Dispatch_In, out SpreadBuilder<IGesture> Gesture_Dispatch_Out)
+        public PushLeftGesture_C DispatchGesture(SpreadBuilder<IGesture_I> Gesture_Dispatch_In, out SpreadBuilder<IGesture_I> Gesture_Dispatch_Out)
         {
             // Only a gesture in the Start state is added, so each press is dispatched once rather
             // than on every frame it stays active.
@@ -213,7 +212,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture_C Clone(out IGesture Output_Out)
+        public PushLeftGesture_C Clone(out IGesture_I Output_Out)
         {
             // A clone keeps ID and Priority but starts reset with its own paint, layer and default
             // processor, and points back to this gesture so Project can mirror it.
@@ -221,7 +220,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture_C GetOriginalGesture(out IGesture Original_Gesture_Out)
+        public PushLeftGesture_C GetOriginalGesture(out IGesture_I Original_Gesture_Out)
         {
             Original_Gesture_Out = Original_Gesture;
             return this;
@@ -243,7 +242,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             // origin to (2, 3).
             Vector2 New_Position = Vector2.TransformCoordinate(Position_, Transform_In);
             GestureState Gesture_State;
-            ((IGesture)Original_Gesture).GetState(out Gesture_State);
+            ((IGesture_I)Original_Gesture).GetState(out Gesture_State);
             State = Gesture_State;
             Down = Down_;
             Pressed = Pressed_;
@@ -268,16 +267,16 @@ namespace _VL_Touchy_.Touchy.Gesture
             return this;
         }
 
-        IGesture IGesture.GetID(out string ID_Out) => GetID(out ID_Out);
-        IGesture IGesture.GetState(out GestureState State_Out) => GetState(out State_Out);
-        IGesture IGesture.Draw(out ILayer Output_Out) => Draw(out Output_Out);
-        IGesture IGesture.GetEvaluationInfo(out float Priority_Out) => GetEvaluationInfo(out Priority_Out);
-        IGesture IGesture.DispatchGesture(SpreadBuilder<IGesture> Gesture_Dispatch_In, out SpreadBuilder<IGesture> Gesture_Dispatch_Out) => DispatchGesture(Gesture_Dispatch_In, out Gesture_Dispatch_Out);
-        IGesture IGesture.SetGestureEngine(Touchy Gesture_Engine_In) => SetGestureEngine(Gesture_Engine_In);
-        IGesture IGesture.Clone(out IGesture Output_Out) => Clone(out Output_Out);
-        IGesture IGesture.GetOriginalGesture(out IGesture Original_Gesture_Out) => GetOriginalGesture(out Original_Gesture_Out);
-        IGesture IGesture.Project(Matrix Transform_In) => Project(Transform_In);
-        IGesture IGesture.GetProjectionTransform(out Matrix Transform_Out) => GetProjectionTransform(out Transform_Out);
+        IGesture_I IGesture_I.GetID(out string ID_Out) => GetID(out ID_Out);
+        IGesture_I IGesture_I.GetState(out GestureState State_Out) => GetState(out State_Out);
+        IGesture_I IGesture_I.Draw(out ILayer Output_Out) => Draw(out Output_Out);
+        IGesture_I IGesture_I.GetEvaluationInfo(out float Priority_Out) => GetEvaluationInfo(out Priority_Out);
+        IGesture_I IGesture_I.DispatchGesture(SpreadBuilder<IGesture_I> Gesture_Dispatch_In, out SpreadBuilder<IGesture_I> Gesture_Dispatch_Out) => DispatchGesture(Gesture_Dispatch_In, out Gesture_Dispatch_Out);
+        IGesture_I IGesture_I.SetGestureEngine(Touchy Gesture_Engine_In) => SetGestureEngine(Gesture_Engine_In);
+        IGesture_I IGesture_I.Clone(out IGesture_I Output_Out) => Clone(out Output_Out);
+        IGesture_I IGesture_I.GetOriginalGesture(out IGesture_I Original_Gesture_Out) => GetOriginalGesture(out Original_Gesture_Out);
+        IGesture_I IGesture_I.Project(Matrix Transform_In) => Project(Transform_In);
+        IGesture_I IGesture_I.GetProjectionTransform(out Matrix Transform_Out) => GetProjectionTransform(out Transform_Out);
         IPositionalGesture IPositionalGesture.GetPosition(out Vector2 Position_Out) => GetPosition(out Position_Out);
         IMouseButtonGesture IMouseButtonGesture.Split(out Vector2 Position_Out, out bool Down_Out, out bool Pressed_Out, out bool Up_Out) => Split(out Position_Out, out Down_Out, out Pressed_Out, out Up_Out);
 
