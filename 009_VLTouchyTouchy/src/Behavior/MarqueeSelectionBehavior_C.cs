@@ -1,6 +1,4 @@
 using VL.Lib.Basics.Resources;
-using ObjCRuntime;
-using Stride.Graphics;
 using Touchy.Utils;
 using System.Linq;
 using System;
@@ -14,24 +12,16 @@ using System.Collections.Generic;
 using VL.Skia;
 using VL.Core.Diagnostics;
 using SkiaSharp;
-using VL.PublicDomain;
 using System.Runtime.CompilerServices;
 using VL.Lib.Basics.Video;
 using VL.Lib.IO;
 using VL.Lib.Collections;
-using VL.Lib.Text;
 using VL.Core.CompilerServices;
 using VL.Lib.IO.Notifications;
-using VL.Lib.Basics.Imaging;
 using VL.Lib.Mathematics;
 using VL.Lib.Animation;
 using Buffer = Stride.Graphics.Buffer;
-using VL.Model.Input;
-using Stride.Core.Serialization;
-using VL.Skia.Egl;
-using Stride.Shaders;
 using Transform = Stride.Core.Mathematics.Matrix;
-using VL.CoreLib.Utils.Threading;
 
 #pragma warning disable CS8019
 #pragma warning disable CS0105

@@ -5,7 +5,6 @@ using VL.Core.Diagnostics;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Imaging;
 using VL.Lib.Animation;
 
 namespace _VL_Touchy_.Touchy.Gesture.IGesture
