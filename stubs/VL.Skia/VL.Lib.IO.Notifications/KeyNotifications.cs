@@ -18,6 +18,14 @@ namespace VL.Lib.IO.Notifications
         }
 
         public KeyNotificationKind Kind { get; }
+
+        public bool IsKeyDown => Kind == KeyNotificationKind.KeyDown;
+
+        public bool IsKeyUp => Kind == KeyNotificationKind.KeyUp;
+
+        public bool IsKeyPress => Kind == KeyNotificationKind.KeyPress;
+
+        public bool IsDeviceLost => Kind == KeyNotificationKind.DeviceLost;
     }
 
     /// <summary>A key went down or up.</summary>
