@@ -6,7 +6,6 @@ using VL.Model;
 using VL.Core;
 using System.Buffers;
 using System.IO;
-using Font = Stride.Graphics.Font;
 using System.Numerics;
 using System.Collections.Generic;
 using VL.Skia;
@@ -20,7 +19,6 @@ using VL.Core.CompilerServices;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
 using VL.Lib.Animation;
-using Buffer = Stride.Graphics.Buffer;
 using Transform = Stride.Core.Mathematics.Matrix;
 
 #pragma warning disable CS8019
