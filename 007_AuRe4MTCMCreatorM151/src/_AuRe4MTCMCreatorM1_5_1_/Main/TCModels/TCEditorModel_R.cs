@@ -1,5 +1,4 @@
 using VL.Core;
-using VL.Lib.Basics.Imaging;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main.TCModels
 {
@@ -7,13 +6,10 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.TCModels
     using System.Reactive.Disposables;
     using System.Reactive.Linq;
     using System.Runtime.CompilerServices;
-    using VL.Lib.Animations;
-    using VL.Lib.Basics.Resources;
     using VL.AppServices;
     using VL.AppServices.CompilerServices;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Diagnostics;
     
     [Serializable]
     [Element(TracingId = 31166u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "DmUN87djjUqDZzw3aYxHgh", Name = "TCEditorModel")]

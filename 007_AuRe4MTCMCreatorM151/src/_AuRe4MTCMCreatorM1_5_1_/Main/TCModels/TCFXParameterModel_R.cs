@@ -3,7 +3,6 @@ using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main.TCModels

@@ -5,11 +5,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.TCModels
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
-    using VL.Lib.Basics.Resources;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Diagnostics;
-    using VL.Core.Reactive;
     using VL.Lib.Collections;
     
     /// <summary>

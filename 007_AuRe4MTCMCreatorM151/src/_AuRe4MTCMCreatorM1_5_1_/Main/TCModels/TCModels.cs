@@ -8,7 +8,6 @@ using VL.Core.CompilerServices;
 
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 
-using Stride.Core.Mathematics;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main.TCModels
 {

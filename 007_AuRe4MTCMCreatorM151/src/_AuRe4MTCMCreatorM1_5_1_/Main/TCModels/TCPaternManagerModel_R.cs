@@ -1,7 +1,6 @@
 using VL.Core;
 using System;
 using System.Collections.Generic;
-using VL.Lib.Basics.Resources;
 namespace _AuRe4MTCMCreatorM1_5_1_.Main.TCModels
 {
     /// <summary>

@@ -6,12 +6,10 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.TCModels
     using System;
     using System.Reactive.Disposables;
     using System.Runtime.CompilerServices;
-    using VL.Lib.Basics.Resources;
     using VL.AppServices;
     using VL.AppServices.CompilerServices;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Diagnostics;
     
     [Serializable]
     [Element(TracingId = 31314u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "JA3I31eeszPBEqLPHVh3W1", Name = "TCPaternModel")]
