@@ -1,0 +1,9 @@
+// Stand-in for the core library's string nodes (_CoreLibBasics_.Primitive.String).
+namespace _CoreLibBasics_.Primitive.String
+{
+    public static partial class _Operations_
+    {
+        public static void OperatorPlus(string input, string input2, out string output) => output = (input ?? "") + (input2 ?? "");
+        public static void OperatorEquals(string input, string input2, out bool result) => result = string.Equals(input, input2);
+    }
+}

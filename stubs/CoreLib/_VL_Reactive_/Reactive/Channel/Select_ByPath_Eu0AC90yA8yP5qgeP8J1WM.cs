@@ -1,0 +1,99 @@
+// Stand-in for the core library's channel path selection node (_VL_Reactive_.Reactive.Channel.Select (ByPath)):
+// a channel onto one value inside the record a parent channel holds, addressed by a dotted path.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using VL.Core;
+using VL.Lib.Reactive;
+
+namespace _VL_Reactive_.Reactive.Channel
+{
+    public sealed partial class Select_ByPath_Eu0AC90yA8yP5qgeP8J1WM<TModel, T> : IDisposable
+    {
+        PathChannel channel;
+
+        public static Select_ByPath_Eu0AC90yA8yP5qgeP8J1WM<TModel, T> Create<TAdaptive>(NodeContext context) => new Select_ByPath_Eu0AC90yA8yP5qgeP8J1WM<TModel, T>();
+
+        /// <summary>The output channel reads and writes the value at Path in the Input channel's record.</summary>
+        public Select_ByPath_Eu0AC90yA8yP5qgeP8J1WM<TModel, T> Update<TAdaptive>(IChannel<TModel> input, IChannel<string> path, out IChannel<T> output)
+        {
+            var p = path?.Value ?? "";
+            if (channel == null || channel.Parent != input || channel.Path != p)
+                channel = new PathChannel(input, p);
+            output = channel;
+            return this;
+        }
+
+        public void Dispose() { }
+
+        sealed class PathChannel : Channel<T>, IChannel<T>
+        {
+            public readonly IChannel<TModel> Parent;
+            public readonly string Path;
+            readonly string[] keys;
+
+            public PathChannel(IChannel<TModel> parent, string path)
+            {
+                Parent = parent;
+                Path = path;
+                keys = path.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+            }
+
+            /// <summary>A path the record does not hold reads as the default.</summary>
+            T IChannel<T>.Value
+            {
+                get => Read(Parent == null ? null : (object)Parent.Value, 0) is T t ? t : default;
+                set => SetValueAndAuthor(value, null);
+            }
+
+            public override void SetValueAndAuthor(T value, string author)
+            {
+                if (Parent != null && Write(Parent.Value, 0, value, out var newRoot) && newRoot is TModel m)
+                    Parent.SetValueAndAuthor(m, author);
+                base.SetValueAndAuthor(value, author);
+            }
+
+            object Read(object o, int i)
+            {
+                if (i == keys.Length || o == null)
+                    return o;
+                return Read(Get(o, keys[i]), i + 1);
+            }
+
+            bool Write(object o, int i, T value, out object result)
+            {
+                result = o;
+                if (o == null)
+                    return false;
+                if (i == keys.Length)
+                {
+                    result = value;
+                    return true;
+                }
+                if (!Write(Get(o, keys[i]), i + 1, value, out var inner))
+                    return false;
+                if (o is IVLObject vl)
+                {
+                    result = vl.With(new Dictionary<string, object> { { keys[i], inner } });
+                    return true;
+                }
+                var f = o.GetType().GetField(keys[i], BindingFlags.Public | BindingFlags.Instance);
+                if (f == null)
+                    return false;
+                f.SetValue(o, inner);
+                return true;
+            }
+
+            static object Get(object o, string key)
+            {
+                if (o is IVLObject vl && vl.ReadProperty(key) is object v)
+                    return v;
+                var t = o.GetType();
+                var f = t.GetField(key, BindingFlags.Public | BindingFlags.Instance);
+                if (f != null)
+                    return f.GetValue(o);
+                return t.GetProperty(key, BindingFlags.Public | BindingFlags.Instance)?.GetValue(o);
+            }
+        }
+    }
+}
