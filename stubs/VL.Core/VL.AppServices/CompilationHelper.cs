@@ -100,6 +100,8 @@ namespace VL.AppServices
             var create = typeof(TMonad).GetMethod("Create", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(NodeContext) }, null);
             if (create != null)
                 return (TMonad)create.Invoke(null, new object[] { context });
+            if (typeof(TMonad).IsAssignableFrom(typeof(VL.Lib.Reactive.Channel<T>)))
+                return (TMonad)(object)new VL.Lib.Reactive.Channel<T>();
             return (TMonad)Activator.CreateInstance(typeof(TMonad));
         }
 

@@ -64,13 +64,15 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             if (P1 && !string.IsNullOrEmpty(NewProjectName_In))
             {
                 _CoreLibBasics_.IO.Path._Operations_.ToString(GlobalProjectPath_In, out var P3);
-                var P4 = P3 + "\\" + NewProjectName_In;
-                var P5 = P3 + "\\" + ProjectName_In;
+                _CoreLibBasics_.IO._Operations_.ToPath(P3 + "\\" + NewProjectName_In, out var P7);
+                _CoreLibBasics_.IO._Operations_.ToPath(P3 + "\\" + ProjectName_In, out var P8);
+                var P4 = P7.ToString();
+                var P5 = P8.ToString();
                 global::System.IO.Directory.CreateDirectory(P4);
                 if (!string.IsNullOrEmpty(ProjectName_In) && ProjectName_In != NewProjectName_In && global::System.IO.Directory.Exists(P5))
                     CopyFolder(P5, P4);
                 foreach (var P6 in __slot_ProjectFolders)
-                    global::System.IO.Directory.CreateDirectory(P4 + "\\" + P6);
+                    global::System.IO.Directory.CreateDirectory(global::System.IO.Path.Combine(P4, P6));
                 created = true;
             }
             ProjectCreated_Out = created;
@@ -89,13 +91,13 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         {
             foreach (var P1 in global::System.IO.Directory.GetDirectories(Source_In))
             {
-                var P2 = Target_In + "\\" + global::System.IO.Path.GetFileName(P1);
+                var P2 = global::System.IO.Path.Combine(Target_In, global::System.IO.Path.GetFileName(P1));
                 global::System.IO.Directory.CreateDirectory(P2);
                 CopyFolder(P1, P2);
             }
             foreach (var P3 in global::System.IO.Directory.GetFiles(Source_In))
             {
-                var P4 = Target_In + "\\" + global::System.IO.Path.GetFileName(P3);
+                var P4 = global::System.IO.Path.Combine(Target_In, global::System.IO.Path.GetFileName(P3));
                 if (!global::System.IO.File.Exists(P4))
                     global::System.IO.File.Copy(P3, P4);
             }
