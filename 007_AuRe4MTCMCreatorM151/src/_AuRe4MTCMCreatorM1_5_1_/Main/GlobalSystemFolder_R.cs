@@ -5,7 +5,6 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     using System.Reactive;
     using System.Runtime.CompilerServices;
     using VL.Core;
-    using VL.Lib.Basics;
     using VL.Lib.IO;
     using VL.Lib.Reactive;
     using Path = VL.Lib.IO.Path;

@@ -21,6 +21,21 @@ namespace _CoreLibBasics_.IO.Path
         public static VL.Lib.IO.Path CreateDefault() => VL.Lib.IO.Path.Default;
         public static void ToString(VL.Lib.IO.Path input, out string output) => output = input?.ToString() ?? "";
         public static void Exists(VL.Lib.IO.Path input, out bool exists) => exists = input != null && input.Exists;
+        public static void DirectoryExists(VL.Lib.IO.Path input, out bool exists) => exists = input != null && System.IO.Directory.Exists(input.ToString());
+
+        /// <summary>Creates the folder (and its parents when asked); Success tells whether it exists afterwards.</summary>
+        public static void CreateDirectory(VL.Lib.IO.Path input, bool createParents, out VL.Lib.IO.Path output, out bool success)
+        {
+            output = input;
+            var s = input?.ToString() ?? "";
+            try
+            {
+                if (createParents || System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(s) ?? ""))
+                    System.IO.Directory.CreateDirectory(s);
+            }
+            catch (System.Exception) { }
+            success = System.IO.Directory.Exists(s);
+        }
 
         /// <summary>Splits into the folder (no trailing separator), the name without extension, and the extension without its dot.</summary>
         public static void Filename_Split(VL.Lib.IO.Path input, out string directory, out string filename, out string extension)
