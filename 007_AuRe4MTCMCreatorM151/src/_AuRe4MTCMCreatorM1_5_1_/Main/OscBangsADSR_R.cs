@@ -15,8 +15,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Import;
 using VL.Skia;
-using VL.Stride;
-using VL.Stride.Rendering;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {

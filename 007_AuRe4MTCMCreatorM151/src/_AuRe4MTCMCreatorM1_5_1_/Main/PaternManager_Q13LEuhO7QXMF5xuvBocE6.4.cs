@@ -2,10 +2,7 @@ using System;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
-using VL.Lib.Control;
 using VL.Lib.IO;
 using System.Runtime.CompilerServices;
 

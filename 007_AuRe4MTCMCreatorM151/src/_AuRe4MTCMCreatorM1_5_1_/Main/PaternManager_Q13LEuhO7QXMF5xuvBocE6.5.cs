@@ -1,44 +1,19 @@
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     using System;
-    using Stride.Core.Annotations;
     using Stride.Core.Mathematics;
     using Stride.Graphics;
     using Fuse;
-    using Elementa;
     using VL.Core;
     using VL.Lib.Collections;
-    using VL.Lib.Basics.Resources;
-    using VL.Lib.Basics.Video;
-    using VL.Lib.Collections.Dictionary;
     using VL.Lib.IO;
-    using VL.Lib.Io.Csv;
-    using VL.Lib.Language;
-    using VL.Lib.Science.Sets;
     using VL.Lib.Text;
     using VL.Lib.Mathematics;
-    using VL.Stride.Rendering;
-    using VL.Stride.Engine;
-    using VL.Stride.Graphics;
-    using VL.Stride.Input;
-    using VL.Stride.Shaders;
     using VL.Stride.Shaders.ShaderFX;
-    using VL.Stride.Mathematics;
-    using VL.Stride.Runtime;
-    using VL.Stride.EffectSystem;
-    using VL.Stride.Assets;
-    using VL.Stride.TextureFX;
-    using VL.Lib.IO.Serial;
-    using Stride.Input;
-    using ExCSS.Model;
     using VL.Lib.Text.Json;
     using VL.Core.Import;
     using VL.Lib.Mathematics.Geometry;
-    using VL.Stride.EffectSystem.Nodes;
-    using System.Text.Json;
-    using System.Text.Json.Nodes;
     using VL.Core.CompilerServices;
-    using VL.Core.Diagnostics;
     
     
     public sealed partial class PaternManager_Q13LEuhO7QXMF5xuvBocE6 : VL.Core.PatchedObject<PaternManager_Q13LEuhO7QXMF5xuvBocE6>, System.IDisposable

@@ -1,10 +1,7 @@
-using VL.Lib.Basics.Resources;
 using VL.Core;
-using VL.Lib.Basics.Imaging;
 using System.Reactive.Linq;
 using VL.Model;
 using VL.Lib.Collections;
-using VL.Models.Basic;
 using System;
 using System.Collections.Generic;
 using VL.Core.Import;

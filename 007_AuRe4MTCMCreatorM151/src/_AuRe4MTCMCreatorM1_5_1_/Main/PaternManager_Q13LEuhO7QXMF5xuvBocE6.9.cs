@@ -1,5 +1,4 @@
 using System;
-using VL.Lib.Basics.Resources;
 #pragma warning disable 618
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main

@@ -5,12 +5,8 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using VL.Core;
-using VL.Core.Diagnostics;
-using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
 using VL.Lib.IO;
-using VL.Stride.Rendering.Compositing;
-using VL.Stride.Windows;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {

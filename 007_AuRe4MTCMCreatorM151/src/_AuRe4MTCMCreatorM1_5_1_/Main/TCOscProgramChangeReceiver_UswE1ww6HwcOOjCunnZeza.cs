@@ -2,9 +2,7 @@ using VL.Lib.Collections;
 using VL.Core;
 using VL.Lib.IO.Midi;
 using VL.Core.CompilerServices;
-using VL.Lib.MidiMusicUtils;
 using System.Runtime.CompilerServices;
-using VL.Stride.TextureFX;
 using System.Windows.Forms;
 using System.IO;
 

@@ -5,14 +5,9 @@ using global::VL.Core.CompilerServices;
 using global::VL.Core.Import;
 using global::VL.Core.Diagnostics;
 
-using XColor = global::VL.Core.Import.XColor;
-using Color4 = global::VL.Core.Import.Color4;
 
 using global::System;
 using global::System.Linq;
-using Stride.Core;
-using Stride.Core.IO;
-using Stride.Core.Annotations;
 using global::Stride.Core.Mathematics;
 using global::Stride.Graphics;
 using global::Stride.Shaders;
