@@ -11,7 +11,7 @@ using Adaptive = _AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3Sd
 
 namespace _AuRe4MTCMCreatorM1_5_2_ {
 
-  public partial class __AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84
+  public partial struct __AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84
   {
 
   }

@@ -4,6 +4,6 @@ namespace _AuRe4MTCMCreatorM1_5_2_
 {
     using static _VL_Core_.VL_Core._Globals_;
 
-    partial class __AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84 {
+    public partial struct __AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84 {
     }
 }

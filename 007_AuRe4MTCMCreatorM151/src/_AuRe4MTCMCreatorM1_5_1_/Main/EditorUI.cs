@@ -28,9 +28,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     #region PinGroups
 
-	public sealed partial class EditorUI : PatchedObject<EditorUI>, IDisposable 
+	public sealed partial class EditorUI_KJSCJdATUg1M6NBpx7CF3G : PatchedObject<EditorUI_KJSCJdATUg1M6NBpx7CF3G>, IDisposable 
 	{
-		public EditorUI __CreateDefault__()
+		public EditorUI_KJSCJdATUg1M6NBpx7CF3G __CreateDefault__()
 		{
 			var c = this;
 			this.__pin_group_Input_In_PWnI7rSGEDpO8W1jjuu6mS = null;

@@ -1,9 +1,9 @@
 #pragma warning disable 219, 162, 164, 114, 649, 1573, 1591
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
-    public sealed partial class SetupUi : VL.Core.PatchedObject<SetupUi>, System.IDisposable
+    public sealed partial class SetupUI_ExwEM3mYzHCQHhczucTDaU : VL.Core.PatchedObject<SetupUI_ExwEM3mYzHCQHhczucTDaU>, System.IDisposable
     {
-        public SetupUi __Create__(VL.Core.NodeContext Node_Context)
+        public SetupUI_ExwEM3mYzHCQHhczucTDaU __Create__(VL.Core.NodeContext Node_Context)
         {
             // Throws InsufficientExecutionStackException when the stack is nearly used up. A
             // deeply nested chain of node creations then fails with an exception that can be

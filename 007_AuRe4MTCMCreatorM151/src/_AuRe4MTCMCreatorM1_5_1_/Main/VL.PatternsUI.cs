@@ -9,13 +9,13 @@ using lm = VL.Lib.Mathematics;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main {
 
-  public sealed partial class PaternsUI : PatchedObject<PaternsUI>, System.IDisposable
+  public sealed partial class PaternsUI_Py67jHewcIjLxqBXMM1N5H : PatchedObject<PaternsUI_Py67jHewcIjLxqBXMM1N5H>, System.IDisposable
   {
     /// <summary>
     /// Changes no state; it only returns this instance, so calls can be chained with other steps.
     /// </summary>
     [ShowCategory(true)]
-    public PaternsUI SetParams()
+    public PaternsUI_Py67jHewcIjLxqBXMM1N5H SetParams()
     {
       return this;
     }

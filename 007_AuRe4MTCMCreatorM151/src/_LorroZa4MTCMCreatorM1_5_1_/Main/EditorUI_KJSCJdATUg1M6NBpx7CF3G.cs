@@ -6,7 +6,7 @@ using VL.AppServices.CompilerServices;
 
 #pragma warning disable 219, 162
 
-namespace _LorroZa4MTCMCreatorM1_5_1_.Main
+namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     public sealed partial class EditorUI_KJSCJdATUg1M6NBpx7CF3G : PatchedObject<EditorUI_KJSCJdATUg1M6NBpx7CF3G>, IDisposable
 	{

@@ -266,13 +266,13 @@ namespace _LorroZa4MTCMCreatorM1_5_1_.Main
             optionsBuilder.Add(option8);
             optionsBuilder.Add(option16);
             var multiplierOptions = optionsBuilder.Commit();
-            _CoreLibBasics_.Control._Operations_.Switch<int, _LorroZa4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(multiplierIndex, multiplierOptions, out int selectedMultiplier);
+            _CoreLibBasics_.Control._Operations_.Switch<int, _AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(multiplierIndex, multiplierOptions, out int selectedMultiplier);
             int newMultiplier = selectedMultiplier;
             float zoomInputMin = 2.09f;
             float zoomInputMax = 0.001f;
             float zoomOutputMin = 0f;
             float zoomOutputMax = 5f;
-            _CoreLibBasics_.Math.Ranges.Generic._Operations_.MapClamp<float, _LorroZa4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(zoom, zoomInputMin, zoomInputMax, zoomOutputMin, zoomOutputMax, out float mappedZoom);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.MapClamp<float, _AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(zoom, zoomInputMin, zoomInputMax, zoomOutputMin, zoomOutputMax, out float mappedZoom);
             Float32.Frac(mappedZoom, out int zoomLevel, out float zoomFraction);
             Output_Out = output;
             var result = this;

@@ -20,7 +20,7 @@ using static global::Stride.Graphics.CommandList;
 using global::TextureFX;
 using global::VL.CoreLib.Reflection;
 
-namespace _LorroZa4MTCMCreatorM1_5_1_.Main
+namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     #pragma warning disable 1591
 

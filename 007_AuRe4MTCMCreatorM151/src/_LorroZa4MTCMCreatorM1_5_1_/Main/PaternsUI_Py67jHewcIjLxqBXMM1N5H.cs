@@ -13,7 +13,7 @@ using SMUACAT = System.Diagnostics.CodeAnalysis.SuppressMessageAttribute;
 
 #pragma warning disable 169, 219, 414, 649, 693, 1573
 
-namespace _LorroZa4MTCMCreatorM1_5_1_.Main
+namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     // Object label: PaternsUI - PaternsUI
     public sealed partial class PaternsUI_Py67jHewcIjLxqBXMM1N5H : VL.Core.PatchedObject<PaternsUI_Py67jHewcIjLxqBXMM1N5H>, System.IDisposable

@@ -1,4 +1,4 @@
-namespace _LorroZa4MTCMCreatorM1_5_1_.Main
+namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     #pragma warning disable CS0169
     
@@ -10,8 +10,6 @@ namespace _LorroZa4MTCMCreatorM1_5_1_.Main
     using VL.Core.CompilerServices;
     using VL.AppServices;
     using _LorroZa4MTCMCreatorM1_5_1_;
-    using _LorroZa4MTCMCreatorM1_5_1_.Skia;
-    using _LorroZa4MTCMCreatorM1_5_1_.LorroZaColorTrchAdds;
     
     
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using VL.Core;
 using VL.Core.CompilerServices;
 
-namespace _LorroZa4MTCMCreatorM1_5_1_.Main
+namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     public sealed partial class SetupUI_ExwEM3mYzHCQHhczucTDaU : PatchedObject<SetupUI_ExwEM3mYzHCQHhczucTDaU>, IDisposable
     {

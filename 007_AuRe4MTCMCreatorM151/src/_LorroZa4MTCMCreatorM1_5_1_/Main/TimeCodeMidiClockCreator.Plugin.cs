@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using VL.Lib.Basics.Resources;
-namespace _LorroZa4MTCMCreatorM1_5_1_.Main
+namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
 	public sealed partial class TexturePreviewUI_HwjXJunJ6dwMJneboinIZT : global::VL.Core.PatchedObject<TexturePreviewUI_HwjXJunJ6dwMJneboinIZT>, System.IDisposable
 	{

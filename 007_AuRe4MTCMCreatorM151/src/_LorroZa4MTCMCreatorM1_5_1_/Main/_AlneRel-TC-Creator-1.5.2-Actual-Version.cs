@@ -3,7 +3,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 
 
-namespace _LorroZa4MTCMCreatorM1_5_1_.Main
+namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     public sealed partial class PaternManager_Q13LEuhO7QXMF5xuvBocE6
     : VL.Core.PatchedObject<PaternManager_Q13LEuhO7QXMF5xuvBocE6>
