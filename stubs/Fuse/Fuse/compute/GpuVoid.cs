@@ -1,0 +1,8 @@
+// Stand-in for Fuse.compute.GpuVoid (Fuse library): a plain stand-in, written from the calls the program makes, that lets it run without the GPU or device behind it.
+#pragma warning disable CS0067, CS0169, CS0649
+namespace Fuse.compute
+{
+    public partial class GpuVoid
+    {
+    }
+}

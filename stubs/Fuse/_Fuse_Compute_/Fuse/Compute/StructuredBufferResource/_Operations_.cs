@@ -1,0 +1,9 @@
+// Stand-in for _Fuse_Compute_.Fuse.Compute.StructuredBufferResource._Operations_ (Fuse library): a plain stand-in, written from the calls the program makes, that lets it run without the GPU or device behind it.
+#pragma warning disable CS0067, CS0169, CS0649
+namespace _Fuse_Compute_.Fuse.Compute.StructuredBufferResource
+{
+    public static partial class _Operations_
+    {
+        public static global::_Fuse_Compute_.Fuse.Compute.StructuredBufferResource_C CreateDefault() { return default; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for _Fuse_SDF_.Fuse.SDF._2D.CircleSDF_LHqiTl3g0koQGKRcjwKIQb (Fuse library): a plain stand-in, written from the calls the program makes, that lets it run without the GPU or device behind it.
+#pragma warning disable CS0067, CS0169, CS0649
+namespace _Fuse_SDF_.Fuse.SDF._2D
+{
+    public partial class CircleSDF_LHqiTl3g0koQGKRcjwKIQb
+    {
+        public static CircleSDF_LHqiTl3g0koQGKRcjwKIQb Create(global::VL.Core.NodeContext p0) { return new CircleSDF_LHqiTl3g0koQGKRcjwKIQb(); }
+        public global::_Fuse_SDF_.Fuse.SDF._2D.CircleSDF_LHqiTl3g0koQGKRcjwKIQb Update(global::Fuse.ShaderNode<object> domain, global::Fuse.ShaderNode<object> circlePosition, object radius, out global::Fuse.ShaderNode<float> output) { output = default; return default; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for _Fuse_SDF_.Fuse.SDF._2D.HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX (Fuse library): a plain stand-in, written from the calls the program makes, that lets it run without the GPU or device behind it.
+#pragma warning disable CS0067, CS0169, CS0649
+namespace _Fuse_SDF_.Fuse.SDF._2D
+{
+    public partial class HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX
+    {
+        public static HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX Create(global::VL.Core.NodeContext p0) { return new HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX(); }
+        public global::_Fuse_SDF_.Fuse.SDF._2D.HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX Update(global::Fuse.ShaderNode<object> domain, global::Fuse.ShaderNode<object> hexagonPosition, object radius, out global::Fuse.ShaderNode<float> output) { output = default; return default; }
+    }
+}

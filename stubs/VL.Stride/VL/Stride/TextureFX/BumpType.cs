@@ -1,0 +1,10 @@
+// Stand-in for VL.Stride.TextureFX.BumpType (VL.Stride library): a plain stand-in, written from the calls the program makes, that lets it run without the GPU or device behind it.
+#pragma warning disable CS0067, CS0169, CS0649
+namespace VL.Stride.TextureFX
+{
+    public enum BumpType
+    {
+        Directional,
+        Point
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for VL.Stride.TextureFX.MorphologyType (VL.Stride library): a plain stand-in, written from the calls the program makes, that lets it run without the GPU or device behind it.
+#pragma warning disable CS0067, CS0169, CS0649
+namespace VL.Stride.TextureFX
+{
+    public partial class MorphologyType
+    {
+    }
+}
