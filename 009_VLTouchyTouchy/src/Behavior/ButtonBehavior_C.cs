@@ -95,7 +95,7 @@ namespace _VL_Touchy_.Touchy.Behavior
     [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
     public static ButtonBehavior_C Create(global::VL.Core.NodeContext Node_Context)
     {
-      Node_Context = Node_Context.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "Hua8k4fBfXSVcoIGP78L4n").WithIsImmutable(immutable: false);
+      Node_Context = Node_Context.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "Hua8k4fBfXSVcoIGP78L4n").WithIsImmutable(false);
       var o = new ButtonBehavior_C(Node_Context, NewIdentity());
       return o.__Create__(Node_Context);
     }
@@ -112,7 +112,7 @@ namespace _VL_Touchy_.Touchy.Behavior
       // the thread-static field is set while a default instance is being built.
       if (__instanceBeingConstructed__ is not null)
         return (ButtonBehavior_C)global::VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
-      __instanceBeingConstructed__ = new ButtonBehavior_C(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "Hua8k4fBfXSVcoIGP78L4n").WithIsImmutable(immutable: false), NewIdentity());
+      __instanceBeingConstructed__ = new ButtonBehavior_C(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "Hua8k4fBfXSVcoIGP78L4n").WithIsImmutable(false), NewIdentity());
       try
       {
         return __instanceBeingConstructed__.__CreateDefault__();

@@ -217,7 +217,7 @@ namespace _VL_Touchy_.Touchy.Behavior
 
             // A default State exists only so the field is defined. On the first retrieval the
             // create function's result replaces it, so it is never fed to the update function.
-            converter3656.CreateDefault(out var Convert3619_d);
+            converter3656.CreateDefault(out TState Convert3619_d);
             State = Convert3619_d;
 
             return this;
@@ -253,7 +253,7 @@ namespace _VL_Touchy_.Touchy.Behavior
 
             __slot_Vq68HmytmtOQXd8SGBtWfQ = _CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
 
-            converter3656.CreateDefault(out var Convert3618_d);
+            converter3656.CreateDefault(out TState Convert3618_d);
             State = Convert3618_d;
 
             // The default priority is zero. __Create__ sets it from the pin instead.

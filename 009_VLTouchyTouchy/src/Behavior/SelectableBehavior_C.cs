@@ -103,7 +103,7 @@ namespace _VL_Touchy_.Touchy.Behavior
       VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.PushLeftGesture_C> engaged;
       // The loop state survives between calls through this field. It holds the lifetime manager
       // for per-gesture state and the last output spread, which the builder reuses.
-      var loopState = global::VL.AppServices.CompilationHelper.Restore<SelectableBehavior_C.DispatchLoopState>(__if_BMCE9yoAmE9MR5Mam1B5g4, c: context);
+      var loopState = global::VL.AppServices.CompilationHelper.Restore<SelectableBehavior_C.DispatchLoopState>(__if_BMCE9yoAmE9MR5Mam1B5g4, context);
       bool anyEngaged
       ;
       VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.PushLeftGesture_C> stillEngaged

@@ -203,7 +203,7 @@ namespace _VL_Touchy_.Touchy.Gesture
         			__toBeStored__ = new System.ValueTuple();
         			__cacheManager__ = __cacheManager__.Update(inputs, Node_Context.IsImmutable, __isNotReevaluating__, (object)__restoredValue__, __toBeStored__);
         		}
-        		else if (__cacheManager__.Update(inputs, Node_Context.IsImmutable, __isNotReevaluating__))
+        		else if (__cacheManager__.Update(inputs, Node_Context.IsImmutable, __isNotReevaluating__) != null)
         		{
         		}
         		__cache_NjtcGZjjP8IM3ZWNnXiPq7 = __cacheManager__;
@@ -313,7 +313,7 @@ namespace _VL_Touchy_.Touchy.Gesture
         			__toBeStored__ = new System.ValueTuple();
         			__cacheManager__ = __cacheManager__.Update(inputs, Node_Context.IsImmutable, __isNotReevaluating__, (object)null, __toBeStored__);
         		}
-        		else if (__cacheManager__.Update(inputs, Node_Context.IsImmutable, __isNotReevaluating__))
+        		else if (__cacheManager__.Update(inputs, Node_Context.IsImmutable, __isNotReevaluating__) != null)
         		{
         		}
         		__cache_EUNuRlfHS8dNMQYs1EQo1r = __cacheManager__;

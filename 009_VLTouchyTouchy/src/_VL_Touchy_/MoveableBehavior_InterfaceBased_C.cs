@@ -584,7 +584,7 @@ namespace _VL_Touchy_
                     CompilationHelper.GetValueOrExisting<ImmutableLifetimeManager>(values, "__loop_UvHZnEmTgRmP50pJKiz6r0", ref __loop_UvHZnEmTgRmP50pJKiz6r0),
                     CompilationHelper.GetValueOrExisting<Spread<_VL_Touchy_.Touchy.Gesture.IGesture_I>>(values, "__cp_Uk4O43IZKiFOz3RfFygkGQ", ref __cp_Uk4O43IZKiFOz3RfFygkGQ),
                     CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "__p_VEVpsPlHRJFFqqI5oSy6WH", ref __p_VETwnOhAAFFLbcS4uOh9YI),
-                    CompilationHelper.GetValueOrExisting<Object>(values, "__if_AliAE2iVErPMoE6VrmLbbb", ref __if_AliAE2iVErPMoE6VrmLbbb));
+                    CompilationHelper.GetValueOrExisting<object>(values, "__if_AliAE2iVErPMoE6VrmLbbb", ref __if_AliAE2iVErPMoE6VrmLbbb));
             }
 
             #pragma warning disable 1573

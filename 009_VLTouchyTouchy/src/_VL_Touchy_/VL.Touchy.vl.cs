@@ -323,7 +323,7 @@ namespace _VL_Touchy_.__auto {
       // The node context is re-tagged with this definition's document and node ids before the
       // instance is built, so the instance records which definition created it.
       Node_Context = Node_Context.WithDefinitionId(
-        documentId: "VMpHqFr6xJQLMImJQMEVeN", nodeId: "IxiNRQJXfJLLLrjlPijWDJ");
+        "VMpHqFr6xJQLMImJQMEVeN", "IxiNRQJXfJLLLrjlPijWDJ");
       
       // A fresh identity is drawn for each created instance, so two instances never share an
       // identity through this path.
@@ -350,7 +350,7 @@ namespace _VL_Touchy_.__auto {
         // branch.
         return (__instanceBeingConstructed__ = new VL_TouchyApplication_IxiNRQJXfJLLLrjlPijWDJ(
           global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(
-            documentId: "VMpHqFr6xJQLMImJQMEVeN", nodeId: "IxiNRQJXfJLLLrjlPijWDJ"),
+            "VMpHqFr6xJQLMImJQMEVeN", "IxiNRQJXfJLLLrjlPijWDJ"),
           global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
       } finally {
         // Cleared in finally so a throwing construction does not leave the thread-static set,

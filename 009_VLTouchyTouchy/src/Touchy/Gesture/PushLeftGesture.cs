@@ -114,7 +114,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture_C Split(out Vector2 Position_Out, out bool Down_Out, out bool Pressed_Out, out bool Up_Out)
+        public PushLeftGesture_C Split_(out Vector2 Position_Out, out bool Down_Out, out bool Pressed_Out, out bool Up_Out)
         {
             Position_Out = Position;
             Down_Out = Down;
@@ -183,7 +183,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture_C SetGestureEngine(Touchy Gesture_Engine_In)
+        public PushLeftGesture_C SetGestureEngine_(Touchy Gesture_Engine_In)
         {
             Gesture_Engine = Gesture_Engine_In;
             GestureProcessor processor;
@@ -206,7 +206,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             return this;
         }
 
-        public PushLeftGesture_C GetPosition(out Vector2 Position_Out)
+        public PushLeftGesture_C GetPosition_(out Vector2 Position_Out)
         {
             Position_Out = Position;
             return this;
@@ -236,7 +236,7 @@ namespace _VL_Touchy_.Touchy.Gesture
             // Project reads from Original_Gesture, so it throws when called on a gesture made by
             // CreateDefault, whose Original_Gesture is null; only gestures from Create or Clone
             // can be projected.
-            Original_Gesture.Split(out Position_, out Down_, out Pressed_, out Up_);
+            Original_Gesture.Split_(out Position_, out Down_, out Pressed_, out Up_);
             // TransformCoordinate applies the full matrix and divides by the resulting w, so a
             // perspective transform is honoured; for example a translation by (2, 3) moves the
             // origin to (2, 3).
@@ -272,13 +272,13 @@ namespace _VL_Touchy_.Touchy.Gesture
         IGesture_I IGesture_I.Draw(out ILayer Output_Out) => Draw(out Output_Out);
         IGesture_I IGesture_I.GetEvaluationInfo(out float Priority_Out) => GetEvaluationInfo(out Priority_Out);
         IGesture_I IGesture_I.DispatchGesture(SpreadBuilder<IGesture_I> Gesture_Dispatch_In, out SpreadBuilder<IGesture_I> Gesture_Dispatch_Out) => DispatchGesture(Gesture_Dispatch_In, out Gesture_Dispatch_Out);
-        IGesture_I IGesture_I.SetGestureEngine(Touchy Gesture_Engine_In) => SetGestureEngine(Gesture_Engine_In);
+        IGesture_I IGesture_I.SetGestureEngine(Touchy Gesture_Engine_In) => SetGestureEngine_(Gesture_Engine_In);
         IGesture_I IGesture_I.Clone(out IGesture_I Output_Out) => Clone(out Output_Out);
         IGesture_I IGesture_I.GetOriginalGesture(out IGesture_I Original_Gesture_Out) => GetOriginalGesture(out Original_Gesture_Out);
         IGesture_I IGesture_I.Project(Matrix Transform_In) => Project(Transform_In);
         IGesture_I IGesture_I.GetProjectionTransform(out Matrix Transform_Out) => GetProjectionTransform(out Transform_Out);
-        IPositionalGesture IPositionalGesture.GetPosition(out Vector2 Position_Out) => GetPosition(out Position_Out);
-        IMouseButtonGesture IMouseButtonGesture.Split(out Vector2 Position_Out, out bool Down_Out, out bool Pressed_Out, out bool Up_Out) => Split(out Position_Out, out Down_Out, out Pressed_Out, out Up_Out);
+        IPositionalGesture IPositionalGesture.GetPosition(out Vector2 Position_Out) => GetPosition_(out Position_Out);
+        IMouseButtonGesture IMouseButtonGesture.Split(out Vector2 Position_Out, out bool Down_Out, out bool Pressed_Out, out bool Up_Out) => Split_(out Position_Out, out Down_Out, out Pressed_Out, out Up_Out);
 
         void IDisposable.Dispose()
         {
