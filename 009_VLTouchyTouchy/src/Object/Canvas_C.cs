@@ -112,12 +112,12 @@ namespace _VL_Touchy_.Touchy.Object
             return this;
         }
 
-        /// <summary>The canvas' own behaviours, highest priority first; new ones are bound to the canvas.</summary>
+        /// <summary>The canvas' own behaviours, sorted by priority as the other objects sort theirs; new ones are bound to the canvas.</summary>
         public Canvas_C SetBehaviors(Spread<IObjectBehavior_I> Behaviors_In)
         {
             var previous = Behaviors;
             var list = (Behaviors_In ?? Spread<IObjectBehavior_I>.Empty).Where(b => b != null).ToList();
-            var ordered = list.OrderByDescending(b => { b.GetPriority(out var p); return p; }).ToList();
+            var ordered = list.OrderBy(b => { b.GetPriority(out var p); return p; }).ToList();
             Behaviors = Spread.Create<IObjectBehavior_I>(ordered);
             foreach (var behavior in Behaviors)
                 if (!previous.Contains(behavior))

@@ -16,7 +16,7 @@ namespace _VL_Touchy_.Touchy.Object
     /// <summary>
     /// Group (Spectral): an interactive object made of a spread of child objects. It draws the
     /// children in order, hands the gesture dispatch to them front-most first (the last child sees
-    /// the gestures first), then to its own behaviours, highest priority first. The engine and the
+    /// the gestures first), then to its own behaviours in priority order. The engine and the
     /// group as parent are passed on to the children when they are set.
     /// </summary>
     [Serializable]
@@ -73,26 +73,14 @@ namespace _VL_Touchy_.Touchy.Object
         }
 
         /// <summary>
-        /// Sets the group's own behaviours, sorted by priority, highest first. Behaviours that were
+        /// Sets the group's own behaviours, sorted by priority as the other objects sort theirs
+        /// (ascending, equal priorities keep their order). Behaviours that were
         /// not there before are bound to the group and get its gesture engine.
         /// </summary>
         public Group_Spectral_C SetBehaviors(Spread<IObjectBehavior_I> Behaviors_In)
         {
             var previous = Behaviors;
-            var sorted = new List<IObjectBehavior_I>();
-            if (Behaviors_In != null)
-                foreach (var behavior in Behaviors_In)
-                    if (behavior != null)
-                        sorted.Add(behavior);
-            var priorities = new Dictionary<IObjectBehavior_I, float>();
-            foreach (var behavior in sorted)
-            {
-                behavior.GetPriority(out var priority);
-                priorities[behavior] = priority;
-            }
-            // stable: equal priorities keep their order
-            var ordered = new List<IObjectBehavior_I>(sorted);
-            ordered.Sort((a, b) => { var c = priorities[b].CompareTo(priorities[a]); return c != 0 ? c : sorted.IndexOf(a).CompareTo(sorted.IndexOf(b)); });
+            var ordered = (Behaviors_In ?? Spread<IObjectBehavior_I>.Empty).Where(b => b != null).OrderBy(b => { b.GetPriority(out var p); return p; }).ToList();
             Behaviors = Spread.Create<IObjectBehavior_I>(ordered);
             foreach (var behavior in Behaviors)
                 if (!previous.Contains(behavior))

@@ -8,10 +8,10 @@ namespace VL.AppServices.CompilerServices.Intrinsics
     {
         public sealed partial class Iterator
         {
-            /// <summary>Drops (and disposes) the state kept for the current iteration, so it is not carried to the next frame.</summary>
+            /// <summary>Drops (and disposes) the state the current iteration kept last (by Add or Update), so it is not carried to the next frame.</summary>
             public void Remove()
             {
-                if (result.Count > 0 && result.Count == index)
+                if (result.Count > 0)
                 {
                     (result[result.Count - 1] as IDisposable)?.Dispose();
                     result.RemoveAt(result.Count - 1);
