@@ -252,10 +252,9 @@ namespace VL.AppServices.CompilerServices.Intrinsics
                 (Outputs as IDisposable)?.Dispose();
         }
 
+        /// <summary>Keeps the inputs and the outputs computed from them (the flag the callers pass tells of disposing, not whether to keep them).</summary>
         public CacheManager<TInputs, TOutputs> Update(TInputs inputs, bool isImmutable, bool enabled, object state, TOutputs outputs)
         {
-            if (!enabled)
-                return this;
             if (isImmutable)
                 return new CacheManager<TInputs, TOutputs>(inputs, outputs) { State = state };
             Inputs = inputs;
