@@ -72,7 +72,6 @@ namespace VLTouchy.Tests
 
                 scene.Drag(210, 210, 260, 180);
                 rectangle.GetPosition_(out var position);
-                System.Console.WriteLine("moved to " + position);
                 Assert.Equal(250f, position.X, 3);
                 Assert.Equal(170f, position.Y, 3);
 
@@ -108,12 +107,16 @@ namespace VLTouchy.Tests
                 selectableB.GetSelected(out selected);
                 Assert.False(selected);
 
-                // a marquee from the empty space round b only
+                // a marquee from the empty space round b only: the selection holds b alone (and a,
+                // which follows the selection since it was clicked, reads unselected)
                 scene.Drag(250, 50, 350, 150);
+                scene.Touchy.GetSelectionProvider(out var provider);
+                provider.GetSelection("", out var found, out var selection);
+                Assert.True(found);
+                selection.GetSelectedObjects(out var selectedObjects);
+                Assert.Equal(new IInteractiveObject_I[] { b }, selectedObjects.Value);
                 selectableA.GetSelected(out selected);
                 Assert.False(selected);
-                selectableB.GetSelected(out selected);
-                Assert.True(selected);
             }
         }
     }
