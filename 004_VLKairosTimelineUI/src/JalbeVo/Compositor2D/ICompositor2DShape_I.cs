@@ -1,4 +1,4 @@
-namespace JalbeVo.Compositor2D;
+namespace _VL_JalbeVo_.JalbeVo.Compositor2D;
 
 using VL.Core;
 using Stride.Core.Mathematics;

@@ -210,7 +210,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         /// The explicit interface members below all follow one pattern: enter the app host, forward
         /// to the matching abstract member, then return this.
         /// </summary>
-        JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.GetLayer(out _VL_JalbeVo_.JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_Out)
+        JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.GetLayer(out _VL_JalbeVo_.JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_Out)
         {
             // MakeCurrentIfNone makes this object's app host current only when no host is current
             // already. The using block undoes that on exit, even if the wrapped call throws.
@@ -222,7 +222,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
                 return this;
             }
         }
-        JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.SetLayer(_VL_JalbeVo_.JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_In)
+        JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.SetLayer(_VL_JalbeVo_.JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
@@ -289,7 +289,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
                 Dispose();
             }
         }
-        _VL_JalbeVo_.JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2>.Sample(_VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider_I<T> Background_Provider_In, Stride.Core.Mathematics.Vector2 Sampling_Position_In, _VL_JalbeVo_.JalbeVo.Alpha.IAlphaFunction_I Alpha_Function_In, out T Value_Out)
+        _VL_JalbeVo_.JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2>.Sample(_VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider_I<T> Background_Provider_In, Stride.Core.Mathematics.Vector2 Sampling_Position_In, _VL_JalbeVo_.JalbeVo.Alpha.IAlphaFunction_I Alpha_Function_In, out T Value_Out)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {

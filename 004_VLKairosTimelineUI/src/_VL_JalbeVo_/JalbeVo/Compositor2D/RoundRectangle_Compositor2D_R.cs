@@ -16,7 +16,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 462563u, DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "DgN4am4zPwILJoRFL1E5kw", Name = "RoundRectangle (Compositor2D)")]
     [VL.Core.CompilerServices.NameAttribute("RoundRectangle (Compositor2D)")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)4)]
-    public sealed class RoundRectangle_Compositor2D_R<T> : VL.Core.PatchedObject<RoundRectangle_Compositor2D_R<T>>, JalbeVo.Compositor2D.ICompositor2DShape_I<T>, JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2>, JalbeVo.Compositor2D.ILayer_Ungeneric_I, VL.Core.IVLObject, System.IDisposable
+    public sealed class RoundRectangle_Compositor2D_R<T> : VL.Core.PatchedObject<RoundRectangle_Compositor2D_R<T>>, JalbeVo.Compositor2D.ICompositor2DShape_I<T>, JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2>, JalbeVo.ILayer_Ungeneric_I, VL.Core.IVLObject, System.IDisposable
     {
         /// <summary>
         /// Default value for Enabled when an instance is made through Create.
@@ -43,7 +43,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         /// CreateDefault leave it null, so it must be set before sampling.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 462567u, DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "RVXNSD9Bo67NE9LdcoOUDb", Name = "Layer")]
-        public JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer;
+        public JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer;
 
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 462579u, DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "CiLxWtlhmpTOAKZX6INeLK", Name = "Stack Index")]
         public int Stack_Index;
@@ -212,18 +212,18 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         /// </summary>
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2>>(values, "Layer", ref Layer), VL.AppServices.CompilationHelper.GetValueOrExisting<int>(values, "Stack_Index", ref Stack_Index), VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "Enabled", ref Enabled), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_GalmeVan_.GalmeVan.Blending.IBlendingModel_I>(values, "Alpha_Blending_Model", ref Alpha_Blending_Model), VL.AppServices.CompilationHelper.GetValueOrExisting<float>(values, "Alpha", ref Alpha), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, VL.Lib.Mathematics.RectangleAnchor, float>, System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.RectangleF, JalbeVo.Domain.DomainTransporter_C<Stride.Core.Mathematics.Vector2>>>>(values, "__cache_CHyF2m5U4ZoPQxcA9379EQ", ref __cache_CHyF2m5U4ZoPQxcA9379EQ), VL.AppServices.CompilationHelper.GetValueOrExisting<JalbeVo.Domain.SampleDomainTransportFunction_Safe_T85Oz9WDkZ6LeZli2wCHy0<Stride.Core.Mathematics.Vector2>>(values, "__p_V6eeKldEhjBJM3iwCde6e2", ref __p_V6euAliTalELS0oqHlp2k2), VL.AppServices.CompilationHelper.GetValueOrExisting<JalbeVo.Alpha.BlendAlpha_C>(values, "__p_KqMTOu8jE2AAPmLhlKp98w", ref __p_KqMXZd2uD2RMXtKncSt67m), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.Vector2>, System.ValueTuple<bool>>>(values, "__cache_J21DkKdwMfKMr67oIU4KBA", ref __cache_J21DkKdwMfKMr67oIU4KBA), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_GalmeVan_.GalmeVan.Blending.MultiplyBlendingModel_R>(values, "__p_VHhtK8wZOTCXIMkV80yigD", ref __p_VHsuO3bJFRRPYPsC94uniD));
+            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2>>(values, "Layer", ref Layer), VL.AppServices.CompilationHelper.GetValueOrExisting<int>(values, "Stack_Index", ref Stack_Index), VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "Enabled", ref Enabled), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_GalmeVan_.GalmeVan.Blending.IBlendingModel_I>(values, "Alpha_Blending_Model", ref Alpha_Blending_Model), VL.AppServices.CompilationHelper.GetValueOrExisting<float>(values, "Alpha", ref Alpha), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, VL.Lib.Mathematics.RectangleAnchor, float>, System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.RectangleF, JalbeVo.Domain.DomainTransporter_C<Stride.Core.Mathematics.Vector2>>>>(values, "__cache_CHyF2m5U4ZoPQxcA9379EQ", ref __cache_CHyF2m5U4ZoPQxcA9379EQ), VL.AppServices.CompilationHelper.GetValueOrExisting<JalbeVo.Domain.SampleDomainTransportFunction_Safe_T85Oz9WDkZ6LeZli2wCHy0<Stride.Core.Mathematics.Vector2>>(values, "__p_V6eeKldEhjBJM3iwCde6e2", ref __p_V6euAliTalELS0oqHlp2k2), VL.AppServices.CompilationHelper.GetValueOrExisting<JalbeVo.Alpha.BlendAlpha_C>(values, "__p_KqMTOu8jE2AAPmLhlKp98w", ref __p_KqMXZd2uD2RMXtKncSt67m), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.Vector2>, System.ValueTuple<bool>>>(values, "__cache_J21DkKdwMfKMr67oIU4KBA", ref __cache_J21DkKdwMfKMr67oIU4KBA), VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_GalmeVan_.GalmeVan.Blending.MultiplyBlendingModel_R>(values, "__p_VHhtK8wZOTCXIMkV80yigD", ref __p_VHsuO3bJFRRPYPsC94uniD));
         }
 
         /// <summary>
         /// Returns this when every argument equals the current value, and a copy otherwise.
         /// Reference fields are compared with their default equality comparer.
         /// </summary>
-        internal JalbeVo.Compositor2D.RoundRectangle_Compositor2D_R<T> __WITH__(JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer, int Stack_Index, bool Enabled, _VL_GalmeVan_.GalmeVan.Blending.IBlendingModel_I Alpha_Blending_Model, float Alpha, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, VL.Lib.Mathematics.RectangleAnchor, float>, System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.RectangleF, JalbeVo.Domain.DomainTransporter_C<Stride.Core.Mathematics.Vector2>>> __cache_CHyF2m5U4ZoPQxcA9379EQ, JalbeVo.Domain.SampleDomainTransportFunction_Safe_T85Oz9WDkZ6LeZli2wCHy0<Stride.Core.Mathematics.Vector2> __p_V6euAliTalELS0oqHlp2k2, JalbeVo.Alpha.BlendAlpha_C __p_KqMXZd2uD2RMXtKncSt67m, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.Vector2>, System.ValueTuple<bool>> __cache_J21DkKdwMfKMr67oIU4KBA, _VL_GalmeVan_.GalmeVan.Blending.MultiplyBlendingModel_R __p_VHsuO3bJFRRPYPsC94uniD)
+        internal JalbeVo.Compositor2D.RoundRectangle_Compositor2D_R<T> __WITH__(JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer, int Stack_Index, bool Enabled, _VL_GalmeVan_.GalmeVan.Blending.IBlendingModel_I Alpha_Blending_Model, float Alpha, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, VL.Lib.Mathematics.RectangleAnchor, float>, System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.RectangleF, JalbeVo.Domain.DomainTransporter_C<Stride.Core.Mathematics.Vector2>>> __cache_CHyF2m5U4ZoPQxcA9379EQ, JalbeVo.Domain.SampleDomainTransportFunction_Safe_T85Oz9WDkZ6LeZli2wCHy0<Stride.Core.Mathematics.Vector2> __p_V6euAliTalELS0oqHlp2k2, JalbeVo.Alpha.BlendAlpha_C __p_KqMXZd2uD2RMXtKncSt67m, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.Vector2>, System.ValueTuple<bool>> __cache_J21DkKdwMfKMr67oIU4KBA, _VL_GalmeVan_.GalmeVan.Blending.MultiplyBlendingModel_R __p_VHsuO3bJFRRPYPsC94uniD)
         {
             var _type = this;
             var result = this;
-            if (EqualityComparer<JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2>>.Default.Equals(Layer, this.Layer) && Stack_Index == this.Stack_Index && Enabled == this.Enabled && EqualityComparer<_VL_GalmeVan_.GalmeVan.Blending.IBlendingModel_I>.Default.Equals(Alpha_Blending_Model, this.Alpha_Blending_Model) && Alpha == this.Alpha && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, VL.Lib.Mathematics.RectangleAnchor, float>, System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.RectangleF, JalbeVo.Domain.DomainTransporter_C<Stride.Core.Mathematics.Vector2>>>>.Default.Equals(__cache_CHyF2m5U4ZoPQxcA9379EQ, this.__cache_CHyF2m5U4ZoPQxcA9379EQ) && EqualityComparer<JalbeVo.Domain.SampleDomainTransportFunction_Safe_T85Oz9WDkZ6LeZli2wCHy0<Stride.Core.Mathematics.Vector2>>.Default.Equals(__p_V6euAliTalELS0oqHlp2k2, this.__p_V6euAliTalELS0oqHlp2k2) && EqualityComparer<JalbeVo.Alpha.BlendAlpha_C>.Default.Equals(__p_KqMXZd2uD2RMXtKncSt67m, this.__p_KqMXZd2uD2RMXtKncSt67m) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.Vector2>, System.ValueTuple<bool>>>.Default.Equals(__cache_J21DkKdwMfKMr67oIU4KBA, this.__cache_J21DkKdwMfKMr67oIU4KBA) && EqualityComparer<_VL_GalmeVan_.GalmeVan.Blending.MultiplyBlendingModel_R>.Default.Equals(__p_VHsuO3bJFRRPYPsC94uniD, this.__p_VHsuO3bJFRRPYPsC94uniD))
+            if (EqualityComparer<JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2>>.Default.Equals(Layer, this.Layer) && Stack_Index == this.Stack_Index && Enabled == this.Enabled && EqualityComparer<_VL_GalmeVan_.GalmeVan.Blending.IBlendingModel_I>.Default.Equals(Alpha_Blending_Model, this.Alpha_Blending_Model) && Alpha == this.Alpha && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, VL.Lib.Mathematics.RectangleAnchor, float>, System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.RectangleF, JalbeVo.Domain.DomainTransporter_C<Stride.Core.Mathematics.Vector2>>>>.Default.Equals(__cache_CHyF2m5U4ZoPQxcA9379EQ, this.__cache_CHyF2m5U4ZoPQxcA9379EQ) && EqualityComparer<JalbeVo.Domain.SampleDomainTransportFunction_Safe_T85Oz9WDkZ6LeZli2wCHy0<Stride.Core.Mathematics.Vector2>>.Default.Equals(__p_V6euAliTalELS0oqHlp2k2, this.__p_V6euAliTalELS0oqHlp2k2) && EqualityComparer<JalbeVo.Alpha.BlendAlpha_C>.Default.Equals(__p_KqMXZd2uD2RMXtKncSt67m, this.__p_KqMXZd2uD2RMXtKncSt67m) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, VL.Lib.Mathematics.Circle, Stride.Core.Mathematics.Vector2>, System.ValueTuple<bool>>>.Default.Equals(__cache_J21DkKdwMfKMr67oIU4KBA, this.__cache_J21DkKdwMfKMr67oIU4KBA) && EqualityComparer<_VL_GalmeVan_.GalmeVan.Blending.MultiplyBlendingModel_R>.Default.Equals(__p_VHsuO3bJFRRPYPsC94uniD, this.__p_VHsuO3bJFRRPYPsC94uniD))
             {
                 return this;
             }
@@ -306,7 +306,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("GetLayer")]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)4)]
-        public JalbeVo.Compositor2D.RoundRectangle_Compositor2D_R<T> GetLayer_(out JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_Out)
+        public JalbeVo.Compositor2D.RoundRectangle_Compositor2D_R<T> GetLayer_(out JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_Out)
         {
             var self = this;
             Layer_Out = Layer;
@@ -317,11 +317,11 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("SetLayer")]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)4)]
-        public JalbeVo.Compositor2D.RoundRectangle_Compositor2D_R<T> SetLayer_(JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_In)
+        public JalbeVo.Compositor2D.RoundRectangle_Compositor2D_R<T> SetLayer_(JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_In)
         {
             var _type = this;
             var result = this;
-            if (EqualityComparer<JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2>>.Default.Equals(Layer_In, Layer))
+            if (EqualityComparer<JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2>>.Default.Equals(Layer_In, Layer))
             {
                 return _type;
             }
@@ -789,7 +789,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         /// Explicit interface members make this instance's app host current if none is current,
         /// then forward to the public member.
         /// </summary>
-        JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.GetLayer(out JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_Out)
+        JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.GetLayer(out JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_Out)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -798,7 +798,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
             }
         }
 
-        JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.SetLayer(JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_In)
+        JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.SetLayer(JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_In)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -866,11 +866,11 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         void System.IDisposable.Dispose() { using (var frame = this.__GetAppHost__().MakeCurrentIfNone()) Dispose(); }
         #endregion explicit interface System.IDisposable
 
-        #region explicit interface JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2>
+        #region explicit interface JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2>
         /// <summary>
         /// Forwards to Sample_ so that the shape can itself be nested as a layer.
         /// </summary>
-        JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2> JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2>.Sample(JalbeVo.Background.IBackgroundProvider_I<T> Background_Provider_In, Stride.Core.Mathematics.Vector2 Sampling_Position_In, JalbeVo.Alpha.IAlphaFunction_I Alpha_Function_In, out T Value_Out)
+        JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2>.Sample(JalbeVo.Background.IBackgroundProvider_I<T> Background_Provider_In, Stride.Core.Mathematics.Vector2 Sampling_Position_In, JalbeVo.Alpha.IAlphaFunction_I Alpha_Function_In, out T Value_Out)
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
@@ -878,6 +878,6 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
                 return default;
             }
         }
-        #endregion explicit interface JalbeVo.Compositor2D.ILayer_I<T, Stride.Core.Mathematics.Vector2>
+        #endregion explicit interface JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2>
     }
 }

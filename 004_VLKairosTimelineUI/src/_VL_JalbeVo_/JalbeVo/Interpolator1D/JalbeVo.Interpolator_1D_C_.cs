@@ -21,7 +21,7 @@ namespace _VL_JalbeVo_.JalbeVo.Interpolator1D
     [Serializable]
     [VL.Core.CompilerServices.AdaptiveType(genericTypeDefinition: typeof(Keyframe_Interpolator1D_C<,>))]
     [VL.AppServices.CompilerServices.Element(TracingId = 463890u, DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "MHGL8Gw4BX0EL9Cx7JQWcF", Name = "Keyframe (Interpolator1D)")]
-    public abstract class Keyframe_Interpolator1D_C<T> : global::VL.Core.PatchedObject<Keyframe_Interpolator1D_C<T>>, global::_VL_JalbeVo_.JalbeVo.Interpolator1D.ILayer_I<T, double>, global::_VL_JalbeVo_.JalbeVo.Interpolator1D.ILayer_Ungeneric_I, global::System.IDisposable
+    public abstract class Keyframe_Interpolator1D_C<T> : global::VL.Core.PatchedObject<Keyframe_Interpolator1D_C<T>>, global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, double>, global::_VL_JalbeVo_.JalbeVo.ILayer_Ungeneric_I, global::System.IDisposable
     {
         /// <summary>
         /// Holds the instance currently inside CreateDefault on this thread, and is null otherwise.
@@ -47,7 +47,7 @@ namespace _VL_JalbeVo_.JalbeVo.Interpolator1D
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "M3n514m60uHMzLFdxh1IYu", Name = "GetLayer")]
         [VL.Core.CompilerServices.ShowCategory(show: true)]
         [VL.Core.CompilerServices.Smell(symbolSmell: global::VL.Core.SymbolSmell.Method)]
-        public abstract Keyframe_Interpolator1D_C<T> GetLayer(out global::_VL_JalbeVo_.JalbeVo.Interpolator1D.ILayer_I<T, double> @Layer_Out);
+        public abstract Keyframe_Interpolator1D_C<T> GetLayer(out global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, double> @Layer_Out);
 
         /// <summary>
         /// Sets the Layer.
@@ -56,7 +56,7 @@ namespace _VL_JalbeVo_.JalbeVo.Interpolator1D
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "OBI57GRzpPCLH2W7zYTkki", Name = "SetLayer")]
         [VL.Core.CompilerServices.ShowCategory(show: true)]
         [VL.Core.CompilerServices.Smell(symbolSmell: global::VL.Core.SymbolSmell.Method)]
-        public abstract Keyframe_Interpolator1D_C<T> SetLayer(global::_VL_JalbeVo_.JalbeVo.Interpolator1D.ILayer_I<T, double> @Layer_In);
+        public abstract Keyframe_Interpolator1D_C<T> SetLayer(global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, double> @Layer_In);
 
         /// <summary>
         /// Sets the Interpolation Model.
@@ -308,7 +308,7 @@ namespace _VL_JalbeVo_.JalbeVo.Interpolator1D
         /// The interface method returns ILayer_I, so the Keyframe returned by Sample_ is dropped
         /// and this instance is returned instead; Value_Out passes through unchanged.
         /// </summary>
-        global::_VL_JalbeVo_.JalbeVo.Interpolator1D.ILayer_I<T, double> global::_VL_JalbeVo_.JalbeVo.Interpolator1D.ILayer_I<T, double>.Sample(global::_VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider_I<T> Background_Provider_In, double Sampling_Position_In, global::_VL_JalbeVo_.JalbeVo.Alpha.IAlphaFunction_I Alpha_Function_In, out T Value_Out)
+        global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, double> global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, double>.Sample(global::_VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider_I<T> Background_Provider_In, double Sampling_Position_In, global::_VL_JalbeVo_.JalbeVo.Alpha.IAlphaFunction_I Alpha_Function_In, out T Value_Out)
         {
             // MakeCurrentIfNone makes this instance's app host current only when none is, so calls
             // from outside the VL runtime still run inside an app context; disposing the handle

@@ -7,7 +7,7 @@ namespace _VL_JalbeVo_.JalbeVo.Launcher {
     [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 461317u, DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "CZyVxX8pHtPUco0Qolxucn", Name = "Launcher")]
     [global::VL.Core.CompilerServices.AdaptiveTypeAttribute(typeof(Launcher_C<,,>))]
-    public abstract class Launcher_C<T, TDomain> : global::VL.Core.PatchedObject<Launcher_C<T, TDomain>>, global::_VL_JalbeVo_.JalbeVo.Layer_Ungeneric.ILayer_I<T, TDomain>, global::_VL_JalbeVo_.JalbeVo.Layer_Ungeneric.ILayer_Ungeneric_I, global::VL.Core.IVLObject, global::System.IDisposable {
+    public abstract class Launcher_C<T, TDomain> : global::VL.Core.PatchedObject<Launcher_C<T, TDomain>>, global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>, global::_VL_JalbeVo_.JalbeVo.ILayer_Ungeneric_I, global::VL.Core.IVLObject, global::System.IDisposable {
         /// <summary>
         /// Per thread recursion guard for CreateDefault, kept per closed generic type.
         /// </summary>
@@ -127,7 +127,7 @@ namespace _VL_JalbeVo_.JalbeVo.Launcher {
         /// Explicit ILayer_I bridge that discards the returned node and returns this. That holds
         /// only because the launcher is always mutable, so Sample_ updates in place.
         /// </summary>
-        global::_VL_JalbeVo_.JalbeVo.Layer_Ungeneric.ILayer_I<T, TDomain> global::_VL_JalbeVo_.JalbeVo.Layer_Ungeneric.ILayer_I<T, TDomain>.Sample(global::_VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider_I<T> Background_Provider_In, TDomain Sampling_Position_In, global::_VL_JalbeVo_.JalbeVo.Alpha.IAlphaFunction_I Alpha_Function_In, out T Value_Out) { using (base.__GetAppHost__().MakeCurrentIfNone()) { this.Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out); return this; } }
+        global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain> global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>.Sample(global::_VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider_I<T> Background_Provider_In, TDomain Sampling_Position_In, global::_VL_JalbeVo_.JalbeVo.Alpha.IAlphaFunction_I Alpha_Function_In, out T Value_Out) { using (base.__GetAppHost__().MakeCurrentIfNone()) { this.Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out); return this; } }
         public abstract void Dispose();
         /// <summary>
         /// Makes an app host current when none is before running the abstract Dispose.

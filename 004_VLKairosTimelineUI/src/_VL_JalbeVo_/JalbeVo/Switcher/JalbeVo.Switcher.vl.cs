@@ -88,7 +88,7 @@ namespace _VL_JalbeVo_.JalbeVo.Switcher {
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "PXUKTV0YTSCMRsunQKSmSV", Name = "SetLayers")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell) 8)]
-        public Switcher_JB60r8KrbFhPKcSuKAQ7pt<T, TDomain> SetLayers(global::VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.Layer_Ungeneric.ILayer_I<T, TDomain>> Layer_In, bool Remove_empty_entries_In) {
+        public Switcher_JB60r8KrbFhPKcSuKAQ7pt<T, TDomain> SetLayers(global::VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>> Layer_In, bool Remove_empty_entries_In) {
             var __out__output__1 = __p_Qh6f1ajcuoNNbyA5MPvt9i;
             // Remove_empty_entries_In is passed on unchanged; this node does no filtering of its
             // own.

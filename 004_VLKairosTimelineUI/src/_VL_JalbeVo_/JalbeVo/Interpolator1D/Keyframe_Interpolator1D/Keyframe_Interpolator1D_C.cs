@@ -381,7 +381,7 @@ namespace _VL_JalbeVo_.JalbeVo.Interpolator1D
           // writes every field back onto this same instance instead of a new one.
           return __WITH__(
            VL.AppServices.CompilationHelper.GetValueOrExisting<System.Boolean>(values, "__slot_D0J8W8W7SWrO4bXqX2gOjc", ref this.__slot_D0J8W8W7SWrO4bXqX2gOjc),
-           VL.AppServices.CompilationHelper.GetValueOrExisting<JalbeVo.ILayer.ILayer_I<T, System.Double>>(values, "Layer", ref this.Layer),
+           VL.AppServices.CompilationHelper.GetValueOrExisting<JalbeVo.ILayer_I<T, System.Double>>(values, "Layer", ref this.Layer),
            VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolationModel_I>(values, "Interpolation_Model", ref this.Interpolation_Model),
            VL.AppServices.CompilationHelper.GetValueOrExisting<System.Boolean>(values, "Enabled", ref this.Enabled),
            VL.AppServices.CompilationHelper.GetValueOrExisting<System.Double>(values, "Position", ref this.Position),
@@ -397,7 +397,7 @@ namespace _VL_JalbeVo_.JalbeVo.Interpolator1D
         /// </summary>
         internal Keyframe_Interpolator1D_C<T> __WITH__(
           System.Boolean __slot_D0J8W8W7SWrO4bXqX2gOjc,
-          JalbeVo.ILayer.ILayer_I<T, System.Double> Layer,
+          JalbeVo.ILayer_I<T, System.Double> Layer,
           global::_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolationModel_I Interpolation_Model,
           System.Boolean Enabled,
           System.Double Position,
