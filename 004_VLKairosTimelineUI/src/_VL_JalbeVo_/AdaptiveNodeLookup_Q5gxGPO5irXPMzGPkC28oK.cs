@@ -204,8 +204,8 @@ namespace _VL_JalbeVo_ {
         /// The tuple is spelled as System.Tuple, so AdM must implement exactly that type and not a
         /// value tuple.
         /// </summary>
-        public static void CreateDefault<T, TState, TDomain, AdM>(out _VL_JalbeVo_.JalbeVo.Utils.Layer_C<T, TState, TDomain> Output_Out) where AdM : struct,  _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Tuple<TState, T>>,  _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TState> {
-            _VL_JalbeVo_.JalbeVo.Utils.Layer_C<T, TState, TDomain> result = _VL_JalbeVo_.JalbeVo.Utils.Layer_C<T, TState, TDomain>.CreateDefault<AdM>();
+        public static void CreateDefault<T, TState, TDomain, AdM>(out _VL_JalbeVo_.JalbeVo.Layer_C<T, TState, TDomain> Output_Out) where AdM : struct,  _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Tuple<TState, T>>,  _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TState> {
+            _VL_JalbeVo_.JalbeVo.Layer_C<T, TState, TDomain> result = _VL_JalbeVo_.JalbeVo.Layer_C<T, TState, TDomain>.CreateDefault<AdM>();
             
             Output_Out = result;
         }

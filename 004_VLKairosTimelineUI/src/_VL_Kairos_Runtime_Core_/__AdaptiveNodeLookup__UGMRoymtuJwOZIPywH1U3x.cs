@@ -23,7 +23,6 @@ namespace _VL_Kairos_Runtime_Core_
 	using _CoreLibBasics_._3D.Vector4;
 	using _VL_Collections_.Collections.Spread;
 	using _VL_Kairos_Runtime_Core_.Kairos.Common;
-	using _VL_Kairos_Runtime_Core_.Kairos.Mapping;
 	using _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain;
 	using _VL_Kairos_Runtime_Core_.Kairos.Utils.Sync;
 	using _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping;

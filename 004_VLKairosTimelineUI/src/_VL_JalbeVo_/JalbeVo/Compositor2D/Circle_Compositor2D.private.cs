@@ -7,7 +7,6 @@ using _VL_GalmeVan_.GalmeVan.Blending.ModelImplementations;
 using _VL_JalbeVo_.JalbeVo;
 using _VL_JalbeVo_.JalbeVo.Alpha;
 using _VL_JalbeVo_.JalbeVo.Background;
-using _VL_JalbeVo_.JalbeVo.Compositor2D.Mingle;
 using _VL_JalbeVo_.JalbeVo.Domain;
 using _VL_JalbeVo_.JalbeVo.Utils;
 using System;

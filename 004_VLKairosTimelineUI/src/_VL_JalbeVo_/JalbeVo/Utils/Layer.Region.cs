@@ -14,7 +14,6 @@ using _VL_JalbeVo_.JalbeVo.Background;
 using _VL_JalbeVo_.JalbeVo.Alpha;
 using _VL_JalbeVo_.JalbeVo.Utils;
 using _CoreLibBasics_.Memory;
-using _VL_JalbeVo_.JalbeVo.ColorTransform;
 using VL.Core.Utils;
 
 namespace _VL_JalbeVo_.JalbeVo.Utils
@@ -128,7 +127,7 @@ namespace _VL_JalbeVo_.JalbeVo.Utils
 		[ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "KpsxwvYkBqRPJsUss5eF80", Name = "SetCompositingModel")]
 		[ShowCategoryAttribute(true)]
 		[SmellAttribute(SymbolSmell.Internal)]
-		public _VL_JalbeVo_.JalbeVo.Utils.LayerRegion_Composed_Cj1gNPBkleZPtuIlpaMveX<T, TState, T2> SetCompositingModel(_VL_JalbeVo_.JalbeVo.Utils.CompositingModel_R Compositing_Model_In)
+		public _VL_JalbeVo_.JalbeVo.Utils.LayerRegion_Composed_Cj1gNPBkleZPtuIlpaMveX<T, TState, T2> SetCompositingModel(_VL_JalbeVo_.JalbeVo.CompositingModel_R Compositing_Model_In)
 		{
 			var __p_JiCl9c35DBUMWEQsR9IhDK = this.__p_JiCl9c35DBUMWEQsR9IhDK;
 			__p_JiCl9c35DBUMWEQsR9IhDK = __p_JiCl9c35DBUMWEQsR9IhDK.SetCompositingModel(Compositing_Model_In);

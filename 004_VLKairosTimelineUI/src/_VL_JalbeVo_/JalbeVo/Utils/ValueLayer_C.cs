@@ -262,7 +262,7 @@ namespace _VL_JalbeVo_.JalbeVo.Utils
             // Blending_Model : IBlendingModel<T>
             Blending_Model = _VL_GalmeVan_.GalmeVan.Blending.Model.IBlendingModel._Operations_.CreateDefault();
             // Alpha_Model : IInterpolationModel<T>
-            Alpha_Model = IInterpolationModel._Operations_.CreateDefault();
+            Alpha_Model = global::_VL_GalmeVan_.GalmeVan.Interpolation.Model.IInterpolationModel._Operations_.CreateDefault();
             return this;
         }
 
@@ -284,7 +284,7 @@ namespace _VL_JalbeVo_.JalbeVo.Utils
                 // Blending_Model : IBlendingModel<T>
                 Blending_Model = _VL_GalmeVan_.GalmeVan.Blending.Model.IBlendingModel._Operations_.CreateDefault();
                 // Alpha_Model : IInterpolationModel<T>
-                Alpha_Model = IInterpolationModel._Operations_.CreateDefault();
+                Alpha_Model = global::_VL_GalmeVan_.GalmeVan.Interpolation.Model.IInterpolationModel._Operations_.CreateDefault();
                 // Compositor : Compositor<T>
                 this.__p_F9c1Lv2gPytP0ZWBDq5GXX = Compositor_Ev6NQUZQyrLLLphz94sxE4<T>.CreateDefault();
             }

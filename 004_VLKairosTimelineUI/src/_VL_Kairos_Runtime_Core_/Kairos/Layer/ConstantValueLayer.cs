@@ -1,5 +1,4 @@
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
-using _VL_Kairos_Runtime_Core_.Kairos.ConstantValue;
 using System;
 using System.Collections.Generic;
 using _VL_JalbeVo_.JalbeVo.Background;
@@ -80,7 +79,7 @@ public
 	AdC
 		_; _ = default; {
 
-	_VL_Kairos_Runtime_Core_.Kairos.ConstantValue.ConstantValueLayerModel_R
+	_VL_Kairos_Runtime_Core_.Kairos.Layer.ConstantValueLayerModel_R
 		Model_In_;
 // The cast fails for any model that is not a ConstantValueLayerModel_R, so this layer only accepts
 // its own model type.

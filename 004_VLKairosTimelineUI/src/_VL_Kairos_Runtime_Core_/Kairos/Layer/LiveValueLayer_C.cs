@@ -1,5 +1,4 @@
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
-using _VL_Kairos_Runtime_Core_.Kairos.ConstantValue;
 using System;
 using _VL_JalbeVo_.JalbeVo.Background;
 using _VL_JalbeVo_.JalbeVo.Alpha;

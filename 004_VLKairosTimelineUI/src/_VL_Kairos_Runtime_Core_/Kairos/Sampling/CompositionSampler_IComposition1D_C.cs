@@ -10,7 +10,7 @@ using VL.Lib.Collections;
 using VL.Lib.Reactive;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 using static VL.AppServices.CompilationHelper;
-using static _VL_Kairos_Runtime_Core_.Kairos.Sampling.CompositionSampler;
+using _VL_Kairos_Runtime_Core_.Kairos.Sampling.CompositionSampler;
 
 using _VL_Kairos_Runtime_Core_.Kairos.Common;
 using _VL_Kairos_Runtime_Core_.Kairos.Embedding;

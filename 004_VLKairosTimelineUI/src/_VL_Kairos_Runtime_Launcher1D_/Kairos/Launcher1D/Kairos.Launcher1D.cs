@@ -6,7 +6,6 @@ using VL.AppServices;
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track;
-using _VL_Kairos_Runtime_Core_.Kairos.Clip;
 using _CoreLibBasics_.Primitive.Object;
 using _CoreLibBasics_.Primitive.Boolean;
 using _VL_Collections_.Collections.Common.KeyValuePair;
@@ -79,7 +78,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Utils
         {
             // GetTrack looks the track up by name on the launcher; its second output tells whether
             // a track with that name exists and becomes Track_Found_Out.
-            IComposition._Operations_.GetTrack<Launcher1D_C>(Input_In, @Track_Name_In, out var Track_Out, out var @Clone);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition._Operations_.GetTrack<Launcher1D_C>(Input_In, @Track_Name_In, out var Track_Out, out var @Clone);
             var @Clone_0001 = this.__p_PaUQPhZnrCmNKdMg2G49zJ;
             // The launch fires only when the Launch input is true and the track was found;
             // Track_Out is cast without a check, so the found flag is what guards against a
@@ -263,7 +262,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Utils
             {
                 // Every track of the launcher gets the same scene index; an empty track collection
                 // launches nothing.
-                IComposition._Operations_.GetTracks_IReadOnlyDictionary<Launcher1D_C>(Input_In, out var Track_Instances);
+                global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition._Operations_.GetTracks_IReadOnlyDictionary<Launcher1D_C>(Input_In, out var Track_Instances);
                 foreach (var In in Track_Instances)
                 {
                     // Only the track is used; its identity key is ignored.

@@ -29,7 +29,6 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip {
     using _VL_Kairos_Runtime_Core_.Kairos.Utils;
     using _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain;
     using _VL_Kairos_Runtime_Core_.Kairos.Common;
-    using _VL_Kairos_Runtime_Core_.Kairos.Common.Module;
     #endregion usings
 
     /// <summary>

@@ -217,14 +217,14 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
         public override ProxyClip_Compositor1D_C<T> Initialize_(IClipModel_Compositor1D_I Model_In, IComposition_I Composition_In)
         {
             ((IIDProvider_I)Model_In).GetID(out string Id_1);
-            IAuthorable._Operations_.GetAuthorID(Model_In, out string Author_ID_1);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Common.IAuthorable._Operations_.GetAuthorID(Model_In, out string Author_ID_1);
             // The controller is hard-cast to the Compositor1D clip controller, so a composition
             // whose controller is of another type fails here.
-            IComposition._Operations_.GetController<IComposition_I>(Composition_In, Author_ID_1, out IController_I Controller_1, out bool OK_1);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition._Operations_.GetController<IComposition_I>(Composition_In, Author_ID_1, out IController_I Controller_1, out bool OK_1);
             CompositionClip_Compositor1D_C Controller_2;
             _CoreLibBasics_.Primitive.Object._Operations_.HardCast<CompositionClip_Compositor1D_C>(Controller_1, out Controller_2);
             Controller_2.GetProxyHandler(out ProxyHandler_C<ProxyClipModel_Compositor1D_R> ProxyHandler_1);
-            IComposition._Operations_.GetModel<IComposition_I>(Composition_In, out ICompositionModel_I Composition_Model_1);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition._Operations_.GetModel<IComposition_I>(Composition_In, out ICompositionModel_I Composition_Model_1);
             // Looks up the model's path inside the composition model; that path is passed on to
             // the proxy handler with the id.
             _System_Reflection_.System.Reflection.IVLObject._Operations_.TryGetPath((VL.Core.IVLObject)Composition_Model_1, Model_In, out bool Is_Registered_1, out string Duplicate_Item_Path_1);

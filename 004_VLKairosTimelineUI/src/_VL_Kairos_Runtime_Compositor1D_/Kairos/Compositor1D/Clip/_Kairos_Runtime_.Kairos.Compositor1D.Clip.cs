@@ -18,7 +18,7 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
         /// (.net LayerClipModel_Compositor1D_R)
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 468978u, DocumentId = "FEUU1pNQcOGNskodvahIZg", PersistentId = "TzjzHkVAZw0Ny0BBG4gDYt", Name = "Model")]
-        public _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.LayerClipModel_Compositor1D_R Model;
+        public _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.LayerClipModel_Compositor1D_R Model;
 
         /// <summary>
         /// (.net IComposition_I) `VL.Kairos.Runtime.Core.Kairos.Composition.IComposition_I`
@@ -91,13 +91,13 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
             VL.Core.NodeContext nc_29 = base.__GetContext__();
             w_0 = default(AdC);
             _VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I local_Composition322In = this.Composition;
-            _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.LayerClipModel_Compositor1D_R local_QJcXJIRbmniWOosuCiCJKi;
+            _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.LayerClipModel_Compositor1D_R local_QJcXJIRbmniWOosuCiCJKi;
             // The incoming model is stored as the concrete LayerClipModel record. Getters further
             // down, such as GetChannelEnabled and GetSamplingSettings, exist only on that record,
             // so callers are expected to pass that type.
-            _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.LayerClipModel_Compositor1D_R>((object)Model_In, out local_QJcXJIRbmniWOosuCiCJKi);
+            _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.LayerClipModel_Compositor1D_R>((object)Model_In, out local_QJcXJIRbmniWOosuCiCJKi);
             this.Model = local_QJcXJIRbmniWOosuCiCJKi;
-            _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Settings_Compositor1D_R local_JN26n1btqpZQdeAGSObrqq;
+            _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.Settings_Compositor1D_R local_JN26n1btqpZQdeAGSObrqq;
             ((IClipModel_Compositor1D_I)local_QJcXJIRbmniWOosuCiCJKi).GetSettings(out local_JN26n1btqpZQdeAGSObrqq);
             double local_In321Position, local_In321Duration;
             int local_In077Index;
@@ -340,7 +340,7 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
             __p_FTMu3YyNdFqM7dH6KufONQ_8s = __p_FTMu3YyNdFqM7dH6KufONQ_8s.SetLayer(__local_SetDefaultChildNode);
             this.__p_FTMu3YyNdFqM7dH6KufONQ = __p_FTMu3YyNdFqM7dH6KufONQ_8s;
             // The model starts as the default record, and the composition starts as null.
-            this.Model = _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.LayerClipModel_Compositor1D_R.CreateDefault();
+            this.Model = _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.LayerClipModel_Compositor1D_R.CreateDefault();
             this.Composition = default(_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I);
             // The cache is cleared here so the first SetModel creates a fresh one.
             this.__cache_BcxTb3JuPa7MQz2iv6KXrX = default(VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<_VL_Kairos_Runtime_Core_.Kairos.Utils.Domain.Sampling1DSettings_InsideOutsideDomain_R, double, double>, System.ValueTuple<_VL_Kairos_Runtime_Core_.Kairos.Utils.Domain.Domain1DTransportFunction_InsideOutsideDomain_C>>);
@@ -354,7 +354,7 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)24)]
         public override LayerClip_Compositor1D_C<T> __CreateDefault__<AdM>()
         {
-            this.Model = _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.LayerClipModel_Compositor1D_R.CreateDefault();
+            this.Model = _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.LayerClipModel_Compositor1D_R.CreateDefault();
             this.Composition = default(_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I);
             this.__p_AYmXlzeVmElM12Hoj7PLAw = _VL_Kairos_Runtime_Core_.Kairos.Layer.SourceProvider_GAnTTQ6uH4tLFIMJ7niEs0<_VL_JalbeVo_.JalbeVo.ILayer_I<T, double>>.CreateDefault();
             this.__p_C3DAAaHg0qhOEfAxKoGz7S = _VL_JalbeVo_.JalbeVo.Utils.Layer_Composed_C<T, object, double>.CreateDefault<AdM>();
@@ -412,7 +412,7 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
         /// </summary>
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.LayerClipModel_Compositor1D_R model = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.LayerClipModel_Compositor1D_R>(values, "Model", ref this.Model);
+            _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.LayerClipModel_Compositor1D_R model = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.LayerClipModel_Compositor1D_R>(values, "Model", ref this.Model);
             _VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I composition = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I>(values, "Composition", ref this.Composition);
             _VL_Kairos_Runtime_Core_.Kairos.Layer.SourceProvider_GAnTTQ6uH4tLFIMJ7niEs0<_VL_JalbeVo_.JalbeVo.ILayer_I<T, double>> sourceProvider = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Kairos_Runtime_Core_.Kairos.Layer.SourceProvider_GAnTTQ6uH4tLFIMJ7niEs0<_VL_JalbeVo_.JalbeVo.ILayer_I<T, double>>>(values, "__p_AYpGxrxGjTxC86Qto1CDAf", ref this.__p_AYmXlzeVmElM12Hoj7PLAw);
             _VL_JalbeVo_.JalbeVo.Utils.Layer_Composed_C<T, object, double> composedLayer = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_JalbeVo_.JalbeVo.Utils.Layer_Composed_C<T, object, double>>(values, "__p_C3FMJvDb8koXEoNaSsOc3H", ref this.__p_C3DAAaHg0qhOEfAxKoGz7S);
@@ -423,7 +423,7 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
             return __WITH__(model, composition, sourceProvider, composedLayer, clip, cache, ifState);
         }
 
-        internal LayerClip_Compositor1D_C<T> __WITH__(_VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.LayerClipModel_Compositor1D_R Model, _VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Composition, _VL_Kairos_Runtime_Core_.Kairos.Layer.SourceProvider_GAnTTQ6uH4tLFIMJ7niEs0<_VL_JalbeVo_.JalbeVo.ILayer_I<T, double>> __p_AYmXlzeVmElM12Hoj7PLAw, _VL_JalbeVo_.JalbeVo.Utils.Layer_Composed_C<T, object, double> __p_C3DAAaHg0qhOEfAxKoGz7S, _VL_JalbeVo_.JalbeVo.Compositor1D.Clip_Compositor1D_C<T> __p_FTMu3YyNdFqM7dH6KufONQ, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<_VL_Kairos_Runtime_Core_.Kairos.Utils.Domain.Sampling1DSettings_InsideOutsideDomain_R, double, double>, System.ValueTuple<_VL_Kairos_Runtime_Core_.Kairos.Utils.Domain.Domain1DTransportFunction_InsideOutsideDomain_C>> __cache_BcxTb3JuPa7MQz2iv6KXrX, object __if_A0Fx3h5EJCVLriVvghat9x)
+        internal LayerClip_Compositor1D_C<T> __WITH__(_VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.LayerClipModel_Compositor1D_R Model, _VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Composition, _VL_Kairos_Runtime_Core_.Kairos.Layer.SourceProvider_GAnTTQ6uH4tLFIMJ7niEs0<_VL_JalbeVo_.JalbeVo.ILayer_I<T, double>> __p_AYmXlzeVmElM12Hoj7PLAw, _VL_JalbeVo_.JalbeVo.Utils.Layer_Composed_C<T, object, double> __p_C3DAAaHg0qhOEfAxKoGz7S, _VL_JalbeVo_.JalbeVo.Compositor1D.Clip_Compositor1D_C<T> __p_FTMu3YyNdFqM7dH6KufONQ, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<_VL_Kairos_Runtime_Core_.Kairos.Utils.Domain.Sampling1DSettings_InsideOutsideDomain_R, double, double>, System.ValueTuple<_VL_Kairos_Runtime_Core_.Kairos.Utils.Domain.Domain1DTransportFunction_InsideOutsideDomain_C>> __cache_BcxTb3JuPa7MQz2iv6KXrX, object __if_A0Fx3h5EJCVLriVvghat9x)
         {
             this.Model = Model;
             this.Composition = Composition;

@@ -167,7 +167,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Common.Factory
         [VL.AppServices.CompilerServices.Element(DocumentId = @"UGMRoymtuJwOZIPywH1U3x", PersistentId = @"NuzmLZoxq53MYe6Zw6OYKk", Name=@"RegisterInstance")]
         [VL.Core.CompilerServices.ShowCategory(false)]
         [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)4)]
-        public static void RegisterInstance(_VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I Node_In, out _VL_Kairos_Runtime_Core_.Kairos.Utils.Subscription_R Subscription_Out)
+        public static void RegisterInstance(_VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I Node_In, out _VL_Kairos_Runtime_Core_.Kairos.Utils.Subscription_R Subscription_Out)
         {
                 _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.KairosFactory._Operations_.GetKairosFactory(out var kairos_factory);
                                                 
@@ -186,15 +186,15 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Common.Factory
         [VL.AppServices.CompilerServices.Element(DocumentId = @"UGMRoymtuJwOZIPywH1U3x", PersistentId = @"OVhzmuDkDUROqfFvYM6Ae2", Name=@"GetInstances")]
         [VL.Core.CompilerServices.ShowCategory(false)]
         [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)4)]
-        public static void GetInstances(out System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I> Output_Out)
+        public static void GetInstances(out System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I> Output_Out)
         {
                 _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.KairosFactory._Operations_.GetKairosFactory(out var kairos_factory);
 
                 // The current value of the instance channel is read once, so the result is a
                 // snapshot and later registrations do not show up in it.
-                kairos_factory.GetInstanceStream(out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I>> Output_Out__);
+                kairos_factory.GetInstanceStream(out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I>> Output_Out__);
 
-                _VL_Reactive_.Reactive.Channel._Operations_.Value<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I>>(Output_Out__, out var Channel_Out, out var Value_Out);
+                _VL_Reactive_.Reactive.Channel._Operations_.Value<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I>>(Output_Out__, out var Channel_Out, out var Value_Out);
                 
                 
                 
@@ -205,10 +205,10 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Common.Factory
         [VL.AppServices.CompilerServices.Element(DocumentId = @"UGMRoymtuJwOZIPywH1U3x", PersistentId = @"KooxziKUKx7LfHqtLgn5ps", Name=@"GetInstancesNodeContext")]
         [VL.Core.CompilerServices.ShowCategory(false)]
         [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)4)]
-        public static void GetInstancesNodeContext(out VL.Lib.Collections.Spread<_VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I> Instances_Out, out VL.Lib.Collections.Spread<VL.Core.NodeContext> Node_Context_Out, out VL.Lib.Collections.Spread<VL.Core.NodePath> Path_Out, out VL.Lib.Collections.Spread<VL.Core.UniqueId> ID_Out)
+        public static void GetInstancesNodeContext(out VL.Lib.Collections.Spread<_VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I> Instances_Out, out VL.Lib.Collections.Spread<VL.Core.NodeContext> Node_Context_Out, out VL.Lib.Collections.Spread<VL.Core.NodePath> Path_Out, out VL.Lib.Collections.Spread<VL.Core.UniqueId> ID_Out)
         {
                 // The four outputs are parallel spreads: index i in each describes the same node.
-                VL.Lib.Collections.Spread<_VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I> Instances_Out_ = VL.Lib.Collections.Spread<_VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I>.Empty;
+                VL.Lib.Collections.Spread<_VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I> Instances_Out_ = VL.Lib.Collections.Spread<_VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I>.Empty;
 
                 VL.Lib.Collections.Spread<VL.Core.NodeContext> NodeContext_Out__ = VL.Lib.Collections.Spread<VL.Core.NodeContext>.Empty;
 
@@ -218,7 +218,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Common.Factory
 
                 // The loop runs over the dictionary values, so the keys are dropped and the order
                 // follows the immutable dictionary's enumeration, not insertion.
-                GetInstances(out System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I> Output_Out);
+                GetInstances(out System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I> Output_Out);
                 
                 var Instances_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder(Instances_Out_, 16);
 
@@ -230,13 +230,13 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Common.Factory
 
                 try
                     {
-                        foreach (_VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I Value_Out__ in Output_Out.Values)
+                        foreach (_VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I Value_Out__ in Output_Out.Values)
                             {
 
                                                             // GetNodeContext returns the node as well as its
                                                             // context, and the returned node is what ends up in
                                                             // Instances_Out.
-                                                            _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I Node_Out = Value_Out__.GetNodeContext(out VL.Core.NodeContext Context_Out);
+                                                            _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I Node_Out = Value_Out__.GetNodeContext(out VL.Core.NodeContext Context_Out);
 
                                                             _System_Reflection_.System.Reflection.NodeContext._Operations_.Path(Context_Out, out VL.Core.NodePath NodePath_Out);
 
@@ -288,20 +288,20 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Common.Factory
         [VL.AppServices.CompilerServices.Element(DocumentId = @"UGMRoymtuJwOZIPywH1U3x", PersistentId = @"JndgQMwnIopMKCrfOwbrzC", Name=@"GetInstance")]
         [VL.Core.CompilerServices.ShowCategory(false)]
         [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)4)]
-        public static void GetInstance(System.String Key_In, out _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I Value_Out, out System.Boolean Found_Out)
+        public static void GetInstance(System.String Key_In, out _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I Value_Out, out System.Boolean Found_Out)
         {
                 _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.KairosFactory._Operations_.GetKairosFactory(out var kairos_factory);
 
-                kairos_factory.GetInstanceStream(out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I>> Output_Out__);
+                kairos_factory.GetInstanceStream(out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I>> Output_Out__);
 
-                _VL_Reactive_.Reactive.Channel._Operations_.Value<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I>>(Output_Out__, out var Channel_Out, out var Value_Out__);
+                _VL_Reactive_.Reactive.Channel._Operations_.Value<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I>>(Output_Out__, out var Channel_Out, out var Value_Out__);
                 
                 
                 
 
                 // TryGetValue on an ImmutableDictionary throws for a null key, so Key_In must not
                 // be null.
-                bool Found = Value_Out__.TryGetValue(Key_In, out _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I Value_Out__0);
+                bool Found = Value_Out__.TryGetValue(Key_In, out _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I Value_Out__0);
                                                 
                 
                 
@@ -320,11 +320,11 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Common.Factory
         [VL.AppServices.CompilerServices.Element(DocumentId = @"UGMRoymtuJwOZIPywH1U3x", PersistentId = @"S2RgGXcnfO9Mc8fzQXSpo2", Name=@"GetInstanceStream")]
         [VL.Core.CompilerServices.ShowCategory(false)]
         [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)4)]
-        public static void GetInstanceStream(out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I>> Output_Out)
+        public static void GetInstanceStream(out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I>> Output_Out)
         {
                 _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.KairosFactory._Operations_.GetKairosFactory(out var kairos_factory);
                                                 
-                kairos_factory.GetInstanceStream(out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.Factory.IKairosNode_I>> Output_Out__);
+                kairos_factory.GetInstanceStream(out VL.Lib.Reactive.IChannel<System.Collections.Immutable.ImmutableDictionary<System.String, _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode_I>> Output_Out__);
                 
                 
                 

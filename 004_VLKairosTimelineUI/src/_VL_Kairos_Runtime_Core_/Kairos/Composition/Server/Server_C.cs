@@ -181,7 +181,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server
                 // The channel starts with the shared empty dictionary as its initial value, so
                 // subscribers read an empty map rather than null before anything is pushed.
                 __result__.__p_HgYcq5mKfBgPJDZD7zX1Zu = 
-                    _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Embedding.Embedding1D_R>>.Create<_VL_Kairos_Runtime_Core_.Kairos.Composition.Server.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(
+                    _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Embedding.Embedding1D_R>>.Create<_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(
                         __node_context__.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "HgJlk3sHuJpLTHSR8fH4Fe"),
                         __v_VZAxB3h5irqLDRoOVs0DfI);
                 
@@ -253,7 +253,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server
             }
             
             {
-                this.__p_HgYcq5mKfBgPJDZD7zX1Zu = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Embedding.Embedding1D_R>>.CreateDefault<_VL_Kairos_Runtime_Core_.Kairos.Composition.Server.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
+                this.__p_HgYcq5mKfBgPJDZD7zX1Zu = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Embedding.Embedding1D_R>>.CreateDefault<_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
             }
             return this;
         }

@@ -208,7 +208,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain
             {
                 // Both curves receive the same bounds (Bound_In, Bound_Out); only the curve type
                 // differs between them, as set by Configure.
-                insideMapper.Map<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Input_In, insideBoundIn, insideBoundOut, out var insideMapped);
+                insideMapper.Map<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Input_In, insideBoundIn, insideBoundOut, out var insideMapped);
                 insideValue = insideMapped;
             }
             else
@@ -219,7 +219,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain
             double mappedValue = default(double);
             if (isOutside)
             {
-                outsideMapper.Map<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Input_In, outsideBoundIn, outsideBoundOut, out var outsideMapped);
+                outsideMapper.Map<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Input_In, outsideBoundIn, outsideBoundOut, out var outsideMapped);
                 mappedValue = outsideMapped;
             }
             else
@@ -240,7 +240,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain
             var outputMapper = this.__p_R3aWLCrlsS3Lz8oxvIqyQ6;
             // The final mapping uses In and Out as its range, so Configure must set both before
             // sampling gives meaningful output.
-            outputMapper.Map<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(transported, rangeStart, rangeEnd, out var result);
+            outputMapper.Map<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(transported, rangeStart, rangeEnd, out var result);
             Output_Out = result;
             // Returns this instance rather than a copy; Sample mutates nothing but the caller
             // relies on the returned reference.
@@ -250,7 +250,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "UGMRoymtuJwOZIPywH1U3x", PersistentId = "SXTRITjOuCyOw1EA4PyRca", Name = "Configure")]
         [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Smell((global::VL.Core.SymbolSmell)16)]
-        public _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain.Domain1DTransportFunction_InsideOutsideDomain_C Configure(global::_VL_JalbeVo_.JalbeVo.Domain.Sampling1DSettings_InsideOutsideDomain_R Settings_In, double Bound_In_In, double Bound_Out_In)
+        public _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain.Domain1DTransportFunction_InsideOutsideDomain_C Configure(global::_VL_Kairos_Runtime_Core_.Kairos.Utils.Domain.Sampling1DSettings_InsideOutsideDomain_R Settings_In, double Bound_In_In, double Bound_Out_In)
         {
 
             // The settings record supplies range, speed and the three curve types; the bounds come
@@ -262,13 +262,13 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain
             var outputMapper = this.__p_R3aWLCrlsS3Lz8oxvIqyQ6;
             // SetType may return a different mapper instance, so the result is written back to the
             // field rather than assuming an in-place change.
-            var configuredOutputMapper = outputMapper.SetType<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(outputMappingType);
+            var configuredOutputMapper = outputMapper.SetType<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(outputMappingType);
             this.__p_R3aWLCrlsS3Lz8oxvIqyQ6 = configuredOutputMapper;
             var insideMapper = this.__p_Oafq6WQWMUpM3q3iLT7aHG;
-            var configuredInsideMapper = insideMapper.SetType<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(insideMappingType);
+            var configuredInsideMapper = insideMapper.SetType<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(insideMappingType);
             this.__p_Oafq6WQWMUpM3q3iLT7aHG = configuredInsideMapper;
             var outsideMapper = this.__p_E5gqe0jVd24MCzTpEaBWeF;
-            var configuredOutsideMapper = outsideMapper.SetType<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(outsideMappingType);
+            var configuredOutsideMapper = outsideMapper.SetType<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(outsideMappingType);
             this.__p_E5gqe0jVd24MCzTpEaBWeF = configuredOutsideMapper;
             // Bounds are assigned last, after the mappers are reconfigured; Sample reads them
             // fresh on every call, so this order only matters if a mapper reads this instance
@@ -293,13 +293,13 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain
             var insideMapperClone = this.__p_Oafq6WQWMUpM3q3iLT7aHG;
             // Each mapper gets its own sub-context keyed by its persistent id, giving the three
             // mappers distinct identities under this node.
-            insideMapperClone = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.Create<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Node_Context_0.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "Oare2MTWJVzK5c6lZG0vIA"));
+            insideMapperClone = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.Create<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Node_Context_0.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "Oare2MTWJVzK5c6lZG0vIA"));
             this.__p_Oafq6WQWMUpM3q3iLT7aHG = insideMapperClone;
             var outsideMapperClone = this.__p_E5gqe0jVd24MCzTpEaBWeF;
-            outsideMapperClone = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.Create<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Node_Context_0.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "E5mak0vYh19EHcKpOaBAsM"));
+            outsideMapperClone = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.Create<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Node_Context_0.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "E5mak0vYh19EHcKpOaBAsM"));
             this.__p_E5gqe0jVd24MCzTpEaBWeF = outsideMapperClone;
             var outputMapperClone = this.__p_R3aWLCrlsS3Lz8oxvIqyQ6;
-            outputMapperClone = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.Create<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Node_Context_0.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "R3kEVCaopQ4Zb8hsvOpoX4"));
+            outputMapperClone = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.Create<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(Node_Context_0.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "R3kEVCaopQ4Zb8hsvOpoX4"));
             this.__p_R3aWLCrlsS3Lz8oxvIqyQ6 = outputMapperClone;
             // In and both bounds start at 0, so until Configure runs the threshold is 0 and inputs
             // above 0 use the outside curve.
@@ -319,9 +319,9 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain
             this.Speed = 0.0D;
             this.Bound_Out = 0.0D;
             this.Bound_In = 0.0D;
-            this.__p_Oafq6WQWMUpM3q3iLT7aHG = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.CreateDefault<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
-            this.__p_E5gqe0jVd24MCzTpEaBWeF = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.CreateDefault<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
-            this.__p_R3aWLCrlsS3Lz8oxvIqyQ6 = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.CreateDefault<global::_VL_Kairos_Runtime_Core_.Kairos.Utils.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
+            this.__p_Oafq6WQWMUpM3q3iLT7aHG = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.CreateDefault<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
+            this.__p_E5gqe0jVd24MCzTpEaBWeF = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.CreateDefault<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
+            this.__p_R3aWLCrlsS3Lz8oxvIqyQ6 = _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping.Mapper_C<double>.CreateDefault<global::_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
             return this;
         }
         

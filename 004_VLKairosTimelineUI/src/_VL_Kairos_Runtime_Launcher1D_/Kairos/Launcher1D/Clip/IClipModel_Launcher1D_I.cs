@@ -13,10 +13,10 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
     {
 
         IClipModel_Launcher1D_I SetSettings(
-            _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Common.Settings_Launcher1D_R Settings_In);
+            _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.Settings_Launcher1D_R Settings_In);
 
         IClipModel_Launcher1D_I GetSettings(
-            out _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Common.Settings_Launcher1D_R Settings_Out);
+            out _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.Settings_Launcher1D_R Settings_Out);
 
         /// <summary>
         /// The type information chooses the runtime that is built; the clip comes out ungeneric.

@@ -92,7 +92,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
             return !global::System.Collections.Generic.EqualityComparer<global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.Settings_Launcher1D_R>.Default.Equals(Settings_In, this.Settings) ? 
                 (@this = new global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R(this), 
                     @this.Settings = Settings_In, 
-                    @this) : 
+                    @this).Item3 : 
                 @this;
         }
         
@@ -128,7 +128,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
             return Value_Source_Name_In != this.Value_Source_Name ? 
                 (@this = new global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R(this), 
                     @this.Value_Source_Name = Value_Source_Name_In, 
-                    @this) : 
+                    @this).Item3 : 
                 @this;
         }
         
@@ -167,7 +167,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
             return Channel_Enabled_In != this.Channel_Enabled ? 
                 (@this = new global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R(this), 
                     @this.Channel_Enabled = Channel_Enabled_In, 
-                    @this) : 
+                    @this).Item3 : 
                 @this;
         }
         
@@ -204,7 +204,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
             return !global::System.Collections.Generic.EqualityComparer<global::System.Collections.Immutable.ImmutableHashSet<string>>.Default.Equals(Author_IDs_In, this.Author_IDs) ? 
                 (@this = new global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R(this), 
                     @this.Author_IDs = Author_IDs_In, 
-                    @this) : 
+                    @this).Item3 : 
                 @this;
         }
         
@@ -362,7 +362,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
                     @this.Channel_Enabled = Channel_Enabled, 
                     @this.Author_IDs = Author_IDs, 
                     @this.Settings = Settings, 
-                    @this) : 
+                    @this).Item7 : 
                 @this;
         }
         

@@ -25,7 +25,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
     public string __slot_LnEJ67d0Fq9QaucvJsqks6;
     
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 470013u, DocumentId = "OhniEKN89bdQDm5IiiYvhI", PersistentId = "FlUh7QyXUBRNeGlKt8Xhnf", Name = "Model")]
-    public global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Model.LiveValueClipModel_Launcher1D_R Model;
+    public global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R Model;
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 470061u, DocumentId = "OhniEKN89bdQDm5IiiYvhI", PersistentId = "GQotvK65EJ0NL6SQao1IfY", Name = "Composition")]
     public global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Composition;
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 470204u, DocumentId = "OhniEKN89bdQDm5IiiYvhI", PersistentId = "SPfpZt3XFmsNPJ47h8V0xi", Name = "Active Slot Index Channel")]
@@ -45,7 +45,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
     [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
     [global::VL.Core.CompilerServices.NameAttribute("GetModel")]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)16)]
-    public override LiveValueClip_Launcher1D_C<T> GetModel_(out global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I Model_Out)
+    public override LiveValueClip_Launcher1D_C<T> GetModel_(out global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I Model_Out)
     {
       var Model_Out2 = this.Model; /* MRG.AttributeSupport.cs line: 1242 */
       Model_Out = Model_Out2;
@@ -56,19 +56,19 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
     [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
     [global::VL.Core.CompilerServices.NameAttribute("SetModel")]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)16)]
-    public override LiveValueClip_Launcher1D_C<T> SetModel_(global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I Model_In)
+    public override LiveValueClip_Launcher1D_C<T> SetModel_(global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I Model_In)
     {
       var nc_29 = this.__GetContext__();
       var Composition_35 = this.Composition;
-      global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Model.LiveValueClipModel_Launcher1D_R CastModel;
+      global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R CastModel;
       // The incoming model is cast to the concrete live-value model type. Only that type exposes
       // the channel-enabled flag, the value source name and the ID read below.
-      global::_CoreLibBasics_.Primitive.Object._Operations_.HardCast<global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Model.LiveValueClipModel_Launcher1D_R>((object)Model_In, out CastModel); /* VL.Lang.PatchNodes.HardCastNode */
+      global::_CoreLibBasics_.Primitive.Object._Operations_.HardCast<global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R>((object)Model_In, out CastModel); /* VL.Lang.PatchNodes.HardCastNode */
       // The field is updated before any settings are applied. GetModel therefore returns the new
       // model even while the layer and clip settings are still being pushed.
       this.Model = CastModel;
-      global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Model.Settings_Launcher1D_R Settings_37;
-      ((global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I)CastModel).GetSettings(out Settings_37); /* VL.Lang.PatchNodes.ExternalComponentPropertyGetterNode */
+      global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.Settings_Launcher1D_R Settings_37;
+      ((global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I)CastModel).GetSettings(out Settings_37); /* VL.Lang.PatchNodes.ExternalComponentPropertyGetterNode */
       float Alpha_In_28;
       global::_VL_GalmeVan_.GalmeVan.Blending.IBlendingModel_I Alpha_Blending_Model_In_29;
       global::_VL_JalbeVo_.JalbeVo.CompositingModel_R Compositing_Model_In_30;
@@ -155,7 +155,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
     [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
     [global::VL.Core.CompilerServices.NameAttribute("Initialize")]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)16)]
-    public override LiveValueClip_Launcher1D_C<T> Initialize_(global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I Model_In, global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Composition_In, _VL_Lib_Reactive_.IChannel<int> Active_Slot_Index_Channel_In)
+    public override LiveValueClip_Launcher1D_C<T> Initialize_(global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I Model_In, global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Composition_In, _VL_Lib_Reactive_.IChannel<int> Active_Slot_Index_Channel_In)
     {
       var nc_3 = this.__GetContext__();
       // Composition is stored before SetModel is called, because SetModel reads this.Composition
@@ -254,7 +254,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
       this.__slot_LnEJ67d0Fq9QaucvJsqks6 = ""; /* VL.Lang.PatchNodes.ExternalComponentDefaultValuePropertyNode */
       // A fresh instance holds a default live-value model until Initialize or SetModel replaces
       // it.
-      this.Model = global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Model.LiveValueClipModel_Launcher1D_R.CreateDefault(); /* VL.Lang.PatchNodes.ExternalComponentStateCreateNode */
+      this.Model = global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R.CreateDefault(); /* VL.Lang.PatchNodes.ExternalComponentStateCreateNode */
       // Composition stays null until Initialize supplies it. SetModel before that passes null to
       // the source provider.
       this.Composition = null; /* VL.Lang.PatchNodes.ExternalComponentStateCreateNode */
@@ -269,7 +269,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
     {
       __slot_Gch3fquaUH1L4K2LpAyfzT = false; /* VL.Lang.PatchNodes.ExternalComponentDefaultValuePropertyNode */
       __slot_LnEJ67d0Fq9QaucvJsqks6 = ""; /* VL.Lang.PatchNodes.ExternalComponentDefaultValuePropertyNode */
-      this.Model = global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Model.LiveValueClipModel_Launcher1D_R.CreateDefault(); /* VL.Lang.PatchNodes.ExternalComponentStateCreateNode */
+      this.Model = global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R.CreateDefault(); /* VL.Lang.PatchNodes.ExternalComponentStateCreateNode */
       this.Composition = null; /* VL.Lang.PatchNodes.ExternalComponentStateCreateNode */
       this.Active_Slot_Index_Channel = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<int>(); /* VL.Lang.PatchNodes.ExternalComponentStateCreateNode */
       this.Assigned_Slot = 0; /* VL.Lang.PatchNodes.ExternalComponentStateCreateNode */
@@ -334,10 +334,10 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
     protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
     {
       // Keys missing from values keep the current field value. Only the named fields change.
-      return this.__WITH__(global::VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_Gch3fquaUH1L4K2LpAyfzT", ref this.__slot_Gch3fquaUH1L4K2LpAyfzT), global::VL.AppServices.CompilationHelper.GetValueOrExisting<string>(values, "__slot_LnEJ67d0Fq9QaucvJsqks6", ref this.__slot_LnEJ67d0Fq9QaucvJsqks6), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Model.LiveValueClipModel_Launcher1D_R>(values, "Model", ref this.Model), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I>(values, "Composition", ref this.Composition), global::VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Lib_Reactive_.IChannel<int>>(values, "Active_Slot_Index_Channel", ref this.Active_Slot_Index_Channel), global::VL.AppServices.CompilationHelper.GetValueOrExisting<int>(values, "Assigned_Slot", ref this.Assigned_Slot), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Kairos_Runtime_Core_.Kairos.Layer.SourceProvider_GAnTTQ6uH4tLFIMJ7niEs0<T>>(values, "__p_DDgRoTEZfG7EoTcsbDJwKx", ref this.__p_DDiAlEDRuM7LuFydjYKeWy), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_JalbeVo_.JalbeVo.Utils.Layer_Composed_C<T,object,double>>(values, "__p_V7mKMjyqcvSPYtDBRacUdC", ref this.__p_V7xILktxxtRLNiNRPslFkQ), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_JalbeVo_.JalbeVo.Launcher.Clip_Launcher_C<T,double>>(values, "__p_Hh2RMg6v70YW2koT9hKumM", ref this.__p_Hh8HAx6t55AL9dnR5lQieL), global::VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_OsycfStjwBKObEiPRzsZXS", ref this.__if_OsycfStjwBKObEiPRzsZXS));
+      return this.__WITH__(global::VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_Gch3fquaUH1L4K2LpAyfzT", ref this.__slot_Gch3fquaUH1L4K2LpAyfzT), global::VL.AppServices.CompilationHelper.GetValueOrExisting<string>(values, "__slot_LnEJ67d0Fq9QaucvJsqks6", ref this.__slot_LnEJ67d0Fq9QaucvJsqks6), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R>(values, "Model", ref this.Model), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I>(values, "Composition", ref this.Composition), global::VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Lib_Reactive_.IChannel<int>>(values, "Active_Slot_Index_Channel", ref this.Active_Slot_Index_Channel), global::VL.AppServices.CompilationHelper.GetValueOrExisting<int>(values, "Assigned_Slot", ref this.Assigned_Slot), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_Kairos_Runtime_Core_.Kairos.Layer.SourceProvider_GAnTTQ6uH4tLFIMJ7niEs0<T>>(values, "__p_DDgRoTEZfG7EoTcsbDJwKx", ref this.__p_DDiAlEDRuM7LuFydjYKeWy), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_JalbeVo_.JalbeVo.Utils.Layer_Composed_C<T,object,double>>(values, "__p_V7mKMjyqcvSPYtDBRacUdC", ref this.__p_V7xILktxxtRLNiNRPslFkQ), global::VL.AppServices.CompilationHelper.GetValueOrExisting<global::_VL_JalbeVo_.JalbeVo.Launcher.Clip_Launcher_C<T,double>>(values, "__p_Hh2RMg6v70YW2koT9hKumM", ref this.__p_Hh8HAx6t55AL9dnR5lQieL), global::VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_OsycfStjwBKObEiPRzsZXS", ref this.__if_OsycfStjwBKObEiPRzsZXS));
     }
     
-    internal global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClip_Launcher1D_C<T> __WITH__(bool __slot_Gch3fquaUH1L4K2LpAyfzT, string __slot_LnEJ67d0Fq9QaucvJsqks6, global::_VL_Kairos_Runtime_Core_.Kairos.Launcher1D.Model.LiveValueClipModel_Launcher1D_R Model, global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Composition, _VL_Lib_Reactive_.IChannel<int> Active_Slot_Index_Channel, int Assigned_Slot, global::_VL_Kairos_Runtime_Core_.Kairos.Layer.SourceProvider_GAnTTQ6uH4tLFIMJ7niEs0<T> __p_DDiAlEDRuM7LuFydjYKeWy, global::_VL_JalbeVo_.JalbeVo.Utils.Layer_Composed_C<T,object,double> __p_V7xILktxxtRLNiNRPslFkQ, global::_VL_JalbeVo_.JalbeVo.Launcher.Clip_Launcher_C<T,double> __p_Hh8HAx6t55AL9dnR5lQieL, object __if_OsycfStjwBKObEiPRzsZXS)
+    internal global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClip_Launcher1D_C<T> __WITH__(bool __slot_Gch3fquaUH1L4K2LpAyfzT, string __slot_LnEJ67d0Fq9QaucvJsqks6, global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.LiveValueClipModel_Launcher1D_R Model, global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I Composition, _VL_Lib_Reactive_.IChannel<int> Active_Slot_Index_Channel, int Assigned_Slot, global::_VL_Kairos_Runtime_Core_.Kairos.Layer.SourceProvider_GAnTTQ6uH4tLFIMJ7niEs0<T> __p_DDiAlEDRuM7LuFydjYKeWy, global::_VL_JalbeVo_.JalbeVo.Utils.Layer_Composed_C<T,object,double> __p_V7xILktxxtRLNiNRPslFkQ, global::_VL_JalbeVo_.JalbeVo.Launcher.Clip_Launcher_C<T,double> __p_Hh8HAx6t55AL9dnR5lQieL, object __if_OsycfStjwBKObEiPRzsZXS)
     {
       // This changes the current instance in place and returns it. No new object is built.
       var __NEW__ = this;

@@ -276,7 +276,7 @@ internal sealed class LayerKeyframe_Timeline_C<T,AdC> : LayerKeyframe_Timeline_C
             __p_ORiFwY5OCPAOrMySyTBkkx = Layer_Composed_C<T, object, double>.CreateDefault<AdM>();
             // Unlike __Create__, the default interpolator is not linked to the composed layer
             // here.
-            __p_FTMu3YyNdFqM7dH6KufONQ = Keyframe_Interpolator1D._Operations_.CreateDefault<T>();
+            __p_FTMu3YyNdFqM7dH6KufONQ = global::_VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D._Operations_.CreateDefault<T>();
             __cache_BcxTb3JuPa7MQz2iv6KXrX = null!;
         }
         return this;

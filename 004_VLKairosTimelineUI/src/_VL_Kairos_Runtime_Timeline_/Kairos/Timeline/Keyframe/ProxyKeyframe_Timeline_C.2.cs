@@ -225,16 +225,16 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe
             var Author_2 = default(string);
             // The controller is looked up by the model's author ID. It must be a
             // CompositionKeyframe, or the cast below fails.
-            IAuthorable._Operations_.GetAuthorID(Model_In, out Author_2);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Common.IAuthorable._Operations_.GetAuthorID(Model_In, out Author_2);
             var Controller_Out_3 = default(IController_I);
             var Modified_Out_4 = default(bool);
-            IComposition._Operations_.GetController<IComposition_I>(Composition_In, Author_2, out Controller_Out_3, out Modified_Out_4);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition._Operations_.GetController<IComposition_I>(Composition_In, Author_2, out Controller_Out_3, out Modified_Out_4);
             var Controller_Out_Out_14 = default(CompositionKeyframe_Timeline_C);
             _CoreLibBasics_.Primitive.Object._Operations_.HardCast<CompositionKeyframe_Timeline_C>(Controller_Out_3, out Controller_Out_Out_14);
             var Proxy_Handler_Out_15 = default(ProxyHandler_C<ProxyKeyframeModel_Timeline_R>);
             (Controller_Out_Out_14).GetProxyHandler(out Proxy_Handler_Out_15);
             var Model_Out_16 = default(ICompositionModel_I);
-            IComposition._Operations_.GetModel<IComposition_I>(Composition_In, out Model_Out_16);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition._Operations_.GetModel<IComposition_I>(Composition_In, out Model_Out_16);
             var __p_0_550_Out = default(string);
             // The path is the position of this model inside the composition model. It is passed to
             // Register along with the ID and the upstream track key.
@@ -444,7 +444,7 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe
             Composition = null;
             Subscription = _VL_Kairos_Runtime_Core_.Kairos.Utils.Subscription._Operations_.CreateDefault();
             __p_HcAI51kfJJNPmpIf90AdG8 = Layer_Composed_C<T, object, double>.CreateDefault<AdM>();
-            __p_PgbuuAAZbhiLl2vY43uVLS = Keyframe_Interpolator1D._Operations_.CreateDefault<T>();
+            __p_PgbuuAAZbhiLl2vY43uVLS = global::_VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D._Operations_.CreateDefault<T>();
             __cache_GppsomXUfXkL9UOUFvg7Lv = null;
             return this;
         }

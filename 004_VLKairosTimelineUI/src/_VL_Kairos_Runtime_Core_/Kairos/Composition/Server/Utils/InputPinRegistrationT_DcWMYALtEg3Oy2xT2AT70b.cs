@@ -62,7 +62,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server.Utils
         [ShowCategory(true)]
         public InputPinRegistrationT_DcWMYALtEg3Oy2xT2AT70b Register<T>(string Pin_Name_In, string Client_ID_In, T T_In, Spread<Attribute> Attributes_In)
         {
-            _Operations_.GetTypeFullNameFromT<T>(T_In, out string typeFullName);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Utils._Operations_.GetTypeFullNameFromT<T>(T_In, out string typeFullName);
             InputPinRegistration_C registration = __p_EXgVS1LM2oROH0XDLkl2gE;
             registration = registration.Register(Pin_Name_In, Client_ID_In, typeFullName, Attributes_In);
             InputPinRegistrationT_DcWMYALtEg3Oy2xT2AT70b result = this;

@@ -19,12 +19,12 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_T
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)20)]
         public static void GetPositionDuration(
-            global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline.IKeyframeModel_Timeline_I Input_In, 
+            global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline_I Input_In, 
             out double Position_Out, 
             out double Duration_Out, 
             out double End_Position_Out)
         {
-            global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.Settings_Timeline.Settings_Timeline_R settings;
+            global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.Settings_Timeline_R settings;
             
             // Timing is stored on the settings record, not on the model, so every read goes
             // through GetSettings.

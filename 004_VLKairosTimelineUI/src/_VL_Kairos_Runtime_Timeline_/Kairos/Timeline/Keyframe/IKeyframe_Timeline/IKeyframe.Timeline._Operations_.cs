@@ -19,9 +19,9 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframe_Timeli
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "UaF07rFVakaO1PRgf471XZ", PersistentId = "EhdVRHDpi5oMZlR3CQAXwW", Name = "GetID")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)20)]
-        public static void GetID<T>(global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframe_Timeline.IKeyframe_Timeline_I<T> Input_In, out string ID_Out)
+        public static void GetID<T>(global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframe_Timeline_I<T> Input_In, out string ID_Out)
         {
-            global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline.IKeyframeModel_Timeline_I model;
+            global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline_I model;
             
             // The id lives on the model, not on the keyframe wrapper, so the model is fetched
             // first and asked for it.
