@@ -5,6 +5,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices.CompilerServices;
 using VL.Lib.Collections;
+using _VL_JalbeVo_.JalbeVo.Compositor2D;
 
 namespace VL.JalbeVo.Compositor2D
 {

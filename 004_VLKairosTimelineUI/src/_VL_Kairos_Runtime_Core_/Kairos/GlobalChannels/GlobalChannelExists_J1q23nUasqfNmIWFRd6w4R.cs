@@ -5,9 +5,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.GlobalChannels
     using VL.AppServices.CompilerServices.Intrinsics;
     using VL.Core;
     using VL.Core.BackendServices;
-    using _VL_PublicCompiler_.Basics.Unspecified;
     using VL.AppServices.CompilerServices;
-    using _VL_CoreLibBasics_.Basics.Unspecified;
     using CompilationHelper = VL.AppServices.CompilationHelper;
     /// <summary>
     /// Reports whether a global channel exists for Key_In and type T. The result is cached per

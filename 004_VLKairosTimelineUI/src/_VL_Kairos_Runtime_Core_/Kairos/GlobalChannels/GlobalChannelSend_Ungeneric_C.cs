@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 namespace _VL_Kairos_Runtime_Core_.Kairos.GlobalChannels
 {
-    using _VL_CoreLibBasics_.Primitive.String;
     using VL.AppServices.CompilerServices.Intrinsics;
     using VL.Core;
     using VL.Core.BackendServices;

@@ -1,4 +1,3 @@
-using _Framework;
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;

@@ -16,11 +16,9 @@ using VL.Lib.Mathematics;
 using _CoreLibBasics_.Streams;
 using _VL_Collections_.Collections;
 using _VL_Collections_.Reactive;
-using _majfex_VL_Lib_Basics_Spectral;
 using _VL_Collections_.Collections.Immutable;
 using _VL_Collections_.Collections.Mutable;
 using _VL_Collections_.Collections.Reactive;
-using _majfex_VL_Lib_Mathematics_Geometry_2D;
 using _CoreLibBasics_.Primitive;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Sync
