@@ -6,21 +6,14 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive.Linq;
 using System.Reactive;
-using VL.Lang.PatchFunctions;
 using VL.Lang;
 using VL.Core;
-using VL.Core.Diagnostics;
-using VL.Core.Operations;
 using VL.Core.CompilerServices;
 using VL.Core.Utils;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.IO;
 
 
-using VL.Skia;
 
 
 

@@ -7,10 +7,8 @@ namespace _VL_Kairos_Runtime_Core_
     using System.Reactive;
     using VL.Core;
     using VL.Lib.Reactive;
-    using VL.Reactive;
     using VL.Model;
     using VL.Lib.Collections;
-    using VL.Lib.Basics.Resources;
     using System.Reactive.Subjects;
     using System.Reactive.Linq;
     using System.Collections.Immutable;

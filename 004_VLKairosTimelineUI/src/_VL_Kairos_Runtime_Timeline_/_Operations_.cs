@@ -3,12 +3,8 @@ using VL.Lib.Collections;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Model;
-using VL.CoreLib;
 using _CoreLibBasics_.Primitive.Object;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Interaction;
-using VL.Lib.Basics.Resources;
 
 namespace _VL_Kairos_Runtime_Timeline_
 {

@@ -4,12 +4,10 @@ namespace _VL_JalbeVo_.JalbeVo
     using System.Collections.Generic;
     using System.Collections.Immutable;
     using VL.Core;
-    using VL.Core.Diagnostics;
     using VL.Core.EditorAttributes;
     using VL.Lib.Collections;
     using VL.Lib.Reactive;
     using VL.Lang;
-    using VL.Lang.Symbols;
     using VL.Core.CompilerServices;
     using VL.AppServices;
     using _CoreLibBasics_.Primitive;

@@ -9,7 +9,6 @@ using System.Runtime.CompilerServices;
 #pragma warning disable CS0649
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 using VL.Core.Import;
 using Op = _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz;
 using _VL_JalbeVo_.JalbeVo;

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using VL.Core;
-using VL.Core.Diagnostics;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 
 namespace _VL_JalbeVo_.__auto
 {

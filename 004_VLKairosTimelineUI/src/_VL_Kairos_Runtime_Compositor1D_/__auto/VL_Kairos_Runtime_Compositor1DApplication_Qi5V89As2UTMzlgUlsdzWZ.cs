@@ -1,17 +1,13 @@
 using System;
 using System.ComponentModel;
 using VL.Lib.Collections;
-using VL.Model.SDF;
 using VL.Core;
 using VL.Core.Reactive;
 using VL.Core.CompilerServices;
 using VL.Lang.PublicAPI;
-using VL.Lang.Symbols;
 using VL.Lang;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Control;
-using VL.Lib.IO.Notifications;
 
 #pragma warning disable 0162, 0219, 1998, 0414
 

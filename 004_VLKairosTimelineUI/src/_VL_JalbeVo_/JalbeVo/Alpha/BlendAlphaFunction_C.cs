@@ -1,15 +1,8 @@
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Reflection;
 using VL.Lib.Collections;
-using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
 using VL.Lib.Reactive;
-using VL.Lib.Serialization;
-using VL.Lib.Skia;
-using VL.Lib.Text;
-using VL.Skia;
 using System;
 using System.Collections.Frozen;
 using System.Collections.Generic;
@@ -20,10 +13,6 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
-using System.Runtime.Serialization.DataContracts;
-using VL.Skia.Egl;
-using SkiaSharp;
-using VL.ImGui;
 using System.Numerics;
 
 namespace _VL_JalbeVo_.JalbeVo.Alpha

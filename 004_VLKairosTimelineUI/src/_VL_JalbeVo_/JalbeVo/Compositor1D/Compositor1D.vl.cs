@@ -6,8 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using VL.Core;
 using VL.Lang;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Control;
 using VL.Model;

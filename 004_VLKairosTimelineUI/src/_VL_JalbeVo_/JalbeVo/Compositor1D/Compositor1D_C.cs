@@ -10,9 +10,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor1D
     using VL.Lib.Collections;
     using VL.Lib.Reactive;
     using VL.Lang;
-    using VL.Lang.Symbols;
     using VL.Core.CompilerServices;
-    using VL.Core.Diagnostics;
     using VL.AppServices;
     using _CoreLibBasics_.Primitive;
 

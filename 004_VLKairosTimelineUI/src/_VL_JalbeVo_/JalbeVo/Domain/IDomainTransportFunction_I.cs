@@ -2,16 +2,7 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using Stride.Core.Mathematics;
-using VL.Lib.Animations;
-using VL.Lib.Basics.Color;
-using VL.Lib.Basics.Fonts;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
-using VL.Lib.Commands;
-using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
 
 
 namespace _VL_JalbeVo_.JalbeVo.Domain

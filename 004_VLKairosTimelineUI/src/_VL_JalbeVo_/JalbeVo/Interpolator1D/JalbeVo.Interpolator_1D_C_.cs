@@ -1,7 +1,5 @@
 using System;
 using VL.Core;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
 using VL.Core.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Disposables;

@@ -2,18 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Stride.Core.Mathematics;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
-using VL.Lib.Basics.Video;
-using VL.Skia;
 using _VL_JalbeVo_.JalbeVo.Background;
 using _VL_JalbeVo_.JalbeVo.Alpha;
 using _VL_JalbeVo_.JalbeVo.Utils;
-using _CoreLibBasics_.Memory;
 using VL.Core.Utils;
 
 namespace _VL_JalbeVo_.JalbeVo.Utils

@@ -8,7 +8,6 @@ using System.IO;
 
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Collections;
 using VL.AppServices;
 
 using _VL_JalbeVo_.JalbeVo.Alpha;
@@ -18,7 +17,6 @@ using _VL_GalmeVan_.GalmeVan.Interpolation;
 using _VL_GalmeVan_.GalmeVan.Compositing;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Control;
-using _CoreLibBasics_.Span;
 using _CoreLibBasics_;
 
 

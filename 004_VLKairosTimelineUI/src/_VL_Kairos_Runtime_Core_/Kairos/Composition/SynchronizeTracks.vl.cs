@@ -12,7 +12,6 @@ using VL.AppServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Import;
-using VL.Lib.Basics.Resources;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Composition
 {

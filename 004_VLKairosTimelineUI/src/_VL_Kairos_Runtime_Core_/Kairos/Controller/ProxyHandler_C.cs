@@ -3,10 +3,8 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Controller
     #region usings
     using System;
     using System.IO;
-    using VL.Lib.Basics.Resources;
 
     using VL.Core;
-    using VL.Core.Diagnostics;
     using System.Collections.Immutable;
     using VL.Lib.Collections;
     using _VL_Collections_.Collections;
@@ -16,7 +14,6 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Controller
     using _CoreLibBasics_.Primitive;
     using _CoreLibBasics_.Primitive.Tuple__3_Items;
     using _VL_Kairos_Runtime_Core_.Kairos.Track;
-    using VL.Lib.Basics.Imaging;
     using _VL_Reactive_.Reactive.Channel;
     using _System_Reflection_.System.Reflection;
     using _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1;

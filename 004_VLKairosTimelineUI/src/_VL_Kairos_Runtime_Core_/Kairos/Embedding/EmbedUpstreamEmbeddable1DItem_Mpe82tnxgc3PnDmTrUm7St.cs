@@ -6,7 +6,6 @@ using System.Reactive.Linq;
 using System.Reactive.Disposables;
 using VL.Lang;
 using VL.Core;
-using VL.Core.Diagnostics;
 using VL.Core.CompilerServices;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Embedding

@@ -4,7 +4,6 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.GlobalChannels
 {
     using VL.AppServices.CompilerServices.Intrinsics;
     using VL.Core;
-    using VL.Core.BackendServices;
     using VL.AppServices.CompilerServices;
     using CompilationHelper = VL.AppServices.CompilationHelper;
     /// <summary>

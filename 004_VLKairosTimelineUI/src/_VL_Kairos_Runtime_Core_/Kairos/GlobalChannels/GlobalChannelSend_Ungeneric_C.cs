@@ -5,11 +5,9 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.GlobalChannels
 {
     using VL.AppServices.CompilerServices.Intrinsics;
     using VL.Core;
-    using VL.Core.BackendServices;
     using _VL_Reactive_.Reactive.Channel_Ungeneric;
     using _VL_Reactive_.Reactive.ChannelHub;
     using _VL_Reactive_.Reactive;
-    using VL.Lib.Reactive.Cultures;
     using _VL_Reactive_.Reactive.ForEach;
     using VL.Lib.Reactive;
     using VL.AppServices.CompilerServices;

@@ -5,7 +5,6 @@ using System.Collections.Immutable;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices.CompilerServices;
-using VL.Lib.Basics.Resources;
 using _VL_Kairos_Runtime_Core_.Kairos.Common;
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
 

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using VL.Lang;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
 using VL.Core;
 using VL.Core.CompilerServices;
 using System.Runtime.CompilerServices;

@@ -4,7 +4,6 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
 {
 	using System;
 	using VL.Core;
-	using VL.Core.Diagnostics;
 	using System.Reactive.Linq;
 	using System.Collections.Generic;
 	

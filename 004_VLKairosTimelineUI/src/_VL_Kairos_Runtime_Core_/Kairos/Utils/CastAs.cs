@@ -1,9 +1,7 @@
 using System;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
-using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
-using VL.Lib.Basics.Resources;
 
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Utils

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using VL.Core;
-using VL.Core.Diagnostics;
 using VL.Core.Import;
-using VL.Lib.Basics.Resources;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Utils
 {

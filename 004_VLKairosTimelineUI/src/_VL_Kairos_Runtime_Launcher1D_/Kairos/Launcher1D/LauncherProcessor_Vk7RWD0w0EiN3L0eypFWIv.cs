@@ -3,26 +3,18 @@
 using System;
 using System.IO;
 using System.Collections.Immutable;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using VL.Model;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Lang;
 using VL.Lang.PublicAPI;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.Control;
 using VL.Lib.Reactive;
-using VL.Skia;
-using VL.Skia.Egl;
-using ImGuiNET;
 using Reactive = System.Reactive;
 using Stride.Core.Mathematics;
 

@@ -13,9 +13,6 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
     using System.Runtime.CompilerServices;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Diagnostics;
-    using VL.Lib.Animations;
-    using VL.Lib.Basics.Resources;
     using VL.Lib.Collections;
     using VL.Model;
     

@@ -7,9 +7,7 @@ using VL.AppServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.IO.Notifications;
 
 namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
 {

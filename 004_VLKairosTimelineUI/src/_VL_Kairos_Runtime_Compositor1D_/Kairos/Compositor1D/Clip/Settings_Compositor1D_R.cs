@@ -2,7 +2,6 @@ using VL.Core;
 using System;
 
 using System.Reactive.Linq;
-using VL.Core.Commands;
 
 namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
 {

@@ -21,13 +21,9 @@ using System.Runtime.CompilerServices;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Core.Reactive;
 using VL.Core.Utils;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 
 

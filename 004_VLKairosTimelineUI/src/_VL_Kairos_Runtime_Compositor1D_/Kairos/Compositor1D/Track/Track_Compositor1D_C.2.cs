@@ -10,10 +10,8 @@ using stride1 = global::Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Resources;
 using VL.Lang.PublicAPI;
 using VL.Lib.Collections;
-using VL.Lib.Collections.Generic;
 using VL.Lang;
 namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Track
 {

@@ -6,8 +6,6 @@ using System.Collections.Immutable;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Numerics;
-using _CoreLibBasics_.Primitive.Double;
-using _CoreLibBasics_.Primitive.Float;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Core_.Kairos.Controller;
 

@@ -3,15 +3,10 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Video;
-using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server
 {

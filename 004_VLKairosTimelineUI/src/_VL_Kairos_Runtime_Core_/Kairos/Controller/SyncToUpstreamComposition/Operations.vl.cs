@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using VL.Core;
-using VL.Core.Diagnostics;
 using VL.Core.Import;
-using VL.Lib.Basics.Resources;
 
 using Collections = System.Collections.Immutable;
 

@@ -1,5 +1,4 @@
 using VL.Lib.Collections;
-using ImGuiNET;
 using VL.Core.CompilerServices;
 
 using VL.Lang.PublicAPI;

@@ -10,7 +10,6 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling.CompositionSampler
     using VL.Core;
     using VL.Core.Import;
     using VL.Core.CompilerServices;
-    using VL.Lib.Basics.Resources;
     using VL.Lang.PublicAPI;
     using VLObject = VL.Core.IVLObject;
     using Utils = _VL_Kairos_Runtime_Core_.Kairos.Utils;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reactive.Linq;
 
 using VL.Core;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Core.Import;
 using VL.Lib.Reactive;

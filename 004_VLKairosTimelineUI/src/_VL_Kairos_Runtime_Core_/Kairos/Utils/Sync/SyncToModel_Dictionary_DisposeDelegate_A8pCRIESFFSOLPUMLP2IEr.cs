@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Core;
 
@@ -13,7 +12,6 @@ using _VL_Collections_.Collections.Common.KeyValuePair;
 using _VL_Collections_.Collections;
 using _VL_Collections_.Collections.Dictionary;
 using _VL_Collections_.Collections.Spread;
-using _CoreLibBasics_.Optional;
 using _VL_Collections_;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Sync

@@ -6,19 +6,14 @@ using VL.Core;
 using VL.Lang;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Model;
 using VL.Lib.Collections;
 using VL.Core.CompilerServices;
 using VL.Core.Reactive;
 using VL.Core.Utils;
 using VL.Lib.Mathematics;
-using _CoreLibBasics_.Streams;
 using _VL_Collections_.Collections;
-using _VL_Collections_.Reactive;
-using _VL_Collections_.Collections.Immutable;
 using _VL_Collections_.Collections.Mutable;
-using _VL_Collections_.Collections.Reactive;
 using _CoreLibBasics_.Primitive;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Utils.Sync

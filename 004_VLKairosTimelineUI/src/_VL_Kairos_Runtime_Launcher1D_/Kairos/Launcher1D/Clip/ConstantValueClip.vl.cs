@@ -1,4 +1,3 @@
-using VL.Lib.Basics.Resources;
 using VL.Core;
 #nullable enable
 

@@ -4,7 +4,6 @@ using VL.Lib.Reactive;
 using _VL_JalbeVo_.JalbeVo.Launcher;
 using VL.AppServices.CompilerServices;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 
 namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
 {

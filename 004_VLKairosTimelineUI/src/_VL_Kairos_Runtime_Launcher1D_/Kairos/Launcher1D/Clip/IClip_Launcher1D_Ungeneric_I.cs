@@ -3,7 +3,6 @@ using _VL_Kairos_Runtime_Core_.Kairos.Composition;
 using VL.Lib.Reactive;
 using VL.AppServices.CompilerServices;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 
 namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
 {

@@ -1,6 +1,5 @@
 using System;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;

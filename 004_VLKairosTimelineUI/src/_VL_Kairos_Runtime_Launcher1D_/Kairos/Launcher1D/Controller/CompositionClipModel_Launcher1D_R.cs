@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Import;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 

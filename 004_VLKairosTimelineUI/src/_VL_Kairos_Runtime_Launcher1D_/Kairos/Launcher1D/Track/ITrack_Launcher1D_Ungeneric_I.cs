@@ -1,7 +1,6 @@
 using VL.Core;
 using VL.AppServices.CompilerServices;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 
 namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track
 {

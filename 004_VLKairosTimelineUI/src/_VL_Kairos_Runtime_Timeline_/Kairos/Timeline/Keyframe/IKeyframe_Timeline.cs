@@ -3,7 +3,6 @@ using _VL_Kairos_Runtime_Core_.Kairos.Composition;
 using _VL_JalbeVo_.JalbeVo.Interpolator1D;
 using VL.AppServices.CompilerServices;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 
 namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe
 {

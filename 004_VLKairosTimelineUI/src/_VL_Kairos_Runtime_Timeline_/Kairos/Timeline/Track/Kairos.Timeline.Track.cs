@@ -1,12 +1,9 @@
-using VL.Lib.Basics.Resources;
 using System;
 using System.Reactive.Linq;
 using VL.Core;
 using Stride.Core.Mathematics;
 using VL.AppServices;
-using VL.Lib.IO;
 using VL.Kairos.Runtime;
-using VL.Lib.Basics.Collections;
 using _CoreLibBasics_.Primitive;
 
 #pragma warning disable IDE1006 // Naming Styles

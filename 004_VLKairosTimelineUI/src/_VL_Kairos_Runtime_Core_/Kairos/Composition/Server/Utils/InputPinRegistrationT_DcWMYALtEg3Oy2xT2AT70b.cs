@@ -5,7 +5,6 @@ using _VL_Kairos_Runtime_Core_.Kairos.Utils;
 using VL.AppServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server.Utils

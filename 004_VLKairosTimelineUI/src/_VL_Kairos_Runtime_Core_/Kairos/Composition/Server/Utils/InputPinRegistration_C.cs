@@ -7,7 +7,6 @@ using VL.AppServices;
 using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server.Utils

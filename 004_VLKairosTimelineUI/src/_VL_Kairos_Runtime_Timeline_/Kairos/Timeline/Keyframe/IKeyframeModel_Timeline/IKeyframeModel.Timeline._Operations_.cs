@@ -1,12 +1,7 @@
 using VL.Lang;
 using VL.Core;
-using VL.Core.Diagnostics;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
-using VL.Lib.IO.Notifications;
-using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Video;
 
 namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline
 {
