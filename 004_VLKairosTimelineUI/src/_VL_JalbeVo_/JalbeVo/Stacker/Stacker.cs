@@ -8,7 +8,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
     [VL.Core.CompilerServices.PrivateImplAttribute]
     [VL.Core.CompilerServices.NameAttribute("Stacker")]
     internal sealed class Stacker_C<T, TDomain, AdC> : _VL_JalbeVo_.JalbeVo.Stacker.Stacker_C<T, TDomain>
-    where AdC : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>
+    where AdC : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>
     {
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "M7FNfR9JFfEMOUDWdCO9gN", Name = "Sample")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -23,7 +23,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
             {
                 // The cache's initial outputs are a default spread, so Sample_ always has a
                 // non-null layer list to pass on, even before any layers were set.
-                cacheAdmin = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Graphics.ILayer_I<T, TDomain>>>, System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Graphics.ILayer_I<T, TDomain>>>>(System.ValueTuple.Create(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>()));
+                cacheAdmin = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>>, System.ValueTuple<VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>>>(System.ValueTuple.Create(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>()));
             }
             var cachedOutputs = cacheAdmin.Outputs;
             // Sampling reads only the filtered layers cached by SetLayers, never the raw input, so
@@ -36,7 +36,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "EbYdgWdrNL3M58yvQqVJ1T", Name = "SetLayers")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public override _VL_JalbeVo_.JalbeVo.Stacker.Stacker_C<T, TDomain> SetLayers(global::VL.Lib.Collections.Spread<global::VL.Lib.Graphics.ILayer_I<T, TDomain>> Layers_In)
+        public override _VL_JalbeVo_.JalbeVo.Stacker.Stacker_C<T, TDomain> SetLayers(global::VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>> Layers_In)
         {
             var nodeContext = this.__GetContext__();
             var isImmutable = nodeContext.IsImmutable;
@@ -46,7 +46,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
             var cacheAdmin = __cache_KeQC1xKll2AMa7OHxEW3T2;
             if (cacheAdmin is null)
             {
-                cacheAdmin = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Graphics.ILayer_I<T, TDomain>>>, System.ValueTuple<VL.Lib.Collections.Spread<VL.Lib.Graphics.ILayer_I<T, TDomain>>>>(System.ValueTuple.Create(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>()));
+                cacheAdmin = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>>, System.ValueTuple<VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>>>(System.ValueTuple.Create(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>()));
             }
             var cacheInputs = System.ValueTuple.Create(Layers_In);
             var cachedOutputs = cacheAdmin.Outputs;
@@ -58,11 +58,11 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
                 // Captures the app host current at call time, so the predicate can make it current
                 // if the filter runs the predicate where no host is current.
                 var __fallback___9 = VL.Core.AppHost.Current;
-                global::VL.Lib.Collections.Spread<global::VL.Lib.Graphics.ILayer_I<T, TDomain>> output_2_1;
+                global::VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>> output_2_1;
                 // Keeps only assigned layers while preserving their order. For an input of [a,
                 // unassigned, b] the cached result is [a, b]. An empty input gives an empty
                 // result.
-                _VL_Collections_.Collections.Spread._Operations_.Where<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>(Layers_In, (Input_1_In_11, Input_2_In_12) =>
+                _VL_Collections_.Collections.Spread._Operations_.Where<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>(Layers_In, (Input_1_In_11, Input_2_In_12) =>
                 {
                     // Makes the captured host current only if none is current, and restores the
                     // previous state when the scope ends.
@@ -98,7 +98,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // The sampler gets its own sub-context keyed by this element's ids, which keeps its
             // identity stable across runs.
-            __p_KMfyHVeR5L8QJNGNZR1ws8 = global::_VL_JalbeVo_.JalbeVo.Utils.SampleLayerStack_M5u7vhH7RqiMjbIxvlurfj<T, global::VL.Lib.Graphics.ILayer_I<T, TDomain>, TDomain>.Create(context.CreateSubContext("Q5gxGPO5irXPMzGPkC28oK", "KMgfUOmA1B7QTDLHUF5zf4"));
+            __p_KMfyHVeR5L8QJNGNZR1ws8 = global::_VL_JalbeVo_.JalbeVo.Utils.SampleLayerStack_M5u7vhH7RqiMjbIxvlurfj<T, global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>, TDomain>.Create(context.CreateSubContext("Q5gxGPO5irXPMzGPkC28oK", "KMgfUOmA1B7QTDLHUF5zf4"));
             // Clearing the cache makes the next SetLayers rebuild it, and until then Sample_ sees
             // an empty stack.
             __cache_KeQC1xKll2AMa7OHxEW3T2 = null;
@@ -108,14 +108,14 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
         public override Stacker_C<T, TDomain> __CreateDefault__<AdM>()
         {
             __cache_KeQC1xKll2AMa7OHxEW3T2 = null;
-            __p_KMfyHVeR5L8QJNGNZR1ws8 = global::_VL_JalbeVo_.JalbeVo.Utils.SampleLayerStack_M5u7vhH7RqiMjbIxvlurfj<T, global::VL.Lib.Graphics.ILayer_I<T, TDomain>, TDomain>.CreateDefault();
+            __p_KMfyHVeR5L8QJNGNZR1ws8 = global::_VL_JalbeVo_.JalbeVo.Utils.SampleLayerStack_M5u7vhH7RqiMjbIxvlurfj<T, global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>, TDomain>.CreateDefault();
             return this;
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 461984u, DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "KeQC1xKll2AMa7OHxEW3T2", Name = "Cache", IsManaged = true, IsAutoGenerated = true)]
-        public VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>>, System.ValueTuple<VL.Lib.Collections.Spread<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>>> __cache_KeQC1xKll2AMa7OHxEW3T2;
+        public VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>>, System.ValueTuple<VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>>> __cache_KeQC1xKll2AMa7OHxEW3T2;
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 462008u, DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "KMgfUOmA1B7QTDLHUF5zf4", Name = "SampleLayerStack", IsManaged = true, IsAutoGenerated = true)]
-        public _VL_JalbeVo_.JalbeVo.Utils.SampleLayerStack_M5u7vhH7RqiMjbIxvlurfj<T, global::VL.Lib.Graphics.ILayer_I<T, TDomain>, TDomain> __p_KMfyHVeR5L8QJNGNZR1ws8;
+        public _VL_JalbeVo_.JalbeVo.Utils.SampleLayerStack_M5u7vhH7RqiMjbIxvlurfj<T, global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>, TDomain> __p_KMfyHVeR5L8QJNGNZR1ws8;
         #region constructors
         public Stacker_C() { }
         
@@ -160,7 +160,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
         /// <summary>
         /// Mutates and returns this same instance rather than a copy.
         /// </summary>
-        internal Stacker_C<T, TDomain> __WITH__(global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>>, System.ValueTuple<VL.Lib.Collections.Spread<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>>> __cache_KeQC1xKll2AMa7OHxEW3T2, global::_VL_JalbeVo_.JalbeVo.Utils.SampleLayerStack_M5u7vhH7RqiMjbIxvlurfj<T, global::VL.Lib.Graphics.ILayer_I<T, TDomain>, TDomain> __p_KMfyHVeR5L8QJNGNZR1ws8)
+        internal Stacker_C<T, TDomain> __WITH__(global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>>, System.ValueTuple<VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>>> __cache_KeQC1xKll2AMa7OHxEW3T2, global::_VL_JalbeVo_.JalbeVo.Utils.SampleLayerStack_M5u7vhH7RqiMjbIxvlurfj<T, global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>, TDomain> __p_KMfyHVeR5L8QJNGNZR1ws8)
         {
             var instance = this;
             this.__cache_KeQC1xKll2AMa7OHxEW3T2 = __cache_KeQC1xKll2AMa7OHxEW3T2;
@@ -206,7 +206,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
         [VL.Core.CompilerServices.CreateNewAttribute]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "IHmoYt9HrClNIz0OLqlMV3", Name = "Create")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public static Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> Create<AdM>(global::VL.Core.NodeContext Node_Context) where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>
+        public static Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> Create<AdM>(global::VL.Core.NodeContext Node_Context) where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>
         {
             Node_Context = Node_Context.WithDefinitionId("Q5gxGPO5irXPMzGPkC28oK", "AWorjGkGQCDLWRGVW9ogN1");
             var instance = new Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain>(Node_Context, NewIdentity());
@@ -216,7 +216,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
         [VL.Core.CompilerServices.CreateDefaultAttribute]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public static Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> CreateDefault<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>
+        public static Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> CreateDefault<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>
         {
             // A default instance requested while one is still being built on this thread means
             // construction has recursed. The recursion is reported instead of recursing again.
@@ -252,7 +252,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "LAlD4OaIm8MPEWc3SG2azZ", Name = "SetLayers")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> SetLayers(global::VL.Lib.Collections.Spread<global::VL.Lib.Graphics.ILayer_I<T, TDomain>> Layer_In)
+        public Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> SetLayers(global::VL.Lib.Collections.Spread<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>> Layer_In)
         {
             var local___p_EmGYbQvN7Q4LjppcUkm8vY = __p_EmGYbQvN7Q4LjppcUkm8vY;
             // The Stacker may return a different instance, so the result is compared against the
@@ -276,7 +276,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
         #endregion
 
         #region node construction
-        public Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> __Create__<AdM>(global::VL.Core.NodeContext Node_Context) where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>
+        public Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> __Create__<AdM>(global::VL.Core.NodeContext Node_Context) where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>
         {
             var context = Node_Context;
             // Throws instead of overflowing the stack if creation recurses too deeply.
@@ -284,7 +284,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
             __p_EmGYbQvN7Q4LjppcUkm8vY = _VL_JalbeVo_.JalbeVo.Stacker.Stacker_C<T, TDomain>.Create<AdM>(context.CreateSubContext("Q5gxGPO5irXPMzGPkC28oK", "EmNYbKtT2S9QwdmhEci7hG"));
             return this;
         }
-        public Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> __CreateDefault__<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::VL.Lib.Graphics.ILayer_I<T, TDomain>>
+        public Stacker_PinGroup_AWorjGkGQCDLWRGVW9ogN1<T, TDomain> __CreateDefault__<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TDomain>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, TDomain>>
         {
             __p_EmGYbQvN7Q4LjppcUkm8vY = _VL_JalbeVo_.JalbeVo.Stacker.Stacker_C<T, TDomain>.CreateDefault<AdM>();
             return this;

@@ -3,7 +3,6 @@ using VL.Core.CompilerServices;
 
 using VL.Lang.PublicAPI;
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
-using NoteType = VL.Lang.VLInterfaces.INoteImplementation;
 using _VL_Kairos_Runtime_Core_.Kairos.Common;
 using _CoreLibBasics_.Primitive;
 
