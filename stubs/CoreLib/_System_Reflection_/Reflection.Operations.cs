@@ -1,0 +1,192 @@
+// Stand-in for the core library's reflection nodes (_System_Reflection_.System.Reflection): the app's type
+// registry, node paths, and reading/replacing values inside patched objects by path.
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Linq;
+using System.Reflection;
+
+namespace _System_Reflection_.System.Reflection.IVLFactory
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The app's type registry.</summary>
+        public static global::VL.Core.IVLFactory CreateDefault_H() => global::VL.Core.TypeRegistry.Default;
+
+        public static void GetTypeByName(global::VL.Core.IVLFactory Input_In, string Name_In, out global::VL.Core.IVLFactory Output_Out, out global::System.Type Type_Out)
+        {
+            Output_Out = Input_In ?? global::VL.Core.TypeRegistry.Default;
+            Type_Out = Output_Out.GetTypeByName(Name_In);
+        }
+
+        public static void GetTypeInfo(global::VL.Core.IVLFactory Input_In, global::System.Type Type_In, out global::VL.Core.IVLFactory Output_Out, out global::VL.Core.IVLTypeInfo Type_Info_Out)
+        {
+            Output_Out = Input_In ?? global::VL.Core.TypeRegistry.Default;
+            Type_Info_Out = Output_Out.GetTypeInfo(Type_In);
+        }
+    }
+}
+
+namespace _System_Reflection_.System.Reflection.IVLTypeInfo
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The generic type of the info closed over the given type arguments.</summary>
+        public static void MakeGenericVLTypeInfo(global::VL.Core.IVLTypeInfo Input_In, IReadOnlyList<global::VL.Core.IVLTypeInfo> Arguments_In, out global::VL.Core.IVLTypeInfo Output_Out)
+        {
+            var type = Input_In.ClrType;
+            var definition = type.IsGenericType ? type.GetGenericTypeDefinition() : type;
+            var closed = definition.MakeGenericType(Arguments_In.Select(a => a.ClrType).ToArray());
+            Output_Out = global::VL.Core.TypeRegistry.Default.GetTypeInfo(closed);
+        }
+    }
+}
+
+namespace _System_Reflection_.System.Reflection.NodeContext
+{
+    public static partial class _Operations_
+    {
+        public static global::VL.Core.NodeContext CreateDefault_H() => global::VL.Core.NodeContext.CurrentRoot;
+
+        /// <summary>The ids of the context's path: the node's own id on top.</summary>
+        public static void Path(global::VL.Core.NodeContext Input_In, out global::VL.Core.NodePath Path_Out)
+        {
+            var stack = ImmutableStack<global::VL.Core.UniqueId>.Empty;
+            foreach (var id in (Input_In?.Path ?? ImmutableStack<string>.Empty).Reverse())
+                stack = stack.Push(new global::VL.Core.UniqueId(Input_In.DocumentId, id));
+            Path_Out = new global::VL.Core.NodePath(stack);
+        }
+    }
+}
+
+namespace _System_Reflection_.System.Reflection.NodePath
+{
+    public static partial class _Operations_
+    {
+        public static void Stack(global::VL.Core.NodePath Input_In, out global::VL.Core.NodePath Output_Out, out ImmutableStack<global::VL.Core.UniqueId> Stack_Out)
+        {
+            Output_Out = Input_In;
+            Stack_Out = Input_In?.Stack ?? ImmutableStack<global::VL.Core.UniqueId>.Empty;
+        }
+    }
+}
+
+namespace _System_Reflection_.System.Reflection.IVLObject
+{
+    /// <summary>A path names the public fields, dictionary keys and list indices from an object down to a descendant,
+    /// separated by '/'.</summary>
+    public static partial class _Operations_
+    {
+        static IEnumerable<KeyValuePair<string, object>> Children(object o)
+        {
+            if (o == null || o is string)
+                yield break;
+            if (o is IDictionary dict)
+            {
+                foreach (DictionaryEntry e in dict)
+                    yield return new KeyValuePair<string, object>(e.Key?.ToString(), e.Value);
+                yield break;
+            }
+            if (o is IEnumerable seq && !(o is global::VL.Core.IVLObject))
+            {
+                int i = 0;
+                foreach (var item in seq)
+                {
+                    if (item != null && item.GetType().IsGenericType && item.GetType().GetGenericTypeDefinition() == typeof(KeyValuePair<,>))
+                    {
+                        var k = item.GetType().GetProperty("Key").GetValue(item);
+                        yield return new KeyValuePair<string, object>(k?.ToString(), item.GetType().GetProperty("Value").GetValue(item));
+                    }
+                    else
+                        yield return new KeyValuePair<string, object>((i).ToString(), item);
+                    i++;
+                }
+                yield break;
+            }
+            if (o is global::VL.Core.IVLObject)
+                foreach (var f in o.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+                    yield return new KeyValuePair<string, object>(f.Name, f.GetValue(o));
+        }
+
+        static bool Find(object root, object target, string prefix, HashSet<object> seen, out string path)
+        {
+            foreach (var c in Children(root))
+            {
+                var p = prefix.Length == 0 ? c.Key : prefix + "/" + c.Key;
+                if (ReferenceEquals(c.Value, target)) { path = p; return true; }
+                if (c.Value != null && !c.Value.GetType().IsValueType && seen.Add(c.Value) && Find(c.Value, target, p, seen, out path))
+                    return true;
+            }
+            path = null;
+            return false;
+        }
+
+        /// <summary>The path from the root to the descendant (compared by reference).</summary>
+        public static void TryGetPath(global::VL.Core.IVLObject Input_In, object Descendant_In, out bool Success_Out, out string Path_Out)
+        {
+            Success_Out = Find(Input_In, Descendant_In, "", new HashSet<object>(ReferenceEqualityComparer.Instance), out Path_Out);
+            if (!Success_Out) Path_Out = "";
+        }
+
+        public static void TryGetValueByPath<T>(object Input_In, string Path_In, T Default_In, out T Value_Out, out bool Success_Out)
+        {
+            object current = Input_In;
+            foreach (var part in (Path_In ?? "").Split(new[] { '/' }, global::System.StringSplitOptions.RemoveEmptyEntries))
+            {
+                var next = Children(current).FirstOrDefault(c => c.Key == part);
+                if (next.Key == null) { Value_Out = Default_In; Success_Out = false; return; }
+                current = next.Value;
+            }
+            Success_Out = current is T;
+            Value_Out = Success_Out ? (T)current : Default_In;
+        }
+
+        /// <summary>A copy of the root with the value at the path replaced; copies go through IVLObject.With and the
+        /// immutable collections' SetItem.</summary>
+        public static void WithValueByPath<TRoot, T>(TRoot Input_In, string Path_In, T Value_In, out TRoot Output_Out, out bool Success_Out)
+        {
+            var parts = (Path_In ?? "").Split(new[] { '/' }, global::System.StringSplitOptions.RemoveEmptyEntries);
+            Success_Out = With(Input_In, parts, 0, Value_In, out var result);
+            Output_Out = Success_Out ? (TRoot)result : Input_In;
+        }
+
+        static bool With(object current, string[] parts, int index, object value, out object result)
+        {
+            result = current;
+            if (index == parts.Length) { result = value; return true; }
+            var part = parts[index];
+            var child = Children(current).FirstOrDefault(c => c.Key == part);
+            if (child.Key == null || !With(child.Value, parts, index + 1, value, out var newChild))
+                return false;
+            if (current is global::VL.Core.IVLObject vl)
+            {
+                result = vl.With(new Dictionary<string, object> { { part, newChild } });
+                return true;
+            }
+            var setItem = current.GetType().GetMethod("SetItem");
+            if (setItem != null)
+            {
+                var keyType = setItem.GetParameters()[0].ParameterType;
+                object key = keyType == typeof(string) ? part : global::System.Convert.ChangeType(part, keyType);
+                result = setItem.Invoke(current, new[] { key, newChild });
+                return true;
+            }
+            return false;
+        }
+
+        public static void TryReplaceDescendant<TRoot, T>(TRoot Input_In, T Old_In, T New_In, out TRoot Output_Out, out bool Success_Out)
+            where TRoot : class, global::VL.Core.IVLObject
+        {
+            TryGetPath(Input_In, Old_In, out var found, out var path);
+            if (!found) { Output_Out = Input_In; Success_Out = false; return; }
+            WithValueByPath(Input_In, path, New_In, out Output_Out, out Success_Out);
+        }
+
+        sealed class ReferenceEqualityComparer : IEqualityComparer<object>
+        {
+            public static readonly ReferenceEqualityComparer Instance = new ReferenceEqualityComparer();
+            public new bool Equals(object x, object y) => ReferenceEquals(x, y);
+            public int GetHashCode(object obj) => global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj);
+        }
+    }
+}
