@@ -1,46 +1,9 @@
-// Stand-in for the core library's reflection nodes (_System_Reflection_.System.Reflection): the app's type
-// registry, node paths, and reading/replacing values inside patched objects by path.
+// Stand-in for the core library's reflection nodes (_System_Reflection_.System.Reflection): node paths, and reading/replacing values inside patched objects by path.
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reflection;
-
-namespace _System_Reflection_.System.Reflection.IVLFactory
-{
-    public static partial class _Operations_
-    {
-        /// <summary>The app's type registry.</summary>
-        public static global::VL.Core.IVLFactory CreateDefault_H() => global::VL.Core.TypeRegistry.Default;
-
-        public static void GetTypeByName(global::VL.Core.IVLFactory Input_In, string Name_In, out global::VL.Core.IVLFactory Output_Out, out global::System.Type Type_Out)
-        {
-            Output_Out = Input_In ?? global::VL.Core.TypeRegistry.Default;
-            Type_Out = Output_Out.GetTypeByName(Name_In);
-        }
-
-        public static void GetTypeInfo(global::VL.Core.IVLFactory Input_In, global::System.Type Type_In, out global::VL.Core.IVLFactory Output_Out, out global::VL.Core.IVLTypeInfo Type_Info_Out)
-        {
-            Output_Out = Input_In ?? global::VL.Core.TypeRegistry.Default;
-            Type_Info_Out = Output_Out.GetTypeInfo(Type_In);
-        }
-    }
-}
-
-namespace _System_Reflection_.System.Reflection.IVLTypeInfo
-{
-    public static partial class _Operations_
-    {
-        /// <summary>The generic type of the info closed over the given type arguments.</summary>
-        public static void MakeGenericVLTypeInfo(global::VL.Core.IVLTypeInfo Input_In, IReadOnlyList<global::VL.Core.IVLTypeInfo> Arguments_In, out global::VL.Core.IVLTypeInfo Output_Out)
-        {
-            var type = Input_In.ClrType;
-            var definition = type.IsGenericType ? type.GetGenericTypeDefinition() : type;
-            var closed = definition.MakeGenericType(Arguments_In.Select(a => a.ClrType).ToArray());
-            Output_Out = global::VL.Core.TypeRegistry.Default.GetTypeInfo(closed);
-        }
-    }
-}
 
 namespace _System_Reflection_.System.Reflection.NodeContext
 {

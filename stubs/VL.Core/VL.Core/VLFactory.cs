@@ -24,7 +24,7 @@ namespace VL.Core
             lock (sync)
             {
                 ScanNewAssemblies();
-                return byName.TryGetValue(name, out var type) ? type : null;
+                return byName.TryGetValue(name, out var type) ? type : FindByOtherName(name);
             }
         }
 
