@@ -10,7 +10,7 @@ namespace _CoreLibBasics_.IO
 
         /// <summary>The folder's path; Temp is the system's temporary folder.</summary>
         public static void SystemFolder(SpecialFolder folder, out VL.Lib.IO.Path output)
-            => output = new VL.Lib.IO.Path(folder == SpecialFolder.Temp ? System.IO.Path.GetTempPath().TrimEnd('/', '\\') : Environment.GetFolderPath((Environment.SpecialFolder)(int)folder));
+            => output = new VL.Lib.IO.Path(folder == SpecialFolder.Temp ? global::System.IO.Path.GetTempPath().TrimEnd('/', '\\') : Environment.GetFolderPath((Environment.SpecialFolder)(int)folder));
     }
 }
 
@@ -21,7 +21,7 @@ namespace _CoreLibBasics_.IO.Path
         public static VL.Lib.IO.Path CreateDefault() => VL.Lib.IO.Path.Default;
         public static void ToString(VL.Lib.IO.Path input, out string output) => output = input?.ToString() ?? "";
         public static void Exists(VL.Lib.IO.Path input, out bool exists) => exists = input != null && input.Exists;
-        public static void DirectoryExists(VL.Lib.IO.Path input, out bool exists) => exists = input != null && System.IO.Directory.Exists(input.ToString());
+        public static void DirectoryExists(VL.Lib.IO.Path input, out bool exists) => exists = input != null && global::System.IO.Directory.Exists(input.ToString());
 
         /// <summary>Creates the folder (and its parents when asked); Success tells whether it exists afterwards.</summary>
         public static void CreateDirectory(VL.Lib.IO.Path input, bool createParents, out VL.Lib.IO.Path output, out bool success)
@@ -30,18 +30,18 @@ namespace _CoreLibBasics_.IO.Path
             var s = input?.ToString() ?? "";
             try
             {
-                if (createParents || System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(s) ?? ""))
-                    System.IO.Directory.CreateDirectory(s);
+                if (createParents || global::System.IO.Directory.Exists(global::System.IO.Path.GetDirectoryName(s) ?? ""))
+                    global::System.IO.Directory.CreateDirectory(s);
             }
-            catch (System.Exception) { }
-            success = System.IO.Directory.Exists(s);
+            catch (global::System.Exception) { }
+            success = global::System.IO.Directory.Exists(s);
         }
 
         /// <summary>Splits into the folder (no trailing separator), the name without extension, and the extension without its dot.</summary>
         public static void Filename_Split(VL.Lib.IO.Path input, out string directory, out string filename, out string extension)
         {
             var s = input?.ToString() ?? "";
-            var cut = Math.Max(s.LastIndexOf('\\'), s.LastIndexOf('/'));
+            var cut = global::System.Math.Max(s.LastIndexOf('\\'), s.LastIndexOf('/'));
             directory = cut < 0 ? "" : s.Substring(0, cut);
             var name = s.Substring(cut + 1);
             var dot = name.LastIndexOf('.');

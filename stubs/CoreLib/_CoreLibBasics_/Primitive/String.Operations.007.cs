@@ -3,7 +3,6 @@ namespace _CoreLibBasics_.Primitive.String
 {
     public static partial class _Operations_
     {
-        public static void OperatorPlus(string input, string input2, out string output) => output = (input ?? "") + (input2 ?? "");
         public static void OperatorEquals(string input, string input2, out bool result) => result = string.Equals(input, input2);
     }
 }
