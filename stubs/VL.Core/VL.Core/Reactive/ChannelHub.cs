@@ -31,8 +31,9 @@ namespace VL.Core.Reactive
                     return channel;
                 // A new channel starts with the default value of its type.
                 var initial = typeOfValues != null && typeOfValues.IsValueType ? Activator.CreateInstance(typeOfValues) : null;
-                channel = new Channel<object>(initial);
+                channel = CreateHubChannel(typeOfValues, initial);
                 channels.Add(key, channel);
+                OnChannelAdded();
                 return channel;
             }
         }

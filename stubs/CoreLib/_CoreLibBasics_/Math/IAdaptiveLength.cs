@@ -1,0 +1,10 @@
+// Stand-in for the compiled core library: the adaptive interface IAdaptiveLength (_CoreLibBasics_.Math).
+namespace _CoreLibBasics_.Math
+{
+    /// <summary>Adaptive interface: The length of the vector.</summary>
+    [global::VL.AppServices.CompilerServices.AdaptiveInterfaceAttribute]
+    public partial interface IAdaptiveLength<T>
+    {
+        void Length(T Input_In, out float Result_Out);
+    }
+}

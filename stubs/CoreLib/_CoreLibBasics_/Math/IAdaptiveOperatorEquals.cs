@@ -1,0 +1,10 @@
+// Stand-in for the compiled core library: the adaptive interface IAdaptiveOperatorEquals (_CoreLibBasics_.Math).
+namespace _CoreLibBasics_.Math
+{
+    /// <summary>Adaptive interface: Whether the two inputs are equal.</summary>
+    [global::VL.AppServices.CompilerServices.AdaptiveInterfaceAttribute]
+    public partial interface IAdaptiveOperatorEquals<T>
+    {
+        void OperatorEquals(T Input_In, T Input_2_In, out bool Result_Out);
+    }
+}
