@@ -40,7 +40,7 @@ namespace VL.Core.CompilerServices
     public sealed partial class CreateDefaultAttribute : Attribute { }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed partial class SmellAttribute : Attribute { public SmellAttribute(SymbolSmell smell) { Smell = smell; } public SymbolSmell Smell { get; } }
+    public sealed partial class SmellAttribute : Attribute { public SmellAttribute(SymbolSmell symbolSmell) { Smell = symbolSmell; } public SymbolSmell Smell { get; } }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public sealed partial class AdaptiveTypeAttribute : Attribute { public AdaptiveTypeAttribute(Type genericTypeDefinition) { GenericTypeDefinition = genericTypeDefinition; } public Type GenericTypeDefinition { get; } }

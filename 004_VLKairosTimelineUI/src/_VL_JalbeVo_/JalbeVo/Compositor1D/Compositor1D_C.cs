@@ -17,9 +17,9 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor1D
     using Stride.Core.Mathematics;
     using VL.Core.EditorAttributes;
     using FrameSpreadOf1Channel = VL.Lib.Collections.Spread<double>;
-    using FrameSpreadOf2Channels = VL.Lib.Collections.Spread<Vector2>;
-    using FrameSpreadOf3Channels = VL.Lib.Collections.Spread<Vector3>;
-    using FrameSpreadOf4Channels = VL.Lib.Collections.Spread<Vector4>;
+    using FrameSpreadOf2Channels = VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>;
+    using FrameSpreadOf3Channels = VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>;
+    using FrameSpreadOf4Channels = VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector4>;
 
     /// <summary>
     /// One-dimensional compositor that samples its clips at a position over a background; the

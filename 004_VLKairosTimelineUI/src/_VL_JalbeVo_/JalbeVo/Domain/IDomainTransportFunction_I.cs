@@ -23,7 +23,7 @@ namespace _VL_JalbeVo_.JalbeVo.Domain
         /// step; callers keep the returned instance rather than reusing this one.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "DOcVL9yz3VoN2hcZUZmNMc", Name = "Sample")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(category:true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(show:true)]
         IDomainTransportFunction_I<TDomain> Sample(TDomain Input_In, out TDomain Output_Out);
 
     }

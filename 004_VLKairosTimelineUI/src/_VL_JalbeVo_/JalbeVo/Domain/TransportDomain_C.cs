@@ -19,7 +19,7 @@ namespace _VL_JalbeVo_.JalbeVo.Domain
     [VL.Core.CompilerServices.NameAttribute(@"TransportDomain")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
     public sealed class TransportDomain_C<T, DomainTin, DomainTout, TState>: VL.Core.PatchedObject< TransportDomain_C<T, DomainTin, DomainTout, TState> >
-        , ILayer_I<T,DomainTout>
+        , ILayer_I<T,DomainTout>, System.IDisposable
     {
         
         

@@ -13,8 +13,6 @@ using VL.Lib;
 using VL.Lib.Collections;
 using VL.Lib.Control;
 using VL.Lib.Mathematics;
-using _CoreLibBasics_ = VL.CoreLib.Basics;
-using VL.Core.Import;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using _VL_JalbeVo_.JalbeVo.Background;

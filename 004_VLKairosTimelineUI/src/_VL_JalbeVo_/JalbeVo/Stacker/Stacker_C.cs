@@ -13,7 +13,7 @@ namespace _VL_JalbeVo_.JalbeVo.Stacker
     [VL.Core.CompilerServices.AdaptiveTypeAttribute(typeof (Stacker_C<,,>))]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 461977u, DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "SPnM5LbIdkyIpT83o8jaTJ", Name = "Stacker")]
     public abstract class Stacker_C<T, TDomain>: VL.Core.PatchedObject< Stacker_C<T, TDomain> >
-        , ILayer_I<T,TDomain>
+        , ILayer_I<T,TDomain>, System.IDisposable
     {
         
         

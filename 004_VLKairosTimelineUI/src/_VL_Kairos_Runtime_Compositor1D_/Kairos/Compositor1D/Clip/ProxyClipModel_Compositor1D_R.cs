@@ -9,14 +9,12 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip {
     using System.Reactive.Subjects;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Import;
     using VL.Model;
     using VL.Lib.Reactive;
     using VL.Lib.Collections;
     using VL.Lib.Animation;
     using VL.Lang;
     using VL.AppServices;
-    using CoreLibBasics;
     using _VL_Kairos_Runtime_Core_.Kairos.Utils;
     using _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain;
     using _VL_Kairos_Runtime_Core_.Kairos.Common;
