@@ -15,6 +15,7 @@ namespace _VL_Kairos_Runtime_Core_
     using Stride.Core.Mathematics;
     
 	using _CoreLibBasics_;
+	using _CoreLibBasics_.Primitive;
 	using _VL_Kairos_Runtime_Core_.Kairos.Utils;
 	using _CoreLibBasics_._2D.Vector2;
 	using _CoreLibBasics_._3D.Vector3;

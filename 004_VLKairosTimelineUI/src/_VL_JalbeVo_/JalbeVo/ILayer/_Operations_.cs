@@ -21,7 +21,6 @@ using _VL_JalbeVo_.JalbeVo.Domain;
 using _CoreLibBasics_.Primitive;
 using Path = System.IO.Path;
 using File = System.IO.File;
-using _Path_ = VL.Lib.IO._Path_;
 using VL.Lib.Reactive;
 #pragma warning disable 219, 162
 

@@ -6,11 +6,7 @@
 namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling.CompositionSampler
 {
     using Category = global::VL.Core.CompilerServices.CategoryAttribute;
-    using FriendlyName = global::VL.Core.CompilerServices.FriendlyNameAttribute;
-    using IconFilename = global::VL.Core.CompilerServices.IconFilenameAttribute;
     using Name = global::VL.Core.CompilerServices.NameAttribute;
-    using Summary = global::VL.Core.CompilerServices.SummaryAttribute;
-    using Remarks = global::VL.Core.CompilerServices.RemarksAttribute;
     using AppServices = global::VL.AppServices;
     using System;
     using VL.Core;

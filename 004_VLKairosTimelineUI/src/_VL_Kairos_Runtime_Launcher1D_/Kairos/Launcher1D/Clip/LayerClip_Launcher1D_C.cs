@@ -19,7 +19,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip
     [Serializable()]
     [AdaptiveType(typeof(LayerClip_Launcher1D_C<,>))]
     [ElementAttribute(Name = "LayerClip (Launcher1D)", PersistentId = "JTeOhxj3vcbEoHhLNGF1jD", DocumentId = "OhniEKN89bdQDm5IiiYvhI", TracingId = 470480u)]
-    public abstract class LayerClip_Launcher1D_C<T> : PatchedObject<LayerClip_Launcher1D_C<T>>, IClip_Launcher1D_I<T>
+    public abstract class LayerClip_Launcher1D_C<T> : PatchedObject<LayerClip_Launcher1D_C<T>>, IClip_Launcher1D_I<T>, System.IDisposable
     {
     	/// <summary>
     	/// ThreadStatic keeps the recursion marker per thread; construction on one thread never

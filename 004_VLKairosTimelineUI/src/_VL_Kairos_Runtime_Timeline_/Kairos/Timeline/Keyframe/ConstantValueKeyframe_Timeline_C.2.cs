@@ -8,7 +8,6 @@ using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe;
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Core.Utils;
 
 #pragma warning disable 1591 // disable warning for missing comments

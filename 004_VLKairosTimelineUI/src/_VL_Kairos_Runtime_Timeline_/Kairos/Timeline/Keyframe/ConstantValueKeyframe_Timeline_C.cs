@@ -5,7 +5,6 @@ using System;
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Core.Utils;
 
 #pragma warning disable 1591 // disable warning for missing comments

@@ -1,0 +1,10 @@
+// Stand-in for the host runtime's app host (piece added for part 004): the app's frame clock.
+namespace VL.Core
+{
+    public partial class AppHost
+    {
+        VL.Lib.Animation.FrameClock frameClock;
+
+        public VL.Lib.Animation.FrameClock FrameClock => frameClock ?? (frameClock = new VL.Lib.Animation.FrameClock());
+    }
+}
