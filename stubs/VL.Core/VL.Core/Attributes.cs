@@ -49,9 +49,6 @@ namespace VL.Core.CompilerServices
     public sealed partial class PrivateImplAttribute : Attribute { }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public sealed partial class TypeSelectorAttribute : Attribute { }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public sealed partial class PinAttribute : Attribute
     {
         public PinAttribute() { }
