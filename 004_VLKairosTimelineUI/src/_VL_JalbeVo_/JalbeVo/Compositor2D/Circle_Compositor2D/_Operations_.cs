@@ -1,16 +1,9 @@
 using System;
-using System.Text.Json.Serialization;
 using System.Runtime.CompilerServices;
 
-using VL.Lib.Basics.Primitive;
-using VL.Lib.Basics.Runtime;
-using VL.Lib.Basics.Numerics;
-using VL.Lib.Basics.Collections;
-using VL.Lib.Basics.Text;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 
-using VL.AppServices.Compilation;
 using VL.Core.CompilerServices;
 using VL.Core;
 using VL.AppServices;
@@ -19,12 +12,10 @@ using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_;
 using _CoreLibBasics_._2D.Vector2;
 using _CoreLibBasics_._3D.Matrix;
-using VL.Core.BuildConfiguration;
 
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using VL.Lib.IO;
-using VL.Lib.Basics.Directories;
 using VL.Core.Diagnostics;
 using VL.Lib.Basics.Video;
 
