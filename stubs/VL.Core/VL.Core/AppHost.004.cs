@@ -8,3 +8,12 @@ namespace VL.Core
         public VL.Lib.Animation.FrameClock FrameClock => frameClock ?? (frameClock = new VL.Lib.Animation.FrameClock());
     }
 }
+
+namespace VL.Core
+{
+    public partial class AppHost
+    {
+        /// <summary>The app's type registry.</summary>
+        public IVLFactory Factory => VLFactory.Default;
+    }
+}

@@ -124,6 +124,6 @@ namespace VL.Core.CompilerServices
 
     public static partial class CollectionExtensions
     {
-        public static ReadOnlySpan<T> AsSpan<T>(Spread<T> spread) => spread == null ? ReadOnlySpan<T>.Empty : spread.ToImmutableArray().AsSpan();
+        public static ReadOnlySpan<T> AsSpan<T>(this Spread<T> spread) => spread == null ? ReadOnlySpan<T>.Empty : spread.ToImmutableArray().AsSpan();
     }
 }

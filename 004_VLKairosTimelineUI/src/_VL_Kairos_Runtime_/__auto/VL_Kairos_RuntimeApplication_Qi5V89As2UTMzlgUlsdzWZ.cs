@@ -25,7 +25,7 @@ namespace _VL_Kairos_Runtime_.__auto
         {
             // Tags the context with this definition's document and persistent ids before the node
             // is built, so the new instance carries them.
-            Node_Context = Node_Context.WithDefinitionId(documentId: "G8b8kl2bogFMLyYj2WjgwR", identity: "Qi2M57Te8OOWtwpTjodkKW");
+            Node_Context = Node_Context.WithDefinitionId(documentId: "G8b8kl2bogFMLyYj2WjgwR", persistentId: "Qi2M57Te8OOWtwpTjodkKW");
             var @__node__ = new VL_Kairos_RuntimeApplication_Qi5V89As2UTMzlgUlsdzWZ(Node_Context, NewIdentity());
             return @__node__.__Create__(Node_Context);
         }

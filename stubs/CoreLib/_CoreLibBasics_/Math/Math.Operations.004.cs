@@ -23,8 +23,44 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
 {
     public static partial class _Operations_
     {
-        public static void Clamp_UnitRange<T, AdM>(T Input_In, out T Output_Out) where AdM : struct, global::_CoreLibBasics_.Math.Ranges.IAdaptiveClamp_UnitRange<T>
-            => default(AdM).Clamp_UnitRange(Input_In, out Output_Out);
+        /// <summary>Clamps the input into Zero..One.</summary>
+        public static void Clamp_UnitRange<T, AdM>(T Input_In, out T Output_Out)
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<T>, global::_CoreLibBasics_.Math.IAdaptiveZero<T>, global::_CoreLibBasics_.Math.IAdaptiveOne<T>
+        {
+            var m = default(AdM);
+            m.Zero(out var zero);
+            m.One(out var one);
+            m.OperatorLess(Input_In, zero, out var below);
+            m.OperatorLess(one, Input_In, out var above);
+            Output_Out = below ? zero : above ? one : Input_In;
+        }
+
+        /// <summary>Folds the input back and forth into 0..1 (0.25 stays, 1.25 gives 0.75, -0.25 gives 0.25).</summary>
+        public static void Mirror_UnitRange<T, AdM>(T Input_In, out T Output_Out)
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveZMOD<T>, global::_CoreLibBasics_.Math.IAdaptiveOne<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<T>
+        {
+            var m = default(AdM);
+            m.One(out var one);
+            m.OperatorPlus(one, one, out var two);
+            m.ZMOD(Input_In, two, out var phase);
+            m.OperatorLess(one, phase, out var descending);
+            if (descending) m.OperatorMinus(two, phase, out Output_Out); else Output_Out = phase;
+        }
+
+        /// <summary>Maps from the input range to the output range, wrapping what lies outside.</summary>
+        public static void MapWrap<T, AdM>(T Input_In, T Input_Minimum_In, T Input_Maximum_In, T Output_Minimum_In, T Output_Maximum_In, out T Output_Out)
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorMultiply<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorDivide<T>, global::_CoreLibBasics_.Math.IAdaptiveZMOD<T>, global::_CoreLibBasics_.Math.IAdaptiveOne<T>
+        {
+            var m = default(AdM);
+            m.OperatorMinus(Input_In, Input_Minimum_In, out var offset);
+            m.OperatorMinus(Input_Maximum_In, Input_Minimum_In, out var inRange);
+            m.OperatorDivide(offset, inRange, out var unit);
+            m.One(out var one);
+            m.ZMOD(unit, one, out var wrapped);
+            m.OperatorMinus(Output_Maximum_In, Output_Minimum_In, out var outRange);
+            m.OperatorMultiply(wrapped, outRange, out var scaled);
+            m.OperatorPlus(Output_Minimum_In, scaled, out Output_Out);
+        }
 
         public static void MapClamp<T, AdM>(T Input_In, T Input_Minimum_In, T Input_Maximum_In, T Output_Minimum_In, T Output_Maximum_In, out T Output_Out) where AdM : struct, global::_CoreLibBasics_.Math.Ranges.IAdaptiveMapClamp<T>
             => default(AdM).MapClamp(Input_In, Input_Minimum_In, Input_Maximum_In, Output_Minimum_In, Output_Maximum_In, out Output_Out);

@@ -6,7 +6,7 @@ namespace _CoreLibBasics_.Primitive.Float32
 {
     public static partial class _Operations_
     {
-        public static void Floor(float Input_In, out float Output_Out) => Output_Out = (float)global::System.Math.Floor(Input_In);
+        public static void Floor(float Input_In, out int Output_Out) => Output_Out = (int)global::System.Math.Floor(Input_In);
         public static void OperatorLessThan(float Input_In, float Input_2_In, out bool Result_Out) => Result_Out = Input_In <= Input_2_In;
         public static void Zero(out float Zero_Out) => Zero_Out = 0f;
     }
@@ -107,5 +107,38 @@ namespace _CoreLibBasics_.Primitive.Tuple__3_Items
         public static void Item1<T1, T2, T3>(Tuple<T1, T2, T3> Input_In, out T1 Output_Out) => Output_Out = Input_In != null ? Input_In.Item1 : default(T1);
         public static void Item2<T1, T2, T3>(Tuple<T1, T2, T3> Input_In, out T2 Output_Out) => Output_Out = Input_In != null ? Input_In.Item2 : default(T2);
         public static void Item3<T1, T2, T3>(Tuple<T1, T2, T3> Input_In, out T3 Output_Out) => Output_Out = Input_In != null ? Input_In.Item3 : default(T3);
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.Float64
+{
+    public static partial class _Operations_
+    {
+        public static void Floor_Float(double Input_In, out double Output_Out) => Output_Out = global::System.Math.Floor(Input_In);
+        public static void FracSawtooth_Float(double Input_In, out double Whole_Part_Out, out double Fractional_Part_Out)
+        {
+            Whole_Part_Out = global::System.Math.Floor(Input_In);
+            Fractional_Part_Out = Input_In - Whole_Part_Out;
+        }
+        public static void NE(double Input_In, double Input_2_In, out bool Result_Out) => Result_Out = Input_In != Input_2_In;
+        /// <summary>The remainder of the division, always between 0 and the divisor (-1 ZMOD 3 gives 2).</summary>
+        public static void ZMOD(double Input_In, double Input_2_In, out double Output_Out)
+            => Output_Out = Input_2_In == 0 ? 0 : Input_In - Input_2_In * global::System.Math.Floor(Input_In / Input_2_In);
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.Tuple__3_Items
+{
+    public static partial class _Operations_
+    {
+        public static Tuple<T1, T2, T3> CreateDefault<T1, T2, T3, AdM>()
+            where AdM : struct, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T1>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T2>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T3>
+        {
+            var m = default(AdM);
+            ((global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T1>)m).CreateDefault(out var a);
+            ((global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T2>)m).CreateDefault(out var b);
+            ((global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T3>)m).CreateDefault(out var c);
+            return Tuple.Create(a, b, c);
+        }
     }
 }

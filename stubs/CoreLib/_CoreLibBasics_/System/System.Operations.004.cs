@@ -20,8 +20,8 @@ namespace _CoreLibBasics_.System.GUID
 {
     public static partial class _Operations_
     {
-        /// <summary>A new unique id as text.</summary>
-        public static void Create(global::VL.Core.NodeContext Node_Context, out string Output_Out) => Output_Out = global::System.Guid.NewGuid().ToString();
+        /// <summary>A new unique id.</summary>
+        public static void Create(global::VL.Core.NodeContext Node_Context, out global::System.Guid Output_Out) => Output_Out = global::System.Guid.NewGuid();
     }
 }
 

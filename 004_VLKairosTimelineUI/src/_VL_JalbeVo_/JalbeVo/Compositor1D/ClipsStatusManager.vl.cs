@@ -113,7 +113,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor1D {
                     }
                     index++;
                 }
-                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread(sbuilder, out VL.Lib.Collections.Spread<Clip_Compositor1D_C<T>> Spread_1, out VL.Lib.Collections.Spread<Clip_Compositor1D_C<T>> srcSpread);
+                _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_.ToSpread(sbuilder, out VL.Lib.Collections.SpreadBuilder<Clip_Compositor1D_C<T>> Spread_1, out VL.Lib.Collections.Spread<Clip_Compositor1D_C<T>> srcSpread);
                 bool flag_or = false;
                 VL.Core.AppHost __fallback___37 = VL.Core.AppHost.Current;
                 // Sorting uses the clip's own stack index, not the loop index, so a clip's order

@@ -168,8 +168,8 @@ namespace _VL_JalbeVo_.JalbeVo.Domain
             var __v0 = this.__p_GJzMjdeCqPNQMuzYgzSenS;
             __v0 = OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.Create(Create.CreateSubContext(@"Q5gxGPO5irXPMzGPkC28oK", @"GJzMjdeCqPNQMuzYgzSenS"));
             this.__p_GJzMjdeCqPNQMuzYgzSenS = __v0;
-            this.__slot_HIpBM1RLv9mM5uwXYlbdws = Delegates.Delegate__2_MG_1._Operations_.CreateDefault<TState, DomainTout, System.Tuple<TState, DomainTin>, AdM>();
-            this.__slot_MLq3LXtqIFXMN7p0ZyjUGK = Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
+            this.__slot_HIpBM1RLv9mM5uwXYlbdws = global::_CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.CreateDefault<TState, DomainTout, System.Tuple<TState, DomainTin>, AdM>();
+            this.__slot_MLq3LXtqIFXMN7p0ZyjUGK = global::_CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
             p.CreateDefault(out TState State);
             this.State = State;
             this.Input = default;
@@ -225,15 +225,15 @@ namespace _VL_JalbeVo_.JalbeVo.Domain
             TState __p_MLq3LXtqIFXMN7p0ZyjUGK;
             if (onOpen6)
             {
-                Delegates.Delegate__0_MG_1._Operations_.Invoke(__v3, out TState created);
+                global::_CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.Invoke(__v3, out TState created);
                 __p_MLq3LXtqIFXMN7p0ZyjUGK = created;
             }
             else
             {
                 __p_MLq3LXtqIFXMN7p0ZyjUGK = __v2;
             }
-            Delegates.Delegate__2_MG_1._Operations_.Invoke(__v1, __p_MLq3LXtqIFXMN7p0ZyjUGK, Sampling_Position_In, out System.Tuple<TState, DomainTin> tuple);
-            Tuple__2_Items._Operations_.Tuple_Split(tuple, out TState s, out DomainTin transportDomainIn);
+            global::_CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.Invoke(__v1, __p_MLq3LXtqIFXMN7p0ZyjUGK, Sampling_Position_In, out System.Tuple<TState, DomainTin> tuple);
+            global::_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Split(tuple, out TState s, out DomainTin transportDomainIn);
             // The inner layer is sampled before the new state is stored, so if it throws State
             // keeps its previous value.
             __v0.Sample(Background_Provider_In, transportDomainIn, Alpha_Function_In, out T t);
@@ -265,8 +265,8 @@ namespace _VL_JalbeVo_.JalbeVo.Domain
             #pragma warning disable 219
             var p = default(AdM);
             #pragma warning restore 219
-            this.__slot_HIpBM1RLv9mM5uwXYlbdws = Delegates.Delegate__2_MG_1._Operations_.CreateDefault<TState, DomainTout, System.Tuple<TState, DomainTin>, AdM>();
-            this.__slot_MLq3LXtqIFXMN7p0ZyjUGK = Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
+            this.__slot_HIpBM1RLv9mM5uwXYlbdws = global::_CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.CreateDefault<TState, DomainTout, System.Tuple<TState, DomainTin>, AdM>();
+            this.__slot_MLq3LXtqIFXMN7p0ZyjUGK = global::_CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
             p.CreateDefault(out TState State);
             this.State = State;
             this.Input = default;

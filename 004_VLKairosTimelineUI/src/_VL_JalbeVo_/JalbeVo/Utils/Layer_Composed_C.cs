@@ -126,7 +126,7 @@ namespace _VL_JalbeVo_.JalbeVo.Utils
             }
             // Splits the update result into the next state and the foreground value. The next
             // state is stored only after compositing.
-            Tuple__2_Items._Operations_.Tuple_Split(var_addr2, out TState var_addr8, out T var_addr9);
+            global::_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.Tuple_Split(var_addr2, out TState var_addr8, out T var_addr9);
             var var_redfineContext2b = this.__p_FP7ID0OhJpWLlH4XYedOiU;
             // Blends the background (first argument) with the layer value (second) under the
             // blending model, the alpha model and the mapped alpha. The compositor is then written

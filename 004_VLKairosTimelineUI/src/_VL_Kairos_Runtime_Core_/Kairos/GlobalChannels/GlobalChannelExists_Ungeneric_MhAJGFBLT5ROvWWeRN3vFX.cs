@@ -90,7 +90,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.GlobalChannels {
                 }
                 // A channel created after the last input change is not noticed until one of the
                 // inputs changes.
-                global::_Operations_.GlobalChannelExists_Ungeneric(Key_In, Type_Full_Name_In, out var exists);
+                global::_VL_Kairos_Runtime_Core_.Kairos.GlobalChannels._Operations_.GlobalChannelExists_Ungeneric(Key_In, Type_Full_Name_In, out var exists);
                 outputs_CMw4vk3x6h8PB435ElYiaU = global::System.ValueTuple.Create<bool>(exists);
                 cache_CMw4vk3x6h8PB435ElYiaU = cache_CMw4vk3x6h8PB435ElYiaU.Update(inputs_CMw4vk3x6h8PB435ElYiaU, nc.IsImmutable, update, default(object), outputs_CMw4vk3x6h8PB435ElYiaU);
             }

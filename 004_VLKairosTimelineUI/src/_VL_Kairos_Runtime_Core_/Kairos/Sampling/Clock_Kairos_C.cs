@@ -285,7 +285,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
 			if (__1)
 			{
 				{
-					Float64._Operations_.OperatorPlus(__0, Time_Step_In, out  __6);
+					global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(__0, Time_Step_In, out  __6);
 				}
 			}
 			VL.Lib.Reactive.IChannel<KairosClockModel_R> __7;
@@ -311,20 +311,20 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
 			double __14;
 			// __13 is the whole-second part and __14 the fraction. For example, 3.25 gives 3 and
 			// 0.25, and 0.25 becomes Phase.
-			Float64._Operations_.Frac(__12, out __13, out __14);
+			global::_CoreLibBasics_.Primitive.Float64._Operations_.Frac(__12, out __13, out __14);
 			int __15;
-			Float64._Operations_.Floor(__3, out __15);
+			global::_CoreLibBasics_.Primitive.Float64._Operations_.Floor(__3, out __15);
 			bool __16;
 			// A cycle is counted when the whole-second part changes. For example, going from 0.9
 			// by a step of 0.2 gives 1.1; floor 0 differs from 1, so Cycles goes up by one and
 			// Phase becomes 0.1. Crossing several whole seconds in one step still adds only one,
 			// and so does a backwards step or a wrap that changes the whole part.
-			Integer32._Operations_.NE(__13, __15, out __16);
+			global::_CoreLibBasics_.Primitive.Integer32._Operations_.NE(__13, __15, out __16);
 			var __17 = __4;
 			if (__16)
 			{
 				{
-					Integer32._Operations_.Inc(__4, out __17);
+					global::_CoreLibBasics_.Primitive.Integer32._Operations_.Inc(__4, out __17);
 				}
 			}
 			Cycles = __17;
@@ -338,7 +338,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
 			if (__1)
 			{
 				{
-					Integer64._Operations_.Inc(__5, out __18);
+					global::_CoreLibBasics_.Primitive.Integer64._Operations_.Inc(__5, out __18);
 				}
 			}
 			Ticks = __18;
@@ -418,7 +418,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
 			// stopped.
 			float __1 = System.Convert.ToSingle(Playing);
 			double __2;
-			Float64._Operations_.OperatorMultiply_Scale(__0, __1, out __2);
+			global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply_Scale(__0, __1, out __2);
 			Time_Step_Out = __2;
 			return this;
 		}
@@ -521,14 +521,14 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
 					// period of 2, a speed of 1 and a 0.016 s frame give a step of 0.008. One unit
 					// of Seconds then spans one period, and a period of zero makes the step
 					// non-finite.
-					Float32._Operations_.OperatorDivide(1f, __5, out float __6);
+					global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(1f, __5, out float __6);
 					__4.GetSpeed(out float __7);
-					Float32._Operations_.OperatorMultiply_Scale(__6, __7, out float __8);
+					global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply_Scale(__6, __7, out float __8);
 					// Frame time comes from a default frame clock requested on each call, not from
 					// a clock the caller supplies. Use IntegrateClock to drive the clock with an
 					// explicit step.
 					_CoreLibBasics_.Animation.IFrameClock._Operations_.TimeDifference_Float32(_CoreLibBasics_.Animation.IFrameClock._Operations_.CreateDefault(), out float __9);
-					Float32._Operations_.OperatorMultiply(__8, __9, out float __10);
+					global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(__8, __9, out float __10);
 					double __11 = __10;
 					__2 = this.Integrate(__11);
 				}
@@ -683,10 +683,10 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
 			var __1 = this.Update_Stream;
 			_VL_Reactive_.Reactive.Channel._Operations_.Value(__0, out  var __2, out var __3);
 			__3.GetPeriod(out float __4);
-			Float32._Operations_.OperatorDivide(1f, __4, out float __5);
+			global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(1f, __4, out float __5);
 			__3.GetSpeed(out float __6);
-			Float32._Operations_.OperatorMultiply_Scale(__5, __6, out float __7);
-			Float32._Operations_.OperatorMultiply_Scale(__7, Time_Step_In, out float __8);
+			global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply_Scale(__5, __6, out float __7);
+			global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply_Scale(__7, Time_Step_In, out float __8);
 			double __9 = __8;
 			Clock_Kairos_C __10 = this.Integrate(__9);
 			_VL_Reactive_.Reactive.Channel._Operations_.SetValue(__1, __10, "", true, out  var __11);
@@ -956,7 +956,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
 		public Clock_Kairos_C GetSeconds_Float32(out float Seconds_Float32_Out)
 		{
 			float __0;
-			Float64._Operations_.ToFloat32(Seconds, out  __0);
+			global::_CoreLibBasics_.Primitive.Float64._Operations_.ToFloat32(Seconds, out  __0);
 			Seconds_Float32_Out = __0;
 			return this;
 		}

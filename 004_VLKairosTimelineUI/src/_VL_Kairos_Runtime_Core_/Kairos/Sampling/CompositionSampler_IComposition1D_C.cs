@@ -314,7 +314,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
                         foreach (var entry in samplers)
                         {
                             var sampler = entry.Value;
-                            ITrackSampler_Ungeneric._Operations_.GetEnabled(sampler, out var samplerEnabled);
+                            CompositionSampler.ITrackSampler_Ungeneric._Operations_.GetEnabled(sampler, out var samplerEnabled);
                             // A sampler is sampled only when both its own enabled flag and the
                             // node's Enabled input are true. Setting Enabled to false skips every
                             // sampler without removing any of them.

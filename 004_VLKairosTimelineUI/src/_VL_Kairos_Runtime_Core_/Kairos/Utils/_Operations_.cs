@@ -299,7 +299,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<float> builder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(default(VL.Lib.Collections.Spread<float>), 1);
             builder.Add(Input_In);
             VL.Lib.Collections.Spread<float> result;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<float>(builder.Commit(), out result);
+            result = builder.Commit();
             Output_Out = result;
         }
         [VL.AppServices.CompilerServices.ElementAttribute(PersistentId="RUE04FTKQ4xLB1NognumV6", DocumentId="UGMRoymtuJwOZIPywH1U3x", Name="ValueToSpread (Vector2)")]
@@ -413,7 +413,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<float> builder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(default(VL.Lib.Collections.Spread<float>), 1);
             builder.Add(value);
             VL.Lib.Collections.Spread<float> result;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<float>(builder.Commit(), out result);
+            result = builder.Commit();
             Output_Out = result;
         }
         [VL.AppServices.CompilerServices.ElementAttribute(PersistentId="DPEkUpFfCtkMz5p8JkWpyd", DocumentId="UGMRoymtuJwOZIPywH1U3x", Name="SpreadToValue (Integer32)")]

@@ -3,15 +3,15 @@ namespace _CoreLibBasics_.Math.Generic
 {
     public static partial class _Operations_
     {
-        /// <summary>The absolute value: the input negated when it is less than the default (zero).</summary>
+        /// <summary>The absolute value: zero minus the input when it is less than the default (zero).</summary>
         public static void Abs<T, AdM>(T Input_In, out T Output_Out)
-            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus_Negate<T>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>
         {
             var adaptive = default(AdM);
             adaptive.CreateDefault(out var zero);
             adaptive.OperatorLess(Input_In, zero, out var negative);
             if (negative)
-                adaptive.OperatorMinus_Negate(Input_In, out Output_Out);
+                adaptive.OperatorMinus(zero, Input_In, out Output_Out);
             else
                 Output_Out = Input_In;
         }

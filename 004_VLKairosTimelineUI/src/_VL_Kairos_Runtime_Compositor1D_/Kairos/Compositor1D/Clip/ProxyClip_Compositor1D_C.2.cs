@@ -154,7 +154,7 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip
                 double __Result___2;
                 // The domain end is position plus duration, e.g. position 2.0 and duration 3.5
                 // give an end of 5.5.
-                Float64._Operations_.OperatorPlus(Position_1, Duration_1, out __Result___2);
+                global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(Position_1, Duration_1, out __Result___2);
 
                 var zinstance_1 = zstate_1.__p_RC6P1Ibk5poOs0UZaW5EO0;
                 var zupstreams_1 = zinstance_1.Configure(SamplingSettings_1, Position_1, __Result___2);

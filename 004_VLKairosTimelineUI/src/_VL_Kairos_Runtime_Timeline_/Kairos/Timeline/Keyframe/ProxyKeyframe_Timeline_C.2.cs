@@ -147,7 +147,7 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe
                     }
                     // The end of the domain is position plus duration. For example, position 2.0
                     // and duration 3.5 give a domain from 2.0 to 5.5.
-                    Float64._Operations_.OperatorPlus(Position_3, Duration_4, out Result_2);
+                    global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(Position_3, Duration_4, out Result_2);
                     var __p_RC6P1Ibk5poOs0UZaW5EO0_16 = state.__p_RC6P1Ibk5poOs0UZaW5EO0;
                     // Configure receives the start and the end of the domain, not the duration.
                     __p_RC6P1Ibk5poOs0UZaW5EO0_16 = (__p_RC6P1Ibk5poOs0UZaW5EO0_16).Configure(ports_0u_14, Position_3, Result_2);
