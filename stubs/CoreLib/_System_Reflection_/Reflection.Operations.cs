@@ -91,8 +91,9 @@ namespace _System_Reflection_.System.Reflection.IVLObject
             if (!Success_Out) Path_Out = "";
         }
 
-        public static void TryGetValueByPath<T>(object Input_In, string Path_In, T Default_In, out T Value_Out, out bool Success_Out)
+        public static void TryGetValueByPath<T>(object Input_In, string Path_In, T Default_In, out T Value_Out, out object Output_Out, out bool Success_Out)
         {
+            Output_Out = Input_In;
             object current = Input_In;
             foreach (var part in (Path_In ?? "").Split(new[] { '/' }, global::System.StringSplitOptions.RemoveEmptyEntries))
             {
@@ -106,11 +107,10 @@ namespace _System_Reflection_.System.Reflection.IVLObject
 
         /// <summary>A copy of the root with the value at the path replaced; copies go through IVLObject.With and the
         /// immutable collections' SetItem.</summary>
-        public static void WithValueByPath<TRoot, T>(TRoot Input_In, string Path_In, T Value_In, out TRoot Output_Out, out bool Success_Out)
+        public static void WithValueByPath<TRoot, T>(TRoot Input_In, string Path_In, T Value_In, out TRoot Output_Out)
         {
             var parts = (Path_In ?? "").Split(new[] { '/' }, global::System.StringSplitOptions.RemoveEmptyEntries);
-            Success_Out = With(Input_In, parts, 0, Value_In, out var result);
-            Output_Out = Success_Out ? (TRoot)result : Input_In;
+            Output_Out = With(Input_In, parts, 0, Value_In, out var result) ? (TRoot)result : Input_In;
         }
 
         static bool With(object current, string[] parts, int index, object value, out object result)
@@ -137,12 +137,30 @@ namespace _System_Reflection_.System.Reflection.IVLObject
             return false;
         }
 
-        public static void TryReplaceDescendant<TRoot, T>(TRoot Input_In, T Old_In, T New_In, out TRoot Output_Out, out bool Success_Out)
+        /// <summary>Replaces the descendant that has the same identity (IVLObject.Identity) as the given one by it.</summary>
+        public static void TryReplaceDescendant<TRoot, T>(TRoot Input_In, T Descendant_In, out TRoot Output_Out, out bool Success_Out)
             where TRoot : class, global::VL.Core.IVLObject
         {
-            TryGetPath(Input_In, Old_In, out var found, out var path);
-            if (!found) { Output_Out = Input_In; Success_Out = false; return; }
-            WithValueByPath(Input_In, path, New_In, out Output_Out, out Success_Out);
+            Output_Out = Input_In;
+            Success_Out = false;
+            if (!(Descendant_In is global::VL.Core.IVLObject descendant) || !FindByIdentity(Input_In, descendant.Identity, "", new HashSet<object>(ReferenceEqualityComparer.Instance), out var path))
+                return;
+            var parts = path.Split('/');
+            Success_Out = With(Input_In, parts, 0, Descendant_In, out var result);
+            if (Success_Out) Output_Out = (TRoot)result;
+        }
+
+        static bool FindByIdentity(object root, uint identity, string prefix, HashSet<object> seen, out string path)
+        {
+            foreach (var c in Children(root))
+            {
+                var p = prefix.Length == 0 ? c.Key : prefix + "/" + c.Key;
+                if (c.Value is global::VL.Core.IVLObject o && o.Identity == identity) { path = p; return true; }
+                if (c.Value != null && !c.Value.GetType().IsValueType && seen.Add(c.Value) && FindByIdentity(c.Value, identity, p, seen, out path))
+                    return true;
+            }
+            path = null;
+            return false;
         }
 
         sealed class ReferenceEqualityComparer : IEqualityComparer<object>

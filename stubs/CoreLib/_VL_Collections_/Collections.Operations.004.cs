@@ -105,7 +105,7 @@ namespace _VL_Collections_.Collections.Sequence
             Output_Out = Input_In;
             Result_Out = Input_In != null && Input_In.Any() ? Input_In.First() : Default_In;
         }
-        public static void OrderBy<T, TKey>(IEnumerable<T> Input_In, Func<T, TKey> Key_Selector_In, out IEnumerable<T> Output_Out) => Output_Out = (Input_In ?? Enumerable.Empty<T>()).OrderBy(Key_Selector_In);
+        public static void OrderBy<T, TKey>(IEnumerable<T> Input_In, Func<T, TKey> Key_Selector_In, out IOrderedEnumerable<T> Output_Out) => Output_Out = (Input_In ?? Enumerable.Empty<T>()).OrderBy(Key_Selector_In);
         public static void Select<T, TResult>(IEnumerable<T> Input_In, Func<T, int, TResult> Selector_In, out IEnumerable<TResult> Output_Out) => Output_Out = (Input_In ?? Enumerable.Empty<T>()).Select(Selector_In);
     }
 }

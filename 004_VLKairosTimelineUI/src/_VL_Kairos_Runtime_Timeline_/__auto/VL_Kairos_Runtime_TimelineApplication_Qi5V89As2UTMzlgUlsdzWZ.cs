@@ -25,7 +25,7 @@ namespace _VL_Kairos_Runtime_Timeline_.__auto
         {
             // Uses this definition's document id, so nodes from the two application types stay
             // distinguishable.
-            Node_Context = Node_Context.WithDefinitionId(documentId: "UaF07rFVakaO1PRgf471XZ", identity: "Qi2M57Te8OOWtwpTjodkKW");
+            Node_Context = Node_Context.WithDefinitionId(documentId: "UaF07rFVakaO1PRgf471XZ", persistentId: "Qi2M57Te8OOWtwpTjodkKW");
             var @__node__ = new VL_Kairos_Runtime_TimelineApplication_Qi5V89As2UTMzlgUlsdzWZ(Node_Context, NewIdentity());
             return @__node__.__Create__(Node_Context);
         }

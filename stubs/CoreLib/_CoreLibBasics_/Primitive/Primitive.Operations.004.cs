@@ -142,3 +142,27 @@ namespace _CoreLibBasics_.Primitive.Tuple__3_Items
         }
     }
 }
+
+namespace _CoreLibBasics_.Primitive.Float64
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The whole part (rounded down) and the fraction in 0..1: 3.25 gives 3 and 0.25.</summary>
+        public static void Frac(double Input_In, out int Whole_Part_Out, out double Fractional_Part_Out)
+        {
+            var whole = global::System.Math.Floor(Input_In);
+            Whole_Part_Out = (int)whole;
+            Fractional_Part_Out = Input_In - whole;
+        }
+
+        public static void Floor(double Input_In, out int Output_Out) => Output_Out = (int)global::System.Math.Floor(Input_In);
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.Integer64
+{
+    public static partial class _Operations_
+    {
+        public static void Inc(long Input_In, out long Output_Out) => Output_Out = Input_In + 1;
+    }
+}

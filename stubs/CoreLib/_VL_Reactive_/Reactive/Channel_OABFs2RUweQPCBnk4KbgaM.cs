@@ -29,6 +29,12 @@ namespace _VL_Reactive_.Reactive
             return this;
         }
 
+        public Channel_OABFs2RUweQPCBnk4KbgaM<T> SetValue(T Value_In)
+        {
+            channel.Value = Value_In;
+            return this;
+        }
+
         public Channel_OABFs2RUweQPCBnk4KbgaM<T> Value(out T Value_Out)
         {
             Value_Out = channel.Value;

@@ -32,3 +32,12 @@ namespace _VL_Reactive_.Reactive.Observable
         public static void Delay<T>(IObservable<T> Input_In, TimeSpan Due_Time_In, out IObservable<T> Output_Out) => Output_Out = Input_In.Delay(Due_Time_In);
     }
 }
+
+namespace _VL_Reactive_.Reactive.Channel
+{
+    public static partial class _Operations_
+    {
+        /// <summary>A new channel holding the default of T.</summary>
+        public static void Create<T>(global::VL.Core.NodeContext Node_Context, out IChannel<T> Output_Out) => Output_Out = VL.Lib.Reactive.Channel.CreateDefault<T>();
+    }
+}

@@ -75,8 +75,8 @@ namespace VL.AppServices.CompilerServices.CustomRegion
         public void AddIncomingLink(Type type, int index) => incomingLinks.Add(new Pin("", type, index));
         public void AddOutput(string name, Type type, int index) => outputs.Add(new Pin(name, type, index));
 
-        public void SetInputValues(object[] values) => InputValues = values ?? Array.Empty<object>();
-        public void SetIncomingLinkValues(object[] values) => IncomingLinkValues = values ?? Array.Empty<object>();
+        public void SetInputValues(params object[] values) => InputValues = values ?? Array.Empty<object>();
+        public void SetIncomingLinkValues(params object[] values) => IncomingLinkValues = values ?? Array.Empty<object>();
 
         public void Run()
         {

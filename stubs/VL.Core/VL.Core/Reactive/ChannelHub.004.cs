@@ -10,10 +10,10 @@ namespace VL.Core.Reactive
 {
     public sealed partial class ChannelHub
     {
-        readonly Subject<object> channelsChanged = new Subject<object>();
+        readonly Channel<object> channelsChanged = new Channel<object>();
 
-        /// <summary>Fires (with the hub) after a channel was added.</summary>
-        public IObservable<object> ChannelsChanged => channelsChanged;
+        /// <summary>Gets the hub as a new value after a channel was added.</summary>
+        public IChannel<object> ChannelsChanged => channelsChanged;
 
         static IChannel<object> CreateHubChannel(Type typeOfValues, object initial)
         {
@@ -22,7 +22,7 @@ namespace VL.Core.Reactive
             return (IChannel<object>)Activator.CreateInstance(typeof(HubChannel<>).MakeGenericType(typeOfValues), initial);
         }
 
-        void OnChannelAdded() => channelsChanged.OnNext(this);
+        void OnChannelAdded() => channelsChanged.Value = this;
     }
 
     /// <summary>A channel of T that can also be used as a channel of object.</summary>

@@ -17,10 +17,10 @@ namespace _VL_Reactive_.Reactive.ChannelHub
             Channels_Out = hub.Channels.ToDictionary(p => p.Key, p => p.Value);
         }
 
-        public static void OnChannelsChanged(IChannelHub Input_In, out IChannelHub Output_Out, out IObservable<object> Channels_Changed_Out)
+        public static void OnChannelsChanged(IChannelHub Input_In, out IChannelHub Output_Out, out IChannel<object> Channels_Changed_Out)
         {
             Output_Out = Input_In ?? AppHost.Current.ChannelHub;
-            Channels_Changed_Out = Output_Out is global::VL.Core.Reactive.ChannelHub hub ? hub.ChannelsChanged : System.Reactive.Linq.Observable.Never<object>();
+            Channels_Changed_Out = Output_Out is global::VL.Core.Reactive.ChannelHub hub ? hub.ChannelsChanged : VL.Lib.Reactive.Channel.CreateDefault<object>();
         }
     }
 }

@@ -130,7 +130,7 @@ internal sealed class LayerKeyframe_Timeline_C<T,AdC> : LayerKeyframe_Timeline_C
                     global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(ILayer, out var Is_Assigned, out var Is_Not_Assigned);
                     // The default is created on every sample even when a layer is assigned and it
                     // is not used.
-                    w_0.CreateDefault(out var Default);
+                    w_0.CreateDefault(out T Default);
                     T Value;
                     // When the source provides no layer, the sample falls back to the default
                     // value from AdC instead of failing.

@@ -100,7 +100,7 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe
         public static LayerKeyframe_Timeline_C<T> CreateDefault<AdM>() where AdM : struct, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::System.Tuple<object, T>>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<object>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::_VL_JalbeVo_.JalbeVo.ILayer_I<T, System.Double>>
         {
             // Detect direct recursion in element constructor
-            if (global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.LayerKeyframe_Timeline_C<T>.__instanceBeingConstructed__ is object instanceBeingConstructed)
+            if (global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.LayerKeyframe_Timeline_C<T>.__instanceBeingConstructed__ is global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.LayerKeyframe_Timeline_C<T> instanceBeingConstructed)
             {
                  // A non-null marker means CreateDefault was reached again while an earlier
                  // default instance on this thread was still being built, so the recursion is
