@@ -7,7 +7,7 @@ namespace _CoreLibBasics_.Control
     {
         T value;
 
-        public static FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> Create(NodeContext context, T initial) => new FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> { value = initial };
+        public static FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> Create(NodeContext Node_Context, T DefaultValue) => new FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> { value = DefaultValue };
         public static FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> Create(NodeContext context) => new FrameDelay_VYPkCl1PIexL9IROxeL6ju<T>();
         public static FrameDelay_VYPkCl1PIexL9IROxeL6ju<T> CreateDefault() => new FrameDelay_VYPkCl1PIexL9IROxeL6ju<T>();
 
