@@ -1,7 +1,7 @@
 // Stand-in for the compiled core library: the adaptive interface IAdaptiveClamp_UnitRange (_CoreLibBasics_.Math.Ranges).
 namespace _CoreLibBasics_.Math.Ranges
 {
-    /// <summary>Adaptive interface: Clamps the input into 0..1.</summary>
+    /// <summary>Adaptive interface: a value of T clamped to the unit range (0 to 1).</summary>
     [global::VL.AppServices.CompilerServices.AdaptiveInterfaceAttribute]
     public partial interface IAdaptiveClamp_UnitRange<T>
     {
