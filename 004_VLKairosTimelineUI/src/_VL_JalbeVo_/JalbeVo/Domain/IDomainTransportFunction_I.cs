@@ -2,16 +2,7 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using Stride.Core.Mathematics;
-using VL.Lib.Animations;
-using VL.Lib.Basics.Color;
-using VL.Lib.Basics.Fonts;
-using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
-using VL.Lib.Commands;
-using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
 
 
 namespace _VL_JalbeVo_.JalbeVo.Domain
@@ -32,7 +23,7 @@ namespace _VL_JalbeVo_.JalbeVo.Domain
         /// step; callers keep the returned instance rather than reusing this one.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "DOcVL9yz3VoN2hcZUZmNMc", Name = "Sample")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(category:true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(show:true)]
         IDomainTransportFunction_I<TDomain> Sample(TDomain Input_In, out TDomain Output_Out);
 
     }

@@ -1,15 +1,11 @@
-using _Framework;
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
-using VL.Serialization;
 using VL.Core.CompilerServices;
 using static VL.Core.Utils.CollectionBuilders;
-using _CoreLibBasics_.ANTLR4.Runtime;
 using _CoreLibBasics_.Primitive;
 using _VL_Collections_.Collections;
 using _VL_Collections_.Collections.Common;

@@ -130,7 +130,7 @@ internal sealed class LayerKeyframe_Timeline_C<T,AdC> : LayerKeyframe_Timeline_C
                     global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(ILayer, out var Is_Assigned, out var Is_Not_Assigned);
                     // The default is created on every sample even when a layer is assigned and it
                     // is not used.
-                    w_0.CreateDefault(out var Default);
+                    w_0.CreateDefault(out T Default);
                     T Value;
                     // When the source provides no layer, the sample falls back to the default
                     // value from AdC instead of failing.
@@ -276,7 +276,7 @@ internal sealed class LayerKeyframe_Timeline_C<T,AdC> : LayerKeyframe_Timeline_C
             __p_ORiFwY5OCPAOrMySyTBkkx = Layer_Composed_C<T, object, double>.CreateDefault<AdM>();
             // Unlike __Create__, the default interpolator is not linked to the composed layer
             // here.
-            __p_FTMu3YyNdFqM7dH6KufONQ = Keyframe_Interpolator1D._Operations_.CreateDefault<T>();
+            __p_FTMu3YyNdFqM7dH6KufONQ = global::_VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D._Operations_.CreateDefault<T>();
             __cache_BcxTb3JuPa7MQz2iv6KXrX = null!;
         }
         return this;
