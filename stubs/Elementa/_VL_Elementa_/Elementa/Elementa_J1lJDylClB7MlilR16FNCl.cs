@@ -105,6 +105,12 @@ namespace _VL_Elementa_.Elementa
             return this;
         }
 
+        public Elementa_J1lJDylClB7MlilR16FNCl GetContext(out Context_C Context)
+        {
+            Context = context;
+            return this;
+        }
+
         public Elementa_J1lJDylClB7MlilR16FNCl GetLayer(out ILayer Layer)
         {
             Layer = layer;

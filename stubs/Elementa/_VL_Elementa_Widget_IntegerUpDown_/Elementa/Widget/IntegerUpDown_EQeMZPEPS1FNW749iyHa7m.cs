@@ -39,6 +39,13 @@ namespace _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget
             return this;
         }
 
+        /// <summary>The value the box starts with (taken once, unless a value was set before).</summary>
+        public IntegerUpDown_EQeMZPEPS1FNW749iyHa7m SetDefault(int Default)
+        {
+            widget.TakeDefault(Default);
+            return this;
+        }
+
         public IntegerUpDown_EQeMZPEPS1FNW749iyHa7m SetValue(int Value, bool Force, bool Always)
         {
             widget.Take(Value, Force, Always);

@@ -16,6 +16,8 @@ namespace _VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget
 
         internal void SetMin(int v) => SetRange(v, max);
         internal void SetMax(int v) => SetRange(min, v);
-        internal void Take(int v, bool force, bool always) => TakeValue(v, force, always);
+        bool started;
+        internal void Take(int v, bool force, bool always) { TakeValue(v, force, always); started = true; }
+        internal void TakeDefault(int v) { if (!started) Edit(v); started = true; }
     }
 }

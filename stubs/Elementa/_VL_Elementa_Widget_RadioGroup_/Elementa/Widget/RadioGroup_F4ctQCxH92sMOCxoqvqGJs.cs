@@ -1,5 +1,5 @@
 // Stand-in for the toolkit's RadioGroup widget (_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs):
-// a row (or, in a tall box, a column) of buttons of which one is selected; its value is the selected index.
+// a row or a column of buttons of which one is selected; its value is the selected index.
 using System;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
@@ -17,6 +17,7 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
         int count = 2;
         Spread<string> labels = Spread<string>.Empty;
         bool interactionEnabled = true;
+        global::Elementa.Orientation? orientation;
 
         public static RadioGroup_F4ctQCxH92sMOCxoqvqGJs Create(NodeContext Node_Context) => new RadioGroup_F4ctQCxH92sMOCxoqvqGJs();
         public static RadioGroup_F4ctQCxH92sMOCxoqvqGJs CreateDefault() => new RadioGroup_F4ctQCxH92sMOCxoqvqGJs();
@@ -31,6 +32,13 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
         {
             count = Math.Max(1, Element_Count);
             value = Coerce(value);
+            return this;
+        }
+
+        /// <summary>Lays the buttons out in a row (Horizontal) or a column (Vertical); unset, a tall box gets a column.</summary>
+        public RadioGroup_F4ctQCxH92sMOCxoqvqGJs SetOrientation(global::Elementa.Orientation Orientation)
+        {
+            orientation = Orientation;
             return this;
         }
 
@@ -73,7 +81,7 @@ namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
         protected override int Coerce(int v) => Math.Max(0, Math.Min(count - 1, v));
         protected override bool IsEnabled => interactionEnabled;
 
-        bool Vertical => Bounds.Height > Bounds.Width;
+        bool Vertical => orientation.HasValue ? orientation.Value == global::Elementa.Orientation.Vertical : Bounds.Height > Bounds.Width;
 
         RectangleF Cell(int i)
         {
