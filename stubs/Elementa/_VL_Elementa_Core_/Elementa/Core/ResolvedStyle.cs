@@ -109,10 +109,38 @@ namespace _VL_Elementa_Core_.Elementa.Core
             var paint = new SKPaint { IsAntialias = true, Color = ToSK(color ?? TextColor) };
             var family = Get<object>(StyleProperties.Text_Font, null)?.ToString();
             var style = Get(StyleProperties.Text_FontStyle, SKTypefaceStyle.Normal);
-            paint.Typeface = SKTypeface.FromFamilyName(string.IsNullOrEmpty(family) ? "Arial" : family, ToFontStyle(style));
+            paint.Typeface = Typeface(string.IsNullOrEmpty(family) ? "Arial" : family, ToFontStyle(style));
             var size = Get(StyleProperties.Text_Size, 0f);
             paint.TextSize = size > 0 ? size : Math.Max(0.0001f, box.Height * 0.6f);
             return paint;
+        }
+
+        static readonly Dictionary<(string, int, int), SKTypeface> typefaces = new Dictionary<(string, int, int), SKTypeface>();
+
+        /// <summary>The font family asked for; where the machine lacks it, a sans-serif face.</summary>
+        static SKTypeface Typeface(string family, SKFontStyle style)
+        {
+            var key = (family, style.Weight, (int)style.Slant);
+            lock (typefaces)
+            {
+                if (!typefaces.TryGetValue(key, out var face))
+                {
+                    face = SKTypeface.FromFamilyName(family, style);
+                    foreach (var fallback in new[] { "Liberation Sans", "DejaVu Sans", "sans-serif" })
+                    {
+                        if (face != null && string.Equals(face.FamilyName, family, StringComparison.OrdinalIgnoreCase))
+                            break;
+                        var other = SKTypeface.FromFamilyName(fallback, style);
+                        if (other != null && string.Equals(other.FamilyName, fallback, StringComparison.OrdinalIgnoreCase))
+                        {
+                            face = other;
+                            break;
+                        }
+                    }
+                    typefaces[key] = face;
+                }
+                return face;
+            }
         }
 
         static SKFontStyle ToFontStyle(SKTypefaceStyle style)
