@@ -57,17 +57,12 @@ namespace _VL_Elementa_Core_.Elementa.Core
         /// <summary>A group that catches outside events is hit across its whole rectangle.</summary>
         public override bool IsInteractive => base.IsInteractive || catchOutsideEvents && hasRect;
 
+        /// <summary>A layout draws no box of its own (a panel does), only the helper outline where asked.</summary>
         protected override void Draw(SKCanvas canvas, ResolvedStyle style, Context_C context)
         {
-            base.Draw(canvas, style, context);
             if (helperVisible)
                 using (var paint = new SKPaint { Style = SKPaintStyle.Stroke, IsAntialias = true, Color = ResolvedStyle.ToSK(helperColor) })
                     canvas.DrawRect(ResolvedStyle.ToSK(Bounds), paint);
-        }
-
-        public override void SetDefaultStyle(ResolvedStyle style)
-        {
-            base.SetDefaultStyle(style);
         }
     }
 }

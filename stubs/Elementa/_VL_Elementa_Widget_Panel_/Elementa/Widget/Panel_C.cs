@@ -60,6 +60,12 @@ namespace _VL_Elementa_Widget_Panel_.Elementa.Widget
             style.Set(StyleProperties.Background_Enabled, true);
         }
 
+        protected override void Draw(SKCanvas canvas, ResolvedStyle style, Context_C context)
+        {
+            DrawBackground(canvas, Bounds, style);
+            base.Draw(canvas, style, context);
+        }
+
         protected override void LayoutChildren(Vector2 origin, Context_C context)
         {
             base.LayoutChildren(origin - scroll, context);
