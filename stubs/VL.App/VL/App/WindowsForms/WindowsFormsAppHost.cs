@@ -14,6 +14,7 @@ namespace VL.App.WindowsForms
 
         private readonly Func<NodeContext, object> create;
         private readonly Func<object, object> update;
+        private readonly AppHost appHost = new AppHost();
         private object instance;
         private Timer timer;
         private readonly Stopwatch clock = new Stopwatch();
@@ -37,20 +38,22 @@ namespace VL.App.WindowsForms
         public object Instance => instance;
 
         /// <summary>
-        /// Creates the root node context and the application, then runs the message loop. The loop ends when the
+        /// Makes the host current, creates the application with the host's root node context, then runs the message loop. The loop ends when the
         /// application's windows have all been closed or when <see cref="Application.Exit()"/> is called.
         /// </summary>
         public void Run()
         {
-            Application.EnableVisualStyles();
-            var context = CreateRootContext();
-            instance = create(context);
-            timer = new Timer { Interval = UseHighPrecisionTimer ? 1 : 1000 / FramesPerSecond };
-            timer.Tick += OnTick;
-            clock.Start();
-            timer.Start();
-            Application.Run();
-            timer.Stop();
+            using (appHost.MakeCurrent())
+            {
+                Application.EnableVisualStyles();
+                instance = create(appHost.RootContext);
+                timer = new Timer { Interval = UseHighPrecisionTimer ? 1 : 1000 / FramesPerSecond };
+                timer.Tick += OnTick;
+                clock.Start();
+                timer.Start();
+                Application.Run();
+                timer.Stop();
+            }
         }
 
         private void OnTick(object sender, EventArgs e)
@@ -83,7 +86,9 @@ namespace VL.App.WindowsForms
                 return;
             disposed = true;
             timer?.Dispose();
-            (instance as IDisposable)?.Dispose();
+            using (appHost.MakeCurrent())
+                (instance as IDisposable)?.Dispose();
+            appHost.Dispose();
         }
     }
 }
