@@ -9,7 +9,8 @@ namespace VL.Lib.IO
     {
         public static readonly Path Default = new Path("");
 
-        public Path(string path) { this.path = path ?? ""; }
+        /// <summary>The program writes Windows separators; elsewhere they are turned into the system's one.</summary>
+        public Path(string path) { this.path = System.IO.Path.DirectorySeparatorChar == '/' ? (path ?? "").Replace('\\', '/') : path ?? ""; }
 
         readonly string path;
 
