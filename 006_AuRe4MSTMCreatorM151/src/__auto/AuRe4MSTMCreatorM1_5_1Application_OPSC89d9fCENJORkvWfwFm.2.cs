@@ -74,18 +74,18 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             int actualPlayMode = this.ActualPlayMode;
             global::VL.Lib.Collections.Spread<int> tmObjSpread = this.TMObjSpreadOut;
             global::VL.Lib.Collections.Spread<int> tmLiteSpread = this.TMLiteSpreadOut;
-            int firstOscPort = this.__slot_DabNaLXV1Y7LdOBbrVrcHt;
+            int firstOscPort = __slot_DabNaLXV1Y7LdOBbrVrcHt;
             global::VL.Lib.Collections.Spread<float> projectLiveFloat = this.ProjectLiveFloat;
-            string localHost = this.__slot_Iegp3JuZEIKQDAIwjib5wH;
-            string objectsAddress = this.__slot_I9okhp7T0ZwOaPjnFNYEIW;
+            string localHost = __slot_Iegp3JuZEIKQDAIwjib5wH;
+            string objectsAddress = __slot_I9okhp7T0ZwOaPjnFNYEIW;
             global::VL.Lib.Collections.Spread<int> liveObjSpread = this.LiveOBJSpreadOut;
-            bool sendFlag = this.__slot_Msk8fQ8h6tCMYeDqbC5qjc;
-            string lightsAddress = this.__slot_Aq3ZHwz5eVMMUvSL8CtX0S;
+            bool sendFlag = __slot_Msk8fQ8h6tCMYeDqbC5qjc;
+            string lightsAddress = __slot_Aq3ZHwz5eVMMUvSL8CtX0S;
             global::VL.Lib.Collections.Spread<int> liveLiteSpread = this.LiveLiteSpreadOut;
             global::VL.Lib.Collections.Spread<int> tcSpread = this.TCSpreadOut;
             global::VL.Lib.Collections.Spread<int> tmTcSpread = this.TMTCspreadout;
             global::VL.Lib.Collections.Spread<int> liveTcSpread = this.LiveTCSpreadOut;
-            global::VL.Lib.Collections.Spread<string> tcAddresses = this.__slot_UaLGxDIx9a0OS1wBb5uymp;
+            global::VL.Lib.Collections.Spread<string> tcAddresses = __slot_UaLGxDIx9a0OS1wBb5uymp;
             global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<bool>> objTrackControls = this.A43DObjectTrackscontrol;
             global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<bool>> lightsTrackControls = this.A43DlightsTrackControl;
             global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<bool>> tcTrackControls = this.A4TCTracksControls;
@@ -103,9 +103,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             bool recordLive = this.RecordLive;
             global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<int>>> randomizerParameters = this.RamdomizerParameters;
             global::VL.Lib.Collections.Spread<string> projectLiveString = this.ProjectLiveString;
-            string defaultAudioFilePath = this.__slot_JrftztbEMQEPSuKPgI3HuJ;
+            string defaultAudioFilePath = __slot_JrftztbEMQEPSuKPgI3HuJ;
             bool asRead = this.asread;
-            int secondOscPort = this.__slot_SOeHb45IDXVLmBOMBV8ywy;
+            int secondOscPort = __slot_SOeHb45IDXVLmBOMBV8ywy;
 
             // Reads the value stored by SetValue further down on the previous frame. The project
             // name prompt therefore reacts one frame after the delayed change that triggered it.
@@ -128,7 +128,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             // Zero and the stored default path are fixed arguments to the global UI on every
             // frame.
             int globalUIOption = 0;
-            global::VL.Lib.IO.Path globalUIDefaultPath = this.__v_NLs624DUDEzN85pEEsYFPZ;
+            global::VL.Lib.IO.Path globalUIDefaultPath = __v_NLs624DUDEzN85pEEsYFPZ;
             global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Color4> gradientColorsOut;
             global::Stride.Core.Mathematics.RectangleF clientBoundsOut;
             string projectPathOut;
@@ -332,8 +332,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             string firstHost;
             _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(firstHostIndex, firstHostOptions, out firstHost);
             _VL_IO_OSC_.IO.OSC.OSCClient_C firstClient = this.__p_FZKDVRdS3zuOXMJ02ZjQCF;
-            global::VL.Lib.Collections.Spread<string> firstClientTexts = this.__v_LaGPaNmnSnHPvh3V2bfrv6;
-            global::VL.Lib.Collections.Spread<int> firstClientNumbers = this.__v_Jcl7YNBoiMgQOk9swyalSI;
+            global::VL.Lib.Collections.Spread<string> firstClientTexts = __v_LaGPaNmnSnHPvh3V2bfrv6;
+            global::VL.Lib.Collections.Spread<int> firstClientNumbers = __v_Jcl7YNBoiMgQOk9swyalSI;
             int firstClientBufferSize = 1024;
             bool firstClientEnabled = true;
             global::System.IObservable<global::VL.Lib.Collections.Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>> firstClientMessages;
@@ -427,8 +427,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             string secondHost;
             _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(secondHostIndex, secondHostOptions, out secondHost);
             _VL_IO_OSC_.IO.OSC.OSCClient_C secondClient = this.__p_PZBhe6mtHzULe6x75VezMu;
-            global::VL.Lib.Collections.Spread<string> secondClientTexts = this.__v_IY6fBwHjBuFLaUuGvEJhrx;
-            global::VL.Lib.Collections.Spread<int> secondClientNumbers = this.__v_UXBLVz8atykOxE26oSik3d;
+            global::VL.Lib.Collections.Spread<string> secondClientTexts = __v_IY6fBwHjBuFLaUuGvEJhrx;
+            global::VL.Lib.Collections.Spread<int> secondClientNumbers = __v_UXBLVz8atykOxE26oSik3d;
             int secondClientBufferSize = 1024;
             bool secondClientEnabled = true;
             global::System.IObservable<global::VL.Lib.Collections.Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>> secondClientMessages;
@@ -491,9 +491,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
                                 keyState = new __JwaI4QYzDBRPBF7S2Ia9bk() { __pin_group_Input_In_CZwo4Z6MGpcM6d0uN0qM16 = null, __pin_group_Input_In_DbcYxvDfPWaOHRKSufASii = null };
                                 keyIterator.Add(keyState);
                             }
-                            float firstValue = this.__slot_Uy09pFmti8kOjDngH7fUIH;
-                            float secondValue = this.__slot_Q2CwH3WTh6SPcDh0uJUlOP;
-                            global::VL.Lib.Collections.Spread<float> extraValues = this.__slot_Q4pADEfxuL3NsmqR066PKA;
+                            float firstValue = __slot_Uy09pFmti8kOjDngH7fUIH;
+                            float secondValue = __slot_Q2CwH3WTh6SPcDh0uJUlOP;
+                            global::VL.Lib.Collections.Spread<float> extraValues = __slot_Q4pADEfxuL3NsmqR066PKA;
                             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<float> pairBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<float>(keyState.__pin_group_Input_In_CZwo4Z6MGpcM6d0uN0qM16, 2);
                             pairBuilder.Add(firstValue);
                             pairBuilder.Add(secondValue);
@@ -594,9 +594,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
                                 keyState = new __Flhklv2GuxlP5mGr8odTKQ() { __pin_group_Input_In_GysobCUC0odOeieijxyxUf = null, __pin_group_Input_In_HxIFSjQU5vEMxlLA9JktCK = null };
                                 keyIterator.Add(keyState);
                             }
-                            float firstValue = this.__slot_GmZwviIEqLQOqhRyITyKfQ;
-                            float secondValue = this.__slot_PnkN6We1EsdMSlZtq4wP2p;
-                            global::VL.Lib.Collections.Spread<float> extraValues = this.__slot_JQ2vZsKLWq5O7X9fXBSaKr;
+                            float firstValue = __slot_GmZwviIEqLQOqhRyITyKfQ;
+                            float secondValue = __slot_PnkN6We1EsdMSlZtq4wP2p;
+                            global::VL.Lib.Collections.Spread<float> extraValues = __slot_JQ2vZsKLWq5O7X9fXBSaKr;
                             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<float> pairBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<float>(keyState.__pin_group_Input_In_GysobCUC0odOeieijxyxUf, 2);
                             pairBuilder.Add(firstValue);
                             pairBuilder.Add(secondValue);
@@ -689,9 +689,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
                                 keyState = new __DJM9EfSYpfaLr1oY6C9FjN() { __pin_group_Input_In_FQXL9XbVhxDOeLXBXN1mgv = null, __pin_group_Input_In_EAM7Okx3qgLQaXBwcDUQmK = null };
                                 keyIterator.Add(keyState);
                             }
-                            float firstValue = this.__slot_IyovFVVkW8YLUZbQm7XsWc;
-                            float secondValue = this.__slot_VLO539eXASqPJ83Fj9dp7D;
-                            global::VL.Lib.Collections.Spread<float> extraValues = this.__slot_ORDzuYO9IyOMaOzYpCgRKV;
+                            float firstValue = __slot_IyovFVVkW8YLUZbQm7XsWc;
+                            float secondValue = __slot_VLO539eXASqPJ83Fj9dp7D;
+                            global::VL.Lib.Collections.Spread<float> extraValues = __slot_ORDzuYO9IyOMaOzYpCgRKV;
                             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<float> pairBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<float>(keyState.__pin_group_Input_In_FQXL9XbVhxDOeLXBXN1mgv, 2);
                             pairBuilder.Add(firstValue);
                             pairBuilder.Add(secondValue);

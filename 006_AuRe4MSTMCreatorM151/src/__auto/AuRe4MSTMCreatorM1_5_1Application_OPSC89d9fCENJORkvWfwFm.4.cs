@@ -22,7 +22,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             __pin_group_Input_In_RvuEEc0AkMPQa9zYz15nEj = default;
             __pin_group_Input_In_UXlhEYCcoYcOy6Gqkm5jzw = default;
             __pin_group_Input_In_NmPPlDHnaNjMfwkeY9TyIw = default;
-            SlotReady = default;
+            __slot_RpRNxAjILWcMJINgjdPZeX = default;
             // Projectpath and NewProjectName start as empty strings, not null. Code reading them
             // after a reset therefore always gets a string object it can measure or concatenate.
             Projectpath = "";
@@ -119,38 +119,38 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             LiveLiteSpreadOut = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             LiveTCSpreadOut = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             RecordLive = default;
-            FrameDelayBoolNode = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
+            __p_UJUYRBdPvdPLdgooCYE8fP = global::_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>.CreateDefault();
             __p_GFxRmdBYFrXPsQzHAgnts7 = _AuRe4MSTMCreatorM1_5_1_.Main.ProjectSaver_LvraWTO1aCPP3pZ1Cx2sBz.CreateDefault();
-            GlobalUINode = _AuRe4MSTMCreatorM1_5_1_.Main.GlobalUI_UyEw7Q5AU0VLwptsg69ghd.CreateDefault();
-            StringChangedA = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-            DelayBoolNode = global::_VL_Animation_.Animation.Delay<bool>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-            OpenEventNodeA = global::_CoreLibBasics_.Control.OnOpen.CreateDefault();
-            StringChangedB = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-            GlobalSendA = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
-            GlobalSendB = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
-            ApplicationIdNode = global::_CoreLibBasics_.System.Application.PID_Ez4hJCUcRAhMcvbODDpIMg.CreateDefault();
-            ControlUINode = _AuRe4MSTMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf.CreateDefault();
-            TimelineControllerNode = _AuRe4MSTMCreatorM1_5_1_.Main.TimelineControllerUI_HwjXJunJ6dwMJneboinIZT.CreateDefault();
-            StringSpreadA = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+            __p_JYVqTepzfsoLB0DHqTl9kl = _AuRe4MSTMCreatorM1_5_1_.Main.GlobalUI_UyEw7Q5AU0VLwptsg69ghd.CreateDefault();
+            __p_DGfUoXbwI5MMyKicLsZIZH = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+            __p_HYkcqHvO9uOPbf2FspArYn = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+            __p_Hk5vb35fatBP3NskffzRZ2 = global::_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.CreateDefault();
+            __p_VxpKdOVNVzxLKrrCDcOvvp = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+            __p_K94JTH1Q46vPZLJeQh9Pqv = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
+            __p_SbOOhxiNwXYNbwJ07XXxzc = global::_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.CreateDefault();
+            __p_Q3GOp0wtM40L7m2CEt8mcG = global::_CoreLibBasics_.System.Application.PID_Ez4hJCUcRAhMcvbODDpIMg.CreateDefault();
+            __p_A6rC4BCfb9VMVmgYNDS6ZJ = _AuRe4MSTMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf.CreateDefault();
+            __p_Bsc8U0atCnOLtrNS3uwoDk = _AuRe4MSTMCreatorM1_5_1_.Main.TimelineControllerUI_HwjXJunJ6dwMJneboinIZT.CreateDefault();
+            __cp_HTXJxV4GRbLPloOP7eWzBT = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             // Two separate OSC clients are created here, A and B. Each is disposed on its own in
             // Dispose, B before A.
-            OscClientNodeA = global::_VL_IO_OSC_.IO.OSC.OSCClient_C.CreateDefault();
-            StringSpreadB = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
-            OscClientNodeB = global::_VL_IO_OSC_.IO.OSC.OSCClient_C.CreateDefault();
-            TrackContentNode = _AuRe4MSTMCreatorM1_5_1_.Main.TrackContentManager_IEbgtJC019TLjw1FFRtZKf.CreateDefault();
-            LoopA = default;
-            FloatSpreadA = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>();
+            __p_FZKDVRdS3zuOXMJ02ZjQCF = global::_VL_IO_OSC_.IO.OSC.OSCClient_C.CreateDefault();
+            __cp_UPymnuVXsQbPhMtEdkj02D = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+            __p_PZBhe6mtHzULe6x75VezMu = global::_VL_IO_OSC_.IO.OSC.OSCClient_C.CreateDefault();
+            __p_IDtF2KZ7kdyQSu5q9cLI2P = _AuRe4MSTMCreatorM1_5_1_.Main.TrackContentManager_IEbgtJC019TLjw1FFRtZKf.CreateDefault();
+            __loop_E6AzmoAyzMqLwBOUX4kLqy = default;
+            __cp_VBQmyKbgEmOOeZBbqQt06X = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>();
             __loop_T0l796QH7AWNSRUj3m4jRk = default;
-            FloatSpreadB = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>();
-            LoopC = default;
-            FloatSpreadC = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>();
-            FlipFlopNode = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
-            IntChangedA = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+            __cp_M7Czxm1wNVoL1UwbzJtsQ6 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>();
+            __loop_BHoz0jYvEInPorhvDNMjk4 = default;
+            __cp_QFSRW5zVU37MPcAbT326CF = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>();
+            __p_A0W9ggPxWIaQOY9FBjH83L = global::_CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.CreateDefault();
+            __p_Hqq2ZnGemUMO7YBKs0fVT3 = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
             __p_UpfIXV28ISkLcodmOfYxha = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-            OpenEventNodeB = global::_CoreLibBasics_.Control.OnOpen.CreateDefault();
-            DelayBoolNodeB = global::_VL_Animation_.Animation.Delay<bool>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-            MidiManagerNode = _AuRe4MSTMCreatorM1_5_1_.Main.MidiManager_HOI6djfsgeWLsaVGPJYvxY.CreateDefault();
-            AudioManagerNode = _AuRe4MSTMCreatorM1_5_1_.Main.AudioManager_Tb6TX0G3M4dNpdQc1asVh9.CreateDefault();
+            __p_MTz9OHudFZVOt0y6ipxsFD = global::_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.CreateDefault();
+            __p_N3ycB66Rse9Px9mky9wOqe = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+            __p_T3lm6CF2VpeLbB35ykuTRQ = _AuRe4MSTMCreatorM1_5_1_.Main.MidiManager_HOI6djfsgeWLsaVGPJYvxY.CreateDefault();
+            __p_N49DQ6CK1zFOZ5WLbNUVZc = _AuRe4MSTMCreatorM1_5_1_.Main.AudioManager_Tb6TX0G3M4dNpdQc1asVh9.CreateDefault();
             return c;
         }
     
@@ -167,36 +167,36 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             {
                 // Disposal order is mostly the reverse of the creation order in __CreateDefault__,
                 // with two exceptions. The two global sends go first, and the three loop fields
-                // (LoopC, __loop_T0l796QH7AWNSRUj3m4jRk, LoopA) go last. Between them, the audio
-                // and MIDI managers, created last, are released early, and FrameDelayBoolNode and
-                // GlobalUINode, created first, near the end. Place a new node's dispose call to
+                // (__loop_BHoz0jYvEInPorhvDNMjk4, __loop_T0l796QH7AWNSRUj3m4jRk, __loop_E6AzmoAyzMqLwBOUX4kLqy) go last. Between them, the audio
+                // and MIDI managers, created last, are released early, and __p_UJUYRBdPvdPLdgooCYE8fP and
+                // __p_JYVqTepzfsoLB0DHqTl9kl, created first, near the end. Place a new node's dispose call to
                 // keep that shape. Fields not listed here, such as the spreads, tuples, Mouse and
                 // the pin groups, are not disposed by this method.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GlobalSendA);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GlobalSendB);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(AudioManagerNode);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MidiManagerNode);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(OscClientNodeB);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FlipFlopNode);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DelayBoolNodeB);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_K94JTH1Q46vPZLJeQh9Pqv);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SbOOhxiNwXYNbwJ07XXxzc);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N49DQ6CK1zFOZ5WLbNUVZc);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_T3lm6CF2VpeLbB35ykuTRQ);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_PZBhe6mtHzULe6x75VezMu);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_A0W9ggPxWIaQOY9FBjH83L);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N3ycB66Rse9Px9mky9wOqe);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UpfIXV28ISkLcodmOfYxha);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(IntChangedA);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(OpenEventNodeB);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TrackContentNode);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(OscClientNodeA);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TimelineControllerNode);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ControlUINode);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(StringChangedB);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ApplicationIdNode);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(OpenEventNodeA);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(StringChangedA);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DelayBoolNode);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Hqq2ZnGemUMO7YBKs0fVT3);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_MTz9OHudFZVOt0y6ipxsFD);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IDtF2KZ7kdyQSu5q9cLI2P);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_FZKDVRdS3zuOXMJ02ZjQCF);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Bsc8U0atCnOLtrNS3uwoDk);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_A6rC4BCfb9VMVmgYNDS6ZJ);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_VxpKdOVNVzxLKrrCDcOvvp);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Q3GOp0wtM40L7m2CEt8mcG);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Hk5vb35fatBP3NskffzRZ2);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_DGfUoXbwI5MMyKicLsZIZH);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HYkcqHvO9uOPbf2FspArYn);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_GFxRmdBYFrXPsQzHAgnts7);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(FrameDelayBoolNode);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GlobalUINode);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LoopC);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_UJUYRBdPvdPLdgooCYE8fP);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_JYVqTepzfsoLB0DHqTl9kl);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_BHoz0jYvEInPorhvDNMjk4);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_T0l796QH7AWNSRUj3m4jRk);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LoopA);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_E6AzmoAyzMqLwBOUX4kLqy);
             }
         }
     
@@ -241,7 +241,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
         public AuRe4MSTMCreatorM1_5_1Application_OPSC89d9fCENJORkvWfwFm(AuRe4MSTMCreatorM1_5_1Application_OPSC89d9fCENJORkvWfwFm other)
             : base(other)
         {
-            SlotReady = other.SlotReady;
+            __slot_RpRNxAjILWcMJINgjdPZeX = other.__slot_RpRNxAjILWcMJINgjdPZeX;
     
             Projectpath = other.Projectpath;
             SaveProjectBang = other.SaveProjectBang;
@@ -320,45 +320,45 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             LiveLiteSpreadOut = other.LiveLiteSpreadOut;
             LiveTCSpreadOut = other.LiveTCSpreadOut;
             RecordLive = other.RecordLive;
-            FrameDelayBoolNode = other.FrameDelayBoolNode;
+            __p_UJUYRBdPvdPLdgooCYE8fP = other.__p_UJUYRBdPvdPLdgooCYE8fP;
             __p_GFxRmdBYFrXPsQzHAgnts7 = other.__p_GFxRmdBYFrXPsQzHAgnts7;
-            GlobalUINode = other.GlobalUINode;
-            StringChangedA = other.StringChangedA;
-            DelayBoolNode = other.DelayBoolNode;
-            OpenEventNodeA = other.OpenEventNodeA;
-            StringChangedB = other.StringChangedB;
-            GlobalSendA = other.GlobalSendA;
+            __p_JYVqTepzfsoLB0DHqTl9kl = other.__p_JYVqTepzfsoLB0DHqTl9kl;
+            __p_DGfUoXbwI5MMyKicLsZIZH = other.__p_DGfUoXbwI5MMyKicLsZIZH;
+            __p_HYkcqHvO9uOPbf2FspArYn = other.__p_HYkcqHvO9uOPbf2FspArYn;
+            __p_Hk5vb35fatBP3NskffzRZ2 = other.__p_Hk5vb35fatBP3NskffzRZ2;
+            __p_VxpKdOVNVzxLKrrCDcOvvp = other.__p_VxpKdOVNVzxLKrrCDcOvvp;
+            __p_K94JTH1Q46vPZLJeQh9Pqv = other.__p_K94JTH1Q46vPZLJeQh9Pqv;
             __pin_group_Input_In_Vui3BUPYguzPFcVE4BEYe5 = other.__pin_group_Input_In_Vui3BUPYguzPFcVE4BEYe5;
-            GlobalSendB = other.GlobalSendB;
-            ApplicationIdNode = other.ApplicationIdNode;
-            ControlUINode = other.ControlUINode;
+            __p_SbOOhxiNwXYNbwJ07XXxzc = other.__p_SbOOhxiNwXYNbwJ07XXxzc;
+            __p_Q3GOp0wtM40L7m2CEt8mcG = other.__p_Q3GOp0wtM40L7m2CEt8mcG;
+            __p_A6rC4BCfb9VMVmgYNDS6ZJ = other.__p_A6rC4BCfb9VMVmgYNDS6ZJ;
             __pin_group_Input_In_G1pzLO3k4KwNwFtTfZP2OE = other.__pin_group_Input_In_G1pzLO3k4KwNwFtTfZP2OE;
-            TimelineControllerNode = other.TimelineControllerNode;
-            StringSpreadA = other.StringSpreadA;
+            __p_Bsc8U0atCnOLtrNS3uwoDk = other.__p_Bsc8U0atCnOLtrNS3uwoDk;
+            __cp_HTXJxV4GRbLPloOP7eWzBT = other.__cp_HTXJxV4GRbLPloOP7eWzBT;
             __pin_group_Input_In_PoyxXUEQqEuPB2ruB8IlJH = other.__pin_group_Input_In_PoyxXUEQqEuPB2ruB8IlJH;
-            OscClientNodeA = other.OscClientNodeA;
+            __p_FZKDVRdS3zuOXMJ02ZjQCF = other.__p_FZKDVRdS3zuOXMJ02ZjQCF;
             __pin_group_Input_In_RBl2yhONEJwLA5cpBjvikK = other.__pin_group_Input_In_RBl2yhONEJwLA5cpBjvikK;
             __pin_group_Input_In_EuCrFgnjgTZQbbDEzaVp7d = other.__pin_group_Input_In_EuCrFgnjgTZQbbDEzaVp7d;
             __pin_group_Input_In_QJKm5cHkOxgNSq1IwRJRBN = other.__pin_group_Input_In_QJKm5cHkOxgNSq1IwRJRBN;
-            StringSpreadB = other.StringSpreadB;
+            __cp_UPymnuVXsQbPhMtEdkj02D = other.__cp_UPymnuVXsQbPhMtEdkj02D;
             __pin_group_Input_In_RvuEEc0AkMPQa9zYz15nEj = other.__pin_group_Input_In_RvuEEc0AkMPQa9zYz15nEj;
-            OscClientNodeB = other.OscClientNodeB;
-            TrackContentNode = other.TrackContentNode;
-            LoopA = other.LoopA;
-            FloatSpreadA = other.FloatSpreadA;
+            __p_PZBhe6mtHzULe6x75VezMu = other.__p_PZBhe6mtHzULe6x75VezMu;
+            __p_IDtF2KZ7kdyQSu5q9cLI2P = other.__p_IDtF2KZ7kdyQSu5q9cLI2P;
+            __loop_E6AzmoAyzMqLwBOUX4kLqy = other.__loop_E6AzmoAyzMqLwBOUX4kLqy;
+            __cp_VBQmyKbgEmOOeZBbqQt06X = other.__cp_VBQmyKbgEmOOeZBbqQt06X;
             __loop_T0l796QH7AWNSRUj3m4jRk = other.__loop_T0l796QH7AWNSRUj3m4jRk;
-            FloatSpreadB = other.FloatSpreadB;
-            LoopC = other.LoopC;
-            FloatSpreadC = other.FloatSpreadC;
+            __cp_M7Czxm1wNVoL1UwbzJtsQ6 = other.__cp_M7Czxm1wNVoL1UwbzJtsQ6;
+            __loop_BHoz0jYvEInPorhvDNMjk4 = other.__loop_BHoz0jYvEInPorhvDNMjk4;
+            __cp_QFSRW5zVU37MPcAbT326CF = other.__cp_QFSRW5zVU37MPcAbT326CF;
             __pin_group_Input_In_UXlhEYCcoYcOy6Gqkm5jzw = other.__pin_group_Input_In_UXlhEYCcoYcOy6Gqkm5jzw;
-            FlipFlopNode = other.FlipFlopNode;
-            IntChangedA = other.IntChangedA;
+            __p_A0W9ggPxWIaQOY9FBjH83L = other.__p_A0W9ggPxWIaQOY9FBjH83L;
+            __p_Hqq2ZnGemUMO7YBKs0fVT3 = other.__p_Hqq2ZnGemUMO7YBKs0fVT3;
             __p_UpfIXV28ISkLcodmOfYxha = other.__p_UpfIXV28ISkLcodmOfYxha;
-            OpenEventNodeB = other.OpenEventNodeB;
+            __p_MTz9OHudFZVOt0y6ipxsFD = other.__p_MTz9OHudFZVOt0y6ipxsFD;
             __pin_group_Input_In_NmPPlDHnaNjMfwkeY9TyIw = other.__pin_group_Input_In_NmPPlDHnaNjMfwkeY9TyIw;
-            DelayBoolNodeB = other.DelayBoolNodeB;
-            MidiManagerNode = other.MidiManagerNode;
-            AudioManagerNode = other.AudioManagerNode;
+            __p_N3ycB66Rse9Px9mky9wOqe = other.__p_N3ycB66Rse9Px9mky9wOqe;
+            __p_T3lm6CF2VpeLbB35ykuTRQ = other.__p_T3lm6CF2VpeLbB35ykuTRQ;
+            __p_N49DQ6CK1zFOZ5WLbNUVZc = other.__p_N49DQ6CK1zFOZ5WLbNUVZc;
         }
     }
 }
