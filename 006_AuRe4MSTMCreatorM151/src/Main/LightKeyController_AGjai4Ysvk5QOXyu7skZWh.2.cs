@@ -9,10 +9,6 @@ using VL.Core;
 using SKM = SkiaSharp.SKMatrix;
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 22242u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "AGjai4Ysvk5QOXyu7skZWh", Name = "LightKeyController")]
-    [VL.Core.CompilerServices.NameAttribute("LightKeyController")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     public sealed partial class LightKeyController_AGjai4Ysvk5QOXyu7skZWh : VL.Core.PatchedObject<LightKeyController_AGjai4Ysvk5QOXyu7skZWh>, System.IDisposable
     {
         /// <summary>

@@ -8,10 +8,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
     #pragma warning disable 219, 1573
 
 
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 23197u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "SsvkU1QlbG0M4seTSGAXld", Name = "LiveUI")]
-    [VL.Core.CompilerServices.NameAttribute("LiveUI")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Factory)]
-    [System.Serializable()]
     public sealed partial class LiveUI_SsvkU1QlbG0M4seTSGAXld : VL.Core.PatchedObject<LiveUI_SsvkU1QlbG0M4seTSGAXld>, System.IDisposable
     {
         

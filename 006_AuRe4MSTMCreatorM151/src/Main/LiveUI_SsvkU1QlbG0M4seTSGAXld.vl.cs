@@ -17,10 +17,6 @@ using VL.Core.Import;
 #pragma warning restore 105
 
 namespace _AuRe4MSTMCreatorM1_5_1_.Main {
-    [System.Serializable]
-    [VL.Core.CompilerServices.NameAttribute("LiveUI")]
-    [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "SsvkU1QlbG0M4seTSGAXld", TracingId = 23197u, Name = "LiveUI")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     public sealed partial class LiveUI_SsvkU1QlbG0M4seTSGAXld : VL.Core.PatchedObject<LiveUI_SsvkU1QlbG0M4seTSGAXld>, System.IDisposable {
         /// <summary>
         /// Returns the current value of the member whose name exactly equals key, boxed as object,

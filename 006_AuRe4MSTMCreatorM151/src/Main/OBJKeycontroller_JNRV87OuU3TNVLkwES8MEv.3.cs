@@ -1,8 +1,4 @@
 namespace _AuRe4MSTMCreatorM1_5_1_.Main {
-    [global::System.Serializable()]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId="QmsOHtKvTHCPglLVWMHYLA", PersistentId="JNRV87OuU3TNVLkwES8MEv", TracingId=21381u, Name="OBJKeycontroller")]
-    [global::VL.Core.CompilerServices.NameAttribute("OBJKeycontroller")]
-    [ global::VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell) 8)]
     public sealed partial class OBJKeycontroller_JNRV87OuU3TNVLkwES8MEv : global::VL.Core.PatchedObject<OBJKeycontroller_JNRV87OuU3TNVLkwES8MEv>, global::System.IDisposable {
         
         /// <summary>

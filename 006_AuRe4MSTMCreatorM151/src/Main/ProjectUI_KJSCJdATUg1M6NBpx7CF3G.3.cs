@@ -22,7 +22,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
     using ObjectOps = _CoreLibBasics_.Primitive.Object._Operations_;
     using ColorOps = _CoreLibBasics_.Color.RGBA._Operations_;
 
-    public sealed partial class ProjectUI : PatchedObject<ProjectUI>, IDisposable
+    public sealed partial class ProjectUI_KJSCJdATUg1M6NBpx7CF3G : PatchedObject<ProjectUI_KJSCJdATUg1M6NBpx7CF3G>, IDisposable
     {
         /// <summary>
         /// Draws the settings panel and reads its widgets back. Most outputs give the values stored
@@ -30,7 +30,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         /// KeyColors_Out come from this call. In an immutable context it returns this when nothing
         /// changed, otherwise a changed copy; otherwise it updates this object in place.
         /// </summary>
-        public ProjectUI Update(int Enabled_In, VL.Lib.IO.Path GlobalProjectPath_In, Spread<float> SavedProjectParams_In, string SavedAudioPath_In, out IElementum Output_Out, out LoadedParams AU3DProjectLoadedParams_Out, out bool Asread_Out, out Spread<float> ProjectLiveFloat_Out, out string A43DIPLive_Out, out string A4TCIPLive_Out, out bool A43DMode_Out, out bool A4TCMode_Out, out bool MidiClockMode_Out, out int MidiClockSource_Out, out Spread<float> KeyColors_Out)
+        public ProjectUI_KJSCJdATUg1M6NBpx7CF3G Update(int Enabled_In, VL.Lib.IO.Path GlobalProjectPath_In, Spread<float> SavedProjectParams_In, string SavedAudioPath_In, out IElementum Output_Out, out LoadedParams AU3DProjectLoadedParams_Out, out bool Asread_Out, out Spread<float> ProjectLiveFloat_Out, out string A43DIPLive_Out, out string A4TCIPLive_Out, out bool A43DMode_Out, out bool A4TCMode_Out, out bool MidiClockMode_Out, out int MidiClockSource_Out, out Spread<float> KeyColors_Out)
         {
             NodeContext context = base.__GetContext__();
             // These are captured before any widget is read, because the _Out pins further down
@@ -83,12 +83,12 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 // 192.7 contributes "192".
                 foreach (float part in CollectionHelpers.AsSpan<float>(ip3DParams))
                 {
-                    ProjectUI.__JS6GaZjsOopQXEZMCqjsVq state;
+                    ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__JS6GaZjsOopQXEZMCqjsVq state;
                     // Per-part state is created only the first time an index is reached. Its
                     // separator is chosen once, at that moment, and reused on later calls.
-                    if (!ip3DIterator.MoveNext<ProjectUI.__JS6GaZjsOopQXEZMCqjsVq>(out state))
+                    if (!ip3DIterator.MoveNext<ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__JS6GaZjsOopQXEZMCqjsVq>(out state))
                     {
-                        state = new ProjectUI.__JS6GaZjsOopQXEZMCqjsVq() { __slot_FDan0JCwUICM11jVN8NFjr = "" };
+                        state = new ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__JS6GaZjsOopQXEZMCqjsVq() { __slot_FDan0JCwUICM11jVN8NFjr = "" };
                         ip3DIterator.Add(state);
                         IntOps.OperatorEquals(index, 0, out bool isFirst);
                         var separators = CollectionBuilders.GetBuilder<string>(state.__pin_group_Input_In_JYfS1zTdCAWOxnFzkTC5gE, 2);
@@ -111,7 +111,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     {
                         if (wholeText != state.__slot_FDan0JCwUICM11jVN8NFjr)
                         {
-                            state = new ProjectUI.__JS6GaZjsOopQXEZMCqjsVq(state);
+                            state = new ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__JS6GaZjsOopQXEZMCqjsVq(state);
                             state.__slot_FDan0JCwUICM11jVN8NFjr = wholeText;
                         }
                     }
@@ -144,10 +144,10 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 int index = 0;
                 foreach (float part in CollectionHelpers.AsSpan<float>(ipTCParams))
                 {
-                    ProjectUI.__Gln1B4NCLr5LKrGWMu8jIH state;
-                    if (!ipTCIterator.MoveNext<ProjectUI.__Gln1B4NCLr5LKrGWMu8jIH>(out state))
+                    ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__Gln1B4NCLr5LKrGWMu8jIH state;
+                    if (!ipTCIterator.MoveNext<ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__Gln1B4NCLr5LKrGWMu8jIH>(out state))
                     {
-                        state = new ProjectUI.__Gln1B4NCLr5LKrGWMu8jIH() { __slot_MmtiCCRM6aeOzwkfCpk6ZX = "" };
+                        state = new ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__Gln1B4NCLr5LKrGWMu8jIH() { __slot_MmtiCCRM6aeOzwkfCpk6ZX = "" };
                         ipTCIterator.Add(state);
                         IntOps.OperatorEquals(index, 0, out bool isFirst);
                         var separators = CollectionBuilders.GetBuilder<string>(state.__pin_group_Input_In_OkpDDeeyxC0QHQQkPa5Bv2, 2);
@@ -166,7 +166,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     {
                         if (wholeText != state.__slot_MmtiCCRM6aeOzwkfCpk6ZX)
                         {
-                            state = new ProjectUI.__Gln1B4NCLr5LKrGWMu8jIH(state);
+                            state = new ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__Gln1B4NCLr5LKrGWMu8jIH(state);
                             state.__slot_MmtiCCRM6aeOzwkfCpk6ZX = wholeText;
                         }
                     }
@@ -392,10 +392,10 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             {
                 // Restores the reader state kept by the cache, so one reader persists across
                 // loads.
-                var loadState = VL.AppServices.CompilationHelper.Restore<ProjectUI.__NONVMpEO9VSMkffi7J1l6S>(loadCache.State, context);
+                var loadState = VL.AppServices.CompilationHelper.Restore<ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__NONVMpEO9VSMkffi7J1l6S>(loadCache.State, context);
                 if (loadState == null)
                 {
-                    loadState = new ProjectUI.__NONVMpEO9VSMkffi7J1l6S();
+                    loadState = new ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__NONVMpEO9VSMkffi7J1l6S();
                     loadState.__p_Jjl6BGAqmnSQOa7S3c03d4 = _VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "Jjl6BGAqmnSQOa7S3c03d4"));
                 }
                 var reader = loadState.__p_Jjl6BGAqmnSQOa7S3c03d4;
@@ -408,7 +408,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 {
                     if (!Same(reader, loadState.__p_Jjl6BGAqmnSQOa7S3c03d4))
                     {
-                        loadState = new ProjectUI.__NONVMpEO9VSMkffi7J1l6S(loadState);
+                        loadState = new ProjectUI_KJSCJdATUg1M6NBpx7CF3G.__NONVMpEO9VSMkffi7J1l6S(loadState);
                         loadState.__p_Jjl6BGAqmnSQOa7S3c03d4 = reader;
                     }
                 }
@@ -464,7 +464,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             MidiClockSource_Out = previousClockSource;
             KeyColors_Out = keyColorsOut;
 
-            ProjectUI result = this;
+            ProjectUI_KJSCJdATUg1M6NBpx7CF3G result = this;
             if (context.IsImmutable)
             {
                 // Every stored piece of state must match its freshly computed value. A single
@@ -531,7 +531,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     return this;
                 // A copy is made so that callers holding the old instance still see unchanged
                 // state.
-                result = new ProjectUI(this);
+                result = new ProjectUI_KJSCJdATUg1M6NBpx7CF3G(this);
             }
 
             result.__p_AQGeBPOghzlOMQNoIvbAKD = audioDialog;

@@ -26,10 +26,6 @@ using VL.Lib.Collections;
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
     #nullable enable
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 12548u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "KJSCJdATUg1M6NBpx7CF3G", Name = "ProjectUI")]
-    [VL.Core.CompilerServices.NameAttribute("ProjectUI")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell) 8)]
-    [System.Serializable]
     public sealed partial class ProjectUI_KJSCJdATUg1M6NBpx7CF3G : VL.Core.PatchedObject<ProjectUI_KJSCJdATUg1M6NBpx7CF3G>, System.IDisposable
     {
         /// <summary>

@@ -1,9 +1,5 @@
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
-    [global::VL.Core.CompilerServices.NameAttribute("RandomizerUI")]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 13797u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "Py67jHewcIjLxqBXMM1N5H", Name = "RandomizerUI")]
-    [global::System.Serializable]
-    [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
     public sealed partial class RandomizerUI_Py67jHewcIjLxqBXMM1N5H : global::VL.Core.PatchedObject<RandomizerUI_Py67jHewcIjLxqBXMM1N5H>, global::System.IDisposable
     {
         /// <summary>

@@ -5,9 +5,6 @@ using VL.AppServices.CompilerServices.Intrinsics;
 
 namespace _AuRe4MSTMCreatorM1_5_1_.Main;
 
-[global::System.Serializable]
-[global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 20504u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "BMhRX5TllGWMbQBeAduF0V", Name = "TCKeyController")]
-[global::VL.Core.CompilerServices.NameAttribute("TCKeyController"), global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Element)]
 public sealed partial class TCKeyController_BMhRX5TllGWMbQBeAduF0V : PatchedObject<TCKeyController_BMhRX5TllGWMbQBeAduF0V>, IDisposable
 {
     /// <summary>

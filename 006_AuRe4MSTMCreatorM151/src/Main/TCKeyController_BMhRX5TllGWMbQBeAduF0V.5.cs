@@ -1,9 +1,5 @@
 namespace _AuRe4MSTMCreatorM1_5_1_.Main;
 
-[global::System.Serializable]
-[global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 20504U, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "BMhRX5TllGWMbQBeAduF0V", Name = "TCKeyController")]
-[global::VL.Core.CompilerServices.Name("TCKeyController")]
-[global::VL.Core.CompilerServices.Smell(global::VL.Core.SymbolSmell.Internal)]
 public sealed partial class TCKeyController_BMhRX5TllGWMbQBeAduF0V : global::VL.Core.PatchedObject<TCKeyController_BMhRX5TllGWMbQBeAduF0V>, global::System.IDisposable
 {
     [global::System.Serializable]

@@ -9,8 +9,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main;
     PersistentId = "OUBvG6w00zCLi6LLE8hVgJ",
     Name = "TimelineUIMaster"
 )]
-[global::VL.Core.CompilerServices.NameAttribute("TimelineUIMaster")]
-[global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
 public sealed partial class TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ : global::VL.Core.PatchedObject<TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ>, global::System.IDisposable
 {
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]

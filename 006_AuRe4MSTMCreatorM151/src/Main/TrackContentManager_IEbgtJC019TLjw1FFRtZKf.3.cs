@@ -4,10 +4,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
     #line 1 "Gatherer/ST-Creation"
     #line hidden
 
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 17418u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "IEbgtJC019TLjw1FFRtZKf", Name = "TrackContentManager")]
-    [VL.Core.CompilerServices.NameAttribute("TrackContentManager")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
     public sealed partial class TrackContentManager_IEbgtJC019TLjw1FFRtZKf : VL.Core.PatchedObject<TrackContentManager_IEbgtJC019TLjw1FFRtZKf>, System.IDisposable
     {
         #pragma warning restore 219, 612, 618

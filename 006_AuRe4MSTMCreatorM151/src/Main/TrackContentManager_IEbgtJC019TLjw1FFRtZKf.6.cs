@@ -5,11 +5,7 @@ using VL.Lib.Collections;
 
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
-    [System.Serializable]
     #pragma warning disable 184
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 17418u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "IEbgtJC019TLjw1FFRtZKf", Name = "TrackContentManager")]
-    [VL.Core.CompilerServices.Name("TrackContentManager")]
-    [VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)8)]
     public sealed partial class TrackContentManager_IEbgtJC019TLjw1FFRtZKf : VL.Core.PatchedObject<TrackContentManager_IEbgtJC019TLjw1FFRtZKf>, System.IDisposable
     {
         protected override System.Object __ReadProperty__(string key)

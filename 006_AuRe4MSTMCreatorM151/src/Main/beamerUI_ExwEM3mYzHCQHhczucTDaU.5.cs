@@ -7,10 +7,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
     /// <summary>
     /// Class of the Element node 'beamerUI'
     /// </summary>
-    [global::System.Serializable]
-    [global::VL.Core.CompilerServices.NameAttribute("beamerUI")]
-    [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 4774u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "ExwEM3mYzHCQHhczucTDaU", Name = "beamerUI")]
     public sealed partial class beamerUI_ExwEM3mYzHCQHhczucTDaU : global::VL.Core.PatchedObject<beamerUI_ExwEM3mYzHCQHhczucTDaU>, global::System.IDisposable
     {
         protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)

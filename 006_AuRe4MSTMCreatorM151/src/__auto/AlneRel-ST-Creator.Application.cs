@@ -1,10 +1,5 @@
 namespace _AuRe4MSTMCreatorM1_5_1_.__auto
 {
-    [global::System.Serializable]
-    [global::VL.Core.CompilerServices.NameAttribute("AlneRel-ST-Creator-1.5.1Application")]
-    [global::VL.Core.CompilerServices.CategoryAttribute("Main")]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 28247u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "OPSC89d9fCENJORkvWfwFm", Name = "AlneRel-ST-Creator-1.5.1Application")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Hidden)]
     public sealed partial class AuRe4MSTMCreatorM1_5_1Application_OPSC89d9fCENJORkvWfwFm : global::VL.Core.PatchedObject<AuRe4MSTMCreatorM1_5_1Application_OPSC89d9fCENJORkvWfwFm>, global::System.IDisposable
     {
         #pragma warning disable

@@ -12,7 +12,7 @@ using ElementaElement = _VL_Elementa_Core_.Elementa.Core.IElementum_I;
 using PanelCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>, System.String, System.String>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>;
 
 #pragma warning disable 109
-namespace _LorroZa4MSTMCreatorM1_5_1_.Main
+namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
     public sealed partial class LightKeyController_AGjai4Ysvk5QOXyu7skZWh : PatchedObject<LightKeyController_AGjai4Ysvk5QOXyu7skZWh>, global::System.IDisposable
     {

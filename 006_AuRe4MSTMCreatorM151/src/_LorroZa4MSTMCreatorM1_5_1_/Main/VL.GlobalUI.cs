@@ -1,4 +1,4 @@
-namespace _LorroZa4MSTMCreatorM1_5_1_.Main
+namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
     /// <summary>
     /// Node GlobalUI (ID: UyEw7Q5AU0VLwptsg69ghd)

@@ -1,6 +1,6 @@
 #pragma warning disable 1591 // Disable warning for missing XML comments
 
-namespace _LorroZa4MSTMCreatorM1_5_1_.Main
+namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
     [global::System.Serializable]
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 26233u, DocumentId = "QmsOHtKvTHCPglLVWMHYLA", PersistentId = "PRI0MEMMSM8OBudNCiLH9J", Name = "GlobalStyle")]
