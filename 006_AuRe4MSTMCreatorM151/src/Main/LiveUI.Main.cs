@@ -142,7 +142,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         _.__p_LPDVAkpPfwOLWF4yOskkup = Elementa.Layout.Group.Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
         // The project reader is created together with the UI parts and released with them in
         // Dispose.
-        _.__p_JeHcr2iQcyeNY8cxKNbwyz = Internal.AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.CreateDefault();
+        _.__p_JeHcr2iQcyeNY8cxKNbwyz = global::_AuRe4MTCMCreatorM1_5_1_.Main.AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.CreateDefault();
         _.__p_Oy06pUjxMwSMz7WPfaCnlV = Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.CreateDefault();
         _.__p_Brz516wjeSNMScZFuIMqj0 = Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
         _.__cp_LYk1pKpXnqqPIrd3WQbiEX = Collections.Spread.Operations.CreateDefault<System.String>();

@@ -445,7 +445,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 			var __node_JeHcr2iQcyeNY8cxKNbwyz = __p_JeHcr2iQcyeNY8cxKNbwyz;
 			if (__node_JeHcr2iQcyeNY8cxKNbwyz is null)
 			{
-				__node_JeHcr2iQcyeNY8cxKNbwyz = __p_JeHcr2iQcyeNY8cxKNbwyz = AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.Create(Context_5950.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "JeHcr2iQcyeNY8cxKNbwyz") /* Patch Node */);
+				__node_JeHcr2iQcyeNY8cxKNbwyz = __p_JeHcr2iQcyeNY8cxKNbwyz = global::_AuRe4MTCMCreatorM1_5_1_.Main.AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.Create(Context_5950.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "JeHcr2iQcyeNY8cxKNbwyz") /* Patch Node */);
 			}
 			
 			var __node_LPDVAkpPfwOLWF4yOskkup = __p_LPDVAkpPfwOLWF4yOskkup;

@@ -109,7 +109,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             __p_KUhFOe6veq4P6GyuEsK7oq = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
             // The project reader node starts from its own default state. It is listed first in the
             // Dispose array.
-            __p_Sm0M5Lfg4jfQGkRLygBDPW = AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.CreateDefault();
+            __p_Sm0M5Lfg4jfQGkRLygBDPW = global::_AuRe4MTCMCreatorM1_5_1_.Main.AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.CreateDefault();
             __p_AdYC4dDEHTcMI9xcvtsUQG = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
             __loop_TINH0qEkJXwOUx0UNRArD2 = default;
             __cp_CBOfJItrM9fLQoal8pTAmy = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();

@@ -48,7 +48,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // Child nodes are created in a fixed order that mirrors the patch. Every child must
             // exist before the first update, since this method leaves none of them null.
             __p_TtxbbcWG3zfPqi7nUZzn6u = TracksBackground_FaEbmC0bi4NN6ajoO8EAAG.Create(Sub("TtxbbcWG3zfPqi7nUZzn6u"));
-            __p_Mb6QgokhOs0NhhcsjZeAvi = RullerTxt_ExJGm2s6TBGMYEIcIqcb5w.Create(Sub("Mb6QgokhOs0NhhcsjZeAvi"));
+            __p_Mb6QgokhOs0NhhcsjZeAvi = global::_LorroZa4MTCMCreatorM1_5_1_.Main.RullerTxt_ExJGm2s6TBGMYEIcIqcb5w.Create(Sub("Mb6QgokhOs0NhhcsjZeAvi"));
             __p_NadTzIH8lMDOrMFMQqd5ao = TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ.Create(Sub("NadTzIH8lMDOrMFMQqd5ao"));
             // Node backing a guarded region; its custom region field is set to null below and
             // filled later, not here.

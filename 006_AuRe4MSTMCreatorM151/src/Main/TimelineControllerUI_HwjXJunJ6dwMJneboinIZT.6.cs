@@ -143,7 +143,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             __p_NMBUe51D60xMrIkC5EyB9A = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Single>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
             __p_OzuWAidJ8hVL2HyfP7293Z = global::_VL_Skia_.Graphics.Skia.Layers.ClientBounds_C.CreateDefault();
             __p_TtxbbcWG3zfPqi7nUZzn6u = _AuRe4MSTMCreatorM1_5_1_.Main.TracksBackground_FaEbmC0bi4NN6ajoO8EAAG.CreateDefault();
-            __p_Mb6QgokhOs0NhhcsjZeAvi = _AuRe4MSTMCreatorM1_5_1_.Main.RullerTxt_ExJGm2s6TBGMYEIcIqcb5w.CreateDefault();
+            __p_Mb6QgokhOs0NhhcsjZeAvi = global::_LorroZa4MTCMCreatorM1_5_1_.Main.RullerTxt_ExJGm2s6TBGMYEIcIqcb5w.CreateDefault();
             __p_NadTzIH8lMDOrMFMQqd5ao = _AuRe4MSTMCreatorM1_5_1_.Main.TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ.CreateDefault();
             __p_Al0rCVtFhwiPW7cquyWuAm = global::_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings._Operations_.CreateDefault();
             // The Try node and its custom region field are reset together. Both are disposed

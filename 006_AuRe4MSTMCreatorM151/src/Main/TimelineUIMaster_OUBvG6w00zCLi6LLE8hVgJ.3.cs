@@ -124,7 +124,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var thirdPanelHover = __p_GD88Os7WANpNUg40jK6LYG;
             thirdPanelHover = Hoverable_C.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "GD88Os7WANpNUg40jK6LYG"));
             var ruler = __p_ROshLF3bTkTNtAwO1yHCzA;
-            ruler = A4TimelineRuller_HWP93wgp6OJPidAe9xyeib.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "ROshLF3bTkTNtAwO1yHCzA"));
+            ruler = global::_AuRe4MTCMCreatorM1_5_1_.Main.A4TimelineRuller_HWP93wgp6OJPidAe9xyeib.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "ROshLF3bTkTNtAwO1yHCzA"));
             var mouseState = __p_Pfi5KMh6LqxPfkDJYznJrU;
             mouseState = MouseState_BNOhaxXysw1MZBzyJMI18t.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "Pfi5KMh6LqxPfkDJYznJrU"));
             var onOpen = __p_PAwkh9WA0KELKUcx2lP2GZ;

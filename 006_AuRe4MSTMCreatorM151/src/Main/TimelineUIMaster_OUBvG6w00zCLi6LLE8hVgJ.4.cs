@@ -177,7 +177,7 @@ public TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ __CreateDefault__() {
     this.__p_HzraaHk6ZcGPItHtxopSTl = _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C.CreateDefault();
     this.__p_OF6NbbbHrymNpFIccrq3Yy = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.CreateDefault();
     this.__p_GD88Os7WANpNUg40jK6LYG = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C.CreateDefault();
-    this.__p_ROshLF3bTkTNtAwO1yHCzA = A4TimelineRuller_HWP93wgp6OJPidAe9xyeib.CreateDefault();
+    this.__p_ROshLF3bTkTNtAwO1yHCzA = global::_AuRe4MTCMCreatorM1_5_1_.Main.A4TimelineRuller_HWP93wgp6OJPidAe9xyeib.CreateDefault();
     this.__p_KLj07ELn2TZPMfRxtqDCsy = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
     this.__p_Pfi5KMh6LqxPfkDJYznJrU = _VL_Skia_.Graphics.Skia.IO.Mouse.MouseState_BNOhaxXysw1MZBzyJMI18t.CreateDefault();
     this.__p_BEXhUigZXOJProbIxxwqWk = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
