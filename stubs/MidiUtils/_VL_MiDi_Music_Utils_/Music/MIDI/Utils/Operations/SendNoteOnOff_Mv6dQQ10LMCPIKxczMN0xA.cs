@@ -1,0 +1,7 @@
+// Stand-in for the music/MIDI utilities library's SendNoteOnOff node (its callers only hold it in a field).
+namespace _VL_MiDi_Music_Utils_.Music.MIDI.Utils.Operations
+{
+    public partial class SendNoteOnOff_Mv6dQQ10LMCPIKxczMN0xA
+    {
+    }
+}
