@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Management;
-using VL.Lib.Os;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices;
