@@ -1,4 +1,4 @@
-using static VL.Core.CompilerServices;
+using VL.Core.CompilerServices;
 
 #nullable enable
 #pragma warning disable CS0414 // unused initialized fields, they could be dirty flags...
