@@ -10,6 +10,9 @@ namespace _CoreLibBasics_.Primitive.Float32
             wholePart = (int)floor;
             fractionalPart = (float)(input - floor);
         }
+
+        /// <summary>Whether the inputs differ (NaN differs from every value).</summary>
+        public static void NE(float input, float input2, out bool result) => result = input != input2;
     }
 }
 
