@@ -1,30 +1,16 @@
-// Stand-in for the core library's Toggle node: a boolean that can be flipped and reset.
+// Stand-in for the core library's toggle node (_CoreLibBasics_.Control.Toggle): Flip turns the state over.
+using VL.Core;
+
 namespace _CoreLibBasics_.Control
 {
-    public partial class Toggle_NRtjXBFlZv8LkW1dAEOgnz
+    public sealed partial class Toggle_NRtjXBFlZv8LkW1dAEOgnz
     {
-        private bool value;
+        bool state;
 
-        public static Toggle_NRtjXBFlZv8LkW1dAEOgnz Create(VL.Core.NodeContext nodeContext) => new Toggle_NRtjXBFlZv8LkW1dAEOgnz();
-
+        public static Toggle_NRtjXBFlZv8LkW1dAEOgnz Create(NodeContext context) => new Toggle_NRtjXBFlZv8LkW1dAEOgnz();
         public static Toggle_NRtjXBFlZv8LkW1dAEOgnz CreateDefault() => new Toggle_NRtjXBFlZv8LkW1dAEOgnz();
 
-        public Toggle_NRtjXBFlZv8LkW1dAEOgnz Flip()
-        {
-            value = !value;
-            return this;
-        }
-
-        public Toggle_NRtjXBFlZv8LkW1dAEOgnz Reset()
-        {
-            value = false;
-            return this;
-        }
-
-        public Toggle_NRtjXBFlZv8LkW1dAEOgnz GetValue(out bool output)
-        {
-            output = value;
-            return this;
-        }
+        public Toggle_NRtjXBFlZv8LkW1dAEOgnz Flip() { state = !state; return this; }
+        public Toggle_NRtjXBFlZv8LkW1dAEOgnz GetValue(out bool value) { value = state; return this; }
     }
 }

@@ -1,0 +1,13 @@
+// Stand-in for the host runtime's spread generator settings (VL.Lib.Collections.Spread.SpreadGenerators): how values are
+// laid out over the width.
+namespace VL.Lib.Collections
+{
+    public static partial class Spread
+    {
+        public static partial class SpreadGenerators
+        {
+            /// <summary>Centered: cells centered in equal parts; LeftJustified/RightJustified: from one edge; Block: first and last value on the edges.</summary>
+            public enum LinearSpreadAlignment { Centered, LeftJustified, RightJustified, Block }
+        }
+    }
+}
