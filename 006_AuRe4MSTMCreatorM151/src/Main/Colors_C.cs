@@ -335,7 +335,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 __p5__.Add(thirdColor);
                 var pin_group_Input_In = __p5__.Commit();
                 __pin_group_Input_In_A4SEVRl4w5ROtVKyOl7vUM = pin_group_Input_In;
-                _VL_Collections_.Collections.Spread._Operations_.Cons(pin_group_Input_In, out var chosenColors);
+                _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Core.Mathematics.Color4>(pin_group_Input_In, out var chosenColors);
                 GradientChoosen = chosenColors;
                 GradientChoosen_Out = GradientChoosen_Out_;
                 return this;

@@ -177,11 +177,11 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main {
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public RandomTrackParameters_C SetValues([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("OBJ", false)] string SavedName_In, VL.Lib.Collections.Spread<int> SavedValues_In) {
             #pragma warning disable 162// Unreachable code detected.            
-            var cg = this.__slot_UkwlY06fwL0QTHiWReRCbi;
+            var cg = __slot_UkwlY06fwL0QTHiWReRCbi;
             var cb = this.__slot_EVeqttfkmRpP5mI7PY5vjx;
             var cj = this.__slot_JPWdxY9Gh7WMy4VO18zxdI;
-            var cq = this.__slot_HFrdCyWiXDnL2wbot7BVaY;
-            var ck = this.__slot_JlZiGmz11uPOaBUl9COJSK;
+            var cq = __slot_HFrdCyWiXDnL2wbot7BVaY;
+            var ck = __slot_JlZiGmz11uPOaBUl9COJSK;
             var Text = __p_AQBksUhNR1BOEdr0OCwlDr;
             var cm = __v_KqxpgWXvBOmOa2nKUW6Vbx;
             Text = Text.SetPositionSize(cb, cg, cm);

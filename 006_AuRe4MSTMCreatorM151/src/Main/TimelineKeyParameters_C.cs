@@ -219,7 +219,7 @@ using System;
             buffer_28 = buffer_28.GetWidget(out buffer_29);
             this.__p_ALs9EswPBLXPNcM74BFYET = buffer_28;
             float buffer_18 = this.__slot_EU1uzIDQCokQB0F2mxjXUr;
-            VL.Lib.Collections.Spread<float> buffer_4 = this.__slot_KiLmuC0QDubOTJt0babDeZ;
+            VL.Lib.Collections.Spread<float> buffer_4 = __slot_KiLmuC0QDubOTJt0babDeZ;
             _VL_Elementa_Core_.Elementa.Core.IElementum_I buffer_6 = this.__slot_Ddk1mhsY8WgOyFKAk2CP6Q;
             _VL_Elementa_Core_.Elementa.Core.IElementum_I buffer_10 = this.__slot_G4I2hL7GMf5MeY8rKUtCBw;
             _VL_Elementa_Core_.Elementa.Core.IElementum_I buffer_1 = this.__slot_RcvVBcZ5rS0PSVNPUxux8f;

@@ -11,6 +11,14 @@ namespace _CoreLibBasics_.Primitive.Float32
             fractionalPart = (float)(input - floor);
         }
 
+        /// <summary>Splits a number into its whole part (rounded down, as a float) and the fraction left over (0 to 1).</summary>
+        public static void Frac_Float(float input, out float wholePart, out float fractionalPart)
+        {
+            var floor = (float)global::System.Math.Floor(input);
+            wholePart = floor;
+            fractionalPart = input - floor;
+        }
+
         /// <summary>Whether the inputs differ (NaN differs from every value).</summary>
         public static void NE(float input, float input2, out bool result) => result = input != input2;
     }
