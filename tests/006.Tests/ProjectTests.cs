@@ -26,6 +26,7 @@ namespace STCreator.Tests
         {
             using (var app = new TestApp())
             {
+                Assert.StartsWith("/tmp/", TestApp.Home);
                 var project = Project();
                 var saver = ProjectSaver_LvraWTO1aCPP3pZ1Cx2sBz.Create(app.Context);
                 saver = saver.Update("", false, project, false, "Show1", out _, out _, out _);
@@ -33,7 +34,7 @@ namespace STCreator.Tests
                 saver = saver.Update("", true, project, false, "Show1", out _, out _, out _);
                 saver = saver.Update("", false, project, false, "Show1", out _, out _, out _);
 
-                var file = Path.Combine(TestApp.Home, "AuRea4", "ST", "Show1.xml");
+                var file = Path.Combine(TestApp.Home, "BelneVo4", "ST", "Show1.xml");
                 Assert.True(File.Exists(file));
 
                 var loader = ProjectSaver_LvraWTO1aCPP3pZ1Cx2sBz.Create(app.Context);

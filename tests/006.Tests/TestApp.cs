@@ -1,28 +1,21 @@
 using System;
-using System.IO;
 using VL.Core;
 
 namespace STCreator.Tests
 {
-    /// <summary>An app host of its own for a test; the home folder (where projects go) is a fresh temporary folder.</summary>
+    /// <summary>An app host of its own for a test.</summary>
     sealed class TestApp : IDisposable
     {
-        static readonly string home = Path.Combine(Path.GetTempPath(), "st-creator-tests-" + Guid.NewGuid().ToString("N"));
         readonly AppHost host = new AppHost();
         readonly AppHost.Frame frame;
-
-        static TestApp()
-        {
-            Directory.CreateDirectory(home);
-            Environment.SetEnvironmentVariable("HOME", home);
-        }
 
         public TestApp()
         {
             frame = host.MakeCurrent();
         }
 
-        public static string Home => home;
+        /// <summary>The home folder the program sees (test.runsettings points it at a temporary folder).</summary>
+        public static string Home => Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
         public NodeContext Context => host.RootContext;
 
