@@ -3,14 +3,6 @@ namespace _CoreLibBasics_.Primitive.Float32
 {
     public static partial class _Operations_
     {
-        /// <summary>Splits a number into its whole part (rounded down) and the fraction left over (0 to 1).</summary>
-        public static void Frac(float input, out int wholePart, out float fractionalPart)
-        {
-            var floor = global::System.Math.Floor(input);
-            wholePart = (int)floor;
-            fractionalPart = (float)(input - floor);
-        }
-
         /// <summary>Splits a number into its whole part (rounded down, as a float) and the fraction left over (0 to 1).</summary>
         public static void Frac_Float(float input, out float wholePart, out float fractionalPart)
         {
