@@ -6,6 +6,6 @@ namespace _VL_Video_.Video
     {
         public static VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i Create(global::VL.Core.NodeContext p0) { return new VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i(); }
         public static VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i CreateDefault() { return new VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i(); }
-        public VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i Update(global::VL.Lib.IO.Path PathToPlay, bool seek, float playRate, float PlayStartPos, bool IsUpdating, float trackDuration, float fixedDt, bool loop, float volume, object size, object p10, object p11, out object videoSource, out bool isPlaying, out float dt, out float timeElapsed, out global::VL.Video.ReadyState readyState, out global::VL.Video.ErrorState error) { videoSource = default; isPlaying = default; dt = default; timeElapsed = default; readyState = default; error = default; return this; }
+        public VideoPlayer_RmRuCdBYm3nQIwPONOxQ8i Update(global::VL.Lib.IO.Path PathToPlay, bool seek, float playRate, float PlayStartPos, bool IsUpdating, float trackDuration, float fixedDt, bool loop, float volume, global::Stride.Core.Mathematics.Int2 size, global::System.Nullable<global::Stride.Core.Mathematics.RectangleF> p10, global::System.Nullable<global::Stride.Core.Mathematics.Color4> p11, out object videoSource, out bool isPlaying, out float dt, out float timeElapsed, out global::VL.Video.ReadyState readyState, out global::VL.Video.ErrorState error) { videoSource = default; isPlaying = default; dt = default; timeElapsed = default; readyState = default; error = default; return this; }
     }
 }

@@ -6,6 +6,6 @@ namespace _Fuse_Core_.Fuse.Color
     {
         public static WHITE_G6r1IPKHc0wNTntlyOiZBh Create(global::VL.Core.NodeContext subContext) { return new WHITE_G6r1IPKHc0wNTntlyOiZBh(); }
         public static WHITE_G6r1IPKHc0wNTntlyOiZBh CreateDefault() { return new WHITE_G6r1IPKHc0wNTntlyOiZBh(); }
-        public WHITE_G6r1IPKHc0wNTntlyOiZBh Update(out global::Fuse.ShaderNode<object> input03, out global::Fuse.ShaderNode<object> input13) { input03 = default; input13 = default; return this; }
+        public WHITE_G6r1IPKHc0wNTntlyOiZBh Update(out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4> input03, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> input13) { input03 = default; input13 = default; return this; }
     }
 }

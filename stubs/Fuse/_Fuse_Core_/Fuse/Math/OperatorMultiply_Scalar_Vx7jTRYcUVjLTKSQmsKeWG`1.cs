@@ -6,6 +6,6 @@ namespace _Fuse_Core_.Fuse.Math
     {
         public static OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0> Create(global::VL.Core.NodeContext p0) { return new OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0>(); }
         public static OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0> CreateDefault() { return new OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0>(); }
-        public OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0> Update(global::Fuse.ShaderNode<object> p0, global::Fuse.ShaderNode<float> p1, out global::Fuse.ShaderNode<object> Out3) { Out3 = default; return this; }
+        public OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T0> Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> p0, global::Fuse.ShaderNode<float> p1, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> Out3) { Out3 = default; return this; }
     }
 }

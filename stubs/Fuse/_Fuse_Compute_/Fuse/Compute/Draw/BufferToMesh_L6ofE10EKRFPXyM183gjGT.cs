@@ -6,6 +6,6 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
     {
         public static BufferToMesh_L6ofE10EKRFPXyM183gjGT Create(global::VL.Core.NodeContext p0) { return new BufferToMesh_L6ofE10EKRFPXyM183gjGT(); }
         public static BufferToMesh_L6ofE10EKRFPXyM183gjGT CreateDefault() { return new BufferToMesh_L6ofE10EKRFPXyM183gjGT(); }
-        public BufferToMesh_L6ofE10EKRFPXyM183gjGT Update(global::_Fuse_Compute_.Fuse.Compute.IComputeResourceProvider_I p0, global::Stride.Graphics.PrimitiveType p1, object p2, object p3, out global::Stride.Rendering.Mesh MeshOut) { MeshOut = default; return this; }
+        public BufferToMesh_L6ofE10EKRFPXyM183gjGT Update(global::_Fuse_Compute_.Fuse.Compute.IComputeResourceProvider_I p0, global::Stride.Graphics.PrimitiveType p1, object p2, global::Stride.Core.Mathematics.BoundingBox p3, out global::Stride.Rendering.Mesh MeshOut) { MeshOut = default; return this; }
     }
 }

@@ -6,6 +6,6 @@ namespace _Fuse_Core_.Fuse.Value.Join
     {
         public static xyPz_join_LzyWgluOflJPfTrlUqSgfe Create(global::VL.Core.NodeContext p0) { return new xyPz_join_LzyWgluOflJPfTrlUqSgfe(); }
         public static xyPz_join_LzyWgluOflJPfTrlUqSgfe CreateDefault() { return new xyPz_join_LzyWgluOflJPfTrlUqSgfe(); }
-        public xyPz_join_LzyWgluOflJPfTrlUqSgfe Update(global::Fuse.ShaderNode<object> p0, global::Fuse.ShaderNode<float> p1, out global::Fuse.ShaderNode<object> _node_25) { _node_25 = default; return this; }
+        public xyPz_join_LzyWgluOflJPfTrlUqSgfe Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> p0, global::Fuse.ShaderNode<float> p1, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> _node_25) { _node_25 = default; return this; }
     }
 }

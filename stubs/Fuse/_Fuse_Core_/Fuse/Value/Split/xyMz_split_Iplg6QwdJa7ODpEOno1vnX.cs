@@ -6,6 +6,6 @@ namespace _Fuse_Core_.Fuse.Value.Split
     {
         public static xyMz_split_Iplg6QwdJa7ODpEOno1vnX Create(global::VL.Core.NodeContext p0) { return new xyMz_split_Iplg6QwdJa7ODpEOno1vnX(); }
         public static xyMz_split_Iplg6QwdJa7ODpEOno1vnX CreateDefault() { return new xyMz_split_Iplg6QwdJa7ODpEOno1vnX(); }
-        public xyMz_split_Iplg6QwdJa7ODpEOno1vnX Update(global::Fuse.ShaderNode<object> p0, out global::Fuse.ShaderNode<object> _node_19, out global::Fuse.ShaderNode<float> _node_20) { _node_19 = default; _node_20 = default; return this; }
+        public xyMz_split_Iplg6QwdJa7ODpEOno1vnX Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> p0, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> _node_19, out global::Fuse.ShaderNode<float> _node_20) { _node_19 = default; _node_20 = default; return this; }
     }
 }

@@ -6,6 +6,6 @@ namespace _Fuse_Domain_.Fuse.Domain._2D
     {
         public static UVSpace_TTfuBbKAgyvPaTVshEyQ40 Create(global::VL.Core.NodeContext subContext) { return new UVSpace_TTfuBbKAgyvPaTVshEyQ40(); }
         public static UVSpace_TTfuBbKAgyvPaTVshEyQ40 CreateDefault() { return new UVSpace_TTfuBbKAgyvPaTVshEyQ40(); }
-        public UVSpace_TTfuBbKAgyvPaTVshEyQ40 Update(bool boolean_012, out global::Fuse.ShaderNode<object> p1) { p1 = default; return this; }
+        public UVSpace_TTfuBbKAgyvPaTVshEyQ40 Update(bool boolean_012, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> p1) { p1 = default; return this; }
     }
 }

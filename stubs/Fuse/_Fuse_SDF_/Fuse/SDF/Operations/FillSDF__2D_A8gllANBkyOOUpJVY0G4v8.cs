@@ -6,6 +6,6 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
     {
         public static FillSDF__2D_A8gllANBkyOOUpJVY0G4v8 Create(global::VL.Core.NodeContext subContext) { return new FillSDF__2D_A8gllANBkyOOUpJVY0G4v8(); }
         public static FillSDF__2D_A8gllANBkyOOUpJVY0G4v8 CreateDefault() { return new FillSDF__2D_A8gllANBkyOOUpJVY0G4v8(); }
-        public FillSDF__2D_A8gllANBkyOOUpJVY0G4v8 Update(object p0, global::Fuse.ShaderNode<object> input03, global::Fuse.ShaderNode<float> p2, out global::Fuse.ShaderNode<object> p3) { p3 = default; return this; }
+        public FillSDF__2D_A8gllANBkyOOUpJVY0G4v8 Update(object p0, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4> input03, global::Fuse.ShaderNode<float> p2, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4> p3) { p3 = default; return this; }
     }
 }

@@ -8,7 +8,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Utils
         public static Resize_C CreateDefault() { return new Resize_C(); }
         public Resize_C GetTexture_(out global::Stride.Graphics.Texture resized) { resized = default; return this; }
         public Resize_C SetOutputFormat_(global::Stride.Graphics.PixelFormat pixelFormat) { return this; }
-        public Resize_C SetOutputSize_(object resizeSize) { return this; }
+        public Resize_C SetOutputSize_(global::Stride.Core.Mathematics.Int2 resizeSize) { return this; }
         public Resize_C SetParameters(global::VL.Stride.Effects.TextureFX.ResizeInterpolationType resizeMode) { return this; }
         public Resize_C SetTexture_(global::Stride.Graphics.Texture cartoonTexture) { return this; }
         public Resize_C Update_(bool resizeApply) { return this; }

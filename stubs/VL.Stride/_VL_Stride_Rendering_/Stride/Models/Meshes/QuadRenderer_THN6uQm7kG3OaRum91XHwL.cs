@@ -6,6 +6,6 @@ namespace _VL_Stride_Rendering_.Stride.Models.Meshes
     {
         public static QuadRenderer_THN6uQm7kG3OaRum91XHwL Create(global::VL.Core.NodeContext p0) { return new QuadRenderer_THN6uQm7kG3OaRum91XHwL(); }
         public static QuadRenderer_THN6uQm7kG3OaRum91XHwL CreateDefault() { return new QuadRenderer_THN6uQm7kG3OaRum91XHwL(); }
-        public QuadRenderer_THN6uQm7kG3OaRum91XHwL Update(object transformsrt_Out, global::Stride.Graphics.Texture circle_Output, object node_GhUntCX5UHbNnLRuzfaPZa, object node_T7TxSCuk7erLd35662zAWT, object node_NWdlBYI81BnMFwgZaUyEwN, object node_ENm5N3NhZGQPVi7zlgsjp2, object node_Rrk2Fb9EnhXLIvr6iOinbr, object node_Oynz3wKLqIrLhs6OuHSGAW, out global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C Apply_Out) { Apply_Out = default; return this; }
+        public QuadRenderer_THN6uQm7kG3OaRum91XHwL Update(global::Stride.Core.Mathematics.Matrix transformsrt_Out, global::Stride.Graphics.Texture circle_Output, global::Stride.Core.Mathematics.Color4 node_GhUntCX5UHbNnLRuzfaPZa, object node_T7TxSCuk7erLd35662zAWT, object node_NWdlBYI81BnMFwgZaUyEwN, object node_ENm5N3NhZGQPVi7zlgsjp2, object node_Rrk2Fb9EnhXLIvr6iOinbr, object node_Oynz3wKLqIrLhs6OuHSGAW, out global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C Apply_Out) { Apply_Out = default; return this; }
     }
 }

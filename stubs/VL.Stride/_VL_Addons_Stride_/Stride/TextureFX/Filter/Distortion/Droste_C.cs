@@ -6,7 +6,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     {
         public static Droste_C Create(global::VL.Core.NodeContext p0) { return new Droste_C(); }
         public Droste_C GetTexture_(out global::Stride.Graphics.Texture drosteResult) { drosteResult = default; return this; }
-        public Droste_C SetParameters(object drosteRepeats, global::VL.Stride.Shaders.ShaderFX.SetVar<object> drosteOffsetVar, global::VL.Stride.Shaders.ShaderFX.SetVar<object> drosteCenterVar, global::VL.Stride.Shaders.ShaderFX.SetVar<float> drosteZoomVar) { return this; }
+        public Droste_C SetParameters(global::Stride.Core.Mathematics.Int2 drosteRepeats, global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector2> drosteOffsetVar, global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector2> drosteCenterVar, global::VL.Stride.Shaders.ShaderFX.SetVar<float> drosteZoomVar) { return this; }
         public Droste_C SetTexture_(global::Stride.Graphics.Texture displaceEchoResult) { return this; }
         public Droste_C Update_(bool drosteEnabled) { return this; }
     }

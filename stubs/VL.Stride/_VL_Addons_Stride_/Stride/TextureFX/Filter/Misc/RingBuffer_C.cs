@@ -6,7 +6,7 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Misc
     {
         public static RingBuffer_C Create(global::VL.Core.NodeContext p0) { return new RingBuffer_C(); }
         public RingBuffer_C GetTexture_(out global::Stride.Graphics.Texture ringBufferResult) { ringBufferResult = default; return this; }
-        public RingBuffer_C SetParameters(int ringBufferCount, global::VL.Stride.Shaders.ShaderFX.SetVar<object> ringBufferOffsetVar) { return this; }
+        public RingBuffer_C SetParameters(int ringBufferCount, global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector2> ringBufferOffsetVar) { return this; }
         public RingBuffer_C SetTexture_(global::Stride.Graphics.Texture crtResult) { return this; }
         public RingBuffer_C Update_(bool ringBufferEnabled) { return this; }
     }

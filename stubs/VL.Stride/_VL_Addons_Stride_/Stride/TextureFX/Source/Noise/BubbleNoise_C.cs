@@ -7,8 +7,8 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Source.Noise
         public static BubbleNoise_C Create(global::VL.Core.NodeContext p0) { return new BubbleNoise_C(); }
         public static BubbleNoise_C CreateDefault() { return new BubbleNoise_C(); }
         public BubbleNoise_C GetTexture_(out global::Stride.Graphics.Texture bubbleTexture) { bubbleTexture = default; return this; }
-        public BubbleNoise_C SetOutputSize_(object flowSize) { return this; }
-        public BubbleNoise_C SetParameters(global::VL.Stride.Shaders.ShaderFX.SetVar<object> p0, global::VL.Stride.Shaders.ShaderFX.SetVar<object> p1, global::VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleTimeVar, global::VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleScaleVar, global::VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleOffsetVar) { return this; }
+        public BubbleNoise_C SetOutputSize_(global::Stride.Core.Mathematics.Int2 flowSize) { return this; }
+        public BubbleNoise_C SetParameters(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> p0, global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4> p1, global::VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleTimeVar, global::VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleScaleVar, global::VL.Stride.Shaders.ShaderFX.SetVar<float> bubbleOffsetVar) { return this; }
         public BubbleNoise_C Update_(bool p0) { return this; }
     }
 }
