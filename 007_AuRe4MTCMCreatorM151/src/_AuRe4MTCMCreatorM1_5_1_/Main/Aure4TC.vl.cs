@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using VL.Lib.Basics.Video;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Audio;
 using VL.Core;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main

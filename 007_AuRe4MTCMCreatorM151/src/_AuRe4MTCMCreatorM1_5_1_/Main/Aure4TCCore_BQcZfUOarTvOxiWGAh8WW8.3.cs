@@ -4,17 +4,11 @@ using System.IO;
 using VL.Core;
 using VL.Lib.Collections;
 using VL.Lib.IO;
-using AuRe4Core.Core;
 using VL.Stride;
 using VL.Stride.Shaders.ShaderFX;
 using Stride.Graphics;
 using _CoreLibBasics_.System;
-using _AuRe4MTCMCreatorM1_5_1_.Sub;
-using _AuRe4MTCMCreatorM1_5_1_.Sub.Visual;
-using _AuRe4MTCMCreatorM1_5_1_.VLVisualsFls;
 using _VL_Stride_TextureFX_.Stride.Textures.Mixer;
-using EasyGoAudiomanager.Sub;
-using _AuRe4MTCMCreatorM1_5_1_.MainPatch;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {

@@ -4,14 +4,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     using VL.Core;
     using VL.Core.Import;
     using VL.Core.CompilerServices;
-    using VL.Core.CompilerServices.Reactive;
     using VL.Lib.Collections;
     using VL.Lib.IO;
     using _VL_Collections_.Collections;
     using _VL_Stride_TextureFX_.Stride.Textures.StreamPlayers;
-    using VL.MiDi.Music.Utils;
     using Stride.Graphics;
-    using VL.MiDi.Music.Utils.MusicUtils;
     using Stride.Core.Mathematics;
     using _CoreLibBasics_.Primitive;
     using _CoreLibBasics_.System.Environment;
