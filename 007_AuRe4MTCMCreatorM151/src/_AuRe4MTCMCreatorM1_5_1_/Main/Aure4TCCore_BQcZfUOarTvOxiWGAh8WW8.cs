@@ -7,11 +7,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     using VL.Lib.Collections;
     using VL.Lib.IO;
     using _VL_Collections_.Collections;
-    using _VL_Stride_TextureFX_.Stride.Textures.StreamPlayers;
     using Stride.Graphics;
     using Stride.Core.Mathematics;
     using _CoreLibBasics_.Primitive;
-    using _CoreLibBasics_.System.Environment;
     using _CoreLibBasics_.System;
     using VL.Core.Utils;
     using _VL_Stride_TextureFX_.Stride.Textures.Mixer;

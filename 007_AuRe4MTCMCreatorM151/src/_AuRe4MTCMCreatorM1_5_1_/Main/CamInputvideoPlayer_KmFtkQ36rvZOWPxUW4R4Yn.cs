@@ -5,7 +5,6 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
      using global::System;
     
     using global::VL.Core;
-    using global::VL.Core.Commands;
 
     using global::VL.Lib.Basics.Resources;
     

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Core.Utils;
 using VL.Lib.Collections;
 using VL.Lib.Animation;

@@ -18,7 +18,6 @@ using VL.Lib.Collections;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
-    [Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 30014u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "GeWY71L4rvpO2WfvflxpeR", Name = "TCEmiter")]
     [VL.Core.CompilerServices.NameAttribute("TCEmiter")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

@@ -9,7 +9,7 @@ using Fuse;
 using Stride.Core;
 using Stride.Engine;
 using Fuse.Noise;
-using VL.Lib.Collections.Spread.SpreadGenerators;
+using static VL.Lib.Collections.Spread.SpreadGenerators;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
 

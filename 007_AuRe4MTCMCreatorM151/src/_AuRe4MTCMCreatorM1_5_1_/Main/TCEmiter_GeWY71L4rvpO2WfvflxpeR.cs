@@ -7,7 +7,6 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     using VL.Core;
     using VL.Model;
 
-    [Serializable]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
     [VL.Core.CompilerServices.NameAttribute(@"TCEmiter")]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 30014, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "GeWY71L4rvpO2WfvflxpeR", Name = "TCEmiter")]

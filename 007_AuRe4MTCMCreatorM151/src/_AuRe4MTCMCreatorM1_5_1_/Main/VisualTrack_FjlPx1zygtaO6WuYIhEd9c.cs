@@ -166,9 +166,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object?> values)
         {
             var result = new VisualTrack_FjlPx1zygtaO6WuYIhEd9c(this);
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "SourceParams", ref result.SourceParams);
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_SourceSelector", ref result.__p_SourceSelector);
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_FXSelectors", ref result.__p_FXSelectors);
+            result.SourceParams = global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "SourceParams", ref result.SourceParams);
+            result.__p_SourceSelector = global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_SourceSelector", ref result.__p_SourceSelector);
+            result.__p_FXSelectors = global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_FXSelectors", ref result.__p_FXSelectors);
             return result;
         }
         

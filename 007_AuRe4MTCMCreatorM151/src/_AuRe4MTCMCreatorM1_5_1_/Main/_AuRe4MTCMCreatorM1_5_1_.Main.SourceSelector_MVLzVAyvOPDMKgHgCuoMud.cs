@@ -6,7 +6,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Reactive;
-using VL.Core.Import;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using VL.Lib.IO.Notifications;
@@ -16,7 +15,6 @@ using _AuRe4MTCMCreatorM1_5_1_.Main;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
-    [System.SerializableAttribute()]
     [global::VL.Core.CompilerServices.NameAttribute("SourceSelector")]
     [global::VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     [global::VL.AppServices.CompilerServices.ElementAttribute(22900U, "MVLzVAyvOPDMKgHgCuoMud", "JlpPWjmi3SdOxvTjetMJ84", global::VL.AppServices.CompilerServices.ElementKind.Process, "SourceSelector")]

@@ -17,3 +17,29 @@ namespace VL.Lib.Animation
         public double Time => watch.Elapsed.TotalSeconds;
     }
 }
+
+namespace VL.Lib.Animation
+{
+    /// <summary>A clock that moves once per frame: the time of the frame and the time since the last one.</summary>
+    public partial interface IFrameClock : IClock
+    {
+        double TimeDifference { get; }
+    }
+
+    public sealed partial class StopwatchClock : IFrameClock
+    {
+        double last;
+
+        /// <summary>The seconds since this was last asked.</summary>
+        public double TimeDifference
+        {
+            get
+            {
+                var now = Time;
+                var d = now - last;
+                last = now;
+                return d;
+            }
+        }
+    }
+}
