@@ -100,3 +100,22 @@ namespace _VL_Collections_.Collections.Spread
         }
     }
 }
+
+namespace _VL_Collections_.Collections.Spread
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The spread with the item put in at the index (clamped to 0..count).</summary>
+        public static void Insert<T>(VL.Lib.Collections.Spread<T> input, int index, T item, out VL.Lib.Collections.Spread<T> output)
+            => InsertSlice(input ?? VL.Lib.Collections.Spread<T>.Empty, index, item, out output);
+    }
+}
+
+namespace _VL_Collections_.Collections.Sequence
+{
+    public static partial class _Operations_
+    {
+        /// <summary>An empty sequence.</summary>
+        public static global::System.Collections.Generic.IEnumerable<T> CreateDefault<T>() => VL.Lib.Collections.Spread<T>.Empty;
+    }
+}

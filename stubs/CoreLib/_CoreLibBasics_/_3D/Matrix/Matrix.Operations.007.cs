@@ -1,0 +1,9 @@
+// Stand-in for the core library's matrix nodes (_CoreLibBasics_._3D.Matrix).
+namespace _CoreLibBasics_._3D.Matrix
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The identity.</summary>
+        public static global::Stride.Core.Mathematics.Matrix CreateDefault() => global::Stride.Core.Mathematics.Matrix.Identity;
+    }
+}
