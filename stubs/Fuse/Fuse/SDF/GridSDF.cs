@@ -2,7 +2,8 @@
 #pragma warning disable CS0067, CS0169, CS0649
 namespace Fuse.SDF
 {
-    public partial class GridSDF
+    public enum GridSDF
     {
+        Default
     }
 }

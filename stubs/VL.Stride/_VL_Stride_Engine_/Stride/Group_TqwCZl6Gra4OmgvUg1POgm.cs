@@ -6,8 +6,8 @@ namespace _VL_Stride_Engine_.Stride
     {
         public static Group_TqwCZl6Gra4OmgvUg1POgm Create(global::VL.Core.NodeContext p0) { return new Group_TqwCZl6Gra4OmgvUg1POgm(); }
         public static Group_TqwCZl6Gra4OmgvUg1POgm CreateDefault() { return new Group_TqwCZl6Gra4OmgvUg1POgm(); }
-        public Group_TqwCZl6Gra4OmgvUg1POgm SetChildren(global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity> p0) { return this; }
+        public Group_TqwCZl6Gra4OmgvUg1POgm SetChildren(global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity> previewChildren) { return this; }
         public Group_TqwCZl6Gra4OmgvUg1POgm SetEnabled(bool p0) { return this; }
-        public Group_TqwCZl6Gra4OmgvUg1POgm Update(out global::Stride.Engine.Entity Out) { Out = default; return this; }
+        public Group_TqwCZl6Gra4OmgvUg1POgm Update(out global::Stride.Engine.Entity previewEntity) { previewEntity = default; return this; }
     }
 }

@@ -6,6 +6,6 @@ namespace _VL_Stride_Engine_.Stride
     {
         public static RootScene_GcBzJdp7uHFN7DqiDqkHlb Create(global::VL.Core.NodeContext p0) { return new RootScene_GcBzJdp7uHFN7DqiDqkHlb(); }
         public static RootScene_GcBzJdp7uHFN7DqiDqkHlb CreateDefault() { return new RootScene_GcBzJdp7uHFN7DqiDqkHlb(); }
-        public RootScene_GcBzJdp7uHFN7DqiDqkHlb Update(global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity> children, global::VL.Lib.Collections.Spread<global::Stride.Engine.Scene> p1, bool p2, out global::Stride.Engine.SceneInstance sceneInstance) { sceneInstance = default; return this; }
+        public RootScene_GcBzJdp7uHFN7DqiDqkHlb Update(global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity> sceneChildren, global::VL.Lib.Collections.Spread<global::Stride.Engine.Scene> p1, bool p2, out global::Stride.Engine.SceneInstance sceneInstance) { sceneInstance = default; return this; }
     }
 }

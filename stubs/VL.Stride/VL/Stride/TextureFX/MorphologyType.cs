@@ -2,7 +2,8 @@
 #pragma warning disable CS0067, CS0169, CS0649
 namespace VL.Stride.TextureFX
 {
-    public partial class MorphologyType
+    public enum MorphologyType
     {
+        Default
     }
 }

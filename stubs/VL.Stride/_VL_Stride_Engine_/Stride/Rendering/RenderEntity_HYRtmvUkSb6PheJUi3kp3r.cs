@@ -6,7 +6,7 @@ namespace _VL_Stride_Engine_.Stride.Rendering
     {
         public static RenderEntity_HYRtmvUkSb6PheJUi3kp3r Create(global::VL.Core.NodeContext p0) { return new RenderEntity_HYRtmvUkSb6PheJUi3kp3r(); }
         public static RenderEntity_HYRtmvUkSb6PheJUi3kp3r CreateDefault() { return new RenderEntity_HYRtmvUkSb6PheJUi3kp3r(); }
-        public RenderEntity_HYRtmvUkSb6PheJUi3kp3r SetupRendering(global::Stride.Rendering.IGraphicsRendererBase renderer, global::VL.Stride.Rendering.DrawerRenderStage renderStage, bool p2) { return this; }
+        public RenderEntity_HYRtmvUkSb6PheJUi3kp3r SetupRendering(global::Stride.Rendering.IGraphicsRendererBase skiaRendererOutput, global::VL.Stride.Rendering.DrawerRenderStage uiRenderStage, bool p2) { return this; }
         public RenderEntity_HYRtmvUkSb6PheJUi3kp3r Update(out global::Stride.Engine.Entity uiEntity) { uiEntity = default; return this; }
     }
 }

@@ -6,6 +6,6 @@ namespace _VL_Stride_Engine_.Stride.Windowing
     {
         public static SetWindowState_CQ3b19fgqbALCHnftJDcxp Create(global::VL.Core.NodeContext p0) { return new SetWindowState_CQ3b19fgqbALCHnftJDcxp(); }
         public static SetWindowState_CQ3b19fgqbALCHnftJDcxp CreateDefault() { return new SetWindowState_CQ3b19fgqbALCHnftJDcxp(); }
-        public SetWindowState_CQ3b19fgqbALCHnftJDcxp Update(global::Stride.Games.GameWindow gameWindow, bool p1, bool p2, string windowTitle, bool notToggled, global::Stride.Core.Mathematics.Vector2 windowPosition, bool positionChanged, global::Stride.Core.Mathematics.Vector2 windowSize, bool p8, bool p9, bool p10, out global::Stride.Games.GameWindow stateWindow) { stateWindow = default; return this; }
+        public SetWindowState_CQ3b19fgqbALCHnftJDcxp Update(global::Stride.Games.GameWindow gameWindow, bool p1, bool p2, string windowTitle, bool p4, global::Stride.Core.Mathematics.Vector2 previewWindowPosition, bool windowPositionChanged, global::Stride.Core.Mathematics.Vector2 p7, bool p8, bool open, bool closed, out global::Stride.Games.GameWindow p11) { p11 = default; return this; }
     }
 }

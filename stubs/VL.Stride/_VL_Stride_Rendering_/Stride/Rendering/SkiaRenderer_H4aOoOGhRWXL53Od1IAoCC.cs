@@ -6,6 +6,6 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
     {
         public static SkiaRenderer_H4aOoOGhRWXL53Od1IAoCC Create(global::VL.Core.NodeContext p0) { return new SkiaRenderer_H4aOoOGhRWXL53Od1IAoCC(); }
         public static SkiaRenderer_H4aOoOGhRWXL53Od1IAoCC CreateDefault() { return new SkiaRenderer_H4aOoOGhRWXL53Od1IAoCC(); }
-        public SkiaRenderer_H4aOoOGhRWXL53Od1IAoCC Update(object groupLayer, object commonSpace, out global::Stride.Rendering.IGraphicsRendererBase renderer) { renderer = default; return this; }
+        public SkiaRenderer_H4aOoOGhRWXL53Od1IAoCC Update(object groupedLayer, object skiaSpace, out global::Stride.Rendering.IGraphicsRendererBase skiaRendererOutput) { skiaRendererOutput = default; return this; }
     }
 }

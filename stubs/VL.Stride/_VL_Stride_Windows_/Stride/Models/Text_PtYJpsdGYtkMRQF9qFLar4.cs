@@ -6,6 +6,6 @@ namespace _VL_Stride_Windows_.Stride.Models
     {
         public static Text_PtYJpsdGYtkMRQF9qFLar4 Create(global::VL.Core.NodeContext p0) { return new Text_PtYJpsdGYtkMRQF9qFLar4(); }
         public static Text_PtYJpsdGYtkMRQF9qFLar4 CreateDefault() { return new Text_PtYJpsdGYtkMRQF9qFLar4(); }
-        public Text_PtYJpsdGYtkMRQF9qFLar4 Update(string usedParagraphText, global::Stride.Core.Mathematics.Matrix usedTransformation, object usedFontanchor, object textPaint, float textFactor, float textOffset, bool usedFontAutosizing, out global::Stride.Engine.Entity textEntity) { textEntity = default; return this; }
+        public Text_PtYJpsdGYtkMRQF9qFLar4 Update(string usedParagraphText, global::Stride.Core.Mathematics.Matrix usedTransformation, global::VL.Lib.Mathematics.RectangleAnchor usedFontanchor, object textPaint, float textFactor, float textOffset, bool usedFontAutosizing, out global::Stride.Engine.Entity textEntity) { textEntity = default; return this; }
     }
 }
