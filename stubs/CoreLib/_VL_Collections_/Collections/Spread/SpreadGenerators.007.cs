@@ -18,9 +18,9 @@ namespace _VL_Collections_.Collections.Spread
                 float t;
                 switch (alignment)
                 {
-                    case Alignment.Block: t = count == 1 ? 0.5f : (float)i / (count - 1); break;
-                    case Alignment.LeftJustified: t = (float)i / count; break;
-                    case Alignment.RightJustified: t = (float)(i + 1) / count; break;
+                    case Alignment.Edges: t = count == 1 ? 0.5f : (float)i / (count - 1); break;
+                    case Alignment.Left: t = (float)i / count; break;
+                    case Alignment.Right: t = (float)(i + 1) / count; break;
                     default: t = (i + 0.5f) / count; break;
                 }
                 yield return center + (t - 0.5f + phase) * width;
@@ -98,5 +98,24 @@ namespace _VL_Collections_.Collections.Spread
             output = VL.Lib.Collections.Spread.Create<Vector2>(points);
             return this;
         }
+    }
+}
+
+namespace _VL_Collections_.Collections.Spread
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The spread with the item put in at the index (clamped to 0..count).</summary>
+        public static void Insert<T>(VL.Lib.Collections.Spread<T> input, int index, T item, out VL.Lib.Collections.Spread<T> output)
+            => InsertSlice(input ?? VL.Lib.Collections.Spread<T>.Empty, index, item, out output);
+    }
+}
+
+namespace _VL_Collections_.Collections.Sequence
+{
+    public static partial class _Operations_
+    {
+        /// <summary>An empty sequence.</summary>
+        public static global::System.Collections.Generic.IEnumerable<T> CreateDefault<T>() => VL.Lib.Collections.Spread<T>.Empty;
     }
 }
