@@ -101,6 +101,8 @@ namespace VL.AppServices
             var create = typeof(TMonad).GetMethod("Create", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(NodeContext) }, null);
             if (create != null)
                 return (TMonad)create.Invoke(null, new object[] { context });
+            if (typeof(TMonad).IsAssignableFrom(typeof(VL.Lib.Reactive.Channel<T>)))
+                return (TMonad)(object)new VL.Lib.Reactive.Channel<T>();
             return (TMonad)Activator.CreateInstance(typeof(TMonad));
         }
 
@@ -250,20 +252,19 @@ namespace VL.AppServices.CompilerServices.Intrinsics
                 (Outputs as IDisposable)?.Dispose();
         }
 
-        public CacheManager<TInputs, TOutputs> Update(TInputs inputs, bool isImmutable, bool enabled, object state, TOutputs outputs)
+        /// <summary>Keeps the inputs and outputs computed for them (a copy in an immutable context).</summary>
+        public CacheManager<TInputs, TOutputs> Update(TInputs input, bool isImmutableContext, bool isInUpdate, object nestedState, TOutputs sender)
         {
-            if (!enabled)
-                return this;
-            if (isImmutable)
-                return new CacheManager<TInputs, TOutputs>(inputs, outputs) { State = state };
-            Inputs = inputs;
-            Outputs = outputs;
+            if (isImmutableContext)
+                return new CacheManager<TInputs, TOutputs>(input, sender) { State = nestedState };
+            Inputs = input;
+            Outputs = sender;
             hasInputs = true;
-            State = state;
+            State = nestedState;
             return this;
         }
 
-        public CacheManager<TInputs, TOutputs> Update(TInputs inputs, bool isImmutable, bool enabled) => this;
+        public CacheManager<TInputs, TOutputs> Update(TInputs input, bool isImmutableContext, bool isInUpdate) => this;
 
         public void Dispose() => DisposeOutputs();
     }

@@ -1,4 +1,3 @@
-using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
@@ -13,7 +12,6 @@ using VL.AppServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Import;
-using VL.Lib.Basics.Resources;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Composition
 {

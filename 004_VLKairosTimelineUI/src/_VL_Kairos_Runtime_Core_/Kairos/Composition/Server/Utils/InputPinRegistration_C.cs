@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Reactive.Subjects;
-using _VL_Kairos_Runtime_Core_.Kairos.Composition.Composition.Server.Transmissions;
 using _VL_Kairos_Runtime_Core_.Kairos.Utils;
-using _VL_Kairos_Runtime_Core_.Kairos.Composition.Server.Server.Server.PinRegistration;
 using VL.AppServices;
 using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server.Utils
