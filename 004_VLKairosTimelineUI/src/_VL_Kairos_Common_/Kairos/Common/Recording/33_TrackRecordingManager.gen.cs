@@ -4,6 +4,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
     {
         private sealed partial class ia
         {
+            public VL.Core.AppHost __fallback___80;
+            public VL.Core.NodeContext nc_84;
+
             /// <summary>
             /// Creates the state for the editor node and builds its ObjectEditor under a
             /// sub-context, which gives it a stable identity under this node's context.
@@ -283,6 +286,32 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             }
         }
         
+        /// <summary>
+        /// Region states that own no fields (the author-filtered writer, the item type and the
+        /// channel check). Copying and disposing them do nothing.
+        /// </summary>
+        [System.Serializable]
+        private sealed class __NDsBWpHI7umPIYmHtgeO0i : System.IDisposable
+        {
+            void System.IDisposable.Dispose()
+            {
+            }
+        }
+        [System.Serializable]
+        private sealed class __JuXAAtKdVDaM6hvKFD9IFZ : System.IDisposable
+        {
+            void System.IDisposable.Dispose()
+            {
+            }
+        }
+        [System.Serializable]
+        private sealed class __OomQHU9DJZcOnSDSq00t73 : System.IDisposable
+        {
+            void System.IDisposable.Dispose()
+            {
+            }
+        }
+
         private sealed class ib
         {
             public VL.Core.AppHost __fallback___15;
