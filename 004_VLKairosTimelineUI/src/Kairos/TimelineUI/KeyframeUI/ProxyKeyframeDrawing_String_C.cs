@@ -18,6 +18,9 @@ using _CoreLibBasics_;
 using VL.Skia;
 using Timeline = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
 using _VL_JalbeVo_.JalbeVo;
+using _2D = _CoreLibBasics_._2D;
+using Graphics = _VL_Skia_.Graphics;
+using Reactive = _VL_Reactive_.Reactive;
 
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
 {

@@ -88,7 +88,7 @@ public static class _Operations_
         float _Vector_Split_F6;
         // Splits the center returned above, so Center_Out and the separate components always
         // describe the same value.
-        global::_VL_Kairos_Common_._CoreLibBasics_._2D.Vector2._Operations_.@Vector_Split(_GetCenterWidth_F2, out _Vector_Split_F5, out _Vector_Split_F6);
+        global::_CoreLibBasics_._2D.Vector2._Operations_.@Vector_Split(_GetCenterWidth_F2, out _Vector_Split_F5, out _Vector_Split_F6);
         Output_Out = _GetCenterWidth_F1;
         Width_Out = _GetCenterWidth_F3;
         Inverse_Width_Out = _GetCenterWidth_F4;
@@ -122,7 +122,7 @@ public static class _Operations_
         float _Vector_Split_F9;
         float _Vector_Split_F10;
         // Only the X part of this split is forwarded to an output.
-        global::_VL_Kairos_Common_._CoreLibBasics_._2D.Vector2._Operations_.@Vector_Split(_Split_F6, out _Vector_Split_F9, out _Vector_Split_F10);
+        global::_CoreLibBasics_._2D.Vector2._Operations_.@Vector_Split(_Split_F6, out _Vector_Split_F9, out _Vector_Split_F10);
         Output_Out = _Split_F1;
         View_Out = _Split_F2;
         Inverse_View_Out = _Split_F3;

@@ -148,7 +148,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             cs_84_60.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope_84.atm);
             // The context that comes out of the window region becomes this method's Context_Out.
             // Any ImGui calls made after this point have to use that context.
-            cs_84_59 = cs_84_59.Update(cs_84_41, cs_84_60, "", cs_84_57, __v_NXN0brqHDBvOY7nnm3GuLG, global::VL.AppServices.CompilationHelper.Deserialize<IChannel<global::System.Reactive.Unit>>("<DummyChannel p1:IsDummy=\"true\" xmlns:p1=\"reflection\" />", true, "DtB1sAuTwf7MpboMgQn2vP", "GYuShB0JsfDOzMX1XFepS1"), __v_FwzBaqNrQojQKq9fuBHADq, cs_84_21, cs_84_58, __v_UQkDQNLhWmtMg9HZK5HAI3, out var cs_84_62, out _, out _);
+            cs_84_59 = cs_84_59.Update(cs_84_41, cs_84_60, "", cs_84_57, WindowCollapsed, global::VL.AppServices.CompilationHelper.Deserialize<IChannel<global::System.Reactive.Unit>>("<DummyChannel p1:IsDummy=\"true\" xmlns:p1=\"reflection\" />", true, "DtB1sAuTwf7MpboMgQn2vP", "GYuShB0JsfDOzMX1XFepS1"), WindowBounds, cs_84_21, cs_84_58, WindowLifespan, out var cs_84_62, out _, out _);
             __p_CAbv3dl07ESORNcuZtGgbj = cs_84_59;
             var cs_84_63 = __p_CpEdeix1lngLYgC8NMVNRt;
             bool cs_84_64 = false;

@@ -144,11 +144,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
         [ThreadStatic]
         public static TrackRecordingManager_C<TTrackUIModel, TTrackModel> __instanceBeingConstructed__;
 
-        // Collapsed, Bounds and Lifespan pins of the recording window, and the input paint of the
-        // background fill.
-        public static global::VL.Lib.Reactive.IChannel<bool> __v_NXN0brqHDBvOY7nnm3GuLG = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
-        public static global::VL.Lib.Reactive.IChannel<global::Stride.Core.Mathematics.RectangleF> __v_FwzBaqNrQojQKq9fuBHADq = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<global::Stride.Core.Mathematics.RectangleF>();
-        public static global::VL.Lib.Primitive.ProcessLifespan __v_UQkDQNLhWmtMg9HZK5HAI3 = default(global::VL.Lib.Primitive.ProcessLifespan);
+        // The input paint of the background fill.
         public static _VL_Skia_.Graphics.Skia.SkiaPaint_R __v_CYXRVCi9088LSIeoXTrR1Z = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
         
         /// <summary>

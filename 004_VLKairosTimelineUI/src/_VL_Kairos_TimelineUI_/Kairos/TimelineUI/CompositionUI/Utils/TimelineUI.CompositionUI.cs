@@ -17,6 +17,10 @@ using VL.Lib.Collections;
 using VL.Lib.Control;
 using VL.Lib.Reactive;
 using _CoreLibBasics_;
+using _2D = _CoreLibBasics_._2D;
+using Control = _CoreLibBasics_.Control;
+using Primitive = _CoreLibBasics_.Primitive;
+using KairosUITheme = _VL_Kairos_Common_.Kairos.Common.Skia.KairosUITheme;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI;
 using _VL_Kairos_Common_.Kairos.Common.Skia;
 
