@@ -252,19 +252,19 @@ namespace VL.AppServices.CompilerServices.Intrinsics
                 (Outputs as IDisposable)?.Dispose();
         }
 
-        /// <summary>Keeps the inputs and the outputs computed from them (the flag the callers pass tells of disposing, not whether to keep them).</summary>
-        public CacheManager<TInputs, TOutputs> Update(TInputs inputs, bool isImmutable, bool enabled, object state, TOutputs outputs)
+        /// <summary>Keeps the inputs and outputs computed for them (a copy in an immutable context).</summary>
+        public CacheManager<TInputs, TOutputs> Update(TInputs input, bool isImmutableContext, bool isInUpdate, object nestedState, TOutputs sender)
         {
-            if (isImmutable)
-                return new CacheManager<TInputs, TOutputs>(inputs, outputs) { State = state };
-            Inputs = inputs;
-            Outputs = outputs;
+            if (isImmutableContext)
+                return new CacheManager<TInputs, TOutputs>(input, sender) { State = nestedState };
+            Inputs = input;
+            Outputs = sender;
             hasInputs = true;
-            State = state;
+            State = nestedState;
             return this;
         }
 
-        public CacheManager<TInputs, TOutputs> Update(TInputs inputs, bool isImmutable, bool enabled) => this;
+        public CacheManager<TInputs, TOutputs> Update(TInputs input, bool isImmutableContext, bool isInUpdate) => this;
 
         public void Dispose() => DisposeOutputs();
     }
