@@ -3,14 +3,6 @@ namespace _CoreLibBasics_.Math.Generic
 {
     public static partial class _Operations_
     {
-        /// <summary>The length of the difference of the two inputs.</summary>
-        public static void Distance<T, AdM>(T Input_In, T Input_2_In, out float Result_Out)
-            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveLength<T>
-        {
-            var adaptive = default(AdM);
-            adaptive.OperatorMinus(Input_In, Input_2_In, out var difference);
-            adaptive.Length(difference, out Result_Out);
-        }
     }
 }
 
@@ -27,8 +19,5 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
             adaptive.Min(atLeastMinimum, Maximum_In, out Output_Out);
         }
 
-        public static void Clamp_UnitRange<T, AdM>(T Input_In, out T Output_Out)
-            where AdM : struct, global::_CoreLibBasics_.Math.Ranges.IAdaptiveClamp_UnitRange<T>
-            => default(AdM).Clamp_UnitRange(Input_In, out Output_Out);
     }
 }

@@ -7,29 +7,17 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip {
     using System.Runtime.CompilerServices;
     using System.Reactive.Linq;
     using System.Reactive.Subjects;
-    using VL.Lib.Basics.Resources;
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Commands;
-    using VL.Core.Import;
-    using VL.Core.Diagnostics;
     using VL.Model;
-    using VL.Lib.IO.Notifications;
     using VL.Lib.Reactive;
     using VL.Lib.Collections;
-    using VL.Lib.Basics.Imaging;
     using VL.Lib.Animation;
     using VL.Lang;
-    using VL.Lib.Basics;
-    using VL.Lib.Basics.Video;
-    using VL.Lib.Basics.Asynchronous;
     using VL.AppServices;
-    using Collections;
-    using CoreLibBasics;
     using _VL_Kairos_Runtime_Core_.Kairos.Utils;
     using _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain;
     using _VL_Kairos_Runtime_Core_.Kairos.Common;
-    using _VL_Kairos_Runtime_Core_.Kairos.Common.Module;
     #endregion usings
 
     /// <summary>
