@@ -64,6 +64,15 @@ namespace VLTouchy.Tests
             Up();
         }
 
+        /// <summary>Two clicks in quick succession, as the window reports them: the second press is followed by a click notification counting 2.</summary>
+        public void DoubleClick(float x, float y)
+        {
+            Click(x, y);
+            Down();
+            Send(new MouseClickNotification(Pointer, ClientArea, Pointer, MouseButtons.Left, 2, Modifiers, this));
+            Up();
+        }
+
         /// <summary>Presses the left button at the start, moves in steps to the end and releases it there.</summary>
         public void Drag(float x0, float y0, float x1, float y1, int steps = 5)
         {
