@@ -5,6 +5,7 @@
 // The window is 600 x 400 pixels in the normalized space: x from -1.5 (left) to 1.5, y from -1 (top) to 1.
 // The button sits at pixels (180, 120) (its centre), the rectangle at (420, 260).
 using System;
+using Console = System.Console;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Windows.Forms;

@@ -70,6 +70,10 @@ namespace VL.Skia
         /// <summary>Every notification the window sends to its layer, as it sends it.</summary>
         public IObservable<INotification> Notifications => new NotificationStream(this);
 
+        /// <summary>The window's input as a mouse, a keyboard and a touch device.</summary>
+        public VL.Lib.IO.InputDevices Devices => devices ?? (devices = new VL.Lib.IO.InputDevices(Notifications));
+        VL.Lib.IO.InputDevices devices;
+
         /// <summary>Pixels per device independent pixel.</summary>
         public float Scaling
         {
