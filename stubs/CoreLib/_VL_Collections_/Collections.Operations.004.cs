@@ -56,7 +56,6 @@ namespace _VL_Collections_.Collections.HashSet
     public static partial class _Operations_
     {
         public static void FromSequence<T>(IEnumerable<T> Input_In, out ImmutableHashSet<T> Output_Out) => Output_Out = (Input_In ?? Enumerable.Empty<T>()).ToImmutableHashSet();
-        public static void FromValue<T>(T Input_In, out ImmutableHashSet<T> Output_Out) => Output_Out = ImmutableHashSet.Create(Input_In);
     }
 }
 
@@ -82,7 +81,6 @@ namespace _VL_Collections_.Collections.Mutable.MutableDictionary
 {
     public static partial class _Operations_
     {
-        public static Dictionary<TKey, TValue> CreateDefault<TKey, TValue>() => new Dictionary<TKey, TValue>();
     }
 }
 
@@ -98,14 +96,11 @@ namespace _VL_Collections_.Collections.Sequence
 {
     public static partial class _Operations_
     {
-        public static void Any<T>(IEnumerable<T> Input_In, out bool Result_Out) => Result_Out = Input_In != null && Input_In.Any();
-        public static void Count<T>(IEnumerable<T> Input_In, out int Count_Out) => Count_Out = Input_In?.Count() ?? 0;
         public static void FirstOrDefault<TSequence, T>(TSequence Input_In, T Default_In, out TSequence Output_Out, out T Result_Out) where TSequence : IEnumerable<T>
         {
             Output_Out = Input_In;
             Result_Out = Input_In != null && Input_In.Any() ? Input_In.First() : Default_In;
         }
-        public static void OrderBy<T, TKey>(IEnumerable<T> Input_In, Func<T, TKey> Key_Selector_In, out IOrderedEnumerable<T> Output_Out) => Output_Out = (Input_In ?? Enumerable.Empty<T>()).OrderBy(Key_Selector_In);
         public static void Select<T, TResult>(IEnumerable<T> Input_In, Func<T, int, TResult> Selector_In, out IEnumerable<TResult> Output_Out) => Output_Out = (Input_In ?? Enumerable.Empty<T>()).Select(Selector_In);
     }
 }

@@ -10,12 +10,6 @@ namespace _CoreLibBasics_.Math.Generic
             Result_Out = !equal;
         }
 
-        public static void Distance<T, AdM>(T Input_In, T Input_2_In, out float Result_Out) where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveLength<T>
-        {
-            var m = default(AdM);
-            m.OperatorMinus(Input_In, Input_2_In, out var difference);
-            m.Length(difference, out Result_Out);
-        }
     }
 }
 

@@ -27,8 +27,5 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
             adaptive.Min(atLeastMinimum, Maximum_In, out Output_Out);
         }
 
-        public static void Clamp_UnitRange<T, AdM>(T Input_In, out T Output_Out)
-            where AdM : struct, global::_CoreLibBasics_.Math.Ranges.IAdaptiveClamp_UnitRange<T>
-            => default(AdM).Clamp_UnitRange(Input_In, out Output_Out);
     }
 }

@@ -7,8 +7,6 @@ namespace _CoreLibBasics_.Primitive.Float32
     public static partial class _Operations_
     {
         public static void Floor(float Input_In, out int Output_Out) => Output_Out = (int)global::System.Math.Floor(Input_In);
-        public static void OperatorLessThan(float Input_In, float Input_2_In, out bool Result_Out) => Result_Out = Input_In <= Input_2_In;
-        public static void Zero(out float Zero_Out) => Zero_Out = 0f;
     }
 }
 
@@ -31,7 +29,6 @@ namespace _CoreLibBasics_.Primitive.Integer32
         public static void Inc(int Input_In, out int Output_Out) => Output_Out = Input_In + 1;
         public static void Dec(int Input_In, out int Output_Out) => Output_Out = Input_In - 1;
         public static void NE(int Input_In, int Input_2_In, out bool Result_Out) => Result_Out = Input_In != Input_2_In;
-        public static void OperatorEquals(int Input_In, int Input_2_In, out bool Result_Out) => Result_Out = Input_In == Input_2_In;
         public static void ToString_Format(int Input_In, string Format_In, out string Result_Out) => Result_Out = Input_In.ToString(Format_In, global::System.Globalization.CultureInfo.InvariantCulture);
     }
 }
@@ -40,10 +37,8 @@ namespace _CoreLibBasics_.Primitive.Object
 {
     public static partial class _Operations_
     {
-        public static object CreateDefault() => null;
         public static void AsObject<T>(T Input_In, out object Output_Out) => Output_Out = Input_In;
         public static void GetType(object Input_In, out global::System.Type Type_Out) => Type_Out = Input_In?.GetType();
-        public static void OperatorEquals(object Input_In, object Input_2_In, out bool Result_Out) => Result_Out = Equals(Input_In, Input_2_In);
     }
 }
 
@@ -51,9 +46,7 @@ namespace _CoreLibBasics_.Primitive.String
 {
     public static partial class _Operations_
     {
-        public static string CreateDefault() => "";
         public static void IsNullOrEmpty(string Input_In, out bool Result_Out) => Result_Out = string.IsNullOrEmpty(Input_In);
-        public static void NE(string Input_In, string Input_2_In, out bool Result_Out) => Result_Out = !string.Equals(Input_In, Input_2_In);
     }
 }
 
@@ -77,13 +70,6 @@ namespace _CoreLibBasics_.Primitive.IDisposable
 {
     public static partial class _Operations_
     {
-        /// <summary>Disposes the input when it is disposable.</summary>
-        public static void TryDispose_Instance<T>(T Input_In, out bool Is_Disposable_Out)
-        {
-            var disposable = Input_In as global::System.IDisposable;
-            Is_Disposable_Out = disposable != null;
-            disposable?.Dispose();
-        }
     }
 }
 
@@ -91,11 +77,6 @@ namespace _CoreLibBasics_.Primitive.Tuple__2_Items
 {
     public static partial class _Operations_
     {
-        public static void Tuple_Split<T1, T2>(Tuple<T1, T2> Input_In, out T1 Item_1_Out, out T2 Item_2_Out)
-        {
-            Item_1_Out = Input_In != null ? Input_In.Item1 : default(T1);
-            Item_2_Out = Input_In != null ? Input_In.Item2 : default(T2);
-        }
     }
 }
 

@@ -21,7 +21,6 @@ namespace _CoreLibBasics_._2D.RectangleAnchor
 {
     public static partial class _Operations_
     {
-        public static global::VL.Lib.Mathematics.RectangleAnchor CreateDefault() => global::VL.Lib.Mathematics.RectangleAnchor.Center;
     }
 }
 
@@ -29,14 +28,6 @@ namespace _CoreLibBasics_._2D.Rectangle
 {
     public static partial class _Operations_
     {
-        public static RectangleF CreateDefault() => new RectangleF(-0.5f, -0.5f, 1f, 1f);
-
-        /// <summary>The rectangle of the size whose anchor point is at the position.</summary>
-        public static void Rectangle_Join(global::Stride.Core.Mathematics.Vector2 Position_In, global::Stride.Core.Mathematics.Vector2 Size_In, global::VL.Lib.Mathematics.RectangleAnchor Anchor_In, out RectangleF Output_Out)
-        {
-            var f = Anchors.Factor(Anchor_In);
-            Output_Out = new RectangleF(Position_In.X - Size_In.X * f.X, Position_In.Y - Size_In.Y * f.Y, Size_In.X, Size_In.Y);
-        }
 
         /// <summary>The position of the anchor point, and the size.</summary>
         public static void Split(RectangleF Input_In, global::VL.Lib.Mathematics.RectangleAnchor Anchor_In, out global::Stride.Core.Mathematics.Vector2 Position_Out, out global::Stride.Core.Mathematics.Vector2 Size_Out)
@@ -80,9 +71,6 @@ namespace _CoreLibBasics_._2D.Rectangle
         public static void Inflate_Centered(RectangleF Input_In, float Horizontal_In, float Vertical_In, out RectangleF Output_Out)
             => Inflate(Input_In, Horizontal_In, Horizontal_In, Vertical_In, Vertical_In, out Output_Out);
 
-        public static void Inflate_Uniform(RectangleF Input_In, float Amount_In, out RectangleF Output_Out)
-            => Inflate(Input_In, Amount_In, Amount_In, Amount_In, Amount_In, out Output_Out);
-
         public static void Offset(RectangleF Input_In, global::Stride.Core.Mathematics.Vector2 Offset_In, out RectangleF Output_Out)
             => Output_Out = new RectangleF(Input_In.X + Offset_In.X, Input_In.Y + Offset_In.Y, Input_In.Width, Input_In.Height);
 
@@ -113,7 +101,6 @@ namespace _CoreLibBasics_._2D.Collision
     public static partial class _Operations_
     {
         public static void CircleContainsPoint(global::VL.Lib.Mathematics.Circle Circle_In, global::Stride.Core.Mathematics.Vector2 Point_In, out bool Result_Out) => Result_Out = Circle_In.Contains(Point_In);
-        public static void RectContainsPoint(RectangleF Rectangle_In, global::Stride.Core.Mathematics.Vector2 Point_In, out bool Result_Out) => Result_Out = Rectangle_In.Contains(Point_In);
     }
 }
 
@@ -137,13 +124,6 @@ namespace _CoreLibBasics_._2D.Vector2
 {
     public static partial class _Operations_
     {
-        public static void Transform(global::Stride.Core.Mathematics.Vector2 Input_In, global::Stride.Core.Mathematics.Matrix Transform_In, out global::Stride.Core.Mathematics.Vector2 Output_Out)
-        {
-            var v = global::Stride.Core.Mathematics.Vector2.Transform(Input_In, Transform_In);
-            Output_Out = new global::Stride.Core.Mathematics.Vector2(v.X, v.Y);
-        }
-
-        public static void Length(global::Stride.Core.Mathematics.Vector2 Input_In, out float Output_Out) => Output_Out = Input_In.Length();
 
         public static void Clamp(global::Stride.Core.Mathematics.Vector2 Input_In, global::Stride.Core.Mathematics.Vector2 Minimum_In, global::Stride.Core.Mathematics.Vector2 Maximum_In, out global::Stride.Core.Mathematics.Vector2 Output_Out)
             => Output_Out = new global::Stride.Core.Mathematics.Vector2(global::System.Math.Min(global::System.Math.Max(Input_In.X, Minimum_In.X), Maximum_In.X), global::System.Math.Min(global::System.Math.Max(Input_In.Y, Minimum_In.Y), Maximum_In.Y));
@@ -188,7 +168,6 @@ namespace _CoreLibBasics_._3D.Matrix
 {
     public static partial class _Operations_
     {
-        public static global::Stride.Core.Mathematics.Matrix CreateDefault() => global::Stride.Core.Mathematics.Matrix.Identity;
         public static void Invert(global::Stride.Core.Mathematics.Matrix Input_In, out global::Stride.Core.Mathematics.Matrix Output_Out) => Output_Out = global::Stride.Core.Mathematics.Matrix.Invert(Input_In);
     }
 }
