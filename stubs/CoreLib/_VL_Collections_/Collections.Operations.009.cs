@@ -47,14 +47,6 @@ namespace _VL_Collections_.Collections.Sequence
         /// <summary>The items that are of type T.</summary>
         public static void OfType<T>(IEnumerable Input_In, out IEnumerable<T> Output_Out) => Output_Out = Input_In != null ? Input_In.OfType<T>().ToList() : Enumerable.Empty<T>();
 
-        /// <summary>The first item (else the default) and the rest.</summary>
-        public static void FirstOrDefault<TCollection, T>(TCollection Input_In, T Default_In, out IEnumerable<T> Rest_Out, out T First_Out) where TCollection : IEnumerable<T>
-        {
-            var list = Input_In != null ? Input_In.ToList() : new List<T>();
-            First_Out = list.Count > 0 ? list[0] : Default_In;
-            Rest_Out = list.Skip(1).ToList();
-        }
-
         /// <summary>The sum divided by the count (not a number for an empty sequence of a floating point type).</summary>
         public static void Average<TCollection, T, AdM>(TCollection Input_In, out T Output_Out)
             where TCollection : IEnumerable<T>
