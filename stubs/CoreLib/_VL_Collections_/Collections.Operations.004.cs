@@ -101,6 +101,30 @@ namespace _VL_Collections_.Collections.Sequence
             Output_Out = Input_In;
             Result_Out = Input_In != null && Input_In.Any() ? Input_In.First() : Default_In;
         }
+        /// <summary>The items added up, starting from the default of T.</summary>
+        public static void Sum<TSequence, T, AdM>(TSequence Input_In, out T Output_Out)
+            where TSequence : IEnumerable<T>
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<T>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>
+        {
+            var m = default(AdM);
+            m.CreateDefault(out var sum);
+            foreach (var item in Input_In ?? Enumerable.Empty<T>())
+                m.OperatorPlus(sum, item, out sum);
+            Output_Out = sum;
+        }
+
+        /// <summary>The selected values of the items added up, starting from the default.</summary>
+        public static void Sum_Selector<TSequence, T, TResult, AdM>(TSequence Input_In, Func<T, TResult> Selector_In, out TResult Output_Out)
+            where TSequence : IEnumerable<T>
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<TResult>, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TResult>
+        {
+            var m = default(AdM);
+            m.CreateDefault(out var sum);
+            foreach (var item in Input_In ?? Enumerable.Empty<T>())
+                m.OperatorPlus(sum, Selector_In(item), out sum);
+            Output_Out = sum;
+        }
+
         public static void Select<T, TResult>(IEnumerable<T> Input_In, Func<T, int, TResult> Selector_In, out IEnumerable<TResult> Output_Out) => Output_Out = (Input_In ?? Enumerable.Empty<T>()).Select(Selector_In);
     }
 }

@@ -62,6 +62,19 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
         public static void MapMirror<T, AdM>(T Input_In, T Input_Minimum_In, T Input_Maximum_In, T Output_Minimum_In, T Output_Maximum_In, out T Output_Out) where AdM : struct, global::_CoreLibBasics_.Math.Ranges.IAdaptiveMapMirror<T>
             => default(AdM).MapMirror(Input_In, Input_Minimum_In, Input_Maximum_In, Output_Minimum_In, Output_Maximum_In, out Output_Out);
 
+        /// <summary>Maps the input linearly from the input range to the output range (no clamping).</summary>
+        public static void Map<T, AdM>(T Input_In, T Input_Minimum_In, T Input_Maximum_In, T Output_Minimum_In, T Output_Maximum_In, out T Output_Out)
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorDivide<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorMultiply<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<T>
+        {
+            var m = default(AdM);
+            m.OperatorMinus(Input_In, Input_Minimum_In, out var offset);
+            m.OperatorMinus(Input_Maximum_In, Input_Minimum_In, out var inRange);
+            m.OperatorDivide(offset, inRange, out var unit);
+            m.OperatorMinus(Output_Maximum_In, Output_Minimum_In, out var outRange);
+            m.OperatorMultiply(unit, outRange, out var scaled);
+            m.OperatorPlus(Output_Minimum_In, scaled, out Output_Out);
+        }
+
         /// <summary>Wraps the input into Minimum..Maximum: Minimum + ZMOD(Input - Minimum, Maximum - Minimum).</summary>
         public static void Wrap<T, AdM>(T Input_In, T Minimum_In, T Maximum_In, out T Output_Out)
             where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<T>, global::_CoreLibBasics_.Math.IAdaptiveZMOD<T>
