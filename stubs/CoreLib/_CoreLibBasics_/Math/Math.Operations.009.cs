@@ -3,6 +3,14 @@ namespace _CoreLibBasics_.Math.Generic
 {
     public static partial class _Operations_
     {
+        /// <summary>The length of the difference of the two inputs.</summary>
+        public static void Distance<T, AdM>(T Input_In, T Input_2_In, out float Result_Out)
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveLength<T>
+        {
+            var adaptive = default(AdM);
+            adaptive.OperatorMinus(Input_In, Input_2_In, out var difference);
+            adaptive.Length(difference, out Result_Out);
+        }
     }
 }
 
