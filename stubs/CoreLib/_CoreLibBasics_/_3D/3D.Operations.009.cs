@@ -5,6 +5,7 @@ namespace _CoreLibBasics_._3D.Matrix
 {
     public static partial class _Operations_
     {
+        public static global::Stride.Core.Mathematics.Matrix CreateDefault() => global::Stride.Core.Mathematics.Matrix.Identity;
 
         public static void NE(global::Stride.Core.Mathematics.Matrix Input_In, global::Stride.Core.Mathematics.Matrix Input_2_In, out bool Result_Out) => Result_Out = Input_In != Input_2_In;
 
