@@ -40,18 +40,13 @@ namespace _VL_Collections_.Collections.Sequence
 {
     public static partial class _Operations_
     {
+        public static void Any<T>(IEnumerable<T> Input_In, out bool Result_Out) => Result_Out = Input_In != null && Input_In.Any();
 
+        public static void Count<T>(IEnumerable<T> Input_In, out int Count_Out) => Count_Out = Input_In?.Count() ?? 0;
 
         /// <summary>The items that are of type T.</summary>
         public static void OfType<T>(IEnumerable Input_In, out IEnumerable<T> Output_Out) => Output_Out = Input_In != null ? Input_In.OfType<T>().ToList() : Enumerable.Empty<T>();
 
-        /// <summary>The first item (else the default) and the rest.</summary>
-        public static void FirstOrDefault<TCollection, T>(TCollection Input_In, T Default_In, out IEnumerable<T> Rest_Out, out T First_Out) where TCollection : IEnumerable<T>
-        {
-            var list = Input_In != null ? Input_In.ToList() : new List<T>();
-            First_Out = list.Count > 0 ? list[0] : Default_In;
-            Rest_Out = list.Skip(1).ToList();
-        }
 
         /// <summary>The sum divided by the count (not a number for an empty sequence of a floating point type).</summary>
         public static void Average<TCollection, T, AdM>(TCollection Input_In, out T Output_Out)
@@ -70,6 +65,9 @@ namespace _VL_Collections_.Collections.Sequence
             adaptive.OperatorDivide_Scale(sum, count, out Output_Out);
         }
 
+        /// <summary>Sorted ascending by the key (stable).</summary>
+        public static void OrderBy<T, TKey>(IEnumerable<T> Input_In, Func<T, TKey> Key_Selector_In, out IOrderedEnumerable<T> Output_Out)
+            => Output_Out = (Input_In ?? Enumerable.Empty<T>()).OrderBy(Key_Selector_In);
     }
 }
 
@@ -77,6 +75,8 @@ namespace _VL_Collections_.Collections.HashSet
 {
     public static partial class _Operations_
     {
+        /// <summary>A set of the one value.</summary>
+        public static void FromValue<T>(T Input_In, out ImmutableHashSet<T> Output_Out) => Output_Out = ImmutableHashSet.Create(Input_In);
     }
 }
 
@@ -84,6 +84,7 @@ namespace _VL_Collections_.Collections.Mutable.MutableDictionary
 {
     public static partial class _Operations_
     {
+        public static Dictionary<TKey, TValue> CreateDefault<TKey, TValue>() => new Dictionary<TKey, TValue>();
     }
 }
 
