@@ -3,7 +3,6 @@ using VL.Lib.Collections;
 using VL.Lib.Basics.Video;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.UI.Core;
 using VL.Lib.Mathematics;
 using System.Runtime.CompilerServices;
 using VL.Core.Diagnostics;

@@ -10,7 +10,6 @@ namespace _VL_Kairos_.Kairos
     using VL.Model;
     using VL.Core.CompilerServices;
     using VL.Lib.Animation;
-    using VL.Lib.Basics.Collections;
     using VL.Lib.Collections;
     using VL.Lib.IO.Notifications;
     using VL.Lib.Reactive;

@@ -6,7 +6,6 @@ using VL.AppServices;
 using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Lib.Animation;
 using VL.Skia;
-using VL.UI.Core;
 using Vector2 = Stride.Core.Mathematics.Vector2;
 using Rectangle = Stride.Core.Mathematics.RectangleF;
 using CoreLibBasics = _CoreLibBasics_;

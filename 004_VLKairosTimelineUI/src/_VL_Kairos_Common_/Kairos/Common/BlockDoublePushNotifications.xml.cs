@@ -9,7 +9,6 @@ using VL.AppServices;
 using VL.Lib.Animation;
 using VL.Lib.Collections;
 using VL.Lib.Control;
-using VL.Lib.Vectors;
 using System.Runtime.CompilerServices;
 using _VL_Touchy_.Touchy;
 using _VL_Touchy_.Touchy.Behavior;

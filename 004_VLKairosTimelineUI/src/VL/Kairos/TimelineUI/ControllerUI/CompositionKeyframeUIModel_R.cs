@@ -11,38 +11,24 @@ using System.Numerics;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Core.Reflection;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.Collections.Dictionary;
 using VL.Lib.Control;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
 using VL.Lib.Reactive;
-using static VL.Lib.Basics.Asserts.AssertionHelpers;
-using VL.Lang.PatchFunctions;
-using VL.UI.Core;
-using VL.UI.Core.Views;
 using VL.Skia;
 
 using SkiaSharp;
 
 using System.IO.Ports;
 using System.Timers;
-using CoreLib.VL.Bitmap;
-using Stride.Core.Annotations;
 using Stride.Core.Mathematics;
 using VL.AppServices;
 using VL.CoreLib;
-using VL.CoreLib.Collections.Dictionary;
-using VL.Lang.Entities;
-using VL.Lib.Collections.Pool;
 using VL.Lib.Text;
-using VL.Lib.Collections.VirtualKeys;
-using VL.Lib.Graphics.Text;
-using VL.Skia.Egl;
 using VL.ImGui.Skia;
 
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI;

@@ -1,13 +1,11 @@
 using _VL_ImGui_.ImGui.Widgets;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Reactive_.Reactive;
-using _VL_Serialization_.Serialization;
 using Stride.Core.Mathematics;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VL.ImGui.Styling;
-using VL.Lib.Binding;
 using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using VL.Lib.Reactive;

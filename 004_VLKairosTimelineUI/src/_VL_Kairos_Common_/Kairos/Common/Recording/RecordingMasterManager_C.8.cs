@@ -16,7 +16,6 @@ using _CoreLibBasics_.Primitive;
 using _VL_Reactive_.Reactive.Channel;
 using VL.Lib.Reactive;
 using _CoreLibBasics_.Animation;
-using _CoreLibBasics_.Game;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Core_.Kairos;
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;

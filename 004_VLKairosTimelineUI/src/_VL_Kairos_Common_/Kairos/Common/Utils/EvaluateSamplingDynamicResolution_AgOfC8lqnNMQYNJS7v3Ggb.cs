@@ -10,7 +10,6 @@ using VL.AppServices.CompilerServices;
 using VL.Lib.Basics.Video;
 using VL.Lib.IO;
 using VL.Skia;
-using VL.Skia.Egl;
 using VL.AppServices.CompilerServices.Intrinsics;
 using _VL_Collections_.Collections.Interfaces;
 

@@ -11,11 +11,8 @@ using VL.Model;
 using VL.Core.Import;
 using VL.Core.Reactive;
 using VL.AppServices.CompilerServices;
-using VL.AppServices.Hosting;
 using VL.Lang.PublicAPI;
-using VL.Lang.Symbols;
 using VL.Lang;
-using VL.Lang.Model;
 
 #pragma warning disable
 

@@ -9,7 +9,6 @@ using VL.Core.CompilerServices;
 using VL.Core;
 using VL.Lib.Collections;
 using VL.Skia;
-using VL.Touchy;
 using _VL_Kairos_Common_.Kairos.Common.Skia;
 using _VL_Kairos_Common_.Kairos.Common;
 using _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI;

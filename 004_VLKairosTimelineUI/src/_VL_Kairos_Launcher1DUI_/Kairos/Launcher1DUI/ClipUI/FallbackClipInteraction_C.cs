@@ -21,16 +21,11 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI
     using _VL_Reactive_.Reactive.Channel;
     using VL.Lib.Reactive;
     using _VL_JalbeVo_.JalbeVo.Launcher;
-    using _VL_UIPatchGraph_.UIPatchGraph.PatchNode;
-    using _VL_UIPatchGraph_.UIPatchGraph.PatchNode.PatchNodeChainMacro;
     using _VL_Kairos_Common_.Kairos.Common.Skia;
     using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI;
     using VL.Lib.Basics.Video;
     using _CoreLibBasics_.Math;
     using _CoreLibBasics_;
-    using _CoreLibBasics_.Text;
-    using VL.Lang.InstanceCookies;
-    using VL.Lib.Collections.Serialization;
 
     
     /// <summary>

@@ -4,7 +4,6 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
     using System.Collections.Generic;
     using System.Collections.Immutable;
     using System.Numerics;
-    using System.Text.Json;
     using System.Reactive.Linq;
     using VL.Lib.Animation;
     using VL.Lib.Basics.Imaging;
@@ -12,8 +11,6 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
     using VL.Core;
     using VL.Lib.IO;
     using VL.Lib.Reactive;
-    using VL.Lib.IO.Serialization;
-    using VL.Lib.IO.Serialization.Json;
     using VL.Lib.Basics.Resources;
     using VL.Model;
     using _VL_Kairos_Common_.Kairos.Common;

@@ -27,7 +27,6 @@ using VL.Lib.IO;
 using VL.Lib.Mathematics;
 using Stride.Core.Mathematics;
 using VL.Lib.Reactive;
-using VL.Lib.Animations;
 using skpaint = SkiaSharp.SKPaint;
 
 namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI

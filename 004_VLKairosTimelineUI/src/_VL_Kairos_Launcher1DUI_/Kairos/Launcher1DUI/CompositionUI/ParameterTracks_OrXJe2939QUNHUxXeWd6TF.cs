@@ -10,11 +10,8 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
     using _VL_Skia_.Graphics.Skia.Layers;
     using _VL_Touchy_.Touchy.Object;
     using _VL_FancyRect_.FancyRect;
-    using _VL_Skia_.VL.Skia;
     using System.Linq;
-    using _VL_Collections_.VL.Core;
     using _VL_Skia_.Graphics.Skia.Paint;
-    using _VL_Skia_.Skia.Boolean;
     using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Utils;
     using _CoreLibBasics_;
     using _CoreLibBasics_._2D;

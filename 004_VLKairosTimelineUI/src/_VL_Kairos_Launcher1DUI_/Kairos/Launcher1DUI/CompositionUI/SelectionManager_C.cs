@@ -5,11 +5,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using VL.Core;
-using VL.Lib.Animations;
 using VL.Lib.Basics.Color;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.Logging;
 using VL.Lib.Reactive;
 using VL.Lib.Text;
 #pragma warning disable CS0105

@@ -19,7 +19,6 @@ using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
-using VL.Lib.Model;
 using VL.Core.Diagnostics;
 using VL.ImGui;
 using VL.Skia;

@@ -11,7 +11,6 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui
   using global::System.Reflection;
   using stride_color = global::Stride.Core.Mathematics.Color;
   using VL.Core.Commands;
-  using VL.Core.Evaluation;
   using VL.Core;
   using VL.Core.Diagnostics;
   using VL.Core.Utils;

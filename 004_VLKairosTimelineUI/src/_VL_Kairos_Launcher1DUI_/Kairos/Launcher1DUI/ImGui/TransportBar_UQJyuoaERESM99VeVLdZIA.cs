@@ -21,7 +21,6 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui
 	using VL.Lib.Collections;
 	using VL.Lib.Basics.Resources;
 	using VL.Lib.Basics.Video;
-	using VL.Lib.Collections.Reactive;
 	using VL.Lib.IO;
 	using VL.Lib.IO.Notifications;
 	using VL.Lib.Reactive;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Imp;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 

@@ -13,7 +13,6 @@ using VL.Core;
 using _VL_Kairos_Runtime_Core_.Kairos.Utils;
 using _CoreLibBasics_.Control;
 using _CoreLibBasics_.Primitive;
-using _CoreLibBasics_.Tuples;
 using _VL_Kairos_Runtime_Core_.Kairos.Utils.Sync;
 using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI;
 using _CoreLibBasics_.Control;

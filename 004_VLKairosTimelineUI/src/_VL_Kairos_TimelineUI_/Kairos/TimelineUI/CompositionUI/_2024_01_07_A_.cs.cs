@@ -16,16 +16,12 @@ using _VL_ImGui_.ImGui.Widgets;
 using _VL_Touchy_.Touchy;
 using _VL_Skia_.Graphics.Skia;
 using _VL_ImGui_Skia_.ImGui.Widgets;
-using _VL_Touchy_.Touchy.Touches;
-using _VL_Touchy_.Touchy.Keyboard;
 using VL.Lib.Basics.Resources;
 using VL.Core;
 using _VL_Reactive_.Reactive;
 using VL.Lib.Collections;
 using _VL_ImGui_.ImGui;
 using VL.Lib.Basics.Imaging;
-using _VL_VectorMath_.VectorMath;
-using VL.Lang.PublicApi;
 using VL.Lib.Reactive;
 
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI

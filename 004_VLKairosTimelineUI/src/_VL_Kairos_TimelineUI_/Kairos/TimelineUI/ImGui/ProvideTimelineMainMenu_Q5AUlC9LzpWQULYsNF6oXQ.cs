@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Numerics;
-using VL.UI.Core;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using System.IO;
@@ -9,7 +8,6 @@ using VL.Core;
 using VL.Lang;
 using VL.Core.Diagnostics;
 using VL.AppServices;
-using VL.AppServices.Configuration;
 using System.Runtime.CompilerServices;
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ImGui
 {

@@ -1,6 +1,5 @@
 using VL.Core; using System; using System.Linq; using System.Collections.Immutable; using System.Collections; using System.Runtime.CompilerServices; using System.Threading; using System.Diagnostics; using System.ComponentModel; using System.Reflection; using System.Collections.Generic; using VL.Core.Commands; using VL.Core.PublicAPI; using VL.FuzzySearch; using VL.Lang; using VL.Lang.PublicAPI; using VL.Model; using Windows=VL.ImGui.Windows; using VL.GalmeVan.Services; using VL.GalmeVan.PropertyGridControls; using VL.IO; using VL.IO.Midi; using VL.Lib.Basics.Resources; using VL.Lang.Symbols; using VL.Lib.Collections; using VL.Lib.Text; using VL.ImGui; using VL.Lib.Mathematics; using VL.Core.CompilerServices; using VL.AppServices; using VL.AppServices.CompilerServices; using VL.Lib.Collections.Internal; using VL.Core.Import; using VL.Core.Operations; using VL.Serialization.Raw; using VL.Lib.Primitive; using VL.Lib.Basics.Imaging; using VL.Lib.Text.Json; using VL.Lib.Collections.Json; using VL.Lib.Animation; using VL.Lib.Basics.Video; using VL.CoreLib.Windows; using VL.Lib.Basics.Interaction; using VL.HDE.PatchEditor; using VL.UI.Core; using VL.UI.Core.Views; using VL.UI.PatchEditor.Nodes;
 using VL.Skia;
-using VL.Skia.Egl;
 
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ImGui
 {

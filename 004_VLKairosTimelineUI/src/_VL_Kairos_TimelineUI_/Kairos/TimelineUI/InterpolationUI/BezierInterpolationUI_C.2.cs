@@ -5,7 +5,6 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI
     #pragma warning restore 1591
 
     using System;
-    using VL.Lib.Basics.NodeServices;
     using VL.AppServices.CompilerServices.Intrinsics;
     using System.Collections.Generic;
     using System.Linq;

@@ -16,7 +16,6 @@ using _VL_Touchy_.Touchy.Object;
 using _CoreLibBasics_.Primitive;
 using Stride.Core;
 using VL.AppServices.CompilerServices;
-using VL.Core.Styling;
 using VL.Core.PublicAPI;
 using _VL_GalmeVan_.GalmeVan.Interpolation;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI;

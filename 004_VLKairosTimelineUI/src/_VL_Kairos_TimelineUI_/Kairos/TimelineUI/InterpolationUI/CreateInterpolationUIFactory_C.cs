@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Numerics;
-using VL.UI.Core;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using VL.Core;
 using VL.Lang;
 using VL.Core.Diagnostics;
 using VL.AppServices;
-using VL.AppServices.Configuration;
 using System.Runtime.CompilerServices;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_.Primitive.Object;

@@ -1,6 +1,5 @@
 #pragma warning disable 0105, 0108, 0162, 0219, 0414, 1591
 using VL.Core;
-using VL.Core.Validation;
 using VL.Core.Diagnostics;
 using System;
 using System.Runtime.CompilerServices;

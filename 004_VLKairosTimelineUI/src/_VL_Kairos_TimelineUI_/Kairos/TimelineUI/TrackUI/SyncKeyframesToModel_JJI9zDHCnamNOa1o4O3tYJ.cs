@@ -27,7 +27,6 @@ using VL.Lib.Control;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
-using VL.Lib.Model;
 using VL.Lib.Reactive;
 using VL.Lib.Text;
 using VL.Skia;

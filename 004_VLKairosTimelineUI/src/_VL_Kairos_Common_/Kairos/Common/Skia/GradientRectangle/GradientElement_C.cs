@@ -11,7 +11,6 @@ using VL.AppServices.CompilerServices;
 using VL.Lib.Basics.Video;
 using VL.Lib.IO;
 using VL.Skia;
-using VL.Skia.Egl;
 using _VL_Collections_.Collections.Interfaces;
 
 namespace _VL_Kairos_Common_.Kairos.Common.Skia.GradientRectangle

@@ -7,10 +7,8 @@ using VL.Lang;
 using VL.Lib.Basics.Video;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using ObjectSerialization;
 using VL.Lib.Text;
 using VL.Lib.IO;
-using Primitives;
 using VL.Lib.IO.Notifications;
 
 using Buffer = VL.Lib.Basics.Resources.Buffer;
