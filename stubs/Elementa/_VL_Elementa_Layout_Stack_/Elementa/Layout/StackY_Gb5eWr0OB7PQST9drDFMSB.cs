@@ -1,5 +1,6 @@
 // Stand-in for the toolkit's vertical stack (_VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB):
 // places its elements one below the other, each at the height it has.
+using System.Collections.Generic;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
 using Stride.Core.Mathematics;
@@ -10,10 +11,10 @@ namespace _VL_Elementa_Layout_Stack_.Elementa.Layout
 {
     public partial class StackY_Gb5eWr0OB7PQST9drDFMSB : ContainerElementum
     {
-        public static StackY_Gb5eWr0OB7PQST9drDFMSB Create(NodeContext Node_Context, Spread<IComponent_I> Components)
+        public static StackY_Gb5eWr0OB7PQST9drDFMSB Create(NodeContext Node_Context, IEnumerable<IComponent_I> Components)
         {
             var stack = new StackY_Gb5eWr0OB7PQST9drDFMSB();
-            stack.SetComponents(Components);
+            stack.SetComponents(Components == null ? null : Spread.Create(Components));
             return stack;
         }
 

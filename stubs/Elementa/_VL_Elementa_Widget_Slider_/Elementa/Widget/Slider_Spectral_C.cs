@@ -1,5 +1,6 @@
 // Stand-in for the toolkit's slider element (_VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_Spectral_C): a bar
 // filled to its value between min and max; a press or drag sets the value from the pointer, the wheel steps it.
+using System.Collections.Generic;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
 using Stride.Core.Mathematics;
@@ -21,10 +22,10 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
             max = 1f;
         }
 
-        public static Slider_Spectral_C Create(NodeContext Node_Context, Spread<IComponent_I> Components, string InstanceId)
+        public static Slider_Spectral_C Create(NodeContext Node_Context, IEnumerable<IComponent_I> Components, string InstanceId)
         {
             var s = new Slider_Spectral_C(InstanceId);
-            s.SetComponents(Components);
+            s.SetComponents(Components == null ? null : Spread.Create(Components));
             return s;
         }
 
