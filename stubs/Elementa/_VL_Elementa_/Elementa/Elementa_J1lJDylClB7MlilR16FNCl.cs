@@ -120,9 +120,10 @@ namespace _VL_Elementa_.Elementa
         IEnumerable<ElementumBase> All()
         {
             var result = new List<ElementumBase>();
+            var seen = new HashSet<ElementumBase>();
             void Walk(IElementum_I e)
             {
-                if (e is ElementumBase b && !result.Contains(b))
+                if (e is ElementumBase b && seen.Add(b))
                 {
                     result.Add(b);
                     foreach (var c in b.GetChildren())
