@@ -3,8 +3,8 @@ namespace VL.Core
 {
     public enum SingleInstanceBehaviorOnStop
     {
-        /// <summary>The instance is disposed and a new one is made on the next request.</summary>
-        Dispose,
+        /// <summary>The instance is released and disposed; a new one is made on the next request.</summary>
+        ReleaseAndDispose,
         /// <summary>The instance is kept across stops.</summary>
         Keep,
     }

@@ -1,5 +1,6 @@
-// Stand-in for the host runtime's type registry (VL.Core.IVLFactory), continued: names the registry gives
-// for platform types ("Single [System]") and a node name without its category ("Track (Timeline)").
+// Stand-in for the host runtime's type registry (VL.Core.IVLFactory), continued: platform types by the names the
+// host gives them ("Float32 [Primitive]") or by CLR name ("Single [System]"), and a node name without its category
+// ("Track (Timeline)").
 using System;
 using System.Linq;
 
@@ -10,6 +11,9 @@ namespace VL.Core
         /// <summary>A platform type by its "Name [Namespace]"; else the only type of the given name in any category.</summary>
         Type FindByOtherName(string name)
         {
+            var platform = VLTypeInfo.PlatformTypeByFullName(name);
+            if (platform != null)
+                return platform;
             var open = name.LastIndexOf(" [", StringComparison.Ordinal);
             if (open > 0 && name.EndsWith("]"))
             {

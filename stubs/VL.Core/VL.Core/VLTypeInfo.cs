@@ -19,8 +19,8 @@ namespace VL.Core
         VLTypeInfo(Type type)
         {
             ClrType = type;
-            Name = GetName(type) ?? StripArity(type.Name);
-            Category = GetCategory(type);
+            Name = GetName(type) ?? PlatformName(type) ?? StripArity(type.Name);
+            Category = PlatformName(type) != null ? PlatformCategory(type) : GetCategory(type);
         }
 
         public Type ClrType { get; }

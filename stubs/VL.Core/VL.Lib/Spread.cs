@@ -9,7 +9,7 @@ namespace VL.Lib.Collections
 {
     /// <summary>An immutable list.</summary>
     [Serializable]
-    public sealed partial class Spread<T> : IReadOnlyList<T>, IEquatable<Spread<T>>
+    public sealed partial class Spread<T> : IReadOnlyList<T>
     {
         public static readonly Spread<T> Empty = new Spread<T>(ImmutableArray<T>.Empty);
 
