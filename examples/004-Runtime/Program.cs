@@ -21,7 +21,7 @@ namespace Kairos.Example
             using (host.MakeCurrent())
             {
                 Q5gxGPO5irXPMzGPkC28oKInitializer.Default.Init(host);
-                var ctx = host.RootContext;
+                var ctx = host.RootContext.CreateSubContext("Example", "TimelineNode");
 
                 var parameter = Parameter_R.Create(ctx, "Brightness", "Float32 [Primitive]", Spread<Attribute>.Empty);
                 var track = TrackModel_Timeline_R.Create(ctx, parameter, "Example");
@@ -34,6 +34,13 @@ namespace Kairos.Example
                 timeline.Update(ImmutableDictionary<string, object>.Empty);
                 timeline.GetTracks_(out var tracks);
                 Console.WriteLine("tracks: " + string.Join(", ", tracks.Keys));
+                var sampler = _VL_Kairos_Runtime_Core_.Kairos.Sampling.SampleTrack_IComposition1D_HpFgUkeAFYFPJ2ndCgUPie<float>.Create(ctx.CreateSubContext("Example", "Sampler"));
+                var background = _VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider._Operations_.CreateDefault<float, _VL_JalbeVo_.__AdaptiveImplementations__Q5gxGPO5irXPMzGPkC28oK>();
+                foreach (var pos in new[] { 0.0, 0.5, 1.0, 1.5, 2.0, 2.5, 3.5 })
+                {
+                    sampler = sampler.Update<_VL_JalbeVo_.__AdaptiveImplementations__Q5gxGPO5irXPMzGPkC28oK>(timeline, trackId, background, pos, out var v, out var found);
+                    Console.WriteLine(string.Format(inv, "  at {0}: {1} (found {2})", pos, v, found));
+                }
             }
             return 0;
         }

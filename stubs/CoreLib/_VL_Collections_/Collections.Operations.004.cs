@@ -134,8 +134,9 @@ namespace _VL_Collections_.Collections
     public static partial class _Operations_
     {
         /// <summary>In a sequence sorted ascending: the neighbours around the value (lower: the last item not above
-        /// it, upper: the first item above it; both the same at the ends). Not assigned for an empty sequence.</summary>
-        public static void BinarySearch<TSequence, T, AdM>(TSequence Input_In, T Value_In, out T Upper_Value_Out, out T Lower_Value_Out, out int Lower_Index_Out, out int Upper_Index_Out, out bool Is_Assigned_Out)
+        /// it, upper: the first item above it; both the same before the first and after the last item). Not
+        /// assigned for an empty sequence.</summary>
+        public static void BinarySearch<TSequence, T, AdM>(TSequence Input_In, T Value_In, out T Lower_Value_Out, out T Upper_Value_Out, out int Lower_Index_Out, out int Upper_Index_Out, out bool Is_Assigned_Out)
             where TSequence : IReadOnlyList<T>
             where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<T>
         {
