@@ -4,45 +4,83 @@ using System.Globalization;
 using VL.Core;
 using VL.Lib.Collections;
 using _VL_JalbeVo_;
+using _VL_Kairos_Runtime_Core_.Kairos.Sampling;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe;
 using KeyframeOps = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_;
+using Adaptive = _VL_JalbeVo_.__AdaptiveImplementations__Q5gxGPO5irXPMzGPkC28oK;
 
 namespace Kairos.Example
 {
+    /// <summary>
+    /// Usage: 004-Runtime [frames] [fps]  (defaults 16 4)
+    /// Does the host's part for the Kairos runtime: builds a Timeline composition with two tracks
+    /// (Brightness and Size, two keyframes each), plays the clock frame by frame and prints the
+    /// values sampled from both tracks at the clock's position.
+    /// </summary>
     static class Program
     {
         static int Main(string[] args)
         {
             var inv = CultureInfo.InvariantCulture;
+            int frames;
+            double fps;
+            try
+            {
+                frames = args.Length > 0 ? int.Parse(args[0], inv) : 16;
+                fps = args.Length > 1 ? double.Parse(args[1], inv) : 4;
+            }
+            catch (FormatException)
+            {
+                Console.Error.WriteLine("usage: 004-Runtime [frames] [fps]   (numbers, e.g. 16 4)");
+                return 1;
+            }
+
             var host = new AppHost();
             using (host.MakeCurrent())
             {
                 Q5gxGPO5irXPMzGPkC28oKInitializer.Default.Init(host);
-                var ctx = host.RootContext.CreateSubContext("Example", "TimelineNode");
+                // The node lives in a patch: its context has a path, as the host gives one.
+                var ctx = host.RootContext.CreateSubContext("Example", "Timeline");
 
-                var parameter = Parameter_R.Create(ctx, "Brightness", "Float32 [Primitive]", Spread<Attribute>.Empty);
-                var track = TrackModel_Timeline_R.Create(ctx, parameter, "Example");
-                KeyframeOps.CreateConstantValueKeyframe_Timeline("Example", 0f, 0.0, 1.0, out var k1);
-                KeyframeOps.CreateConstantValueKeyframe_Timeline("Example", 10f, 2.0, 1.0, out var k2);
-                track = track.AddItem(k1).AddItem(k2);
-                track.GetID_(out var trackId);
-                var model = TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(trackId, track));
+                var brightness = Track(ctx, "Brightness", (0.0, 0f), (2.0, 10f), out var brightnessId);
+                var size = Track(ctx, "Size", (1.0, 100f), (3.0, 50f), out var sizeId);
+                var model = TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty
+                    .Add(brightnessId, brightness).Add(sizeId, size));
                 var timeline = Timeline_C.Create(ctx, model, "Example");
-                timeline.Update(ImmutableDictionary<string, object>.Empty);
-                timeline.GetTracks_(out var tracks);
-                Console.WriteLine("tracks: " + string.Join(", ", tracks.Keys));
-                var sampler = _VL_Kairos_Runtime_Core_.Kairos.Sampling.SampleTrack_IComposition1D_HpFgUkeAFYFPJ2ndCgUPie<float>.Create(ctx.CreateSubContext("Example", "Sampler"));
-                var background = _VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider._Operations_.CreateDefault<float, _VL_JalbeVo_.__AdaptiveImplementations__Q5gxGPO5irXPMzGPkC28oK>();
-                foreach (var pos in new[] { 0.0, 0.5, 1.0, 1.5, 2.0, 2.5, 3.5 })
+
+                var clock = Clock_Kairos_C.Create(KairosClockModel_R.Create(ctx.CreateSubContext("Example", "ClockModel")), ctx.CreateSubContext("Example", "Clock"), false, false);
+                clock.Play();
+                var samplerA = SampleTrack_IComposition1D_HpFgUkeAFYFPJ2ndCgUPie<float>.Create(ctx.CreateSubContext("Example", "SampleBrightness"));
+                var samplerB = SampleTrack_IComposition1D_HpFgUkeAFYFPJ2ndCgUPie<float>.Create(ctx.CreateSubContext("Example", "SampleSize"));
+                var background = _VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider._Operations_.CreateDefault<float, Adaptive>();
+
+                Console.WriteLine("Timeline: Brightness 0 at 0s -> 10 at 2s, Size 100 at 1s -> 50 at 3s");
+                for (int frame = 0; frame < frames; frame++)
                 {
-                    sampler = sampler.Update<_VL_JalbeVo_.__AdaptiveImplementations__Q5gxGPO5irXPMzGPkC28oK>(timeline, trackId, background, pos, out var v, out var found);
-                    Console.WriteLine(string.Format(inv, "  at {0}: {1} (found {2})", pos, v, found));
+                    host.FrameClock.Advance(frame == 0 ? 0 : 1 / fps);
+                    clock.Update(true);
+                    clock.GetSeconds(out var seconds);
+                    timeline.Update(ImmutableDictionary<string, object>.Empty);
+                    samplerA = samplerA.Update<Adaptive>(timeline, brightnessId, background, seconds, out var a, out _);
+                    samplerB = samplerB.Update<Adaptive>(timeline, sizeId, background, seconds, out var b, out _);
+                    Console.WriteLine(string.Format(inv, "  frame {0,2}  {1,5:0.00}s  Brightness {2,6:0.00}  Size {3,6:0.00}", frame, seconds, a, b));
                 }
+                ((IDisposable)timeline).Dispose();
             }
             return 0;
+        }
+
+        static TrackModel_Timeline_R Track(NodeContext ctx, string name, (double Position, float Value) first, (double Position, float Value) second, out string id)
+        {
+            var parameter = Parameter_R.Create(ctx, name, "Float32 [Primitive]", Spread<Attribute>.Empty);
+            KeyframeOps.CreateConstantValueKeyframe_Timeline("Example", first.Value, first.Position, out var k1);
+            KeyframeOps.CreateConstantValueKeyframe_Timeline("Example", second.Value, second.Position, out var k2);
+            var track = TrackModel_Timeline_R.Create(ctx, parameter, "Example").AddItem(k1).AddItem(k2);
+            track.GetID_(out id);
+            return track;
         }
     }
 }

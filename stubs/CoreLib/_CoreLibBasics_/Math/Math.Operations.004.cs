@@ -17,16 +17,16 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
 {
     public static partial class _Operations_
     {
-        /// <summary>Clamps the input into Zero..One.</summary>
+        /// <summary>Clamps the input into Zero..One; what is not above Zero (also a NaN) gives Zero.</summary>
         public static void Clamp_UnitRange<T, AdM>(T Input_In, out T Output_Out)
             where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorLess<T>, global::_CoreLibBasics_.Math.IAdaptiveZero<T>, global::_CoreLibBasics_.Math.IAdaptiveOne<T>
         {
             var m = default(AdM);
             m.Zero(out var zero);
             m.One(out var one);
-            m.OperatorLess(Input_In, zero, out var below);
-            m.OperatorLess(one, Input_In, out var above);
-            Output_Out = below ? zero : above ? one : Input_In;
+            m.OperatorLess(zero, Input_In, out var aboveZero);
+            m.OperatorLess(one, Input_In, out var aboveOne);
+            Output_Out = aboveOne ? one : aboveZero ? Input_In : zero;
         }
 
         /// <summary>Folds the input back and forth into 0..1 (0.25 stays, 1.25 gives 0.75, -0.25 gives 0.25).</summary>
