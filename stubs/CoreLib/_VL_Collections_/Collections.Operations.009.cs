@@ -47,6 +47,7 @@ namespace _VL_Collections_.Collections.Sequence
         /// <summary>The items that are of type T.</summary>
         public static void OfType<T>(IEnumerable Input_In, out IEnumerable<T> Output_Out) => Output_Out = Input_In != null ? Input_In.OfType<T>().ToList() : Enumerable.Empty<T>();
 
+
         /// <summary>The sum divided by the count (not a number for an empty sequence of a floating point type).</summary>
         public static void Average<TCollection, T, AdM>(TCollection Input_In, out T Output_Out)
             where TCollection : IEnumerable<T>
