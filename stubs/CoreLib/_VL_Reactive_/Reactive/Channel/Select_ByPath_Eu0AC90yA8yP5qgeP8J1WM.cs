@@ -37,6 +37,28 @@ namespace _VL_Reactive_.Reactive.Channel
                 Parent = parent;
                 Path = path;
                 keys = path.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+                // A new record in the parent reaches this channel's subscribers when its value at the path changed.
+                if (parent != null)
+                {
+                    parent.Subscribe(new Observer(this));
+                    OnParent(parent.Value);
+                }
+            }
+
+            void OnParent(TModel record)
+            {
+                var value = Read(record, 0) is T t ? t : default;
+                if (!EqualityComparer<T>.Default.Equals(value, Value))
+                    base.SetValueAndAuthor(value, null);
+            }
+
+            sealed class Observer : IObserver<TModel>
+            {
+                readonly PathChannel owner;
+                public Observer(PathChannel owner) { this.owner = owner; }
+                public void OnNext(TModel value) => owner.OnParent(value);
+                public void OnError(Exception error) { }
+                public void OnCompleted() { }
             }
 
             /// <summary>A path the record does not hold reads as the default.</summary>
