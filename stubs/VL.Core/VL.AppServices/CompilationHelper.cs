@@ -81,8 +81,9 @@ namespace VL.AppServices
             return max;
         }
 
+        /// <summary>The state kept from before; null stays null (the callers create it then).</summary>
         public static T Restore<T>(object state, NodeContext context)
-            => state is T t ? t : (T)Activator.CreateInstance(typeof(T));
+            => state is T t ? t : state == null ? default : (T)Activator.CreateInstance(typeof(T));
 
         public static void WritePin<T>(IVLPin pin, ref T value) => pin.Value = value;
 
@@ -100,6 +101,8 @@ namespace VL.AppServices
             var create = typeof(TMonad).GetMethod("Create", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(NodeContext) }, null);
             if (create != null)
                 return (TMonad)create.Invoke(null, new object[] { context });
+            if (typeof(TMonad).IsAssignableFrom(typeof(VL.Lib.Reactive.Channel<T>)))
+                return (TMonad)(object)new VL.Lib.Reactive.Channel<T>();
             return (TMonad)Activator.CreateInstance(typeof(TMonad));
         }
 
@@ -249,19 +252,19 @@ namespace VL.AppServices.CompilerServices.Intrinsics
                 (Outputs as IDisposable)?.Dispose();
         }
 
-        public CacheManager<TInputs, TOutputs> Update(TInputs inputs, bool isImmutable, bool enabled, object state, TOutputs outputs)
+        /// <summary>Keeps the inputs and outputs computed for them (a copy in an immutable context).</summary>
+        public CacheManager<TInputs, TOutputs> Update(TInputs input, bool isImmutableContext, bool isInUpdate, object nestedState, TOutputs sender)
         {
-            if (!enabled)
-                return this;
-            if (isImmutable)
-                return new CacheManager<TInputs, TOutputs>(inputs, outputs);
-            Inputs = inputs;
-            Outputs = outputs;
+            if (isImmutableContext)
+                return new CacheManager<TInputs, TOutputs>(input, sender) { State = nestedState };
+            Inputs = input;
+            Outputs = sender;
             hasInputs = true;
+            State = nestedState;
             return this;
         }
 
-        public CacheManager<TInputs, TOutputs> Update(TInputs inputs, bool isImmutable, bool enabled) => this;
+        public CacheManager<TInputs, TOutputs> Update(TInputs input, bool isImmutableContext, bool isInUpdate) => this;
 
         public void Dispose() => DisposeOutputs();
     }

@@ -10,7 +10,7 @@ using VL.Lib.Collections;
 using VL.Lib.Reactive;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 using static VL.AppServices.CompilationHelper;
-using static _VL_Kairos_Runtime_Core_.Kairos.Sampling.CompositionSampler;
+using _VL_Kairos_Runtime_Core_.Kairos.Sampling.CompositionSampler;
 
 using _VL_Kairos_Runtime_Core_.Kairos.Common;
 using _VL_Kairos_Runtime_Core_.Kairos.Embedding;
@@ -314,7 +314,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
                         foreach (var entry in samplers)
                         {
                             var sampler = entry.Value;
-                            ITrackSampler_Ungeneric._Operations_.GetEnabled(sampler, out var samplerEnabled);
+                            CompositionSampler.ITrackSampler_Ungeneric._Operations_.GetEnabled(sampler, out var samplerEnabled);
                             // A sampler is sampled only when both its own enabled flag and the
                             // node's Enabled input are true. Setting Enabled to false skips every
                             // sampler without removing any of them.

@@ -3,15 +3,10 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Video;
-using VL.Lib.IO;
-using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Diagnostics;
 using VL.Lib.Collections;
-using VL.Lib.Basics.Resources;
 
 namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server
 {
@@ -181,7 +176,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server
                 // The channel starts with the shared empty dictionary as its initial value, so
                 // subscribers read an empty map rather than null before anything is pushed.
                 __result__.__p_HgYcq5mKfBgPJDZD7zX1Zu = 
-                    _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Embedding.Embedding1D_R>>.Create<_VL_Kairos_Runtime_Core_.Kairos.Composition.Server.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(
+                    _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Embedding.Embedding1D_R>>.Create<_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(
                         __node_context__.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "HgJlk3sHuJpLTHSR8fH4Fe"),
                         __v_VZAxB3h5irqLDRoOVs0DfI);
                 
@@ -253,7 +248,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.Server
             }
             
             {
-                this.__p_HgYcq5mKfBgPJDZD7zX1Zu = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Embedding.Embedding1D_R>>.CreateDefault<_VL_Kairos_Runtime_Core_.Kairos.Composition.Server.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
+                this.__p_HgYcq5mKfBgPJDZD7zX1Zu = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Embedding.Embedding1D_R>>.CreateDefault<_VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
             }
             return this;
         }
