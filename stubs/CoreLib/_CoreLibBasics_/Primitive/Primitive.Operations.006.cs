@@ -20,13 +20,6 @@ namespace _CoreLibBasics_.Primitive.Float64
 {
     public static partial class _Operations_
     {
-        /// <summary>Splits a number into its whole part (rounded down) and the fraction left over (0 to 1).</summary>
-        public static void Frac(double input, out int wholePart, out double fractionalPart)
-        {
-            var floor = global::System.Math.Floor(input);
-            wholePart = (int)floor;
-            fractionalPart = input - floor;
-        }
     }
 }
 
