@@ -3,9 +3,7 @@ using System.Runtime;
 using sc = System.Collections.Generic;
 using scg = System.Collections.Generic;
 using scb = System.Collections;
-using VL.Lang;
 using System.Collections.Immutable;
-using VL.Model.AutoMigration.Deserialization;
 namespace
   _AuRe4MSTMCreatorM1_5_1_.Main {using VL.Core;
   using VL.Core.Diagnostics;

@@ -7,8 +7,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 using VL.Skia;
-using ExCSS;
-using SharpDX.MediaFoundation;
 using Stride.Core.Mathematics;
 using Stride.Core;
 

@@ -6,31 +6,20 @@ using VL.Core.CompilerServices;
 using VL.Core.Commands;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
-using VL.Core.Serialization;
-using VL.Fuse;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Control;
-using VL.Lib.Devices;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
 #line 1 "Lornevan_Patches\01x1 Main\AuRe4MSTMCreatorM1.1.1A3.vl"
 using System.Reactive.Linq;
 using Stride.Core.Mathematics;
-using VL.Animation.Easings;
 using VL.CoreLib;
-using VL.CoreLib.Reactive;
 using VL.Elementa;
-using VL.Elementa.Core;
-using VL.Elementa.Widget;
 using VL.Elementa.Component;
-using VL.Elementa.Constraints;
-using VL.Elementa.Layout;
-using VL.Elementa.Style;
-using VL.Elementa.Textual;
 
 #line default
 #line hidden

@@ -1,4 +1,3 @@
-using ExCSS;
 using Sanford.Multimedia.Midi;
 using SkiaSharp;
 using Stride.Core.Mathematics;
@@ -6,23 +5,15 @@ using System;
 using System.Net.NetworkInformation;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using VL.Audio;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.IO.OSC;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
-using VL.Lib.Collections.Dictionaries;
 using VL.Lib.IO;
 using VL.Lib.IO.Midi;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Text;
-using VL.MidiMusicUtils;
 using VL.Skia;
-using VL.UI.Core;
-using VL.UI.Core.InteractionProperties;
-using VL.UI.Core.ViewProviders;
-using VL.UI.Forms;
 
 #pragma warning disable 105, 109, 162, 219, 414, 649, 672, 1573, 1591, 8981
 

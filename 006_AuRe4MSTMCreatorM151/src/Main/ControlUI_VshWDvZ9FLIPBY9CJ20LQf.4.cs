@@ -1,6 +1,5 @@
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
-    using Model;
     using VL.Lib.Basics.Resources;
     
     [System.Serializable]

@@ -10,7 +10,6 @@ using VL.Core.Reactive;
 using VL.Skia;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Basics.Resources;
-using VL.IO.OSC;
 using VL.CoreLib;
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {

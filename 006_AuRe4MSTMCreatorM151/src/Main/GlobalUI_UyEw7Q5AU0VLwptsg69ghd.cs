@@ -8,22 +8,15 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
     using Stride.Core.Mathematics;
     using VL.Core;
     using VL.Lib.IO;
-    using CoreLibBasics;
     using VL.Lib.Collections;
     using VL.Lib.Animation;
-    using VL.Lib.Async;
     using VL.Lib.Basics.Imaging;
     using VL.Lib.Basics.Resources;
     using VL.Lib.Basics.Video;
-    using VL.Lib.Collections.Dictionary;
     using VL.Lib.Control;
-    using VL.Lib.Devices;
-    using VL.Lib.Digital;
-    using VL.Lib.IO.Imaging;
     using VL.Lib.IO.Notifications;
     using VL.Lib.Mathematics;
     using VL.Lib.Reactive;
-    using VL.CoreLib.CoreLib.Animation;
     using System.Runtime.CompilerServices;
     
     

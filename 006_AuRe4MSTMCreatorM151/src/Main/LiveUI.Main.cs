@@ -2,7 +2,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.CompilerServices.Hosting;
     using System;
     using System.Runtime.InteropServices;
     #pragma warning disable 219, 1573

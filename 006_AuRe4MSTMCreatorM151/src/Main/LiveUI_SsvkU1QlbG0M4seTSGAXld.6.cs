@@ -5,7 +5,6 @@ using VL.Core.Diagnostics;
 using VL.Core.CompilerServices;
 using VL.Lib.Mathematics;
 using VL.Lib.Animation;
-using VL.Lang;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
@@ -13,11 +12,7 @@ using VL.Lib.Reactive;
 using VL.Skia;
 using VL.CoreLib;
 using VL.Elementa;
-using VL.IO.OSC;
 using VL.IO.Midi;
-using VL.MusicTools;
-using VL.MiDi.Music.Utils.Enums;
-using VL.Audio;
 
 #pragma warning disable CS0105
 #pragma warning disable CS0162

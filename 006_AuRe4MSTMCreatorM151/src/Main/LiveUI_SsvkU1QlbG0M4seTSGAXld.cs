@@ -1,5 +1,4 @@
 using System;
-using VL.Audio;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Reactive.Linq;
 using System.Numerics;
 using VL.Lib.Collections;
-using VL.Lib.Animations;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Basics.Imaging;

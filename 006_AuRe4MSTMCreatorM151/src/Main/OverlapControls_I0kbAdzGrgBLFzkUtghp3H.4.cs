@@ -5,7 +5,6 @@ using System.Collections.Concurrent;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Lib.Animations;
 using VL.Lib.IO;
 using System.Runtime.CompilerServices;
 using VL.Lib.Basics.Imaging;

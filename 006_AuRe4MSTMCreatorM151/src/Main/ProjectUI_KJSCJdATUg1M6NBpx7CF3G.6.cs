@@ -13,7 +13,6 @@ using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Reactive;
 using static System.Collections.Specialized.BitVector32;
-using static VL.Lib.Mathematics.Vector;
 
 #pragma warning disable CS0169, CS0108, CS0414, CS0162, CS0168, CS0164
 

@@ -1,7 +1,6 @@
 using _VL_Elementa_Core_;
 using _VL_Elementa_Component_Style_;
 using _VL_Elementa_Widget_Color_;
-using _VL_Elementa_Widget_DropDownList_;
 using _VL_Elementa_Widget_IntegerUpDown_;
 using _VL_Elementa_Widget_PathDialog_;
 using _VL_Elementa_Widget_Textfield_;

@@ -1,30 +1,18 @@
-using System.Composition;
 using VL.Core;
 using VL.Core.Commands;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
-using VL.Core.Reflection;
-using VL.Lib.Animations;
-using VL.Lib.Basics.Converters;
 using VL.Lib.Basics.Imaging;
-using VL.Lib.Basics.Interpolation;
-using VL.Lib.Basics.Performance;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.Control;
-using VL.Lib.Digital;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.IO.Socket;
-using VL.Lib.IO.TCP;
-using VL.Lib.IO.VideoSwitcher;
-using VL.Lib.IO.Xml;
 using VL.Lib.Reactive;
-using VL.Lib.Science;
 using VL.Lib.Text;
-using VL.MidiMusicUtils.Music;
 using VL.Skia;
 using Elementa;
 using SkiaSharp;
@@ -36,17 +24,11 @@ using System.Linq.Expressions;
 using System.Reactive.Disposables;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using ExCSS;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Primitives;
-using SkiaSharp.Extended.Svg;
-using VL.Audio;
 using VL.CoreLib;
-using VL.CoreLib.Collections;
-using VL.CoreLib.Diagnostics;
-using VL.CoreLib.Scripting;
 
 #pragma warning disable CS1591, VL1307
 

@@ -11,7 +11,6 @@ using VL.Core.Commands;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Import;
-using VL.Core.Patching;
 using VL.Core.Reactive;
 using VL.Core.Utils;
 

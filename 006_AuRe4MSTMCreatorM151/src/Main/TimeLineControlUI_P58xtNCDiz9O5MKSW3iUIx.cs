@@ -1,31 +1,12 @@
 using System.Windows.Forms;
 using VL.Lib.Basics.Resources;
 using System;
-using _AuRe4MSTMCreatorM1_5_1_.OpticLifeIndividuals;
-using _AuRe4MSTMCreatorM1_5_1_.OpticLifeIndividuals.MVConn_OClib;
-using _AuRe4MSTMCreatorM1_5_1_.OpticLifeIndividuals.SVGManipulation;
-using _CoreLibBasics_.CopyPaste;
-using _CoreLibBasics_.Input;
 using _CoreLibBasics_.Primitive;
 using _VL_Collections_.Collections.Spread;
-using _VL_IO_Files_.IO.Files;
-using _AuRe4MSTMCreatorM1_5_1_.OpticLifeIndividuals.VL_PatchonautBulk;
-using _VL_Skia_.Text.VL.Text.Storage;
 using System.Collections.Generic;
-using _VL_Skia_.Graphics.Skia.Nodes.IO.Mouse;
 using VL.IO.Midi;
-using _VL_Animations_2D_.Animations._2D.Particular;
-using _VL_Animations_.Animations._2D;
-using _VL_Animations_.Animations.Instance;
-using _VL_Animations_.Animations.Collections;
-using _VL_Animations_.Animations.Core;
-using _VL_Animations_2D_.Animations._2D.Core;
 using SkiaSharp;
-using _VL_Skia_.Graphics.Enumerations;
 using VL.Skia;
-using _VL_Elementa_Component_.Elementa.Component;
-using _VL_Skia_.Graphics.Internal;
-using _AuRe4LoadSaveExtraClipProjectM1_5_1_;
 
 namespace _AuRe4MSTMCreatorM1_5_1_.Main;
 

@@ -3,7 +3,6 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Video;
-using VL.UI.Core;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;

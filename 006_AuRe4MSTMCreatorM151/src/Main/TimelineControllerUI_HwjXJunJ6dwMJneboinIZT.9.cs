@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using VL.Lib.Collections;
 using VL.Core.CompilerServices;
 using VL.Lib.IO;
-using VL.Audio;
-using VL.Audio.Devices;
 using Microsoft.Extensions.Logging;
 
 namespace _AuRe4MSTMCreatorM1_5_1_.Main

@@ -4,34 +4,10 @@ using System.Runtime.CompilerServices;
 using System.Collections.Immutable;
 using VL.Core;
 using VL.Lib.Collections;
-using CoreLibBasics._2D.Vector2;
 using VL.Core.CompilerServices;
-using Lib._AuRe4MSTMCreatorM1_5_1_.A4;
 using Stride.Core.Mathematics;
-using CoreLibBasics.IO.Mouse;
 using VL.Skia;
-using VL.Skia.Graphics.Skia.IO.Mouse;
-using VL.Lib.Basics.Collections;
-using VL.Skia.SkiaSharp.SKCanvasExtensions;
 using VL.CoreLib;
-using _AuRe4MSTMCreatorM1_5_1_.A4;
-using CoreLibBasics.IO.Keyboard;
-using CoreLibBasics.Control;
-using CoreLibBasics.Animation.FrameBased;
-using VL.Elementa.Layout.Group;
-using VL.Elementa.Core;
-using VL.Elementa.Widget.Panel;
-using VL.Elementa.Component.Style;
-using VL.Elementa.Component.Hoverable;
-using VL.Elementa.Layout.Group.Rail;
-using VL.Elementa.Component.Style.Utils;
-using VL.Elementa.Component.Text.Input.Type;
-using VL.Elementa.Component.Text.Input;
-using VL.Elementa.Component.Color;
-using VL.Elementa.Component.Style.Rule;
-using Utils_A4_0_10_E_6HzblN8uvPMbL51UtD4NGZ;
-using VB_A4_UI_Ressources_0_3_C52EBhwAyjaPjDcMunp66I;
-using Msg.Main_red_PseGvATPsU1MJkugEwkgHw;
 namespace _AuRe4MSTMCreatorM1_5_1_.Main {
 public sealed partial class TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ : VL.Core.PatchedObject<TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ>, System.IDisposable {
 [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

@@ -13,8 +13,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
     using VL.Lib.Basics.Imaging;
     using VL.Core.Reactive;
     
-    using VL.Lang;
-    using VL.Lang.PatchFunctions;
     
     
     public sealed partial class @TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ : VL.Core.PatchedObject<@TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ>, System.IDisposable

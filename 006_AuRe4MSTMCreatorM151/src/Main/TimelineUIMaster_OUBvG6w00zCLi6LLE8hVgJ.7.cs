@@ -8,7 +8,6 @@ using VL.Lib.Basics.Video;
 using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
-using VL.Audio;
 using VL.Lib.IO;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.IO.Notifications;

@@ -6,7 +6,6 @@ using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
-using VVVV.Nodes;
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
 	public sealed partial class TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ : VL.Core.PatchedObject<TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ>, System.IDisposable

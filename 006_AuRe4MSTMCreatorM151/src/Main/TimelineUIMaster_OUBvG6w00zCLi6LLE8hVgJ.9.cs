@@ -2,7 +2,6 @@ using System;
 using System.Collections.Immutable;
 using VL.Lib.Basics.Resources;
 using VL.Core;
-using VL.Lib.Model;
 using System.Reactive.Linq;
 using System.Windows.Forms;
 using VL.Core.Diagnostics;

@@ -4,7 +4,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices.CompilerServices;
 using VL.Lib.Collections;
-using VL.Lib.Collections.Observable;
 
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {

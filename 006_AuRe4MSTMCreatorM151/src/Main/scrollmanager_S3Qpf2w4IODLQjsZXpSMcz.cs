@@ -10,7 +10,6 @@ using System.Runtime.CompilerServices;
 using System.Management; 
 using VL.Lib.Basics.Imaging;
 
-using VL.Animation;
 
 using VL.CoreLib;
 

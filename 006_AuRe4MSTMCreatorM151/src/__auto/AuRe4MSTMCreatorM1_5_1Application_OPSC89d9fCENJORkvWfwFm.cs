@@ -2,7 +2,6 @@ using System;
 using System.Collections.Immutable;
 using System.Numerics;
 using VL.Lib;
-using VL.Lib.Animations;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.Mathematics;
