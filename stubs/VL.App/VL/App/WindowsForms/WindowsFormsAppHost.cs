@@ -19,6 +19,7 @@ namespace VL.App.WindowsForms
         private Timer timer;
         private readonly Stopwatch clock = new Stopwatch();
         private long frame;
+        private double lastTime;
         private bool hadWindows;
         private bool disposed;
 
@@ -65,6 +66,9 @@ namespace VL.App.WindowsForms
                     return;
             }
             frame++;
+            var now = clock.Elapsed.TotalSeconds;
+            appHost.FrameClock.Advance(now - lastTime);
+            lastTime = now;
             try
             {
                 instance = update(instance);
