@@ -1,4 +1,4 @@
-// Stand-in for the core library's tuple nodes with five items (_CoreLibBasics_.Primitive.Tuple (5 Items)).
+// Stand-in for the core library's tuple nodes with four and five items (_CoreLibBasics_.Primitive.Tuple (4 Items), Tuple (5 Items)).
 namespace _CoreLibBasics_.Primitive.Tuple__5_Items
 {
     public static partial class _Operations_
@@ -29,6 +29,28 @@ namespace _CoreLibBasics_.Primitive.Tuple__5_Items
             if (createDefault != null && createDefault.ReturnType == typeof(T))
                 return (T)createDefault.Invoke(null, null);
             return default(T);
+        }
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.Tuple__4_Items
+{
+    public static partial class _Operations_
+    {
+        /// <summary>A tuple of the default value of each item type (empty spreads, empty strings, zeros).</summary>
+        public static global::System.Tuple<T1, T2, T3, T4> CreateDefault<T1, T2, T3, T4, TAdaptive>()
+        {
+            var five = Tuple__5_Items._Operations_.CreateDefault<T1, T2, T3, T4, int, TAdaptive>();
+            return global::System.Tuple.Create(five.Item1, five.Item2, five.Item3, five.Item4);
+        }
+
+        public static void Tuple_Split<T1, T2, T3, T4>(global::System.Tuple<T1, T2, T3, T4> input, out T1 item1, out T2 item2, out T3 item3, out T4 item4)
+        {
+            input = input ?? CreateDefault<T1, T2, T3, T4, object>();
+            item1 = input.Item1;
+            item2 = input.Item2;
+            item3 = input.Item3;
+            item4 = input.Item4;
         }
     }
 }
