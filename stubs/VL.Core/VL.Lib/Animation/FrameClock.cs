@@ -7,12 +7,8 @@ namespace VL.Lib.Animation
         public Time(double seconds) { Seconds = seconds; }
         public double Seconds { get; }
         public override string ToString() => Seconds.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + "s";
-    }
-
-    public partial interface IFrameClock
-    {
-        Time Time { get; }
-        double TimeDifference { get; }
+        public static implicit operator double(Time time) => time.Seconds;
+        public static implicit operator Time(double seconds) => new Time(seconds);
     }
 
     /// <summary>A frame clock the host sets the time of at each frame.</summary>
