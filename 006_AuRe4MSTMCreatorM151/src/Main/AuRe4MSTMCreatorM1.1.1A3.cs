@@ -18,8 +18,6 @@ using VL.Lib.Mathematics;
 using System.Reactive.Linq;
 using Stride.Core.Mathematics;
 using VL.CoreLib;
-using VL.Elementa;
-using VL.Elementa.Component;
 
 #line default
 #line hidden

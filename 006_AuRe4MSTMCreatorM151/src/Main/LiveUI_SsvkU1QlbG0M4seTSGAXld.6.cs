@@ -11,7 +11,6 @@ using VL.Lib.Collections;
 using VL.Lib.Reactive;
 using VL.Skia;
 using VL.CoreLib;
-using VL.Elementa;
 using VL.IO.Midi;
 
 #pragma warning disable CS0105

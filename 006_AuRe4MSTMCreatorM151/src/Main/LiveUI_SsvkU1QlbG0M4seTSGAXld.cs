@@ -8,11 +8,6 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable CS8019 // Unnecessary using directive.
 using Elementa;
-using Elementa.Layout;
-using Elementa.Widget;
-using Elementa.Component;
-using Elementa.Component.Utils;
-using Elementa.Core;
 using Stride.Core.Mathematics;
 using SkiaSharp;
 

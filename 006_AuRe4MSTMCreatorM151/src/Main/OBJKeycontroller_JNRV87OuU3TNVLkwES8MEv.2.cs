@@ -18,7 +18,6 @@ using VL.Lib.Basics.Video;
 
 using SkiaSharp;
 using VL.Skia;
-using VL.Elementa;
 using _VL_Elementa_Component_Style_;
 using _VL_Elementa_Core_;
 using _VL_Elementa_Layout_Group_;

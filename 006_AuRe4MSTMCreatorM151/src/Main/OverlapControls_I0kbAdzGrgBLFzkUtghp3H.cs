@@ -7,7 +7,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         /// <summary>
         /// Hidden from the symbol list, so this reset is not offered as a node to patch users.
         /// </summary>
-        [VL.Core.CompilerServices.SmellAttribute(vlSymbolSmell: VL.Core.SymbolSmell.Hidden)]
+        [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Hidden)]
         public OverlapControls_I0kbAdzGrgBLFzkUtghp3H __CreateDefault__()
         {
             var instance = this;

@@ -9,7 +9,7 @@ using static System.TimeZoneInfo;
 
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
-    public sealed partial class RandomizerUI_Py67jHewcIjLxqBXMM1N5H : VL.Core.PatchedObject<@global::_AuRe4MSTMCreatorM1_5_1_.Main.RandomizerUI_Py67jHewcIjLxqBXMM1N5H>, global::System.IDisposable
+    public sealed partial class RandomizerUI_Py67jHewcIjLxqBXMM1N5H : VL.Core.PatchedObject<global::_AuRe4MSTMCreatorM1_5_1_.Main.RandomizerUI_Py67jHewcIjLxqBXMM1N5H>, global::System.IDisposable
     {
         protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {

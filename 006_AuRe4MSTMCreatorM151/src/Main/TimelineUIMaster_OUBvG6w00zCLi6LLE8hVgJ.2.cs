@@ -2,13 +2,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main;
 
 #nullable disable
 
-[global::System.Serializable]
-[global::VL.AppServices.CompilerServices.ElementAttribute(
-    TracingId = 8392,
-    DocumentId = "QmsOHtKvTHCPglLVWMHYLA",
-    PersistentId = "OUBvG6w00zCLi6LLE8hVgJ",
-    Name = "TimelineUIMaster"
-)]
 public sealed partial class TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ : global::VL.Core.PatchedObject<TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ>, global::System.IDisposable
 {
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
