@@ -14,7 +14,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
     using global::VL.Lib.Collections;
     using global::VL.Lib.IO;
     using global::VL.Skia;
-    using global::VL.Audio;
     using global::Microsoft.Win32;
 
     public sealed partial class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : global::VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, IDisposable
