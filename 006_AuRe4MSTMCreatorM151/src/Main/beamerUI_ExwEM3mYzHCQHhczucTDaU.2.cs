@@ -23,9 +23,6 @@ using VL.Lib.Text;
 using VL.Skia;
 using VL.Core;
 using VL.Core.Commands;
-using EditingCommands = VL.UI.Core.EditingCommands;
-using NavigationCommands = VL.UI.Core.NavigationCommands;
-using ApplicationCommands = VL.UI.Core.ApplicationCommands;
 using VL.Lib.Reactive;
 
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
