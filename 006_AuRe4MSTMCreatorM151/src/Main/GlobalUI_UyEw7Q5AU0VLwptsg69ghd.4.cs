@@ -89,8 +89,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             projectLabel = projectLabel.GetWidget(out IElementum_I projectLabelWidget);
             var pathDialog = PathDialogWidget.Create(Sub("N5B0KNPLzlNPLmNiqKELLX"));
             pathDialog = pathDialog.SetPositionSize(__slot_VsDIzHi0O4kMtkHOHfSgBF, __v_BWOiOpxF4lnLn1PnxLR1EQ, __v_JrwmAw6MZKzQWXKFNbXtZc);
-            var pathHold = _CoreLibBasics_.Control.SampleAndHold<VL.Lib.IO.Path>.Create(Sub("DWBXskumXmHLoFsLdimizP"), __v_PikE833z4vLPMUbBtYEtcI);
-            var onOpen = _CoreLibBasics_.Control.OnOpen.Create(Sub("G28K8iGf4yjPKsQ2D9uS1x"));
+            var pathHold = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.IO.Path>.Create(Sub("DWBXskumXmHLoFsLdimizP"), __v_PikE833z4vLPMUbBtYEtcI);
+            var onOpen = _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.Create(Sub("G28K8iGf4yjPKsQ2D9uS1x"));
             pathDialog = pathDialog.GetWidget(out IElementum_I pathDialogWidget);
             var headerItems = Collect<IElementum_I>(headerBackgroundWidget, projectLabelWidget, pathDialogWidget);
             // The group takes a spread as input, so the collected items pass through Cons before
@@ -294,7 +294,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var layerGroup = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Sub("IBJ83xXL3XeQNP7YvNAPij"));
             var clientBounds = _VL_Skia_.Graphics.Skia.Layers.ClientBounds_C.Create(Sub("AAodOG5iftoLc4wzCWidEX"));
             var backgroundRectangle = _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh.Create(Sub("QFJCEsIerfFLFziu7T5ODf"));
-            var backgroundFill = _VL_Skia_.Graphics.Skia.Paint.Fill.Create(Sub("EnzIvHvv5ESQRG7385io3r"));
+            var backgroundFill = _VL_Skia_.Graphics.Skia.Paint.Fill_UsNlhFP5Z8VOaaHSrZXiyC.Create(Sub("EnzIvHvv5ESQRG7385io3r"));
             var elementa = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(Sub("B5qrJ52kFiQOIrQPYbJpaL"));
             var rootGroup = GroupLayout.Create(Sub("PEJYCxAn362MqesC1g3KkS"));
             _VL_Skia_.Graphics.Skia.Console._Operations_.Create_H(Sub("Ig4s9ifVrFgPP7dYERuu7w"), out VL.Skia.Console console);

@@ -178,7 +178,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // Children are made with CreateDefault and get no sub-context, so they have no
             // identity below any parent node.
             __p_J0BXOPdTCtAPsUAiRNysnf = global::_VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m.CreateDefault();
-            __p_DYFy9tZcrVvMnif4w1DKPp = global::MouseInteractor_OqcVz1uYn1UNFKaXMkjW6N.CreateDefault();
+            __p_DYFy9tZcrVvMnif4w1DKPp = global::_AuRe4MSTMCreatorM1_5_1_.Main.MouseInteractor_OqcVz1uYn1UNFKaXMkjW6N.CreateDefault();
             __p_V1AyPdkgHT4N5d2xJu6TIj = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
             __p_H7ZxibSzo3sLl3sGo7RV04 = global::_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.CreateDefault();
             __p_HBO4752qocsNe88v7Q49aw = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
@@ -307,7 +307,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 VL.AppServices.CompilationHelper.GetValueOrExisting<System.Boolean>(values, "leftclicked", ref this.leftclicked),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>, VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>, System.String, System.String>, System.ValueTuple<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>>(values, "__cache_EI3B4zFbJbEMYrXNF45XGV", ref this.__cache_EI3B4zFbJbEMYrXNF45XGV),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_EQeMZPEPS1FNW749iyHa7m>(values, "__p_J0BXOPdTCtAPsUAiRNysnf", ref this.__p_J0BXOPdTCtAPsUAiRNysnf),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<global::MouseInteractor_OqcVz1uYn1UNFKaXMkjW6N>(values, "__p_DYFy9tZcrVvMnif4w1DKPp", ref this.__p_DYFy9tZcrVvMnif4w1DKPp),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<global::_AuRe4MSTMCreatorM1_5_1_.Main.MouseInteractor_OqcVz1uYn1UNFKaXMkjW6N>(values, "__p_DYFy9tZcrVvMnif4w1DKPp", ref this.__p_DYFy9tZcrVvMnif4w1DKPp),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "__p_V1AyPdkgHT4N5d2xJu6TIj", ref this.__p_V1AyPdkgHT4N5d2xJu6TIj),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz>(values, "__p_H7ZxibSzo3sLl3sGo7RV04", ref this.__p_H7ZxibSzo3sLl3sGo7RV04),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<System.Boolean>>(values, "__p_HBO4752qocsNe88v7Q49aw", ref this.__p_HBO4752qocsNe88v7Q49aw),

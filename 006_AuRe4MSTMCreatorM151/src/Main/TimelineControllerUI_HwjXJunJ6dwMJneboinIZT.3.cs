@@ -567,7 +567,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     {
                         state = new ObjectTrackState() { __cp_P478stRjYW4OCMPka2QKkX = SpreadOps.CreateDefault<bool>(), __cp_FZDal0K57ToOn8iLkfnno3 = SpreadOps.CreateDefault<float>() };
                         objIterator.Add((object)state);
-                        state.__p_NPdF4rINQoYLx1TgBIuFXe = _CoreLibBasics_.Control.SampleAndHold<int>.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "NPdF4rINQoYLx1TgBIuFXe"), 0);
+                        state.__p_NPdF4rINQoYLx1TgBIuFXe = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int>.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "NPdF4rINQoYLx1TgBIuFXe"), 0);
                         state.__p_TYJiCL2pKQJPCobGnkPuRb = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "TYJiCL2pKQJPCobGnkPuRb"));
                     }
                     var hitBuilder = Builders.GetBuilder<bool>(state.__cp_P478stRjYW4OCMPka2QKkX, 16);
@@ -659,7 +659,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     {
                         state = new LightTrackState() { __cp_SASTyELaL4uPOT8sS9oKaM = SpreadOps.CreateDefault<bool>(), __cp_C93kEO9XaSkNiYuUePFK03 = SpreadOps.CreateDefault<float>() };
                         lightIterator.Add((object)state);
-                        state.__p_OnMnN05qo6UQd3eHsHZ0vi = _CoreLibBasics_.Control.SampleAndHold<int>.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "OnMnN05qo6UQd3eHsHZ0vi"), 0);
+                        state.__p_OnMnN05qo6UQd3eHsHZ0vi = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int>.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "OnMnN05qo6UQd3eHsHZ0vi"), 0);
                         state.__p_TXmniYBp2nxNkV1JYRqAHa = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "TXmniYBp2nxNkV1JYRqAHa"));
                     }
                     var hitBuilder = Builders.GetBuilder<bool>(state.__cp_SASTyELaL4uPOT8sS9oKaM, 16);
@@ -739,7 +739,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     {
                         state = new TcTrackState() { __cp_MD8JLzQpcZvNxzOHHw7WAc = SpreadOps.CreateDefault<bool>(), __cp_RjtBo12h4dmOsV1t2fcXph = SpreadOps.CreateDefault<float>() };
                         tcIterator.Add((object)state);
-                        state.__p_TQIQnAmjNUuMNsMPb6KTKj = _CoreLibBasics_.Control.SampleAndHold<int>.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "TQIQnAmjNUuMNsMPb6KTKj"), 0);
+                        state.__p_TQIQnAmjNUuMNsMPb6KTKj = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int>.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "TQIQnAmjNUuMNsMPb6KTKj"), 0);
                         state.__p_AqmfP12PBTcMGh45PiKoGU = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "AqmfP12PBTcMGh45PiKoGU"));
                     }
                     var hitBuilder = Builders.GetBuilder<bool>(state.__cp_MD8JLzQpcZvNxzOHHw7WAc, 16);
