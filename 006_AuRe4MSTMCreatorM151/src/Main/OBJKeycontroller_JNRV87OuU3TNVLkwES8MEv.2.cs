@@ -314,7 +314,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 boxesInputsBuilder.Add(outerBoxElement);
                 var boxesInputs = boxesInputsBuilder.Commit();
                 // Cons wraps the three-item list as the group's single input spread.
-                SpreadOps.Cons(boxesInputs, out var boxesInput);
+                var boxesInput = boxesInputs; // Cons of one spread: that spread itself
                 var boxesGroup = header.__p_DxQpC7ZpfouNG7Tdxn1I5w;
                 boxesGroup = boxesGroup.SetInput(boxesInput);
                 boxesGroup = boxesGroup.GetElementum(out var boxesElement);
@@ -440,7 +440,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 panelInputsBuilder.Add(timePoseElement);
                 panelInputsBuilder.Add(valueBoxElement);
                 var panelInputs = panelInputsBuilder.Commit();
-                SpreadOps.Cons(panelInputs, out var panelInput);
+                var panelInput = panelInputs; // Cons of one spread: that spread itself
                 var panelGroup = header.__p_FAewE1x8RSaOgWZwaIf3L4;
                 panelGroup = panelGroup.SetInput(panelInput);
                 panelGroup = panelGroup.GetElementum(out var panelElement);
@@ -718,7 +718,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             layerInputsBuilder.Add(keySelectorElement);
             layerInputsBuilder.Add(valueEditorElement);
             var layerInputs = layerInputsBuilder.Commit();
-            SpreadOps.Cons(layerInputs, out var layerInput);
+            var layerInput = layerInputs; // Cons of one spread: that spread itself
             var layerGroup = __p_Fqb5m61H8SdOYAzL6PvX7O;
             layerGroup = layerGroup.SetInput(layerInput);
             layerGroup = layerGroup.GetElementum(out var layer);
@@ -743,14 +743,14 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             valueRowBuilder.Add(outputValue);
             valueRowBuilder.Add(selectedKeyValue);
             var valueRow = valueRowBuilder.Commit();
-            SpreadOps.Cons(valueRow, out var valueRowOutput);
+            var valueRowOutput = valueRow; // Cons of one spread: that spread itself
             // The result is two rows: the new [value, key] row first, followed by the stored other
             // values.
             var rowsBuilder = Builders.GetBuilder(__pin_group_Input_In_RgTM7TvZfeFP2sMuvXFILx, 2);
             rowsBuilder.Add(valueRowOutput);
             rowsBuilder.Add(otherValues);
             var rows = rowsBuilder.Commit();
-            SpreadOps.Cons(rows, out var modifiedValues);
+            var modifiedValues = rows; // Cons of one spread: that spread itself
 
             ElementaLayer_Out = layer;
             ModifiedOBJValues_Out = modifiedValues;

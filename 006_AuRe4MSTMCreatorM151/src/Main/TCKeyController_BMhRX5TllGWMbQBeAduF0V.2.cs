@@ -40,17 +40,17 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             NodeContext context = this.__GetContext__();
             // The second entry of ModifiedTCValues_Out is taken from this slot unchanged. Only the
             // first entry is rebuilt from the edited fields.
-            Spread<float> otherTCValues = this.__slot_SjIP0pWXrOvMdioOeBqGHy;
+            Spread<float> otherTCValues = __slot_SjIP0pWXrOvMdioOeBqGHy;
             // One offset is shared by every panel element and by both edit fields. The shown code
             // never reassigns it, so all parts move together.
-            Vector2 offset = this.__slot_JpYu38BJr4AMSelYyu5e4e;
+            Vector2 offset = __slot_JpYu38BJr4AMSelYyu5e4e;
             Vector2 quarterSize = this.QuarterSize;
             Spread<Vector2> cellPositions = this.CellPositions;
             Spread<StyleRule> styleRules = this.LocalStyleRules;
             int selectedTrack = this.TCSelectedtrack;
             int selectedKey = this.TCSelectedKey;
             Vector2 widgetQuarterSize = this.QuarterSize;
-            Vector2 upDownOffset = this.__slot_ImhCpsQqTnYLvClOKvUan2;
+            Vector2 upDownOffset = __slot_ImhCpsQqTnYLvClOKvUan2;
             // This is the nested per-track and per-key store. It is only passed to the mouse
             // interactor, which picks the values for the selected track and key.
             Spread<Spread<Spread<Spread<float>>>> savedValues = this.SavedTCValues;
@@ -58,12 +58,12 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             int interactorKey = this.TCSelectedKey;
             // This is the fallback for the "hoveredKeyTC" receive below when nothing has been sent
             // on that channel.
-            Spread<Spread<bool>> hoveredKeysDefault = this.__slot_EQwpPlCXyi7Mc0LtXNf5Tu;
+            Spread<Spread<bool>> hoveredKeysDefault = __slot_EQwpPlCXyi7Mc0LtXNf5Tu;
             // This is the fallback for the "Snap" receive when nothing has been sent on that
             // channel.
-            bool snapDefault = this.__slot_DWDbe4SzshLNjYkPA1tr5V;
+            bool snapDefault = __slot_DWDbe4SzshLNjYkPA1tr5V;
             Spread<StyleRule> widgetStyleRules = this.LocalStyleRules;
-            Vector2 valueOffset = this.__slot_Sn2of6Mj9RTNo1Ayq2w1XF;
+            Vector2 valueOffset = __slot_Sn2of6Mj9RTNo1Ayq2w1XF;
             bool leftClicked = this.leftclicked;
             string trackText;
             // The track and key numbers are turned into text before the cache check. That way a
@@ -163,24 +163,24 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 }
                 // These layout offsets, sizes, prefixes and the rule index come from slots. They
                 // are not cache inputs, so changing them alone does not rebuild the panel.
-                Vector2 selectedLabelOffset = this.__slot_PF7b8oeUQJYNSv5lCWFYOk;
-                Vector2 titleOffset = this.__slot_Hcrw2jXhlEvOj0DEmPDDXu;
-                Vector2 selectionFrameOffset = this.__slot_R7yXDJMxPTdPX1djmaJ3nH;
-                Vector2 timePoseLabelOffset = this.__slot_AUGbwLXpSwaMYM5RV3rU0v;
-                int selectedRuleIndex = this.__slot_GOuhIK30sOlP0n3cEl22ms;
-                Vector2 trackLabelOffset = this.__slot_Dwwsu6y6XJrLC3eaakW3c8;
-                string trackPrefix = this.__slot_IKyQBPUIrmKO6MPRUNN5M1;
-                Vector2 keyLabelOffset = this.__slot_Gv46WNkQnEMQK8Hfb9qTaw;
-                string keyPrefix = this.__slot_VS3hT1AlA5HOJyoTMiQAvg;
-                Vector2 valueLabelOffset = this.__slot_MCVVovpNyPYL6QuB5YWrWj;
-                Vector2 trackFrameSize = this.__slot_S6puNcB4TYXMOTGlX8BZcZ;
-                Vector2 trackFrameOffset = this.__slot_LMavMnkjRdvPfOFc18eSt4;
-                Vector2 outerFrameSize = this.__slot_IlWCOddopRYOq1DLs70XKN;
-                Vector2 outerFrameOffset = this.__slot_H0NBHKJez5RMr7D2LDg9j2;
-                Vector2 innerFrameSize = this.__slot_Ru0e2vIpPAxMch5Jx22808;
-                Vector2 innerFrameOffset = this.__slot_HVT5hVh5leEPDjXJxAdQ6Y;
-                Vector2 valueFrameSize = this.__slot_SvsnmYyq7KjLf3lMQ9NEdg;
-                Vector2 valueFrameOffset = this.__slot_PgwSuop0oJJMshXUKmRMap;
+                Vector2 selectedLabelOffset = __slot_PF7b8oeUQJYNSv5lCWFYOk;
+                Vector2 titleOffset = __slot_Hcrw2jXhlEvOj0DEmPDDXu;
+                Vector2 selectionFrameOffset = __slot_R7yXDJMxPTdPX1djmaJ3nH;
+                Vector2 timePoseLabelOffset = __slot_AUGbwLXpSwaMYM5RV3rU0v;
+                int selectedRuleIndex = __slot_GOuhIK30sOlP0n3cEl22ms;
+                Vector2 trackLabelOffset = __slot_Dwwsu6y6XJrLC3eaakW3c8;
+                string trackPrefix = __slot_IKyQBPUIrmKO6MPRUNN5M1;
+                Vector2 keyLabelOffset = __slot_Gv46WNkQnEMQK8Hfb9qTaw;
+                string keyPrefix = __slot_VS3hT1AlA5HOJyoTMiQAvg;
+                Vector2 valueLabelOffset = __slot_MCVVovpNyPYL6QuB5YWrWj;
+                Vector2 trackFrameSize = __slot_S6puNcB4TYXMOTGlX8BZcZ;
+                Vector2 trackFrameOffset = __slot_LMavMnkjRdvPfOFc18eSt4;
+                Vector2 outerFrameSize = __slot_IlWCOddopRYOq1DLs70XKN;
+                Vector2 outerFrameOffset = __slot_H0NBHKJez5RMr7D2LDg9j2;
+                Vector2 innerFrameSize = __slot_Ru0e2vIpPAxMch5Jx22808;
+                Vector2 innerFrameOffset = __slot_HVT5hVh5leEPDjXJxAdQ6Y;
+                Vector2 valueFrameSize = __slot_SvsnmYyq7KjLf3lMQ9NEdg;
+                Vector2 valueFrameOffset = __slot_PgwSuop0oJJMshXUKmRMap;
 
                 // title
                 Vector2 titleCellDefault = __v_PhE54qXgIWiNcN8uFPNma2;
