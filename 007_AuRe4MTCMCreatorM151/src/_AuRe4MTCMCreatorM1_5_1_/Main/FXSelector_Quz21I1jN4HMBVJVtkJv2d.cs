@@ -29,6 +29,7 @@ using FloatVar = VL.Stride.Shaders.ShaderFX.SetVar<float>;
 using Vector2Var = VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector2>;
 using Color4Var = VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>;
 using NodeComparer = System.Collections.Generic.EqualityComparer<VL.Core.IVLNode>;
+using LfoComparer = System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD>;
 using Crt = _VL_Addons_Stride_.Stride.TextureFX.Filter.Stylize.CRT_C;
 using RingBuffer = _VL_Addons_Stride_.Stride.TextureFX.Filter.Misc.RingBuffer_C;
 using CopyTexture = _VL_Stride_Rendering_.Stride.Textures.CopyTexture_UGdw4Tvemx5QK60AS7AHcT;
