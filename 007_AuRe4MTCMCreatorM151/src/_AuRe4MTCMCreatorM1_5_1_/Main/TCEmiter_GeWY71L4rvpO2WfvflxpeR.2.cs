@@ -31,25 +31,25 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             int CountY = this.CountY;
             Fuse.ShaderNode<float> Size = this.Size;
             float WidthX = this.WidthX;
-            Stride.Graphics.PrimitiveType __slot_Sh2xsQ3BLl2PAKa0HwRnW2 = this.__slot_Sh2xsQ3BLl2PAKa0HwRnW2;
-            float __slot_TWPnEqKFYyZLAy4xGr1meL = this.__slot_TWPnEqKFYyZLAy4xGr1meL;
+            Stride.Graphics.PrimitiveType __slot_Sh2xsQ3BLl2PAKa0HwRnW2 = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_Sh2xsQ3BLl2PAKa0HwRnW2;
+            float __slot_TWPnEqKFYyZLAy4xGr1meL = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_TWPnEqKFYyZLAy4xGr1meL;
             Stride.Core.Mathematics.Color4 SourceColor2 = this.SourceColor2;
             float DirectionX = this.DirectionX;
             float DirectionY = this.DirectionY;
-            bool __slot_VzhyF3WARVvPE2PwLLHQTb = this.__slot_VzhyF3WARVvPE2PwLLHQTb;
-            float __slot_AzpQAIGO5OTO44seLPHygp = this.__slot_AzpQAIGO5OTO44seLPHygp;
-            float __slot_MhSKVD4BXGeLs180nNyPeD = this.__slot_MhSKVD4BXGeLs180nNyPeD;
+            bool __slot_VzhyF3WARVvPE2PwLLHQTb = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_VzhyF3WARVvPE2PwLLHQTb;
+            float __slot_AzpQAIGO5OTO44seLPHygp = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_AzpQAIGO5OTO44seLPHygp;
+            float __slot_MhSKVD4BXGeLs180nNyPeD = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_MhSKVD4BXGeLs180nNyPeD;
             float ForceX = this.ForceX;
             float ForceY = this.ForceY;
             float ForceZ = this.ForceZ;
-            float __slot_EVOS5lVSDw5LExXB8JR2Yd = this.__slot_EVOS5lVSDw5LExXB8JR2Yd;
-            float __slot_N2gW04ylzazQCtYwGquMXa = this.__slot_N2gW04ylzazQCtYwGquMXa;
-            float __slot_Od8DvjysaZvOw6MMJ4u0x0 = this.__slot_Od8DvjysaZvOw6MMJ4u0x0;
-            float __slot_KFrxL7irPq8LPNBFmm48kf = this.__slot_KFrxL7irPq8LPNBFmm48kf;
-            float __slot_TwUUYgzpKl7PsvS2gkpQoE = this.__slot_TwUUYgzpKl7PsvS2gkpQoE;
+            float __slot_EVOS5lVSDw5LExXB8JR2Yd = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_EVOS5lVSDw5LExXB8JR2Yd;
+            float __slot_N2gW04ylzazQCtYwGquMXa = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_N2gW04ylzazQCtYwGquMXa;
+            float __slot_Od8DvjysaZvOw6MMJ4u0x0 = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_Od8DvjysaZvOw6MMJ4u0x0;
+            float __slot_KFrxL7irPq8LPNBFmm48kf = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_KFrxL7irPq8LPNBFmm48kf;
+            float __slot_TwUUYgzpKl7PsvS2gkpQoE = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_TwUUYgzpKl7PsvS2gkpQoE;
             float Adsr = this.Adsr;
             float Radius = this.Radius;
-            int __slot_CXbnPdPRTD4M6iV3lHNUhO = this.__slot_CXbnPdPRTD4M6iV3lHNUhO;
+            int __slot_CXbnPdPRTD4M6iV3lHNUhO = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_CXbnPdPRTD4M6iV3lHNUhO;
             // Lifetime here is the value stored by the previous call. It becomes the particle
             // lifetime passed to SetCommonAttributes further down.
             float __slot_MdimUFXAo5FNXEy0e2s6oD = Lifetime;
@@ -150,8 +150,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __p_SQbQGv4K38ZNQuDIa8GYb4 = __p_SQbQGv4K38ZNQuDIa8GYb4.Update(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Fuse.GpuStruct>(), out Fuse.ShaderNode<float> Size_Out);
             Fuse.ShaderNode<float> __v_1semsq0RXieNpM8t9A5kGR = Size_Out;
             _Fuse_Draw_.Fuse.Draw.Sprite_MaterialExtension_PXaGMZSI98LNrXp5bZMtPi __p_K6RoWR4NTa3ORMiaSm5R73 = this.__p_K6RoWR4NTa3ORMiaSm5R73;
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> __v_JZZqGDAwUWGNTyTtbL0jGY = this.__v_JZZqGDAwUWGNTyTtbL0jGY;
-            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> __v_VreXTyleyhjN1kHRl6zT7G = this.__v_VreXTyleyhjN1kHRl6zT7G;
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> __v_JZZqGDAwUWGNTyTtbL0jGY = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__v_JZZqGDAwUWGNTyTtbL0jGY;
+            Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> __v_VreXTyleyhjN1kHRl6zT7G = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__v_VreXTyleyhjN1kHRl6zT7G;
             // Builds the sprite material from the faded colour, the liveness flag, the particle
             // positions and the particle sizes. This material replaces the mesh entity's material
             // every frame.

@@ -14,7 +14,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             // The buffer name must be read from its slot before the structured buffer is created,
             // because it is passed into that Create call. Whatever the slot holds on entry becomes
             // the name.
-            string bufferName = (string)this.__slot_BeNkBEpmLlLLMhqa23VZcz;
+            string bufferName = (string)TCEmiter_GeWY71L4rvpO2WfvflxpeR.__slot_BeNkBEpmLlLLMhqa23VZcz;
             // Each node below follows the same pattern. The current field value is cast into a
             // local, then the local is immediately replaced by a freshly created node. The old
             // field value is never used, so calling this method again rebuilds every node rather
@@ -196,7 +196,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             // The compute node spread is taken from whatever this field holds at this point. It
             // must be filled before this method runs, or the compute system is built from its
             // previous or default contents.
-            global::VL.Lib.Collections.Spread< global::Fuse.AbstractShaderNode > computeNodes = this.__v_EnJGxQM3lBwMElC47SBESv;
+            global::VL.Lib.Collections.Spread< global::Fuse.AbstractShaderNode > computeNodes = TCEmiter_GeWY71L4rvpO2WfvflxpeR.__v_EnJGxQM3lBwMElC47SBESv;
             computeSystem = global::_Fuse_Compute_.Fuse.Compute.ComputeSystem_OcnSqFk9cjmLBn6rq0dhKT.Create(computeSystemContext, computeNodes);
             
             

@@ -2,8 +2,8 @@
 #pragma warning disable CS0067, CS0169, CS0649
 namespace Stride.Rendering
 {
-    public partial class ClearRendererFlags
+    public enum ClearRendererFlags
     {
-        public static global::Stride.Rendering.ClearRendererFlags ColorAndDepth { get; set; }
+        ColorAndDepth,
     }
 }

@@ -6,6 +6,6 @@ namespace _VL_Video_.Video
     {
         public static VideoIn_OXR8XFJVvWvNN9UoFBWora Create(global::VL.Core.NodeContext p0) { return new VideoIn_OXR8XFJVvWvNN9UoFBWora(); }
         public static VideoIn_OXR8XFJVvWvNN9UoFBWora CreateDefault() { return new VideoIn_OXR8XFJVvWvNN9UoFBWora(); }
-        public VideoIn_OXR8XFJVvWvNN9UoFBWora Update(global::VL.Video.VideoCaptureDeviceEnumEntry devi, global::Stride.Core.Mathematics.Int2 outputsize2, float maxFrameRateForOutput, global::VL.Video.CaptureControl.CameraControls cameraControls, global::VL.Video.CaptureControl.VideoControls videoControls, bool Enable, out object videoSource, out object p7, out object p8) { videoSource = default; p7 = default; p8 = default; return this; }
+        public VideoIn_OXR8XFJVvWvNN9UoFBWora Update(global::VL.Video.VideoCaptureDeviceEnumEntry devi, global::Stride.Core.Mathematics.Int2 outputsize2, float maxFrameRateForOutput, global::VL.Video.CaptureControl.CameraControls cameraControls, global::VL.Video.CaptureControl.VideoControls videoControls, bool Enable, out global::VL.Lib.Basics.Video.IVideoSource videoSource, out object p7, out object p8) { videoSource = default; p7 = default; p8 = default; return this; }
     }
 }

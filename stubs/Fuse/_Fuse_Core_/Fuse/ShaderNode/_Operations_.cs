@@ -4,6 +4,7 @@ namespace _Fuse_Core_.Fuse.ShaderNode
 {
     public static partial class _Operations_
     {
-        public static global::Fuse.ShaderNode<float> CreateDefault<TM0>() { return default; }
+        // A shader node of any value type; without a GPU there is no node behind it.
+        public static global::Fuse.ShaderNode<TM0> CreateDefault<TM0>() { return default; }
     }
 }

@@ -6,6 +6,6 @@ namespace _VL_Stride_Engine_.Stride.Models
     {
         public static Quad_M15GFwAGzzKLhF0kIiqNNQ Create(global::VL.Core.NodeContext p0) { return new Quad_M15GFwAGzzKLhF0kIiqNNQ(); }
         public static Quad_M15GFwAGzzKLhF0kIiqNNQ CreateDefault() { return new Quad_M15GFwAGzzKLhF0kIiqNNQ(); }
-        public object Update(global::Stride.Core.Mathematics.Matrix trackPreviewTransform, global::Stride.Graphics.Texture selectedTexture, global::Stride.Core.Mathematics.Color4 p2, global::VL.Stride.Rendering.DrawerRenderStage p3, global::VL.Lib.Mathematics.SizeMode p4, global::VL.Lib.Mathematics.RectangleAnchor p5, bool p6, out global::Stride.Engine.Entity trackQuadEntity) { trackQuadEntity = default; return default; }
+        public Quad_M15GFwAGzzKLhF0kIiqNNQ Update(global::Stride.Core.Mathematics.Matrix trackPreviewTransform, global::Stride.Graphics.Texture selectedTexture, global::Stride.Core.Mathematics.Color4 p2, global::VL.Stride.Rendering.DrawerRenderStage p3, global::VL.Lib.Mathematics.SizeMode p4, global::VL.Lib.Mathematics.RectangleAnchor p5, bool p6, out global::Stride.Engine.Entity trackQuadEntity) { trackQuadEntity = default; return this; }
     }
 }

@@ -6,7 +6,7 @@ namespace _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs
     {
         public static ColorIn_T2iy60yYGgPPEaHgTUxRyG Create(global::VL.Core.NodeContext p0, string p1) { return new ColorIn_T2iy60yYGgPPEaHgTUxRyG(); }
         public static ColorIn_T2iy60yYGgPPEaHgTUxRyG CreateDefault() { return new ColorIn_T2iy60yYGgPPEaHgTUxRyG(); }
-        public object SetValue(global::Stride.Core.Mathematics.Color4 Background_Color_In, bool p1) { return default; }
-        public object Update(out object p0) { p0 = default; return default; }
+        public ColorIn_T2iy60yYGgPPEaHgTUxRyG SetValue(global::Stride.Core.Mathematics.Color4 Background_Color_In, bool p1) { return this; }
+        public ColorIn_T2iy60yYGgPPEaHgTUxRyG Update(out object p0) { p0 = default; return this; }
     }
 }

@@ -6,7 +6,7 @@ namespace _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs
     {
         public static VectorMap_GQDiowGUcEaM7TqAN63Zks<T0> Create<TM0>(global::VL.Core.NodeContext p0) { return new VectorMap_GQDiowGUcEaM7TqAN63Zks<T0>(); }
         public static VectorMap_GQDiowGUcEaM7TqAN63Zks<T0> CreateDefault() { return new VectorMap_GQDiowGUcEaM7TqAN63Zks<T0>(); }
-        public object SetTexure(global::Stride.Graphics.Texture p0) { return default; }
-        public object Update(out object p0) { p0 = default; return default; }
+        public VectorMap_GQDiowGUcEaM7TqAN63Zks<T0> SetTexure(global::Stride.Graphics.Texture p0) { return this; }
+        public VectorMap_GQDiowGUcEaM7TqAN63Zks<T0> Update(out object p0) { p0 = default; return this; }
     }
 }

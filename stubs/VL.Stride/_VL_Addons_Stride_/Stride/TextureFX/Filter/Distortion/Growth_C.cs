@@ -6,9 +6,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Distortion
     {
         public static Growth_C Create(global::VL.Core.NodeContext p0) { return new Growth_C(); }
         public static Growth_C CreateDefault() { return new Growth_C(); }
-        public object GetTexture_(out object p0) { p0 = default; return default; }
-        public object SetParameters(global::VL.Stride.Shaders.ShaderFX.SetVar<float> p0, object p1, global::VL.Stride.Shaders.ShaderFX.SetVar<float> p2, object p3) { return default; }
-        public object SetTexture_(object p0) { return default; }
-        public object Update_(bool p0) { return default; }
+        public Growth_C GetTexture_(out object p0) { p0 = default; return this; }
+        public Growth_C SetParameters(global::VL.Stride.Shaders.ShaderFX.SetVar<float> p0, object p1, global::VL.Stride.Shaders.ShaderFX.SetVar<float> p2, object p3) { return this; }
+        public Growth_C SetTexture_(object p0) { return this; }
+        public Growth_C Update_(bool p0) { return this; }
     }
 }

@@ -6,9 +6,9 @@ namespace _VL_Addons_Stride_.Stride.TextureFX.Filter.Rendering
     {
         public static NormalGlow_C Create(global::VL.Core.NodeContext p0) { return new NormalGlow_C(); }
         public static NormalGlow_C CreateDefault() { return new NormalGlow_C(); }
-        public object GetTexture_(out object p0) { p0 = default; return default; }
-        public object SetParameters(global::VL.Stride.Shaders.ShaderFX.SetVar<float> p0, global::VL.Stride.Shaders.ShaderFX.SetVar<float> p1, global::VL.Stride.Shaders.ShaderFX.SetVar<float> p2) { return default; }
-        public object SetTexture_(object p0) { return default; }
-        public object Update_(bool p0) { return default; }
+        public NormalGlow_C GetTexture_(out object p0) { p0 = default; return this; }
+        public NormalGlow_C SetParameters(global::VL.Stride.Shaders.ShaderFX.SetVar<float> p0, global::VL.Stride.Shaders.ShaderFX.SetVar<float> p1, global::VL.Stride.Shaders.ShaderFX.SetVar<float> p2) { return this; }
+        public NormalGlow_C SetTexture_(object p0) { return this; }
+        public NormalGlow_C Update_(bool p0) { return this; }
     }
 }

@@ -4,6 +4,6 @@ namespace _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.RasterizerStateDe
 {
     public static partial class _Operations_
     {
-        public static object CreateDefault_H() { return default; }
+        public static global::Stride.Graphics.RasterizerStateDescription CreateDefault_H() { return new global::Stride.Graphics.RasterizerStateDescription(); }
     }
 }
