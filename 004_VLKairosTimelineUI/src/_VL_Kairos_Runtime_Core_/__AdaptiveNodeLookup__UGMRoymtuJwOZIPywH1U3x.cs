@@ -7,23 +7,21 @@ namespace _VL_Kairos_Runtime_Core_
     using System.Reactive;
     using VL.Core;
     using VL.Lib.Reactive;
-    using VL.Reactive;
     using VL.Model;
     using VL.Lib.Collections;
-    using VL.Lib.Basics.Resources;
     using System.Reactive.Subjects;
     using System.Reactive.Linq;
     using System.Collections.Immutable;
     using Stride.Core.Mathematics;
     
 	using _CoreLibBasics_;
+	using _CoreLibBasics_.Primitive;
 	using _VL_Kairos_Runtime_Core_.Kairos.Utils;
 	using _CoreLibBasics_._2D.Vector2;
 	using _CoreLibBasics_._3D.Vector3;
 	using _CoreLibBasics_._3D.Vector4;
 	using _VL_Collections_.Collections.Spread;
 	using _VL_Kairos_Runtime_Core_.Kairos.Common;
-	using _VL_Kairos_Runtime_Core_.Kairos.Mapping;
 	using _VL_Kairos_Runtime_Core_.Kairos.Utils.Domain;
 	using _VL_Kairos_Runtime_Core_.Kairos.Utils.Sync;
 	using _VL_Kairos_Runtime_Core_.Kairos.Utils.Mapping;

@@ -567,7 +567,7 @@ namespace _VL_Touchy_
                 this.__if_AliAE2iVErPMoE6VrmLbbb = other.__if_AliAE2iVErPMoE6VrmLbbb;
             }
             
-            protected override IVLObject __With__(IReadOnlyDictionary<String, Object> values)
+            protected override IVLObject __With__(IReadOnlyDictionary<String, object> values)
             {
                 return __WITH__(
                     CompilationHelper.GetValueOrExisting<System.Boolean>(values, "Opaque", ref Opaque),
@@ -584,7 +584,7 @@ namespace _VL_Touchy_
                     CompilationHelper.GetValueOrExisting<ImmutableLifetimeManager>(values, "__loop_UvHZnEmTgRmP50pJKiz6r0", ref __loop_UvHZnEmTgRmP50pJKiz6r0),
                     CompilationHelper.GetValueOrExisting<Spread<_VL_Touchy_.Touchy.Gesture.IGesture_I>>(values, "__cp_Uk4O43IZKiFOz3RfFygkGQ", ref __cp_Uk4O43IZKiFOz3RfFygkGQ),
                     CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "__p_VEVpsPlHRJFFqqI5oSy6WH", ref __p_VETwnOhAAFFLbcS4uOh9YI),
-                    CompilationHelper.GetValueOrExisting<Object>(values, "__if_AliAE2iVErPMoE6VrmLbbb", ref __if_AliAE2iVErPMoE6VrmLbbb));
+                    CompilationHelper.GetValueOrExisting<object>(values, "__if_AliAE2iVErPMoE6VrmLbbb", ref __if_AliAE2iVErPMoE6VrmLbbb));
             }
 
             #pragma warning disable 1573
@@ -626,7 +626,7 @@ namespace _VL_Touchy_
             }
             
 
-            protected override Object __ReadProperty__(String key)
+            protected override object __ReadProperty__(String key)
             {
                 switch (key)
                 {

@@ -12,7 +12,5 @@ namespace _CoreLibBasics_.Animation.IFrameClock
 {
     public static partial class _Operations_
     {
-        /// <summary>The default frame clock.</summary>
-        public static VL.Lib.Animation.IFrameClock CreateDefault() => VL.Lib.Animation.StopwatchClock.Default;
     }
 }

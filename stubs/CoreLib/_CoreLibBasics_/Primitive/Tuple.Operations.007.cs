@@ -5,13 +5,6 @@ namespace _CoreLibBasics_.Primitive.Tuple__2_Items
 {
     public static partial class _Operations_
     {
-        /// <summary>A tuple of the items' defaults (empty spreads for spreads).</summary>
-        public static Tuple<T1, T2> CreateDefault<T1, T2, TAdaptive>() => Tuple.Create(Defaults.Of<T1>(), Defaults.Of<T2>());
-        public static void Tuple_Split<T1, T2>(Tuple<T1, T2> input, out T1 item1, out T2 item2)
-        {
-            item1 = input != null ? input.Item1 : Defaults.Of<T1>();
-            item2 = input != null ? input.Item2 : Defaults.Of<T2>();
-        }
     }
 }
 
@@ -19,7 +12,6 @@ namespace _CoreLibBasics_.Primitive.Tuple__3_Items
 {
     public static partial class _Operations_
     {
-        public static Tuple<T1, T2, T3> CreateDefault<T1, T2, T3, TAdaptive>() => Tuple.Create(Defaults.Of<T1>(), Defaults.Of<T2>(), Defaults.Of<T3>());
         public static void Tuple_Split<T1, T2, T3>(Tuple<T1, T2, T3> input, out T1 item1, out T2 item2, out T3 item3)
         {
             item1 = input != null ? input.Item1 : Defaults.Of<T1>();

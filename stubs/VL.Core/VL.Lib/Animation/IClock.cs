@@ -5,8 +5,8 @@ namespace VL.Lib.Animation
 {
     public partial interface IClock
     {
-        /// <summary>Seconds since the clock started.</summary>
-        double Time { get; }
+        /// <summary>The time since the clock started.</summary>
+        Time Time { get; }
     }
 
     /// <summary>A clock running on the system's high resolution timer.</summary>
@@ -14,7 +14,7 @@ namespace VL.Lib.Animation
     {
         public static readonly StopwatchClock Default = new StopwatchClock();
         readonly Stopwatch watch = Stopwatch.StartNew();
-        public double Time => watch.Elapsed.TotalSeconds;
+        public Time Time => new Time(watch.Elapsed.TotalSeconds);
     }
 }
 

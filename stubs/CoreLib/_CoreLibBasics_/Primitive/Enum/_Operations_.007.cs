@@ -7,6 +7,6 @@ namespace _CoreLibBasics_.Primitive.Enum
         public static void Ord2Enum<T>(int ordinal, out T output) where T : struct => output = (T)global::System.Enum.ToObject(typeof(T), ordinal);
 
         /// <summary>Called with an ordinal, as Ord2Enum: the entry with the ordinal.</summary>
-        public static void Enum2Ord<T>(int ordinal, out T output) where T : struct => output = (T)global::System.Enum.ToObject(typeof(T), ordinal);
+        public static void Enum2Ord<T>(int ordinal, out T output) where T : struct, global::System.Enum => output = (T)global::System.Enum.ToObject(typeof(T), ordinal);
     }
 }

@@ -3,7 +3,5 @@ namespace _CoreLibBasics_._3D.Matrix
 {
     public static partial class _Operations_
     {
-        /// <summary>The identity.</summary>
-        public static global::Stride.Core.Mathematics.Matrix CreateDefault() => global::Stride.Core.Mathematics.Matrix.Identity;
     }
 }

@@ -7,28 +7,6 @@ using SNVI=System.Numerics.Vector<int>;
 using global::VL.Core;
 using global::VL.Core.CompilerServices;
 using _CoreLibBasics_.Primitive;
-using _StrideCore_.Stride.Core.Mathematics;
-using _SystemRuntime_.System;
-using _SystemCollectionsGeneric_.System.Collections.Generic;
-using _VL_ImGui_Skia_.VL.ImGui;
-using _VL_Kairos_Runtime_CSharp_.VL.Kairos.Runtime.CSharp;
-using _SystemLinq_.System.Linq;
-using _VL_Core_Commands_.VL.CoreLib.Commands;
-using _VL_Core_Skia_.VL.Core.Skia;
-using _VL_Touchy_.VL.Core.Touchy;
-using _VL_HDE_.VL.HDE;
-using _VL_CoreLib_Windows_.VL.CoreLib.Windows;
-using _VL_FuzzySearch_.VL.FuzzySearch;
-using _VL_CoreLib_.VL.CoreLib;
-using _VL_LogView_.VL.LogView;
-using _VL_EditingFramework_.VL.EditingFramework;
-using _SystemReactive_.System.Reactive;
-using _VL_Serialization_Raw_.VL.Serialization.Raw;
-using _SystemXmlLinq_.System.Xml.Linq;
-using _VL_UI_Core_.VL.UI.Core;
-using _VL_IO_Midi_.VL.IO.Midi;
-using _StrideCore_.Stride.Core;
-using _VL_ImGui_.VL.ImGui;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Controller;
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
 using _VL_Kairos_Runtime_Core_.Kairos.Controller;
@@ -169,7 +147,7 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe
                     }
                     // The end of the domain is position plus duration. For example, position 2.0
                     // and duration 3.5 give a domain from 2.0 to 5.5.
-                    Float64._Operations_.OperatorPlus(Position_3, Duration_4, out Result_2);
+                    global::_CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(Position_3, Duration_4, out Result_2);
                     var __p_RC6P1Ibk5poOs0UZaW5EO0_16 = state.__p_RC6P1Ibk5poOs0UZaW5EO0;
                     // Configure receives the start and the end of the domain, not the duration.
                     __p_RC6P1Ibk5poOs0UZaW5EO0_16 = (__p_RC6P1Ibk5poOs0UZaW5EO0_16).Configure(ports_0u_14, Position_3, Result_2);
@@ -225,16 +203,16 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe
             var Author_2 = default(string);
             // The controller is looked up by the model's author ID. It must be a
             // CompositionKeyframe, or the cast below fails.
-            IAuthorable._Operations_.GetAuthorID(Model_In, out Author_2);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Common.IAuthorable._Operations_.GetAuthorID(Model_In, out Author_2);
             var Controller_Out_3 = default(IController_I);
             var Modified_Out_4 = default(bool);
-            IComposition._Operations_.GetController<IComposition_I>(Composition_In, Author_2, out Controller_Out_3, out Modified_Out_4);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition._Operations_.GetController<IComposition_I>(Composition_In, Author_2, out Controller_Out_3, out Modified_Out_4);
             var Controller_Out_Out_14 = default(CompositionKeyframe_Timeline_C);
             _CoreLibBasics_.Primitive.Object._Operations_.HardCast<CompositionKeyframe_Timeline_C>(Controller_Out_3, out Controller_Out_Out_14);
             var Proxy_Handler_Out_15 = default(ProxyHandler_C<ProxyKeyframeModel_Timeline_R>);
             (Controller_Out_Out_14).GetProxyHandler(out Proxy_Handler_Out_15);
             var Model_Out_16 = default(ICompositionModel_I);
-            IComposition._Operations_.GetModel<IComposition_I>(Composition_In, out Model_Out_16);
+            global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition._Operations_.GetModel<IComposition_I>(Composition_In, out Model_Out_16);
             var __p_0_550_Out = default(string);
             // The path is the position of this model inside the composition model. It is passed to
             // Register along with the ID and the upstream track key.
@@ -444,7 +422,7 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe
             Composition = null;
             Subscription = _VL_Kairos_Runtime_Core_.Kairos.Utils.Subscription._Operations_.CreateDefault();
             __p_HcAI51kfJJNPmpIf90AdG8 = Layer_Composed_C<T, object, double>.CreateDefault<AdM>();
-            __p_PgbuuAAZbhiLl2vY43uVLS = Keyframe_Interpolator1D._Operations_.CreateDefault<T>();
+            __p_PgbuuAAZbhiLl2vY43uVLS = global::_VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D._Operations_.CreateDefault<T>();
             __cache_GppsomXUfXkL9UOUFvg7Lv = null;
             return this;
         }
