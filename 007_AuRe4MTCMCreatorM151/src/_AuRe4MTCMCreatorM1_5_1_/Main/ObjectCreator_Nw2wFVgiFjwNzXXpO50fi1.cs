@@ -295,7 +295,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     var outThisInstance17 = __slot_Q8uyRUbcV3LO7eQxXxHdNk;
                     var outThisInstance18 = __slot_NWf2wJvtFLnO8VDp1mOKhm;
                     var outThisInstance19 = __slot_TEfucwJBnM0LkK4FDtoqGk;
-                    Integer32._Operations_.ToFloat32(Int32ToSingle_0, out var valueToAdd1);
+                    _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(Int32ToSingle_0, out var valueToAdd1);
                     var valueToAdd2 = 0.2f;
                     var SpreadBuilder_0 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_IyXMUV21FVNNqeeuu4dL2g, 8);
                     SpreadBuilder_0.Add(valueToAdd1);

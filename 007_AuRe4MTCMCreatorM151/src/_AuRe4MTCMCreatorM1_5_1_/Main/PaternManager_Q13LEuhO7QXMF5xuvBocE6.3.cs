@@ -7,7 +7,7 @@ public sealed partial class PaternManager_Q13LEuhO7QXMF5xuvBocE6 : global::VL.Co
     {
         var c = Node_Context;
         global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-        global::VL.Lib.Collections.Spread<bool> @__slot_NjdjtVZP1mJMwJALHdyz3P = this.__slot_NjdjtVZP1mJMwJALHdyz3P;
+        global::VL.Lib.Collections.Spread<bool> @__slot_NjdjtVZP1mJMwJALHdyz3P = PaternManager_Q13LEuhO7QXMF5xuvBocE6.__slot_NjdjtVZP1mJMwJALHdyz3P;
         int @__repeatCount_MRlmNBOgdWLQj4KYw3fzWk = 1;
         global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager @__iteratorFactory_wFBs0zRnegaMR8QVBIm5Hw = (global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager)__loop_K1Myrv522G1OgDcz3ud22B ?? new global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((global::VL.Lib.Collections.Spread<object>)null);
         global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager.Iterator @__iterator_evSlwAvBZMy9QQ2uZBLv6W = @__iteratorFactory_wFBs0zRnegaMR8QVBIm5Hw.GetIterator(c);

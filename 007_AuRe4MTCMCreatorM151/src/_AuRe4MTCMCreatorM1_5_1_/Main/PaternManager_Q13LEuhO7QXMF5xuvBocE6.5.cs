@@ -10,9 +10,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     using VL.Lib.Text;
     using VL.Lib.Mathematics;
     using VL.Stride.Shaders.ShaderFX;
-    using VL.Lib.Text.Json;
     using VL.Core.Import;
-    using VL.Lib.Mathematics.Geometry;
     using VL.Core.CompilerServices;
     
     

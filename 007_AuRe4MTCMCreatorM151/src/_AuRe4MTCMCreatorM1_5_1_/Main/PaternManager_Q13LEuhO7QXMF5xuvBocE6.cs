@@ -3,7 +3,6 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     using System;
 
-    [System.Serializable]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 19707u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "Q13LEuhO7QXMF5xuvBocE6", Name = "PaternManager")]
     [VL.Core.CompilerServices.NameAttribute("PaternManager")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

@@ -123,7 +123,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __b1.Add(v7);
             __b1.Add(v8);
             var __4 = __b1.Commit();
-            global::_VL_Collections_.Collections.Spread._Operations_.Cons(__4, out var __out);
+            global::_VL_Collections_.Collections.Spread._Operations_.Cons<int>(__4, out var __out);
             
             var __b2 = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__pin_group_Input_In_BGtA2J5eX9iNIpwzsjTY9r, 8);
             __b2.Add(v9);
@@ -135,7 +135,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __b2.Add(v15);
             __b2.Add(v16);
             var __b1_1 = __b2.Commit();
-            global::_VL_Collections_.Collections.Spread._Operations_.Cons(__b1_1, out var __out_2);
+            global::_VL_Collections_.Collections.Spread._Operations_.Cons<float>(__b1_1, out var __out_2);
             
             var __b3 = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__pin_group_Input_In_JWk9qS0mDipNUctTnNvdyL, 8);
             __b3.Add(v17);
@@ -147,7 +147,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __b3.Add(v23);
             __b3.Add(v24);
             var __4_1 = __b3.Commit();
-            global::_VL_Collections_.Collections.Spread._Operations_.Cons(__4_1, out var __out_3);
+            global::_VL_Collections_.Collections.Spread._Operations_.Cons<float>(__4_1, out var __out_3);
             
             OSCBangs_Out = __out;
             OSCimpulses_Out = __out_2;
@@ -297,16 +297,16 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         }
 
         protected override global::VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object?> values) => __WITH__(
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_G5diILS3Q52LloVFNQngtd), in this.__slot_G5diILS3Q52LloVFNQngtd),
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OSCBangs), in this.OSCBangs),
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OSCimpulses), in this.OSCimpulses),
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(oscreactime), in this.oscreactime),
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OscBangsAdsr), in this.OscBangsAdsr),
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_MWURkXdFVsGMMiD5OxfHtA), in this.__p_MWURkXdFVsGMMiD5OxfHtA),
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_OQPh31zOKkDQTixcsRWpLe), in this.__p_OQPh31zOKkDQTixcsRWpLe),
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_C5szUq4nAHSQDB1a1TvQPr), in this.__pin_group_Input_In_C5szUq4nAHSQDB1a1TvQPr),
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_BGtA2J5eX9iNIpwzsjTY9r), in this.__pin_group_Input_In_BGtA2J5eX9iNIpwzsjTY9r),
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_JWk9qS0mDipNUctTnNvdyL), in this.__pin_group_Input_In_JWk9qS0mDipNUctTnNvdyL)
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__slot_G5diILS3Q52LloVFNQngtd), ref this.__slot_G5diILS3Q52LloVFNQngtd),
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OSCBangs), ref this.OSCBangs),
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OSCimpulses), ref this.OSCimpulses),
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(oscreactime), ref this.oscreactime),
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(OscBangsAdsr), ref this.OscBangsAdsr),
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_MWURkXdFVsGMMiD5OxfHtA), ref this.__p_MWURkXdFVsGMMiD5OxfHtA),
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_OQPh31zOKkDQTixcsRWpLe), ref this.__p_OQPh31zOKkDQTixcsRWpLe),
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_C5szUq4nAHSQDB1a1TvQPr), ref this.__pin_group_Input_In_C5szUq4nAHSQDB1a1TvQPr),
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_BGtA2J5eX9iNIpwzsjTY9r), ref this.__pin_group_Input_In_BGtA2J5eX9iNIpwzsjTY9r),
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__pin_group_Input_In_JWk9qS0mDipNUctTnNvdyL), ref this.__pin_group_Input_In_JWk9qS0mDipNUctTnNvdyL)
         );
         
         internal TCOscBeatsReceiver_K9REbpi3tjML2ZSZlN5aL0 __WITH__(string __slot_G5diILS3Q52LloVFNQngtd,global::VL.Lib.Collections.Spread<int> OSCBangs,global::VL.Lib.Collections.Spread<float> OSCimpulses,global::VL.Lib.Collections.Spread<float> oscreactime,OscBangsADSR_R OscBangsAdsr,_VL_IO_OSC_.IO.OSC.OSCServer_IKIo4Vfhm7kNF6zaGENX9O __p_MWURkXdFVsGMMiD5OxfHtA,_VL_IO_OSC_.IO.OSC.OSCReceiver_Object_AKfBQM1rHROOSkC4eccZoy<VL.Lib.Collections.Spread<_VL_IO_OSC_.IO.OSC.OSCMessage_R>, OscBangsADSR_R> __p_OQPh31zOKkDQTixcsRWpLe,global::VL.Lib.Collections.Spread<int> __pin_group_Input_In_C5szUq4nAHSQDB1a1TvQPr,global::VL.Lib.Collections.Spread<float> __pin_group_Input_In_BGtA2J5eX9iNIpwzsjTY9r,global::VL.Lib.Collections.Spread<float> __pin_group_Input_In_JWk9qS0mDipNUctTnNvdyL)

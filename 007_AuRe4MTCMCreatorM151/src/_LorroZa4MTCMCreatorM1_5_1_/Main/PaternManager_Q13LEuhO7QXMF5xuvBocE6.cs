@@ -10,15 +10,10 @@ using global::System;
 using global::System.Linq;
 using global::Stride.Core.Mathematics;
 using global::Stride.Graphics;
-using global::Stride.Shaders;
-using global::Stride.Shaders.Compiler;
 using global::Stride.Games;
 using global::Stride.Rendering;
 using global::Fuse;
 using global::Stride.Engine;
-using static global::Stride.Graphics.CommandList;
-using global::TextureFX;
-using global::VL.CoreLib.Reflection;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {

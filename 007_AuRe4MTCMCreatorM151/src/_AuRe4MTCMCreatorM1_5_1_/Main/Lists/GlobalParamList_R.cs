@@ -489,32 +489,32 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __catBuilder__.Add(__Mq7DKb1DRAtLjbvUpam30p__);
             __catBuilder__.Add(__Bf098GitJwMNVBjNRO8sFP__);
             var __catItems__ = __catBuilder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__catItems__, out var __CATSpread__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__catItems__, out var __CATSpread__);
             
             // Groups
             var __group0Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 1);
             __group0Builder__.Add(__K0WpxhB6MuTNieO8sK12JN__);
             var __group0Items__ = __group0Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__group0Items__, out var __group0__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__group0Items__, out var __group0__);
             
             var __group1Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 1);
             __group1Builder__.Add(__GSeZNgcxIE9OLhMCi0x9dK__);
             var __group1Items__ = __group1Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__group1Items__, out var __group1__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__group1Items__, out var __group1__);
             
             var __group2Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 3);
             __group2Builder__.Add(__UXMm5dR6l03Qanr96lkrit__);
             __group2Builder__.Add(__HJuFjjQSnBWO2AKIqIHckb__);
             __group2Builder__.Add(__VShMkySy6tmNkZp7s194Ga__);
             var __group2Items__ = __group2Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__group2Items__, out var __group2__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__group2Items__, out var __group2__);
             
             var __group3Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 3);
             __group3Builder__.Add(__Cmz3fgEmUXWOCa6Rp6DhAT__);
             __group3Builder__.Add(__ELGAIpgcPAPLaEnn1nEK9s__);
             __group3Builder__.Add(__EBe5VeVKFAyNwg0Xzf2JoW__);
             var __group3Items__ = __group3Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__group3Items__, out var __group3__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__group3Items__, out var __group3__);
             
             var __group4Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 4);
             __group4Builder__.Add(__QSPUprGSzT2NeS9jYnD41L__);
@@ -522,12 +522,12 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __group4Builder__.Add(__Q25FajFIMF1NWDz2jxrKMl__);
             __group4Builder__.Add(__AiHKwOH2ioPNgLWDcvJNV1__);
             var __group4Items__ = __group4Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__group4Items__, out var __group4__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__group4Items__, out var __group4__);
             
             var __group5Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 1);
             __group5Builder__.Add(__GmP6Cc1gLPrMPGBI2z1rDo__);
             var __group5Items__ = __group5Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__group5Items__, out var __group5__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__group5Items__, out var __group5__);
             
             var __groupsBuilder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(null, 6);
             __groupsBuilder__.Add(__group0__);
@@ -537,18 +537,18 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __groupsBuilder__.Add(__group4__);
             __groupsBuilder__.Add(__group5__);
             var __groupsItems__ = __groupsBuilder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__groupsItems__, out var __groupsspread__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(__groupsItems__, out var __groupsspread__);
             
             // Parameters
             var __param0_0Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 1);
             __param0_0Builder__.Add(__ELyaSPpdJUHMQ62Y2WQgDW__);
             var __param0_0Items__ = __param0_0Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param0_0Items__, out var __param0_0__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param0_0Items__, out var __param0_0__);
             
             var __param0Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(null, 1);
             __param0Builder__.Add(__param0_0__);
             var __param0Items__ = __param0Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param0Items__, out var __param0__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(__param0Items__, out var __param0__);
             
             var __param1_0Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 4);
             __param1_0Builder__.Add(__LAxsodFFv92QDpJa64ssxH__);
@@ -556,12 +556,12 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __param1_0Builder__.Add(__PDKOwLQxPMSNWNItDRKSAd__);
             __param1_0Builder__.Add(__ER7QOv0iP2gNTvY1NZZdfR__);
             var __param1_0Items__ = __param1_0Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param1_0Items__, out var __param1_0__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param1_0Items__, out var __param1_0__);
             
             var __param1Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(null, 1);
             __param1Builder__.Add(__param1_0__);
             var __param1Items__ = __param1Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param1Items__, out var __param1__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(__param1Items__, out var __param1__);
             
             var __param2_0Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 5);
             __param2_0Builder__.Add(__DXK7E6KnjMmLdoOZlmxCSy__);
@@ -570,26 +570,26 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __param2_0Builder__.Add(__Il6pNSrIeLzOn2G9NnfJgh__);
             __param2_0Builder__.Add(__RLIzjBZrFggOzRYCqWKmBE__);
             var __param2_0Items__ = __param2_0Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param2_0Items__, out var __param2_0__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param2_0Items__, out var __param2_0__);
             
             var __param2_1Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 2);
             __param2_1Builder__.Add(__LBemsk417c5MQlKeUagV4k__);
             __param2_1Builder__.Add(__RlBINpm4Th3M53Cc1J8VhD__);
             var __param2_1Items__ = __param2_1Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param2_1Items__, out var __param2_1__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param2_1Items__, out var __param2_1__);
             
             var __param2_2Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 2);
             __param2_2Builder__.Add(__C3Ha5TGlkwHLJyIUMIrh3d__);
             __param2_2Builder__.Add(__Ip8hwQuuqbmQaVNbivo0aY__);
             var __param2_2Items__ = __param2_2Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param2_2Items__, out var __param2_2__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param2_2Items__, out var __param2_2__);
             
             var __param2Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(null, 3);
             __param2Builder__.Add(__param2_0__);
             __param2Builder__.Add(__param2_1__);
             __param2Builder__.Add(__param2_2__);
             var __param2Items__ = __param2Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param2Items__, out var __param2__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(__param2Items__, out var __param2__);
             
             var __param3_0Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 4);
             __param3_0Builder__.Add(__TM6PNalp41MNiSakFbj7QC__);
@@ -597,7 +597,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __param3_0Builder__.Add(__QgszhDSHjzTOSJGhiE7Y7x__);
             __param3_0Builder__.Add(__Tojl9IetI1TPYAbsUdaZvg__);
             var __param3_0Items__ = __param3_0Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param3_0Items__, out var __param3_0__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param3_0Items__, out var __param3_0__);
             
             var __param3_1Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 7);
             __param3_1Builder__.Add(__En5IkeAJjXrNzXdqJDLQSu__);
@@ -608,33 +608,33 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __param3_1Builder__.Add(__NaPiUYUnGNBMhTp1topESo__);
             __param3_1Builder__.Add(__BKqQw1SMEZCMXZq0RkucWi__);
             var __param3_1Items__ = __param3_1Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param3_1Items__, out var __param3_1__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param3_1Items__, out var __param3_1__);
             
             var __param3_2Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 3);
             __param3_2Builder__.Add(__RHs55GoVUEgNE9ICnkqHsg__);
             __param3_2Builder__.Add(__ORrSOB7Ix8lP4YTeBccVb5__);
             __param3_2Builder__.Add(__LmogzN2GtuZQYglUG0Vxb0__);
             var __param3_2Items__ = __param3_2Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param3_2Items__, out var __param3_2__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param3_2Items__, out var __param3_2__);
             
             var __param3Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(null, 3);
             __param3Builder__.Add(__param3_0__);
             __param3Builder__.Add(__param3_1__);
             __param3Builder__.Add(__param3_2__);
             var __param3Items__ = __param3Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param3Items__, out var __param3__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(__param3Items__, out var __param3__);
             
             var __param4_0Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 1);
             __param4_0Builder__.Add(__QmlxbjWDaldetroZLY52REoLJQh__);
             var __param4_0Items__ = __param4_0Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param4_0Items__, out var __param4_0__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param4_0Items__, out var __param4_0__);
             
             var __param4_1Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 3);
             __param4_1Builder__.Add(__Hn9KbIPs8U1PnMDdMeYber__);
             __param4_1Builder__.Add(__JmpKHvVhviqPGa6HNpVdOp__);
             __param4_1Builder__.Add(__Qj8iz2MLlmXMYbyHWdFzPc__);
             var __param4_1Items__ = __param4_1Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param4_1Items__, out var __param4_1__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param4_1Items__, out var __param4_1__);
             
             var __param4_2Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 5);
             __param4_2Builder__.Add(__Eq7HcMJHGP4OHLKjoRFrgz__);
@@ -643,7 +643,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __param4_2Builder__.Add(__NnN9GnfB7NxOcIWsGSS4dN__);
             __param4_2Builder__.Add(__VnLrSu1a6wBOJ3vDxV2tnY__);
             var __param4_2Items__ = __param4_2Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param4_2Items__, out var __param4_2__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param4_2Items__, out var __param4_2__);
             
             var __param4_3Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 14);
             __param4_3Builder__.Add(__OZwoa8CrnUSMctVZYt81Vl__);
@@ -661,7 +661,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __param4_3Builder__.Add(__Cm7gVnJROsELVy9ht4mxUK__);
             __param4_3Builder__.Add(__G5EGS5CxSMeMj9q7FlneGS__);
             var __param4_3Items__ = __param4_3Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param4_3Items__, out var __param4_3__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param4_3Items__, out var __param4_3__);
             
             var __param4Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(null, 4);
             __param4Builder__.Add(__param4_0__);
@@ -669,7 +669,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __param4Builder__.Add(__param4_2__);
             __param4Builder__.Add(__param4_3__);
             var __param4Items__ = __param4Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param4Items__, out var __param4__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(__param4Items__, out var __param4__);
             
             var __param5_0Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<string>>(null, 5);
             __param5_0Builder__.Add(__T8QoQ3d1riWMRDgappKHAt__);
@@ -678,12 +678,12 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __param5_0Builder__.Add(__UaD0Kc5NvFtMoOVjGeaf21__);
             __param5_0Builder__.Add(__AW0SzYxXRQOPSBhz67ozax__);
             var __param5_0Items__ = __param5_0Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param5_0Items__, out var __param5_0__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<string>>(__param5_0Items__, out var __param5_0__);
             
             var __param5Builder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(null, 1);
             __param5Builder__.Add(__param5_0__);
             var __param5Items__ = __param5Builder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__param5Items__, out var __param5__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>(__param5Items__, out var __param5__);
             
             var __parametersBuilder__ = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>>(null, 6);
             __parametersBuilder__.Add(__param0__);
@@ -693,7 +693,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.Lists
             __parametersBuilder__.Add(__param4__);
             __parametersBuilder__.Add(__param5__);
             var __parametersItems__ = __parametersBuilder__.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__parametersItems__, out var __ParametersSpread__);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>>(__parametersItems__, out var __ParametersSpread__);
             
             var __c__ = this;
             this.__pin_group_Input_In_HQ08M3axa4VNp2tE8fjeQv = __catItems__;
