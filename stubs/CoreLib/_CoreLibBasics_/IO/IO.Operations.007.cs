@@ -8,9 +8,19 @@ namespace _CoreLibBasics_.IO
     {
         public static void ToPath(string input, out VL.Lib.IO.Path output) => output = new VL.Lib.IO.Path(input);
 
-        /// <summary>The folder's path; Temp is the system's temporary folder.</summary>
+        /// <summary>
+        /// The folder's path; Temp is the system's temporary folder. Where the system has no documents folder of its
+        /// own (Unix), Personal is the home folder as HOME names it now.
+        /// </summary>
         public static void SystemFolder(SpecialFolder folder, out VL.Lib.IO.Path output)
-            => output = new VL.Lib.IO.Path(folder == SpecialFolder.Temp ? global::System.IO.Path.GetTempPath().TrimEnd('/', '\\') : Environment.GetFolderPath((Environment.SpecialFolder)(int)folder));
+        {
+            if (folder == SpecialFolder.Temp)
+                output = new VL.Lib.IO.Path(global::System.IO.Path.GetTempPath().TrimEnd('/', '\\'));
+            else if (folder == SpecialFolder.Personal && global::System.IO.Path.DirectorySeparatorChar == '/' && !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("HOME")))
+                output = new VL.Lib.IO.Path(Environment.GetEnvironmentVariable("HOME"));
+            else
+                output = new VL.Lib.IO.Path(Environment.GetFolderPath((Environment.SpecialFolder)(int)folder));
+        }
     }
 }
 
