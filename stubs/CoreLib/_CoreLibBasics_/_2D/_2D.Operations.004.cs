@@ -29,7 +29,6 @@ namespace _CoreLibBasics_._2D.Rectangle
     public static partial class _Operations_
     {
 
-
         /// <summary>The position of the anchor point, and the size.</summary>
         public static void Split(RectangleF Input_In, global::VL.Lib.Mathematics.RectangleAnchor Anchor_In, out global::Stride.Core.Mathematics.Vector2 Position_Out, out global::Stride.Core.Mathematics.Vector2 Size_Out)
         {
@@ -71,7 +70,6 @@ namespace _CoreLibBasics_._2D.Rectangle
         /// <summary>Grows the rectangle about its centre by the amount on each side.</summary>
         public static void Inflate_Centered(RectangleF Input_In, float Horizontal_In, float Vertical_In, out RectangleF Output_Out)
             => Inflate(Input_In, Horizontal_In, Horizontal_In, Vertical_In, Vertical_In, out Output_Out);
-
 
         public static void Offset(RectangleF Input_In, global::Stride.Core.Mathematics.Vector2 Offset_In, out RectangleF Output_Out)
             => Output_Out = new RectangleF(Input_In.X + Offset_In.X, Input_In.Y + Offset_In.Y, Input_In.Width, Input_In.Height);
@@ -127,7 +125,6 @@ namespace _CoreLibBasics_._2D.Vector2
     public static partial class _Operations_
     {
 
-
         public static void Clamp(global::Stride.Core.Mathematics.Vector2 Input_In, global::Stride.Core.Mathematics.Vector2 Minimum_In, global::Stride.Core.Mathematics.Vector2 Maximum_In, out global::Stride.Core.Mathematics.Vector2 Output_Out)
             => Output_Out = new global::Stride.Core.Mathematics.Vector2(global::System.Math.Min(global::System.Math.Max(Input_In.X, Minimum_In.X), Maximum_In.X), global::System.Math.Min(global::System.Math.Max(Input_In.Y, Minimum_In.Y), Maximum_In.Y));
 
@@ -171,7 +168,6 @@ namespace _CoreLibBasics_._3D.Matrix
 {
     public static partial class _Operations_
     {
-        public static global::Stride.Core.Mathematics.Matrix CreateDefault() => global::Stride.Core.Mathematics.Matrix.Identity;
         public static void Invert(global::Stride.Core.Mathematics.Matrix Input_In, out global::Stride.Core.Mathematics.Matrix Output_Out) => Output_Out = global::Stride.Core.Mathematics.Matrix.Invert(Input_In);
     }
 }
