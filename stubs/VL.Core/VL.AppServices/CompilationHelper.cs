@@ -150,6 +150,8 @@ namespace VL.AppServices
         static object FromXml(Type type, XElement element)
         {
             var spreadItem = SpreadItemType(type);
+            if (spreadItem != null && !element.HasElements && element.Value.Trim().Length != 0)
+                return FromString(type, element.Value); // an Item holding its values as text: "True, False, ..."
             if (spreadItem != null)
             {
                 var items = element.Elements().Where(e => e.Name.LocalName == "Item").Select(e => FromXml(spreadItem, e)).ToArray();

@@ -3,26 +3,13 @@ using _VL_Collections_;
 using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using System.Runtime.CompilerServices;
-using _VL_Tree;
-using _VL_Primitives_;
 using Stride.Graphics;
 using VL.Lib.Collections;
 using Stride.Core.Mathematics;
-using BlendStateEnum;
-using OrderedDictionary;
-using VL.MiDi.Music.Utils;
 using Stride.Input;
-using WedgeSphereMesh;
-using VL.Stride.Runtime.Renderer;
-using vvvv.Utils.VMath;
-using MusicUtilEnums;
-using _VL_IOMidi_;
 using VL.IO.Midi;
 using System.Diagnostics;
-using VL.EditingFramework.UndoRedo;
 using Sanford.Multimedia.Midi;
-using VL.PlatformAssemblies.EditingFramework;
-using VL.JalbeVo;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {

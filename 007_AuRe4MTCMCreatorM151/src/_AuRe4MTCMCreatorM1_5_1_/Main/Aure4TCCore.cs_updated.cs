@@ -25,7 +25,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
       // SendBusActiveSpread further down. Whatever spread the slot held when Create was called
       // survives creation; the default path instead replaces SendBusActiveSpread with a fresh
       // empty spread.
-      Spread<Spread<bool>> spread = this.__slot_Gu0faJeGZidPQQMfTS9lS9;
+      Spread<Spread<bool>> spread = Aure4TCCore_BQcZfUOarTvOxiWGAh8WW8.__slot_Gu0faJeGZidPQQMfTS9lS9;
       VisualTrack_FjlPx1zygtaO6WuYIhEd9c track1 = VisualTrack_FjlPx1zygtaO6WuYIhEd9c.Create(nodeContext.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "P8ep0vJdBdZRkPRo1uLjrM"));
       VisualTrack_FjlPx1zygtaO6WuYIhEd9c track2 = VisualTrack_FjlPx1zygtaO6WuYIhEd9c.Create(nodeContext.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "LBBPEAbdIYWLKyKnPylMUl"));
       _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q blend1 = _VL_Stride_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q.Create(nodeContext.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "B08FOqWfCCsZ6CR3ypBCLq"));

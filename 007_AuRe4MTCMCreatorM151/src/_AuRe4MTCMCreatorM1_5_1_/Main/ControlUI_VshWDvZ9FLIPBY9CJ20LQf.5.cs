@@ -14,28 +14,16 @@ using _VL_Elementa_Component_Dropdown_.Elementa.Component.Toggle.Dropdown;
 using _VL_Elementa_Widget_Radio_.Elementa.Widget;
 using _VL_Elementa_System_.Elementa.System;
 using _VL_Elementa_Effect_Scissor_.Elementa.Effect.Scissor;
-using _VL_CoreLib_Windows_.System.Windows;
-using _VL_CoreLib_Windows_.System.Windows.Forms;
-using _VL_CoreLib_Windows_.System;
-using _VL_CoreLib_Windows_.System.Windows.Input;
 using _VL_Elementa_Component_Animation_.Elementa.Component.Animation;
 using VL.Lib.Collections;
-using VL.Lib.Simulation;
 using System.Runtime.CompilerServices;
 using VL.Lib.Text;
 using _VL_Collections_.Collections.Spread;
-using VL.Lib.Animations;
 using Stride.Core.Mathematics;
-using _VL_CoreLib_Windows_.System.Mathematics;
 using _VL_Elementa_Component_TextInput_.Elementa.Component.TextInput.Constraint;
 using _VL_Skia_.Graphics.Skia.Paint;
-using VL.Lib.Model;
 using System.Collections.Immutable;
 using _VL_Skia_.Graphics.Skia;
-using CoreServices_2 = VL.Lib.Basics.Resources.CoreServices_2;
-using CoreServicesVersion = VL.Lib.Basics.Resources.CoreServicesVersion;
-using CoreServices = VL.Lib.Basics.Resources.CoreServices;
-using _CLI_VL_AppServices_.VL.AppServices.CompilerServices.Intrinsics;
 using VL.AppServices.CompilerServices.Intrinsics;
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {

@@ -18,8 +18,6 @@ using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.Mathematics;
-using VL.Lib.Animations;
-using VL.Lib.Async;
 using _CoreLibBasics_.Control;
 using _CoreLibBasics_.Animation.FrameBased;
 using _VL_Elementa_Core_.Elementa.Component;

@@ -3,22 +3,8 @@ using System.Runtime.CompilerServices;
 using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Lang.PublicAnnotations;
-using CatSpreadOut;
-using CellPositionEnum;
-using ExtractParameters;
-using LiveParameters;
-using ParametersNames;
-using ParametersSpreadOut;
-using SetValue;
-using Source6Switch;
-using StepManager;
-using VL.Lib.Animations;
 using VL.Lib.Collections;
 using VL.Lib.IO;
-using VL.Lib.IO.OSC;
-using VL.Lib.IO.Osc;
-using VL.Lib.Reflection;
 using VL.Lib.Text;
 
 #pragma warning disable CS0169

@@ -6,21 +6,12 @@ using VL.Lib.Basics.Imaging;
 using VL.Core;
 using VL.Core.Commands;
 using VL.Core.Diagnostics;
-using VL.Core.Logging;
 using VL.Core.Import;
-using VL.Core.Serialization;
 using VL.Core.Utils;
 using VL.Core.CompilerServices;
-using VL.Lib.Basics.Asyncs;
-using VL.Lib.Basics.Collections;
-using VL.Lib.Basics.Cloning;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Channels;
-using VL.Lib.Basics.Raycasting;
 using VL.Lib.Basics.Video;
-using VL.Lib.Basics.Fonts;
-using VL.Lib.Basics.StateManagement;
 using VL.Lib.Collections;
 using _VL_Elementa_Component_WorldTransform_;
 using _VL_Elementa_Widget_LayerElementum_;
@@ -30,13 +21,11 @@ using _VL_Elementa_Core_;
 using _VL_Elementa_Component_Hoverable_;
 using _VL_Elementa_Query_;
 using _VL_Elementa_Yoga_;
-using VL.Lib.Basics.Colors;
 using _VL_Elementa_Rendering_;
 using _VL_Elementa_Component_Style_;
 using _VL_Elementa_Behaviours_;
 using VLObject = VL.Core.PatchedObject<_AuRe4MTCMCreatorM1_5_1_.Main.EditorUI_KJSCJdATUg1M6NBpx7CF3G>;
 using VL.Lib.Basics.Video;
-using VL.TextureFX;
 #pragma warning disable CS0169, CS0649, CS0108, CS0628, CS1998, CS0219
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {

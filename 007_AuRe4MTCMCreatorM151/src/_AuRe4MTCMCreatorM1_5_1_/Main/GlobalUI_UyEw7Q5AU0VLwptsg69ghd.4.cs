@@ -6,7 +6,6 @@ using VL.Lib.Basics.Video;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Core.Reflection;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {

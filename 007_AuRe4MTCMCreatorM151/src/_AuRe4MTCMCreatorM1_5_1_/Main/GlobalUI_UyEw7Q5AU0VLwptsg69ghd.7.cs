@@ -2,14 +2,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Commands.StaticModule;
     using System;
-    using VL.Lib.Basics.Timing;
     using System.Reactive.Linq;
     using System.Runtime.CompilerServices;
     using VL.Core.Diagnostics;
     using VL.Lib.Basics.Imaging;
-    using VL.Lib.Basics.Memory;
     using VL.Lib.Basics.Resources;
     
     

@@ -1,6 +1,5 @@
 using System;
 using VL.Core;
-using VL.Lang;
 using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 

@@ -6,7 +6,6 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     
     using System;
     using System.Buffers;
-    using System.Composition;
     using System.Diagnostics.CodeAnalysis;
     using System.Reactive;
     using System.Reactive.Disposables;
@@ -17,13 +16,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     using Stride.Core.Mathematics;
     using Stride.Engine;
     using Stride.Games;
-    using VL.Animation;
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.Core.Diagnostics;
     using VL.Lib.Animation;
     using VL.Lib.Basics.Imaging;
-    using VL.Lib.Basics.Interaction;
     using VL.Lib.Basics.Resources;
     using VL.Lib.Collections;
     using VL.Lib.Control;

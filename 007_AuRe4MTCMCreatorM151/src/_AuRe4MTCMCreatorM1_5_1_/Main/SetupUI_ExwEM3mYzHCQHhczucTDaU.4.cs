@@ -2,8 +2,6 @@ using System;
 using System.Collections.Immutable;
 using System.Reactive.Linq;
 using Stride.Core;
-using Stride.Core.Annotations;
-using Stride.Core.Collections;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lib.Basics.Resources;

@@ -2,13 +2,10 @@ using System;
 using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using VL.Core;
-using VL.Lib.Animations;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Video;
 using VL.Lib.IO.Notifications;
-using VL.MiDi.Music.Utils;
 using VL.Stride.Rendering;
-using VL.Stride.Rendering.Video;
 using VL.Stride.TextureFX;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main

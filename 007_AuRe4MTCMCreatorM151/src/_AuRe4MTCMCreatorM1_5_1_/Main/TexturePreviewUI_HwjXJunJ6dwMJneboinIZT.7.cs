@@ -9,7 +9,6 @@ using VL.Lib.Mathematics;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Core.Graph;
 using VL.Core.Import;
 using VL.Core.Utils;
 using VL.Lib.Basics.Resources;

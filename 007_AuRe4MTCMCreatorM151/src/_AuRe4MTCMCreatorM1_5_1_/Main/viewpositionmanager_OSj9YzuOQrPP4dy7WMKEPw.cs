@@ -1,9 +1,7 @@
 using Stride.Core.Mathematics;
-using VL.Lib.IO.Osc;
 using VL.Lib.Basics.Resources;
 using System;
 using System.Runtime.CompilerServices;
-using VL.Lang;
 
 
 #pragma warning disable 109

@@ -5,10 +5,8 @@ using System.Reactive.Linq;
 using System.Diagnostics.CodeAnalysis;
 
 using Stride.Core.Mathematics;
-using VL.Lang;
 using VL.Core;
 using VL.Lib.Basics.Resources;
-using CAVR = VL.Core.ConstructorArgumentVisibilityReflector;
 using SMUACAT = System.Diagnostics.CodeAnalysis.SuppressMessageAttribute;
 
 #pragma warning disable 169, 219, 414, 649, 693, 1573
