@@ -9,18 +9,37 @@ namespace _AuRe4MTCMCreatorM1_5_2_
     /// Adding a generic use over a new type means adding both the interface here and its member.
     /// </summary>
     public partial struct __AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84 :
+        _CoreLibBasics_.Math.IAdaptiveMax<float>,
+        _CoreLibBasics_.Math.IAdaptiveMin<float>,
         _CoreLibBasics_.Math.IAdaptiveOperatorDivide<float>,
         _CoreLibBasics_.Math.IAdaptiveOperatorMinus<float>,
         _CoreLibBasics_.Math.IAdaptiveOperatorMultiply<float>,
         _CoreLibBasics_.Math.IAdaptiveOperatorPlus<float>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Fuse.ShaderNode<float>>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Stride.Core.Mathematics.Vector2>,
+        _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>,
+        _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>>,
+        _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>,
+        _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<float>>,
+        _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<int>>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<string>>,
+        _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.IO.Path>,
+        _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<bool>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<int>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<string>
     {
+        public void Max(float Input_In, float Input_2_In, out float Output_Out)
+        {
+            Output_Out = global::System.Math.Max(Input_In, Input_2_In);
+        }
+        
+        public void Min(float Input_In, float Input_2_In, out float Output_Out)
+        {
+            Output_Out = global::System.Math.Min(Input_In, Input_2_In);
+        }
+        
         public void OperatorDivide(float Input_In, float Input_2_In, out float Output_Out)
         {
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(Input_In, Input_2_In, out var _Output);
@@ -56,9 +75,44 @@ namespace _AuRe4MTCMCreatorM1_5_2_
             Output_Out = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
         }
         
+        public void CreateDefault(out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> Output_Out)
+        {
+            Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>();
+        }
+        
+        public void CreateDefault(out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>> Output_Out)
+        {
+            Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<bool>>();
+        }
+        
+        public void CreateDefault(out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> Output_Out)
+        {
+            Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<string>>();
+        }
+        
+        public void CreateDefault(out VL.Lib.Collections.Spread<float> Output_Out)
+        {
+            Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
+        }
+        
+        public void CreateDefault(out VL.Lib.Collections.Spread<int> Output_Out)
+        {
+            Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
+        }
+        
         public void CreateDefault(out VL.Lib.Collections.Spread<string> Output_Out)
         {
             Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+        }
+        
+        public void CreateDefault(out VL.Lib.IO.Path Output_Out)
+        {
+            Output_Out = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+        }
+        
+        public void CreateDefault(out _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R Output_Out)
+        {
+            Output_Out = _VL_Elementa_Query_.Elementa.Query.Validation.Validation._Operations_.CreateDefault();
         }
         
         public void CreateDefault(out bool Output_Out)

@@ -149,6 +149,8 @@ namespace VL.AppServices
 
         static object FromXml(Type type, XElement element)
         {
+            if (type.IsArray)
+                return ToArrayIfArray(type, FromXml(typeof(Spread<>).MakeGenericType(type.GetElementType()), element));
             var spreadItem = SpreadItemType(type);
             if (spreadItem != null && !element.HasElements && element.Value.Trim().Length != 0)
                 return FromString(type, element.Value); // an Item holding its values as text: "True, False, ..."
@@ -164,6 +166,16 @@ namespace VL.AppServices
 
         static Type SpreadItemType(Type type)
             => type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Spread<>) ? type.GetGenericArguments()[0] : null;
+
+        // arrays are read like spreads: <Item> children, or the text split at commas
+        static object ToArrayIfArray(Type type, object spread)
+        {
+            if (!type.IsArray) return spread;
+            var items = ((System.Collections.IEnumerable)spread).Cast<object>().ToArray();
+            var array = Array.CreateInstance(type.GetElementType(), items.Length);
+            for (int i = 0; i < items.Length; i++) array.SetValue(items[i], i);
+            return array;
+        }
 
         static object CreateSpread(Type itemType, object[] items)
         {

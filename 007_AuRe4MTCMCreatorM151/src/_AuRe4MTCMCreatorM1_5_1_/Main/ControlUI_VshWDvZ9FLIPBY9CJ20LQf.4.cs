@@ -1,6 +1,6 @@
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
-    [System.Serializable]
+    // [Serializable] is on another piece of this class
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 2570u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "VshWDvZ9FLIPBY9CJ20LQf", Name = "ControlUI")]
     [VL.Core.CompilerServices.NameAttribute("ControlUI")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.ForceDispose)]

@@ -1,33 +1,23 @@
 using _VL_Elementa_Core_.Elementa.Core;
 using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component.Utils;
-using _VL_Elementa_Component_ScrollableValue_.Elementa.Component.ScrollableValue;
 using _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor;
-using _VL_Elementa_Component_TextInput_.Elementa.Component.TextInput;
-using _VL_Elementa_Component_TextInput_.Elementa.Component.TextInput.Processor;
 using _VL_Skia_.Graphics.Skia.Layers;
 using _VL_Elementa_Widget_LayerElementum_.Elementa.Widget;
 using _VL_Elementa_Layout_Group_.Elementa.Layout;
 using _CoreLibBasics_.Control;
-using _VL_Elementa_Component_Toggle_.Elementa.Component.Toggle;
-using _VL_Elementa_Component_Dropdown_.Elementa.Component.Toggle.Dropdown;
-using _VL_Elementa_Widget_Radio_.Elementa.Widget;
-using _VL_Elementa_System_.Elementa.System;
-using _VL_Elementa_Effect_Scissor_.Elementa.Effect.Scissor;
-using _VL_Elementa_Component_Animation_.Elementa.Component.Animation;
 using VL.Lib.Collections;
 using System.Runtime.CompilerServices;
 using VL.Lib.Text;
 using _VL_Collections_.Collections.Spread;
 using Stride.Core.Mathematics;
-using _VL_Elementa_Component_TextInput_.Elementa.Component.TextInput.Constraint;
 using _VL_Skia_.Graphics.Skia.Paint;
 using System.Collections.Immutable;
 using _VL_Skia_.Graphics.Skia;
 using VL.AppServices.CompilerServices.Intrinsics;
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
-    [global::System.Serializable]
+    // [Serializable] is on another piece of this class
     [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=2570u, DocumentId="JlpPWjmi3SdOxvTjetMJ84", PersistentId="VshWDvZ9FLIPBY9CJ20LQf", Name="ControlUI")]
     [global::VL.Core.CompilerServices.NameAttribute("ControlUI")]
     [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]

@@ -22,8 +22,6 @@ using _CoreLibBasics_.Control;
 using _CoreLibBasics_.Animation.FrameBased;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
-using _VL_Elementa_Core_.Elementa.Constraints;
-using _VL_Elementa_Core_.Elementa.Size;
 using _VL_Elementa_Layout_Group_.Elementa.Layout;
 using _VL_Elementa_Component_Style_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;

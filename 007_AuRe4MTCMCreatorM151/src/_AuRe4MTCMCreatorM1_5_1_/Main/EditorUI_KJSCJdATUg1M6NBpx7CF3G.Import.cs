@@ -13,17 +13,12 @@ using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
-using _VL_Elementa_Component_WorldTransform_;
 using _VL_Elementa_Widget_LayerElementum_;
-using _VL_Elementa_Media_;
 using _VL_Elementa_Widget_Slider_;
 using _VL_Elementa_Core_;
 using _VL_Elementa_Component_Hoverable_;
 using _VL_Elementa_Query_;
-using _VL_Elementa_Yoga_;
-using _VL_Elementa_Rendering_;
 using _VL_Elementa_Component_Style_;
-using _VL_Elementa_Behaviours_;
 using VLObject = VL.Core.PatchedObject<_AuRe4MTCMCreatorM1_5_1_.Main.EditorUI_KJSCJdATUg1M6NBpx7CF3G>;
 using VL.Lib.Basics.Video;
 #pragma warning disable CS0169, CS0649, CS0108, CS0628, CS1998, CS0219

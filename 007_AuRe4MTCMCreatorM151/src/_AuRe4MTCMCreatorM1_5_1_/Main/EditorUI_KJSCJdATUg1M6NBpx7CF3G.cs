@@ -4,7 +4,7 @@ using VL.Core.CompilerServices;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
-    [Serializable]
+    // [Serializable] is on another piece of this class
     [Name("EditorUI")]
     public sealed partial class EditorUI_KJSCJdATUg1M6NBpx7CF3G : PatchedObject<EditorUI_KJSCJdATUg1M6NBpx7CF3G>, IDisposable
     {

@@ -35,7 +35,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main {
             this.__pin_group_Input_In_R21Fm1WBbNCO7lv0x4902k = null;
             this.__pin_group_Rule_In_SLcBVDiLyiVNIuEbMATeuL = null;
             // Starts the unsigned counter slot at zero.
-            this.__slot_INWPef0isd9QD0NSaQWkRE = ((uint)(0));
+            this.__slot_INWPef0isd9QD0NSaQWkRE = 0;
             this.__slot_JT68RVWmKR4Nc2pnbfLoHV = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
             this.__slot_N3Ah0IGCwf1ON2fiqk74af = false;
             this.__slot_M4r5FVZrU4MQd9D2SysVhw = null;

@@ -11,8 +11,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     
     
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=6, DocumentId="JlpPWjmi3SdOxvTjetMJ84", PersistentId="UyEw7Q5AU0VLwptsg69ghd", Name="GlobalUI")]
-    [VL.Core.CompilerServices.NameAttribute(Name="GlobalUI")]
-    [VL.Core.CompilerServices.SmellAttribute(Smell=VL.Core.SymbolSmell.Module)]
+    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Module)]
     [Serializable()]
     public sealed partial class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, IDisposable
     {

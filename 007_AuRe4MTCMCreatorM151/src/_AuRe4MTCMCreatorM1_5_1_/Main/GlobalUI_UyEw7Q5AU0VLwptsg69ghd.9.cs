@@ -10,7 +10,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     [VL.Core.CompilerServices.NameAttribute("GlobalUI")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=6, DocumentId="JlpPWjmi3SdOxvTjetMJ84", PersistentId="UyEw7Q5AU0VLwptsg69ghd", Name="GlobalUI")]
-    [System.SerializableAttribute()]
+    // [Serializable] is on another piece of this class
     public sealed partial class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, System.IDisposable
     {
         

@@ -6,7 +6,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 	/// <summary>
 	/// GlobalUI | GlobalUI (Class)
 	/// </summary>
-	[global::System.Serializable()]
+	// [Serializable] is on another piece of this class
 	[global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = (uint)6U, PersistentId = "UyEw7Q5AU0VLwptsg69ghd", Name = "GlobalUI", DocumentId = "JlpPWjmi3SdOxvTjetMJ84")]
 	[global::VL.Core.CompilerServices.NameAttribute("GlobalUI")]
 	[global::VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Class)]

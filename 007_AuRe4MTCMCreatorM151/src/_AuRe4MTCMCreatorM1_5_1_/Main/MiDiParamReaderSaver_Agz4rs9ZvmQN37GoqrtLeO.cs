@@ -178,7 +178,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         #pragma warning restore 162, 219, 414
         
         #region Node Creation
-        [VL.Core.CreateNewAttribute()]
+        [VL.Core.CompilerServices.CreateNewAttribute()]
 		#pragma warning disable 162, 219, 414
 		[VL.AppServices.CompilerServices.ElementAttribute(DocumentId="JlpPWjmi3SdOxvTjetMJ84", PersistentId="AcxUSf2h7WLNyoqLny2JLh", Name="Create")]
                 [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -190,7 +190,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			MiDiParamReaderSaver_Agz4rs9ZvmQN37GoqrtLeO node = new MiDiParamReaderSaver_Agz4rs9ZvmQN37GoqrtLeO(Node_Context, VL.Core.PatchedObject.NewIdentity());
 			return node.__Create__(Node_Context);
 		}
-		[VL.Core.CreateDefaultAttribute()]
+		[VL.Core.CompilerServices.CreateDefaultAttribute()]
 		[VL.AppServices.CompilerServices.ElementAttribute(Name="CreateDefault")]
                 [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]

@@ -20,7 +20,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             MidiAssignerInput_DqukoHbQeSlMlFj7DyNh4A _ = this;
             __pin_group_Input_In_O8leajG5FznOD6Eh0N4Ryz = null;
             var model = global::_AuRe4MTCMCreatorM1_5_1_.Main.TCModels.TCModel_R.Create(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "T5iApdegQ8eWKeTD1QEz0C"));
-            var modelChannel = global::_VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<global::_AuRe4MTCMCreatorM1_5_1_.Main.TCModels.TCModel_R>.Create<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "NdZiSMazDmpMuSY6PZg9Ow"), this.__v_KTSPRyPdvhIPUGcj8qq4uj);
+            var modelChannel = global::_VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<global::_AuRe4MTCMCreatorM1_5_1_.Main.TCModels.TCModel_R>.Create<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "NdZiSMazDmpMuSY6PZg9Ow"), MidiAssignerInput_DqukoHbQeSlMlFj7DyNh4A.__v_KTSPRyPdvhIPUGcj8qq4uj);
             // The channel is created first and then given the model, so the channel object held in
             // the field starts with the fresh model as its value. SetValue returns a channel, and
             // the returned instance is the one kept, not the one from the line above.

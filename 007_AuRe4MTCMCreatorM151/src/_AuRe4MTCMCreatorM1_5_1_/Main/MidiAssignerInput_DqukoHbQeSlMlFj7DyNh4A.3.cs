@@ -17,7 +17,6 @@ using VL.Lib.Reactive;
 using VL.Lib.IO;
 using VL.Lib.Collections;
 using VL.Lib.Basics;
-using VL.Skia.Egl;
 using VL.AppServices;
 using VL.AppServices.CompilerServices.Intrinsics;
 using _AuRe4MTCMCreatorM1_5_1_.Main.TCModels;

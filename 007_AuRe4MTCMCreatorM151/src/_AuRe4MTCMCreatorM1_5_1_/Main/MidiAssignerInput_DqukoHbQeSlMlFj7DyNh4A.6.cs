@@ -1,8 +1,6 @@
 using Stride.Core.Mathematics;
 using Stride.Graphics;
 using Stride.Rendering;
-using Stride.Rendering.Compositing;
-using Stride.Rendering.Materials;
 using System;
 using System.Collections.Immutable;
 using System.Reactive.Linq;
@@ -48,7 +46,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
   <Item xmlns="""">3D</Item>
   <Item xmlns=""""></Item>
 </Value>"
-        , initialized: true, "JlpPWjmi3SdOxvTjetMJ84", "Ni9kkoA57RLMJOsskiYeKY");
+        , true, "JlpPWjmi3SdOxvTjetMJ84", "Ni9kkoA57RLMJOsskiYeKY");
     /// <summary>
     /// Message type name compared with incoming MIDI messages; the text must match the name used
     /// elsewhere exactly.
@@ -101,7 +99,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
   <Item xmlns="""">SelectFX3</Item>
   <Item xmlns="""">SelectFX4</Item>
 </Value>"
-        , initialized: true, "JlpPWjmi3SdOxvTjetMJ84", "Pk83aNzXKurNlwIk1KNe7F");
+        , true, "JlpPWjmi3SdOxvTjetMJ84", "Pk83aNzXKurNlwIk1KNe7F");
     /// <summary>
     /// Pattern launch names, numbered 1 to 10; the spelling "Patern" is part of the key and must be
     /// kept as is.
@@ -120,7 +118,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
   <Item xmlns="""">PaternLaunch9</Item>
   <Item xmlns="""">PaternLaunch10</Item>
 </Value>"
-        , initialized: true, "JlpPWjmi3SdOxvTjetMJ84", "DfcX7GMBc4XN68I3mAXvpR");
+        , true, "JlpPWjmi3SdOxvTjetMJ84", "DfcX7GMBc4XN68I3mAXvpR");
     /// <summary>
     /// Track names start at 0 and run to 7, unlike the launch names, which start at 1.
     /// </summary>
@@ -136,7 +134,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
   <Item xmlns="""">SelectTrack6</Item>
   <Item xmlns="""">SelectTrack7</Item>
 </Value>"
-        , initialized: true, "JlpPWjmi3SdOxvTjetMJ84", "SPxDxP7YbY9QVSiz5q4Crl");
+        , true, "JlpPWjmi3SdOxvTjetMJ84", "SPxDxP7YbY9QVSiz5q4Crl");
     /// <summary>
     /// Name of the action that stops every sounding note.
     /// </summary>
@@ -149,11 +147,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     public static global::VL.Lib.Collections.Spread<float> __slot_AZ9JVsiBLgKMZ4m13S69xp =
       global::VL.AppServices.CompilationHelper.Deserialize<global::VL.Lib.Collections.Spread<float>>(
         @""
-        , initialized: false, "JlpPWjmi3SdOxvTjetMJ84", "AZ9JVsiBLgKMZ4m13S69xp");
+        , false, "JlpPWjmi3SdOxvTjetMJ84", "AZ9JVsiBLgKMZ4m13S69xp");
     public static global::VL.Lib.Collections.Spread<bool> __slot_VLlaSqvxRBcNS2dd2dGnBM =
       global::VL.AppServices.CompilationHelper.Deserialize<global::VL.Lib.Collections.Spread<bool>>(
         @""
-        , initialized: false, "JlpPWjmi3SdOxvTjetMJ84", "VLlaSqvxRBcNS2dd2dGnBM");
+        , false, "JlpPWjmi3SdOxvTjetMJ84", "VLlaSqvxRBcNS2dd2dGnBM");
     public static global::VL.Lib.IO.Midi.MidiInputDevice __v_PRHUebrpAPYPoRNfieJZpK =
       _VL_IO_Midi_.IO.Midi.MidiInputDevice._Operations_.CreateDefault();
     /// <summary>
@@ -172,11 +170,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     public static global::VL.Lib.Collections.Spread<float> __slot_P0hKRaLTorlMkMLfq4V0Ad =
       global::VL.AppServices.CompilationHelper.Deserialize<global::VL.Lib.Collections.Spread<float>>(
         @""
-        , initialized: false, "JlpPWjmi3SdOxvTjetMJ84", "P0hKRaLTorlMkMLfq4V0Ad");
+        , false, "JlpPWjmi3SdOxvTjetMJ84", "P0hKRaLTorlMkMLfq4V0Ad");
     public static global::VL.Lib.Collections.Spread<bool> __slot_FKRHtdJMtqYPICHK6AKStX =
       global::VL.AppServices.CompilationHelper.Deserialize<global::VL.Lib.Collections.Spread<bool>>(
         @""
-        , initialized: false, "JlpPWjmi3SdOxvTjetMJ84", "FKRHtdJMtqYPICHK6AKStX");
+        , false, "JlpPWjmi3SdOxvTjetMJ84", "FKRHtdJMtqYPICHK6AKStX");
     public static global::VL.Lib.IO.Midi.MidiInputDevice __v_IlZ90qp5BVoNLOpIV4qvAy =
       _VL_IO_Midi_.IO.Midi.MidiInputDevice._Operations_.CreateDefault();
     /// <summary>
@@ -231,7 +229,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
   <Item xmlns="""">MoveUp</Item>
   <Item xmlns="""">MoveDown</Item>
 </Value>"
-        , initialized: true, "JlpPWjmi3SdOxvTjetMJ84", "FKOS5WJggj6M3T1NPkThlw");
+        , true, "JlpPWjmi3SdOxvTjetMJ84", "FKOS5WJggj6M3T1NPkThlw");
     /// <summary>
     /// These flags start on, while the other bool fields here start off.
     /// </summary>

@@ -12,6 +12,7 @@ using _CoreLibBasics_.Animation.FrameBased;
 using _VL_IO_Midi_.IO.Midi;
 using _VL_IO_Midi_.IO.Midi.MessageFilter;
 using _CoreLibBasics_.Control;
+using ToggleControl = _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {

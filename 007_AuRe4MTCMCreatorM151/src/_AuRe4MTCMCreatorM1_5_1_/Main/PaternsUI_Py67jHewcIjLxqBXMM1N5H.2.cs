@@ -2,8 +2,6 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     using global::System.Collections.Immutable;
     using global::System.Linq;
-    using global::VL.IO.OSC;
-    using global::VL.Stride.Graphics;
     using global::VL.Lib.Collections;
     using w = global::VL.Core;
     using y = global::VL.Core.Import;

@@ -176,15 +176,15 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     if (!PaternController__GlobalByPass__Cr1_Input1_Input2_Input3Iterator.MoveNext<__DsZZ4ZmNe3jO1LPuscvydI>(out var Panel_Input58Pin9_InGroup))
                     {
                         PaternController__GlobalByPass__Cr1_Input1_Input2_Input3Iterator.Add(Panel_Input58Pin9_InGroup = new __DsZZ4ZmNe3jO1LPuscvydI());
-                        var Multiply_Input58Pin45_InEnabled53F = this.__slot_V4gzZJbZjVXORBOG4tt9SI;
-                        var Vector2_Input58Pin54_Vector258 = this.__slot_L5ebABpUkSKPd1uWp2SCge;
-                        var Ult_Input58Pin55_Input11Group59Input14Xinindex = this.__slot_E0V3xNylboPMSgRNGSkJcz;
-                        var ArrayAccess_Input58Pin57Input19_Input6Group59Input14Xin = this.__slot_RbJ6aQBNZC6PkFwJH6njHg;
-                        var IfThenElse_Input58Pin60_Input18 = this.__slot_HyfdOAlSysXMfr2oVguOSH;
-                        var Value_Input58Pin62_True = this.__slot_JfHuMEZxKKmOyOApaB97ZE;
-                        var Ult_Input58Pin63_DefaultNoTextcolor = this.__slot_MhUF8BUgw5gO2FqdNe6D9l;
-                        var Ult_Input58Pin64_DefaultNoColor = this.__slot_Ddc6iOwucfCNKRrCt4ymFT;
-                        var IfThenElse_Input58Pin65_DefaultNoColor = this.__slot_AWDyfAdJDYnOwtzktNFD4s;
+                        var Multiply_Input58Pin45_InEnabled53F = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__slot_V4gzZJbZjVXORBOG4tt9SI;
+                        var Vector2_Input58Pin54_Vector258 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__slot_L5ebABpUkSKPd1uWp2SCge;
+                        var Ult_Input58Pin55_Input11Group59Input14Xinindex = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__slot_E0V3xNylboPMSgRNGSkJcz;
+                        var ArrayAccess_Input58Pin57Input19_Input6Group59Input14Xin = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__slot_RbJ6aQBNZC6PkFwJH6njHg;
+                        var IfThenElse_Input58Pin60_Input18 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__slot_HyfdOAlSysXMfr2oVguOSH;
+                        var Value_Input58Pin62_True = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__slot_JfHuMEZxKKmOyOApaB97ZE;
+                        var Ult_Input58Pin63_DefaultNoTextcolor = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__slot_MhUF8BUgw5gO2FqdNe6D9l;
+                        var Ult_Input58Pin64_DefaultNoColor = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__slot_Ddc6iOwucfCNKRrCt4ymFT;
+                        var IfThenElse_Input58Pin65_DefaultNoColor = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__slot_AWDyfAdJDYnOwtzktNFD4s;
                         // The horizontal offset grows with the row number. Row p sits at p times
                         // the stored step, with y kept at 0. For example, with a step of 0.5, row
                         // 3 starts at x 1.5.
@@ -195,7 +195,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                         Panel_Input58Pin9_InGroup.__p_EUwwUsDQymiLWOWLT4oNll = RadioGroup_F4ctQCxH92sMOCxoqvqGJs.Create(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "EUeuKhXDnqeQSFBHE4sCys"));
                         // The radio group's position, size and anchor come from stored values.
                         // Only its orientation and element count are taken from row slots.
-                        Panel_Input58Pin9_InGroup.__p_EUwwUsDQymiLWOWLT4oNll = Panel_Input58Pin9_InGroup.__p_EUwwUsDQymiLWOWLT4oNll.SetPositionSize(this.__v_URD2EYuIOORPmuRmiTOQko, Vector2_Input58Pin54_Vector258, this.__v_GyTHadoJHbHQHk9cNOnnt1);
+                        Panel_Input58Pin9_InGroup.__p_EUwwUsDQymiLWOWLT4oNll = Panel_Input58Pin9_InGroup.__p_EUwwUsDQymiLWOWLT4oNll.SetPositionSize(PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_URD2EYuIOORPmuRmiTOQko, Vector2_Input58Pin54_Vector258, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_GyTHadoJHbHQHk9cNOnnt1);
                         Panel_Input58Pin9_InGroup.__p_EUwwUsDQymiLWOWLT4oNll = Panel_Input58Pin9_InGroup.__p_EUwwUsDQymiLWOWLT4oNll.SetOrientation(ArrayAccess_Input58Pin57Input19_Input6Group59Input14Xin);
                         Panel_Input58Pin9_InGroup.__p_EUwwUsDQymiLWOWLT4oNll = Panel_Input58Pin9_InGroup.__p_EUwwUsDQymiLWOWLT4oNll.SetElementCount(Ult_Input58Pin55_Input11Group59Input14Xinindex);
                         Panel_Input58Pin9_InGroup.__p_R79R8vQSOMTPkZKZA9vKeu = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "R71O2bIBUEXWpHVKU4bLkw"));
@@ -259,31 +259,31 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                         // Default background rule for the row. The bools enable selector matching
                         // and the blending-state override.
                         var Create_Cr_Panel63_InContent_37Input3_Input5 = BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "PvrX4g8fkToOLEZoTNOQZn"));
-                        var Create_Cr_Panel63_InContent_37Input3_Input5_109Input130Input152_Input132 = this.__v_OwQCztuFmw5OJ2lshvJDzn;
+                        var Create_Cr_Panel63_InContent_37Input3_Input5_109Input130Input152_Input132 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_OwQCztuFmw5OJ2lshvJDzn;
                         var Create_Cr_Panel63_InContent_37Input3_Input5_122Input131_EnableBySelectorMatches73Input107Input150 = true;
-                        var Create_Cr_Panel63_InContent_37Input3_Input5_125Input134_FilteredInput74Input108Input151 = this.__v_Udw2TxIAtrFPwc0ZmpsfqS;
-                        var Create_Cr_Panel63_InContent_37Input3_Input5_126Input135_NamePath74Input108Input151 = this.__v_LMGqds65KnSLbiwTNy40fR;
+                        var Create_Cr_Panel63_InContent_37Input3_Input5_125Input134_FilteredInput74Input108Input151 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_Udw2TxIAtrFPwc0ZmpsfqS;
+                        var Create_Cr_Panel63_InContent_37Input3_Input5_126Input135_NamePath74Input108Input151 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_LMGqds65KnSLbiwTNy40fR;
                         var Create_Cr_Panel63_InContent_37Input3_Input5_128Input137_EnableBlendingstateoverride102Input81Input126 = true;
-                        var Create_Cr_Panel63_InContent_37Input3_Input5_129Input138_Blendingstateoverride102Input81Input126 = this.__v_KKQLO3jUYygPHSGu2hvqyb;
+                        var Create_Cr_Panel63_InContent_37Input3_Input5_129Input138_Blendingstateoverride102Input81Input126 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_KKQLO3jUYygPHSGu2hvqyb;
                         Create_Cr_Panel63_InContent_37Input3_Input5 = Create_Cr_Panel63_InContent_37Input3_Input5.Update(Create_Cr_Panel63_InContent_37Input3_Input5_109Input130Input152_Input132, Create_Cr_Panel63_InContent_37Input3_Input5_122Input131_EnableBySelectorMatches73Input107Input150, Create_Cr_Panel63_InContent_37Input3_Input5_125Input134_FilteredInput74Input108Input151, Ult_Input58Pin63_DefaultNoTextcolor, Create_Cr_Panel63_InContent_37Input3_Input5_126Input135_NamePath74Input108Input151, Create_Cr_Panel63_InContent_37Input3_Input5_128Input137_EnableBlendingstateoverride102Input81Input126, Create_Cr_Panel63_InContent_37Input3_Input5_129Input138_Blendingstateoverride102Input81Input126, Ult_Input58Pin64_DefaultNoColor, out var Panel22163FinishedTransceiverToPropagation_Pin54);
                         Panel_Input58Pin9_InGroup.__p_PvpS7w7ffFaNXPHeJDRQNo = Create_Cr_Panel63_InContent_37Input3_Input5;
 
                         // Default foreground rule. The same row colour slot is passed both as the
                         // colour and as the fallback.
                         var Create_Cr_Panel63_InContent_Foreground = ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.Create(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Bt3oFex95jEJc9yJRFStDd"));
-                        var Create_Cr_Panel63_InContent_37Input3_Input5_109Input130Input152_Input132_2 = this.__v_LFN2AdgiTjtPEmnWeSqoHf;
+                        var Create_Cr_Panel63_InContent_37Input3_Input5_109Input130Input152_Input132_2 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_LFN2AdgiTjtPEmnWeSqoHf;
                         var Create_Cr_Panel63_InContent_37Input3_Input5_122Input131_EnableBySelectorMatches73Input107Input150_2 = true;
-                        var Create_Cr_Panel63_InContent_37Input3_Input5_125Input134_FilteredInput74Input108Input151_2 = this.__v_LCLHFaJzQOzOevbqMv17Gj;
-                        var Create_Cr_Panel63_InContent_37Input3_Input5_126Input135_NamePath74Input108Input151_2 = this.__v_FVeQCcBrKivLBuTRjcK8i5;
+                        var Create_Cr_Panel63_InContent_37Input3_Input5_125Input134_FilteredInput74Input108Input151_2 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_LCLHFaJzQOzOevbqMv17Gj;
+                        var Create_Cr_Panel63_InContent_37Input3_Input5_126Input135_NamePath74Input108Input151_2 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_FVeQCcBrKivLBuTRjcK8i5;
                         var Create_Cr_Panel63_InContent_37Input3_Input5_128Input137_EnableBlendingstateoverride102Input81Input126_2 = true;
-                        var Create_Cr_Panel63_InContent_37Input3_Input5_129Input138_Blendingstateoverride102Input81Input126_2 = this.__v_JxTMkBZEZO0Mjj61DsWmHU;
+                        var Create_Cr_Panel63_InContent_37Input3_Input5_129Input138_Blendingstateoverride102Input81Input126_2 = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_JxTMkBZEZO0Mjj61DsWmHU;
                         Create_Cr_Panel63_InContent_Foreground = Create_Cr_Panel63_InContent_Foreground.Update(Create_Cr_Panel63_InContent_37Input3_Input5_109Input130Input152_Input132_2, Create_Cr_Panel63_InContent_37Input3_Input5_122Input131_EnableBySelectorMatches73Input107Input150_2, Create_Cr_Panel63_InContent_37Input3_Input5_125Input134_FilteredInput74Input108Input151_2, IfThenElse_Input58Pin65_DefaultNoColor, Ult_Input58Pin64_DefaultNoColor, Create_Cr_Panel63_InContent_37Input3_Input5_126Input135_NamePath74Input108Input151_2, Create_Cr_Panel63_InContent_37Input3_Input5_128Input137_EnableBlendingstateoverride102Input81Input126_2, Create_Cr_Panel63_InContent_37Input3_Input5_129Input138_Blendingstateoverride102Input81Input126_2, IfThenElse_Input58Pin65_DefaultNoColor, out var Foreground_StyleRule);
                         Panel_Input58Pin9_InGroup.__p_Bt4xJiv18jXOm1eIFOGfJr = Create_Cr_Panel63_InContent_Foreground;
 
                         var Create_Cr_Panel63_InContent_Text = TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.Create(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "JKaNvV66V80OmNMYCOgpb3"));
                         // Text rule for the normal state. The 0.07 and 1.5 are passed as they
                         // stand, and the hovered rule uses 0.1 in the same place.
-                        Create_Cr_Panel63_InContent_Text = Create_Cr_Panel63_InContent_Text.Update(this.__v_CquHorRgQPwLfuTlBOMiAS, true, this.__v_AOoa3X8xQICLbeQTQgFG2h, this.__v_O8VF7ora7JLOqIeu7qJuEJ, 0.07f, this.__v_I3WCz6xIk3OQTSs75lKaLL, 1.5f, this.__v_J4nGfi3ULgFNtOeZ2wDaSI, this.__v_OVTZTHcZEgaLEo2HitayTg, this.__v_D0Y0QMSXkwpO5rB9tJDp1a, out var Text_StyleRule);
+                        Create_Cr_Panel63_InContent_Text = Create_Cr_Panel63_InContent_Text.Update(PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_CquHorRgQPwLfuTlBOMiAS, true, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_AOoa3X8xQICLbeQTQgFG2h, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_O8VF7ora7JLOqIeu7qJuEJ, 0.07f, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_I3WCz6xIk3OQTSs75lKaLL, 1.5f, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_J4nGfi3ULgFNtOeZ2wDaSI, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_OVTZTHcZEgaLEo2HitayTg, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_D0Y0QMSXkwpO5rB9tJDp1a, out var Text_StyleRule);
                         Panel_Input58Pin9_InGroup.__p_JKtUxN82U24PsIDVUVjzd3 = Create_Cr_Panel63_InContent_Text;
 
                         var Hovered_BackgroundSetters = BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb.Create(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "IJdYm0w85aNGN0xBuWJMVD"));
@@ -304,15 +304,15 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                         };
                         // Hovered background rule. Unlike the default rules, its blending-state
                         // override flag is false.
-                        Hovered_BackgroundSetters = Hovered_BackgroundSetters.Update(Hovered_Selector, true, this.__v_LVErn89SPQxLTYae3qmMqM, Ult_Input58Pin64_DefaultNoColor, this.__v_H4PsCScmHeYP9bZCGKQEHA, false, this.__v_Hs3RrxTrzOgLWrMZvJwLTW, this.__v_J7HvwRU5XMwMltEpRNrijh, out var PatternsInterface_top_level_Pin52);
+                        Hovered_BackgroundSetters = Hovered_BackgroundSetters.Update(Hovered_Selector, true, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_LVErn89SPQxLTYae3qmMqM, Ult_Input58Pin64_DefaultNoColor, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_H4PsCScmHeYP9bZCGKQEHA, false, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_Hs3RrxTrzOgLWrMZvJwLTW, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_J7HvwRU5XMwMltEpRNrijh, out var PatternsInterface_top_level_Pin52);
                         Panel_Input58Pin9_InGroup.__p_IJmSa5f04kALU4kIjVYWBO = Hovered_BackgroundSetters;
 
                         var Hovered_ForegroundSetters = ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT.Create(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Sy4tlXvozC2T1oHbKujjHf"));
-                        Hovered_ForegroundSetters = Hovered_ForegroundSetters.Update(Hovered_Selector, true, this.__v_TfvdKq05F1sLYPpy0AjonK, IfThenElse_Input58Pin65_DefaultNoColor, Ult_Input58Pin64_DefaultNoColor, this.__v_PwOAb6vmjjFO8GJHfXE8CR, true, this.__v_GKP4rWtMFHONG3BX15Gwlr, IfThenElse_Input58Pin65_DefaultNoColor, out var Panel_Input58Pin9_In_Input2Input3Height_Pin7_In_BsinWithMidiStateRecognation45);
+                        Hovered_ForegroundSetters = Hovered_ForegroundSetters.Update(Hovered_Selector, true, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_TfvdKq05F1sLYPpy0AjonK, IfThenElse_Input58Pin65_DefaultNoColor, Ult_Input58Pin64_DefaultNoColor, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_PwOAb6vmjjFO8GJHfXE8CR, true, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_GKP4rWtMFHONG3BX15Gwlr, IfThenElse_Input58Pin65_DefaultNoColor, out var Panel_Input58Pin9_In_Input2Input3Height_Pin7_In_BsinWithMidiStateRecognation45);
                         Panel_Input58Pin9_InGroup.__p_Sy8ogEvkbW7M5yUdTmzbWw = Hovered_ForegroundSetters;
 
                         var Hovered_TextSetters = TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.Create(c.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Vn3WHRWfyZWZCi1p9TMJfq"));
-                        Hovered_TextSetters = Hovered_TextSetters.Update(Hovered_Selector, true, this.__v_AD8I9ja28KdLVVrcTAEEbE, this.__v_CvVdzM1yQSlLQU6wF1cqE7, 0.1f, this.__v_ELZ5c4RKpSCPMuVcOVbOwf, 1.5f, this.__v_LlltztGvhiCLFqD9yEpcm1, this.__v_FqCj3LXpGlrPGjPLkKROUX, this.__v_DcmGzpR5ZhDO9z85JDvr1Z, out var ComponentsWithFontSettingsUsedInTheProjecttexture_Pin52);
+                        Hovered_TextSetters = Hovered_TextSetters.Update(Hovered_Selector, true, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_AD8I9ja28KdLVVrcTAEEbE, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_CvVdzM1yQSlLQU6wF1cqE7, 0.1f, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_ELZ5c4RKpSCPMuVcOVbOwf, 1.5f, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_LlltztGvhiCLFqD9yEpcm1, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_FqCj3LXpGlrPGjPLkKROUX, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_DcmGzpR5ZhDO9z85JDvr1Z, out var ComponentsWithFontSettingsUsedInTheProjecttexture_Pin52);
                         Panel_Input58Pin9_InGroup.__p_Vn4XKFVzsCFOCt7o9FFAnv = Hovered_TextSetters;
 
                         // The order is defaults first (background, foreground, text), then hovered
@@ -338,7 +338,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                         // The row panel wraps the radio group widget. Its position uses the
                         // per-row offset computed above.
                         Panel_Input58Pin9_InGroup.__p_MUOTqZ7y47jNBgraClTj4z = Panel_Input58Pin9_InGroup.__p_MUOTqZ7y47jNBgraClTj4z.SetInput(Widget_Pin59Pin11);
-                        Panel_Input58Pin9_InGroup.__p_MUOTqZ7y47jNBgraClTj4z = Panel_Input58Pin9_InGroup.__p_MUOTqZ7y47jNBgraClTj4z.SetPositionSize(Vector2_Input58Pin54_Vector258_2, this.__v_GfwB4AoqzwnOaOJrbLSN7Y, this.__v_Kp53lJdg7coMNa7v81yfsO);
+                        Panel_Input58Pin9_InGroup.__p_MUOTqZ7y47jNBgraClTj4z = Panel_Input58Pin9_InGroup.__p_MUOTqZ7y47jNBgraClTj4z.SetPositionSize(Vector2_Input58Pin54_Vector258_2, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_GfwB4AoqzwnOaOJrbLSN7Y, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_Kp53lJdg7coMNa7v81yfsO);
                         // Runs only when the stored slot is true. The panel is updated once at
                         // creation before the axis constraint is applied.
                         if (Value_Input58Pin62_True)
@@ -435,13 +435,13 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             // Enabled picks one of the two stored positions. For example, Enabled 1 places the
             // group at the second option.
             _CoreLibBasics_.Control._Operations_.Switch<Vector2, _AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(IORangeLimiters, Group_Positions, out var Group_Position);
-            Spread_DynamicGroup5Lrps = Spread_DynamicGroup5Lrps.SetPositionSize(Group_Position, this.__v_DIVbSjhkshRLs6c98ttWLY, this.__v_HO9gW3w8KqxL5CCO7b42To);
+            Spread_DynamicGroup5Lrps = Spread_DynamicGroup5Lrps.SetPositionSize(Group_Position, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_DIVbSjhkshRLs6c98ttWLY, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_HO9gW3w8KqxL5CCO7b42To);
             Spread_DynamicGroup5Lrps = Spread_DynamicGroup5Lrps.SetPadding(Group_Padding);
-            Spread_DynamicGroup5Lrps = Spread_DynamicGroup5Lrps.SetHelper(false, this.__v_NLpsu1gatWrOr5qAHEaj4y, true);
+            Spread_DynamicGroup5Lrps = Spread_DynamicGroup5Lrps.SetHelper(false, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_NLpsu1gatWrOr5qAHEaj4y, true);
             var GenPic__GenPElement_Input4_Input41_Input16 = this.__p_FlE8cKc1zK6MboijIidg7N;
-            GenPic__GenPElement_Input4_Input41_Input16 = GenPic__GenPElement_Input4_Input41_Input16.Update(this.__v_Kn6kWZz9v9lMYe75B8vSxo, false, this.__v_TB411jGiaqELoG2WCpRv00, this.__v_Qk5d2MTpxZPQLp9y4E7hyp, this.__v_L1iNTGvZTeTNwTD7aa0OW8, false, this.__v_QxNxo2s3hYvNLp7mcQ539a, this.__v_GMGhDKfTMsbPdJ0qIwWPCD, out var Group_BackgroundRule);
+            GenPic__GenPElement_Input4_Input41_Input16 = GenPic__GenPElement_Input4_Input41_Input16.Update(PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_Kn6kWZz9v9lMYe75B8vSxo, false, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_TB411jGiaqELoG2WCpRv00, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_Qk5d2MTpxZPQLp9y4E7hyp, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_L1iNTGvZTeTNwTD7aa0OW8, false, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_QxNxo2s3hYvNLp7mcQ539a, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_GMGhDKfTMsbPdJ0qIwWPCD, out var Group_BackgroundRule);
             var Group_ForegroundSetters = this.__p_Oq3xhmeQaCIN7FjRNGb1Qr;
-            Group_ForegroundSetters = Group_ForegroundSetters.Update(this.__v_Cw7dqSWPit0LNs04XBlp8D, true, this.__v_CxYPHQSBXGfLryBRO568Je, this.__v_ETOTpaC4xffO6o8CRzQkuA, this.__v_DCqmoAz7EQDL1nyvsD9OnJ, this.__v_T94hl21hY0NN6m0nbMxyhR, false, this.__v_Pk1KNhwBU9eQaeY2PoNiO7, this.__v_Hd2IpeVhQA7MEil1vANxTQ, out var Group_ForegroundRule);
+            Group_ForegroundSetters = Group_ForegroundSetters.Update(PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_Cw7dqSWPit0LNs04XBlp8D, true, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_CxYPHQSBXGfLryBRO568Je, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_ETOTpaC4xffO6o8CRzQkuA, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_DCqmoAz7EQDL1nyvsD9OnJ, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_T94hl21hY0NN6m0nbMxyhR, false, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_Pk1KNhwBU9eQaeY2PoNiO7, PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_Hd2IpeVhQA7MEil1vANxTQ, out var Group_ForegroundRule);
             var Group_LocalStyle = this.__p_Cd1kktGQmaqMmrXsiQi9Y9;
             var Group_StyleRulesBuilder = CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(this.__pin_group_Style_Rule_In_Cd1kktGQmaqMmrXsiQi9Y9, 2);
             Group_StyleRulesBuilder.Add(Group_BackgroundRule);
@@ -506,7 +506,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             // Splits the viewport into tier sizes and cell positions. Only TierSize, QuarterSize
             // and CellPositions are stored.
             GenPic__GenPElement_Input4_Input41_Input16_PElement = GenPic__GenPElement_Input4_Input41_Input16_PElement.Update(Vector2__Split34, out var TierSize_TwoSizesOrPositionsOfTier45, out var QuarterSize_TwoSizesOrPositionsOfTier34, out var Input1Out_TwoSizesOrPositionsOfTier34, out var Input2Input3Height_PositionYRowaxisOfTier34, out var Input2Input3Height_PositionYRowaxisOfTier34_2, out var Input2Input3Height_PositionYRowaxisOfTier34Scaled, out var PaternAmountsingle16TriggerableWithBang34, out var SplitByLength_CollectionForSlicingFrameworksSpreads, out var Input4Pin2_Line4CNumSpreadAboveOneFalseOrMoreThanFiveelementsBelowFiveFalseForPCharDpatternsLabeledPCharDEUpDown52, out var CellPositions_Out);
-            var DisplayNameSwitch_Size_In = this.__v_FHbL0d67TeOPLlRpRuChx6;
+            var DisplayNameSwitch_Size_In = PaternsUI_Py67jHewcIjLxqBXMM1N5H.__v_FHbL0d67TeOPLlRpRuChx6;
             _CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply(Viewport_Size_ForScale, DisplayNameSwitch_Size_In, out var Viewport_Size_Scaled);
             Output_Out = Group_Elementum;
             // The override flag is the first bang's value as 0 or 1.

@@ -4,7 +4,7 @@ using VL.Core.CompilerServices;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
-	[System.Serializable]
+	// [Serializable] is on another piece of this class
 	[Name("PaternsUI")]
 	public sealed partial class PaternsUI_Py67jHewcIjLxqBXMM1N5H : PatchedObject<PaternsUI_Py67jHewcIjLxqBXMM1N5H>, IDisposable
 	{

@@ -9,7 +9,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     /// <summary>
     /// Represents an instance of PaternsUI (Patch)
     /// </summary>
-    [System.Serializable]
+    // [Serializable] is on another piece of this class
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 13372u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "Py67jHewcIjLxqBXMM1N5H", Name = "PaternsUI")]
     [VL.Core.CompilerServices.NameAttribute("PaternsUI")]
     [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]

@@ -113,7 +113,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __n6__;
             __n5__ = __n5__.GetOutput(out __n6__);
             var __n7__ = __p_A5UYB4QBzRkLVfwBh8t4vt;
-            __n7__ = _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","A5CVC7JMlZsRIqfIf2f2dg"));
+            __n7__ = _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","A5CVC7JMlZsRIqfIf2f2dg"));
             var __v7__ = __v_G3NeMc9ygIWLMoPfhsze36;
             __n7__ = __n7__.SetPositionSize(section1PathPosition,section1PathSize,__v7__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __n8__;
@@ -155,7 +155,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __n17__;
             __n16__ = __n16__.GetOutput(out __n17__);
             var __n18__ = __p_HunylWlmYRjLHHSB1k7Odt;
-            __n18__ = _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","HukkuAyxZInZXFFZ1a9Eon"));
+            __n18__ = _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","HukkuAyxZInZXFFZ1a9Eon"));
             var __v12__ = __v_ULL8ioOgXW4PkcsOGQz8hy;
             __n18__ = __n18__.SetPositionSize(section2PathPosition,section2PathSize,__v12__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __n19__;
@@ -194,7 +194,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __n29__;
             __n28__ = __n28__.GetOutput(out __n29__);
             var __n30__ = __p_IgL4qoXlHeZPwva6KWUqaW;
-            __n30__ = _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","IgY6gxPkDxZTpck1QZFhsY"));
+            __n30__ = _VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","IgY6gxPkDxZTpck1QZFhsY"));
             var __v17__ = __v_G1O4s2Ac9pCOEMMJPbuRHI;
             __n30__ = __n30__.SetPositionSize(section3PathPosition,section3PathSize,__v17__);
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __n31__;
@@ -214,7 +214,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __n37__ = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","Bx2isf4pjxSBXRIJyFSWyt"));
             __n37__ = __n37__.SetInput(__n36__);
             var __n38__ = __p_MLN4dz6tibZNqg0D3rrmC7;
-            __n38__ = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","MLD0fo0jeoUSxd9S7ovzD5"));
+            __n38__ = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","MLD0fo0jeoUSxd9S7ovzD5"));
             var __v18__ = __v_RRhLzLMGS8LMSBJl8JGTiX;
             // Both radio groups share radioSize; only their position, count and labels differ.
             // Changing radioSize resizes both.
@@ -231,7 +231,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             _VL_Elementa_Core_.Elementa.Core.IElementum_I __n41__;
             __n40__ = __n40__.GetWidget(out __n41__);
             var __n42__ = __p_S0Hwphx2v18P9lcecsScLe;
-            __n42__ = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","S0Kdwdo5o54B3kqocnRpFm"));
+            __n42__ = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs.Create(Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84","S0Kdwdo5o54B3kqocnRpFm"));
             var __v20__ = __v_NrTdTwZxU4hPYfw2pqFB2P;
             __n42__ = __n42__.SetPositionSize(secondRadioPosition,radioSize,__v20__);
             __n42__ = __n42__.SetElementCount(secondRadioCount);

@@ -6,7 +6,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 	/// <summary>
 	/// Element ControlUI
 	/// </summary>
-	[global::System.Serializable]
+	// [Serializable] is on another piece of this class
 	[global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]
 	[global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 2570u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "VshWDvZ9FLIPBY9CJ20LQf", Name = "ControlUI")]
 	[global::VL.Core.CompilerServices.NameAttribute("ControlUI")]

@@ -51,13 +51,13 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			BooleanOps.NOT(BusSetupOpen, out var busSetupClosed);
 			var trackSelector = this.__p_MvtaVUAX1erMuSaN00noiK;
 			trackSelector = trackSelector.SetEnableInteraction(busSetupClosed);
-			var channelName = this.__slot_CklHPWe13XpOmX4XLVjqeT;
-			var defaultChannel = this.__slot_Al0YzqRxiwaPdyjHsXzpK7;
+			var channelName = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_CklHPWe13XpOmX4XLVjqeT;
+			var defaultChannel = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_Al0YzqRxiwaPdyjHsXzpK7;
 			var receiveContext = _context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Pj3LZImIr62XdbIRvM6xNo");
 			ControlOps.Receive_Global<VL.Lib.Reactive.IChannel<TCModel_R>>(receiveContext, channelName, defaultChannel, true, out var modelChannel, out var _);
-			var modelKey = this.__slot_AY4fKWRG8ZrOTts5q5Zkog;
-			var trackKey = this.__slot_BKM8XbiHxqTPlGbOBGim0G;
-			var trackNames = this.__slot_O3INQw5LauDLAUxCVZcC6x;
+			var modelKey = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_AY4fKWRG8ZrOTts5q5Zkog;
+			var trackKey = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_BKM8XbiHxqTPlGbOBGim0G;
+			var trackNames = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_O3INQw5LauDLAUxCVZcC6x;
 			var trackReader = this.__p_OtVdBgvMaGiOxMMrwLYnlr;
 			trackReader = trackReader.Update(modelChannel, modelKey, trackKey, trackNames, out var trackValues);
 			// The active track is the first entry whose channel value is exactly 1. Any other
@@ -89,14 +89,14 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			// inputs. The same applies to Load, midiactivate, Open, ClientBounds and the texture
 			// spreads.
 			var generalParams = GeneralPaternParams;
-			SpreadOps.GetSlice<Spread<Spread<float>>>(generalParams, this.__v_Oa2diEoLTqkQLRvTB9K8Ht, 0, out var patternParams);
-			SpreadOps.GetSlice<Spread<float>>(patternParams, this.__v_B0a6ClmLmDPL77yLUq0NMW, 0, out var volumeSlice);
-			var defaultValues = this.__slot_VKPZTAkhCb2PjJDFKhRkBh;
+			SpreadOps.GetSlice<Spread<Spread<float>>>(generalParams, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_Oa2diEoLTqkQLRvTB9K8Ht, 0, out var patternParams);
+			SpreadOps.GetSlice<Spread<float>>(patternParams, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_B0a6ClmLmDPL77yLUq0NMW, 0, out var volumeSlice);
+			var defaultValues = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_VKPZTAkhCb2PjJDFKhRkBh;
 			// If the pattern slice is empty, the fallback defaults are used. This keeps the slider
 			// loop from running over an empty source.
 			SpreadOps.AvoidEmpty<float>(volumeSlice, defaultValues, out var volumeValues, out var _);
-			var volumeKey = this.__slot_EOO4u76xNQDLM2e2bL8tm0;
-			var volumeNames = this.__slot_PP7MnyvamIbOayloTBvf40;
+			var volumeKey = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_EOO4u76xNQDLM2e2bL8tm0;
+			var volumeNames = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_PP7MnyvamIbOayloTBvf40;
 			var volumeReader = this.__p_Co6T6QHiu2YN71vWG9EXkT;
 			volumeReader = volumeReader.Update(modelChannel, modelKey, volumeKey, volumeNames, out var volumeChannelValues);
 			var volumeInputsBuilder = CollectionBuilders.GetBuilder<Spread<float>>(this.__pin_group_Input_In_GC0QwE6c6yCNYPoX8npLW7, 2);
@@ -129,26 +129,26 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 					if (!sliderIterator.MoveNext<__IVPlH5L9nHOOAJFDV2yOQc>(out var sliderState))
 					{
 						sliderIterator.Add(sliderState = new __IVPlH5L9nHOOAJFDV2yOQc());
-						var sliderSize = this.__slot_CDPx5OhodEFNXxFeniKsfu;
-						var sliderOrigin = this.__slot_EhM7ghyp0RoPdn4K4sqs9U;
-						var sliderOrientation = this.__slot_VwxaotalEFnQb8AbznNuL9;
-						var sliderMin = this.__slot_EJ4Z75BQf2MOigGYgSbHzh;
-						var sliderMax = this.__slot_RqDqxDMJSwBN78v64p7QwJ;
+						var sliderSize = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_CDPx5OhodEFNXxFeniKsfu;
+						var sliderOrigin = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_EhM7ghyp0RoPdn4K4sqs9U;
+						var sliderOrientation = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_VwxaotalEFnQb8AbznNuL9;
+						var sliderMin = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_EJ4Z75BQf2MOigGYgSbHzh;
+						var sliderMax = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_RqDqxDMJSwBN78v64p7QwJ;
 						float sliderIndex = i;
-						Vector2Ops.OperatorMultiply(sliderSize, this.__v_F8qV46Ts8RmNbhbe5Tqfn2, out var scaledSize);
+						Vector2Ops.OperatorMultiply(sliderSize, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_F8qV46Ts8RmNbhbe5Tqfn2, out var scaledSize);
 						Vector2Ops.Vector_Split(scaledSize, out var scaledWidth, out var _);
 						// Column pitch is the scaled slider width plus a 0.021 gap. For example, a
 						// width of 0.1 gives a pitch of 0.121, which puts slider 3 at an x offset
 						// of 0.363.
 						Float32Ops.OperatorPlus(scaledWidth, 0.021f, out var columnWidth);
 						Float32Ops.OperatorMultiply(columnWidth, sliderIndex, out var columnOffset);
-						Vector2Ops.OperatorMultiply(scaledSize, this.__v_Q2yz02NttWaNS84uZIfQRo, out var sliderExtent);
+						Vector2Ops.OperatorMultiply(scaledSize, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_Q2yz02NttWaNS84uZIfQRo, out var sliderExtent);
 						var slider = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9.Create(_context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Fv65g6MFemIRBpjq1i2Zlv"));
 						sliderState.__p_Fv16w0SHfzJONwxd8k8Ckd = slider;
-						Vector2Ops.OperatorPlus(sliderOrigin, this.__v_L4vh82M2Q2gND8R5uSZdQU, out var offsetOrigin);
+						Vector2Ops.OperatorPlus(sliderOrigin, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_L4vh82M2Q2gND8R5uSZdQU, out var offsetOrigin);
 						Vector2Ops.Vector_Join(columnOffset, 0f, out var columnShift);
 						Vector2Ops.OperatorPlus(offsetOrigin, columnShift, out var sliderPosition);
-						slider = slider.SetPositionSize(sliderPosition, sliderExtent, this.__v_C4p0gYGceywM3DVFUgDL3S);
+						slider = slider.SetPositionSize(sliderPosition, sliderExtent, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_C4p0gYGceywM3DVFUgDL3S);
 						sliderState.__p_Fv16w0SHfzJONwxd8k8Ckd = slider;
 						slider = slider.SetOrientation(sliderOrientation);
 						sliderState.__p_Fv16w0SHfzJONwxd8k8Ckd = slider;
@@ -204,11 +204,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			sliderGroup = sliderGroup.SetInput(sliderElements);
 			var staticElementD = this.__slot_BdmEdNMhiWQPNsZi6CqCIJ;
 			var staticElementE = this.__slot_T5SbjwfNkD7LeoZ1WvhA3m;
-			var skiaSpace = this.__slot_O9i5xvC4gCJMT103rkPPUI;
-			var uiRenderStage = this.__slot_UdljBMklQ0bOudIiHfZ8zd;
+			var skiaSpace = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_O9i5xvC4gCJMT103rkPPUI;
+			var uiRenderStage = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_UdljBMklQ0bOudIiHfZ8zd;
 			var open = Open;
 			var clientBounds = ClientBounds;
-			var windowTitle = this.__slot_IZEN79l2gjIQAKA6PH7df7;
+			var windowTitle = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_IZEN79l2gjIQAKA6PH7df7;
 			var previewCamera = this.__slot_OCLMf9zyKaSLokR9HzkOMo;
 			var texturesSpread = TexturesSpread;
 			var selectedTrackIndex = SelectedTrack;
@@ -217,14 +217,14 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			var busPreviewIndex = BusPreview;
 			var busPreviewTransform = this.__slot_SM6d5lhJQyLMMTiGG0WNi1;
 			var timelineBounds = TimelineUiBounds;
-			var blendKey = this.__slot_PXnlfixczujOqVt3RnF59h;
+			var blendKey = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_PXnlfixczujOqVt3RnF59h;
 			var loadValues = LoadValues;
-			var blendNames = this.__slot_J3TkSJF3YUUNaxnUEaWXN5;
-			var bangNames = this.__slot_FVZpo4vysj2OZQx12j1ZlK;
-			var bangKey = this.__slot_SM2Z7VginlfQDE3PVQu7Rb;
+			var blendNames = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_J3TkSJF3YUUNaxnUEaWXN5;
+			var bangNames = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_FVZpo4vysj2OZQx12j1ZlK;
+			var bangKey = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_SM2Z7VginlfQDE3PVQu7Rb;
 			var defaultToggleValues = this.__slot_HFrCN1XCVxcPawhcQMRSHG;
-			var busSetupPosition = this.__slot_DN0bUzxBU9OPy0IDXwF5EQ;
-			SpreadOps.GetSlice<Spread<float>>(patternParams, this.__v_C1TXu3iwhYwNyytY4CVobb, 1, out var blendSlice);
+			var busSetupPosition = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_DN0bUzxBU9OPy0IDXwF5EQ;
+			SpreadOps.GetSlice<Spread<float>>(patternParams, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_C1TXu3iwhYwNyytY4CVobb, 1, out var blendSlice);
 			SpreadOps.AvoidEmpty<float>(blendSlice, defaultValues, out var blendValues, out var _);
 			var blendReader = this.__p_Mey000R3tgDPi5SzA8ePXO;
 			blendReader = blendReader.Update(modelChannel, modelKey, blendKey, blendNames, out var blendChannelValues);
@@ -307,18 +307,18 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 					if (!blendIterator.MoveNext<__VLWy9YjTXQwPZv0neH38Cl>(out var blendState))
 					{
 						blendIterator.Add(blendState = new __VLWy9YjTXQwPZv0neH38Cl());
-						var entryCount = this.__slot_B4YEL37gqAIM2xbpABYhhW;
-						var entryLabels = this.__slot_LI73qVB845GLFkwvk3E3jl;
-						var entryHeight = this.__slot_LapDBnbyecMOG05sBBkWRY;
-						var dropdownSize = this.__slot_GpWrsulyMKpOnp12SssXkc;
+						var entryCount = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_B4YEL37gqAIM2xbpABYhhW;
+						var entryLabels = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_LI73qVB845GLFkwvk3E3jl;
+						var entryHeight = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_LapDBnbyecMOG05sBBkWRY;
+						var dropdownSize = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_GpWrsulyMKpOnp12SssXkc;
 						var entries = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(_context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Vgjc5jFU8T5KMgD9QKIpfo"));
 						blendState.__p_Vgpm1lTG9C4LEyZ3DBMwqa = entries;
 						entries = entries.Update(0, entryCount, out var entryValues);
 						blendState.__p_Vgpm1lTG9C4LEyZ3DBMwqa = entries;
 						var dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<int>.Create(_context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "RouaUlA0kleMBSX39IuBU3"));
 						blendState.__p_RowlYiN9xuwMXPU03NuIF6 = dropdown;
-						Vector2Ops.OperatorPlus(rowPosition, this.__v_TNrVwaCydAHOptgtHCS4R7, out var dropdownPosition);
-						dropdown = dropdown.SetPositionSize(dropdownPosition, dropdownSize, this.__v_OaBWy4lBYlqN9SXHEdyZgL);
+						Vector2Ops.OperatorPlus(rowPosition, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_TNrVwaCydAHOptgtHCS4R7, out var dropdownPosition);
+						dropdown = dropdown.SetPositionSize(dropdownPosition, dropdownSize, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_OaBWy4lBYlqN9SXHEdyZgL);
 						blendState.__p_RowlYiN9xuwMXPU03NuIF6 = dropdown;
 						dropdown = dropdown.SetEntries(entryValues);
 						blendState.__p_RowlYiN9xuwMXPU03NuIF6 = dropdown;
@@ -389,7 +389,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			var blendGroup = this.__p_ACDe8gFQsXxLvgAx150uNT;
 			blendGroup = blendGroup.SetInput(blendElements);
 			blendGroup = blendGroup.GetElementum(out var blendGroupElement);
-			SpreadOps.GetSlice<Spread<float>>(patternParams, this.__v_EVz3PiHiVS3L7JdBbOVhgL, 2, out var bangSlice);
+			SpreadOps.GetSlice<Spread<float>>(patternParams, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_EVz3PiHiVS3L7JdBbOVhgL, 2, out var bangSlice);
 			SpreadOps.AvoidEmpty<float>(bangSlice, defaultValues, out var bangValues, out var _);
 			var bangReader = this.__p_POaOiAVW3eHLfSewpePTIt;
 			bangReader = bangReader.Update(modelChannel, modelKey, bangKey, bangNames, out var bangChannelValues);
@@ -465,9 +465,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 					if (!bangIterator.MoveNext<__DoxW4HTGfPONaQCYiPg18T>(out var bangState))
 					{
 						bangIterator.Add(bangState = new __DoxW4HTGfPONaQCYiPg18T());
-						var entryLabels = this.__slot_NV5rW5UdweJNK82MK2GjNq;
-						var dropdownSize = this.__slot_RmoGUgG6TvKLYro4yxb1Hp;
-						var entryHeight = this.__slot_C5g1VLeeCYcPqTGYVfmDrm;
+						var entryLabels = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_NV5rW5UdweJNK82MK2GjNq;
+						var dropdownSize = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_RmoGUgG6TvKLYro4yxb1Hp;
+						var entryHeight = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_C5g1VLeeCYcPqTGYVfmDrm;
 						var entries = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(_context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "MlCEONWmpCVMKqTtoOJAKu"));
 						bangState.__p_MlCEONWmpCVMKqTtoOJAKu = entries;
 						// The bang dropdown always lists entries 0 to 7, no matter how many labels
@@ -476,8 +476,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 						bangState.__p_MlCEONWmpCVMKqTtoOJAKu = entries;
 						var dropdown = _VL_Elementa_Widget_Dropdown_.Elementa.Widget.Dropdown_FYxb6jIhFIkQds4Htg9s7p<int>.Create(_context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "IKE6eS7ElFPUJsfZwAl7M5"));
 						bangState.__p_IKY0qF9EkVXNUtbEnLx2V3 = dropdown;
-						Vector2Ops.OperatorPlus(rowPosition, this.__v_Mdf5TFiChAWNYMdzjYyI7s, out var dropdownPosition);
-						dropdown = dropdown.SetPositionSize(dropdownPosition, dropdownSize, this.__v_HMIdX8h6FRdOx34nVOnOhU);
+						Vector2Ops.OperatorPlus(rowPosition, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_Mdf5TFiChAWNYMdzjYyI7s, out var dropdownPosition);
+						dropdown = dropdown.SetPositionSize(dropdownPosition, dropdownSize, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_HMIdX8h6FRdOx34nVOnOhU);
 						bangState.__p_IKY0qF9EkVXNUtbEnLx2V3 = dropdown;
 						dropdown = dropdown.SetEntries(entryValues);
 						bangState.__p_IKY0qF9EkVXNUtbEnLx2V3 = dropdown;
@@ -560,17 +560,17 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 						float columnIndex = index;
 						// Column pitch is the slot width plus 0.02. For example, a width of 0.1
 						// puts column 2 at an x offset of 0.24.
-						Float32Ops.OperatorPlus(this.__slot_SpkvNvVNGm1OhhfMfM2MtC, 0.02f, out var columnSpacing);
+						Float32Ops.OperatorPlus(TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_SpkvNvVNGm1OhhfMfM2MtC, 0.02f, out var columnSpacing);
 						Float32Ops.OperatorMultiply(columnSpacing, columnIndex, out var columnOffset);
 						Vector2Ops.Vector_Join(columnOffset, 0f, out var columnShift);
-						Vector2Ops.OperatorPlus(this.__v_GEwSrxsDEtCMIX2Wjxld5i, columnShift, out var columnPosition);
+						Vector2Ops.OperatorPlus(TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_GEwSrxsDEtCMIX2Wjxld5i, columnShift, out var columnPosition);
 						columnState.__slot_F2isyiqEkg1QPxwBKMPNoW = columnPosition;
 						Vector2Ops.Vector_Split(columnPosition, out var _, out var columnTop);
 						var linearSpread = _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(_context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "VWdj005W9SnZ5IiBZVeZOM"));
 						columnState.__p_VWbj110G6ZiO0EoEIDaKIC = linearSpread;
 						// The eight row offsets start at the column's y value and use a linear
 						// spread of width 1.1.
-						linearSpread = linearSpread.Update(columnTop, 1.1f, this.__v_J03AWN3r2ezLjfqMDFOfV0, 0f, 8, out var rowOffsets);
+						linearSpread = linearSpread.Update(columnTop, 1.1f, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_J03AWN3r2ezLjfqMDFOfV0, 0f, 8, out var rowOffsets);
 						columnState.__p_VWbj110G6ZiO0EoEIDaKIC = linearSpread;
 						columnState.__slot_RGaAMEmmA8UMrgEc2IJVBz = rowOffsets;
 					}
@@ -587,7 +587,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 				columnPositions = columnPositionsBuilder.Commit();
 				columnRowOffsets = rowOffsetsBuilder.Commit();
 			}
-			SpreadOps.GetSlice<Spread<Spread<float>>>(generalParams, this.__v_Bd1Qm0rtmiuQXSyHZGACCL, 1, out var toggleSlice);
+			SpreadOps.GetSlice<Spread<Spread<float>>>(generalParams, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_Bd1Qm0rtmiuQXSyHZGACCL, 1, out var toggleSlice);
 			// If there are no bus toggle values, the default toggle table is used, so each column
 			// still has rows.
 			SpreadOps.AvoidEmpty<Spread<float>>(toggleSlice, defaultToggleValues, out var toggleValues, out var _);
@@ -615,7 +615,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 							__cp_GYv5enWJ1d6N9bh6keC6dz = SpreadOps.CreateDefault<float>(),
 							__slot_UIXahx5V5u3Ly3m67UeC9E = SpreadOps.CreateDefault<float>()
 						});
-						var trackCount = this.__slot_P4bLQmd8gIuLcG9dsgwzJa;
+						var trackCount = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_P4bLQmd8gIuLcG9dsgwzJa;
 						var trackNumbers = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(_context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "NEPCivOVbbSCQNc0ZIgLp1"));
 						toggleColumnState.__p_NEKNemECpyWOILi9UZbMh7 = trackNumbers;
 						trackNumbers = trackNumbers.Update(0, trackCount, out var trackNumberValues);
@@ -644,11 +644,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 							if (!toggleIterator.MoveNext<__MrUbR4oYTe2NoNBLNZvq8G>(out var toggleState))
 							{
 								toggleIterator.Add(toggleState = new __MrUbR4oYTe2NoNBLNZvq8G());
-								var toggleSize = this.__slot_Tt2sQAHJnCBNwaSTIRKuck;
+								var toggleSize = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_Tt2sQAHJnCBNwaSTIRKuck;
 								var toggle = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(_context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "TllM9Z454daBM7hOsy7Q3r"));
 								toggleState.__p_TlrW1E782oxON2fFpn7X6g = toggle;
 								Vector2Ops.Vector_Join(columnX, rowOffset, out var togglePosition);
-								toggle = toggle.SetPositionSize(togglePosition, toggleSize, this.__v_Dkrrc2R5FuBPX3RVvwcqUN);
+								toggle = toggle.SetPositionSize(togglePosition, toggleSize, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_Dkrrc2R5FuBPX3RVvwcqUN);
 								toggleState.__p_TlrW1E782oxON2fFpn7X6g = toggle;
 								_CoreLibBasics_.Primitive.Object._Operations_.ToString(trackNumber, out var trackText);
 								// Concatenating with the empty string just yields the track number
@@ -741,11 +741,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			// uses the configured setup position.
 			var busSetupIndex = Convert.ToInt32(busSetupOpen);
 			var busSetupPositionsBuilder = CollectionBuilders.GetBuilder<Vector2>(this.__pin_group_Input_In_Le2xLry7O5UL7uLV6mFbyG, 2);
-			busSetupPositionsBuilder.Add(this.__v_NEvAn22WmQeQCkMsYv7rIq);
+			busSetupPositionsBuilder.Add(TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_NEvAn22WmQeQCkMsYv7rIq);
 			busSetupPositionsBuilder.Add(busSetupPosition);
 			var busSetupPositions = busSetupPositionsBuilder.Commit();
 			ControlOps.Switch<Vector2, AdaptiveImplementations>(busSetupIndex, busSetupPositions, out var busSetupLocation);
-			busSetupGroup = busSetupGroup.SetPositionSize(busSetupLocation, this.__v_QkpTZfFhj4BO8v5zepysv8, this.__v_SOC9DO0Kvt0NhZ1AtDB2hf);
+			busSetupGroup = busSetupGroup.SetPositionSize(busSetupLocation, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_QkpTZfFhj4BO8v5zepysv8, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_SOC9DO0Kvt0NhZ1AtDB2hf);
 			busSetupGroup = busSetupGroup.GetElementum(out var busSetupElement);
 			// These empty elements hold fixed places in the layout list, so the other elements
 			// keep their indices.
@@ -797,7 +797,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.am);
 			region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.an);
 			region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.ao);
-			tryNode = tryNode.Update(region, false, false, out var _, out var _, out var _, out var _);
+			tryNode = tryNode.Update(region, false, false, out var _, out var _, out var _, out global::System.Exception _);
 			// The region's single output is the Elementa layer, and it is cast back from object.
 			var elementaLayer = (VL.Skia.ILayer)region.OutputValues[0];
 			var console = this.__p_Td7qtmyta4cPmMwdjTKa0Q;
@@ -817,22 +817,22 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			var renderEntity = this.__p_Qc6V6VY3BpoLTtlD09dnN2;
 			renderEntity = renderEntity.SetupRendering(skiaRendererOutput, uiRenderStage, false);
 			renderEntity = renderEntity.Update(out var uiEntity);
-			_CoreLibBasics_._2D.Rectangle._Operations_.Split(clientBounds, this.__v_DByJQ3sQLuQO84FgpEFrq5, out var boundsPosition, out var _);
+			_CoreLibBasics_._2D.Rectangle._Operations_.Split(clientBounds, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_DByJQ3sQLuQO84FgpEFrq5, out var boundsPosition, out var _);
 			Vector2Ops.Vector_Split(boundsPosition, out var boundsX, out var boundsY);
 			// The preview window sits 400 right and 50 down from the client bounds origin. For
 			// example, an origin of (100, 200) gives (500, 250).
 			Float32Ops.OperatorPlus(boundsX, 400f, out var previewX);
 			Float32Ops.OperatorPlus(boundsY, 50f, out var previewY);
 			Vector2Ops.Vector_Join(previewX, previewY, out var previewWindowPosition);
-			_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(previewWindowPosition, this.__v_FOYFTS2zBB6MVyAmbR6oNf, this.__v_QtUOzBGN7PiNWtq47QVK4w, out var previewRect);
+			_CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(previewWindowPosition, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_FOYFTS2zBB6MVyAmbR6oNf, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_QtUOzBGN7PiNWtq47QVK4w, out var previewRect);
 			// The selected track's texture comes from last call's SelectedTrack, with null as the
 			// fallback.
 			SpreadOps.GetSlice<Stride.Graphics.Texture>(texturesSpread, null, selectedTrackIndex, out var selectedTexture);
 			var trackQuad = this.__p_CrcmVKBIThuONEYCncDp6r;
-			trackQuad = trackQuad.Update(trackPreviewTransform, selectedTexture, this.__v_VKvF3KUKeYRLsIMVYTqv5b, this.__v_KhgNgtJ2SiLPl8U832q6Ls, this.__v_Vkziar6YYcbPr5Ozojp6CB, this.__v_AZ2wIEE13JgNMC7REz18cs, true, out var trackQuadEntity);
+			trackQuad = trackQuad.Update(trackPreviewTransform, selectedTexture, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_VKvF3KUKeYRLsIMVYTqv5b, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_KhgNgtJ2SiLPl8U832q6Ls, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_Vkziar6YYcbPr5Ozojp6CB, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_AZ2wIEE13JgNMC7REz18cs, true, out var trackQuadEntity);
 			SpreadOps.GetSlice<Stride.Graphics.Texture>(busTextures, null, busPreviewIndex, out var busTexture);
 			var busQuad = this.__p_G4meZZFF2yQOK25fSk1auN;
-			busQuad = busQuad.Update(busPreviewTransform, busTexture, this.__v_S0apH8vVS95OqZVMIpndEh, this.__v_KxrgjZ9QVtYLVtEPKZtT0L, this.__v_ADFZp9B5EDUNAq5wiuVxbV, this.__v_VTVpCJ9FWF4NT3J1EteaK1, true, out var busQuadEntity);
+			busQuad = busQuad.Update(busPreviewTransform, busTexture, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_S0apH8vVS95OqZVMIpndEh, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_KxrgjZ9QVtYLVtEPKZtT0L, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_ADFZp9B5EDUNAq5wiuVxbV, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_VTVpCJ9FWF4NT3J1EteaK1, true, out var busQuadEntity);
 			var quadRange = this.__p_EQ7yG0jIgHqNH5MMfND1h3;
 			quadRange = quadRange.Update(0, 8, out var quadIndices);
 			// The last texture is split off, so thumbnails are shown only for the textures before
@@ -854,14 +854,14 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 						quadIterator.Add(quadState = new __Rc6wLIs4WNKQCw74U0JOlc());
 						quadState.__p_SN5AL88redfPBRlZXhkNd7 = _VL_Stride_Engine_.Stride.Models.Quad_M15GFwAGzzKLhF0kIiqNNQ.Create(_context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "SN7PA39zyomSHWlLBemUc6"));
 					}
-					Float32Ops.OperatorMultiply(quadIndex, this.__slot_Sc7TDW9DVHCMp2oXt52Bkt, out var quadOffset);
+					Float32Ops.OperatorMultiply(quadIndex, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_Sc7TDW9DVHCMp2oXt52Bkt, out var quadOffset);
 					// Thumbnail x is the index times the slot spacing, minus 1.202, at a fixed y
 					// of 0.793. For example, a spacing of 0.3 puts index 4 at x = -0.002.
 					Float32Ops.OperatorMinus(quadOffset, 1.202f, out var quadX);
 					_CoreLibBasics_._3D.Vector3._Operations_.Vector_Join(quadX, 0.793f, 0f, out var quadTranslation);
-					_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(this.__v_DgsS5gKNvQ3MhRHDlWah0S, this.__v_IfpQA1MHENxOCfibDkQTU4, this.__v_P9st3fkONo6LlDT67p46p4, quadTranslation, out var quadTransform);
+					_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_DgsS5gKNvQ3MhRHDlWah0S, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_IfpQA1MHENxOCfibDkQTU4, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_P9st3fkONo6LlDT67p46p4, quadTranslation, out var quadTransform);
 					var quad = quadState.__p_SN5AL88redfPBRlZXhkNd7;
-					quad = quad.Update(quadTransform, trackTexture, this.__v_VBHcZOKh0qyQSr639BX0Ao, this.__v_SrhQYIjCxWJLRCHbuU4mpX, this.__v_E1trdaySD6hPitR4ao9pgl, this.__v_L5UpQcTDZsiQSZptwsjld6, true, out var quadEntity);
+					quad = quad.Update(quadTransform, trackTexture, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_VBHcZOKh0qyQSr639BX0Ao, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_SrhQYIjCxWJLRCHbuU4mpX, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_E1trdaySD6hPitR4ao9pgl, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_L5UpQcTDZsiQSZptwsjld6, true, out var quadEntity);
 					if (_context.IsImmutable)
 					{
 						if (!Same(quad, quadState.__p_SN5AL88redfPBRlZXhkNd7))
@@ -903,16 +903,16 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			sceneChildrenBuilder.Add(null);
 			sceneChildrenBuilder.Add(uiEntity);
 			var sceneChildren = sceneChildrenBuilder.Commit();
-			rootScene = rootScene.Update(sceneChildren, this.__v_Nm0yZiG5JrmOiIL49OHuVG, true, out var sceneInstance);
+			rootScene = rootScene.Update(sceneChildren, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_Nm0yZiG5JrmOiIL49OHuVG, true, out var sceneInstance);
 			var sceneWindow = this.__p_FfATob8xdWlL75tnvnGELC;
-			sceneWindow = sceneWindow.Update(sceneInstance, previewCamera, true, "AuRe4TC-Preview", this.__v_RAqzAxb56tsLFO0GtvyN5U, true, null, true, this.__v_Dej9SMUbfP7NremR522sOE, null, false, "VLEffectMain", this.__v_UydUYZkdxmcMQNQ1EdkAs7, true, out var gameWindow);
+			sceneWindow = sceneWindow.Update(sceneInstance, previewCamera, true, "AuRe4TC-Preview", TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_RAqzAxb56tsLFO0GtvyN5U, true, null, true, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_Dej9SMUbfP7NremR522sOE, null, false, "VLEffectMain", TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_UydUYZkdxmcMQNQ1EdkAs7, true, out var gameWindow);
 			var windowPositionChangedNode = this.__p_G0dGoqrUMqbP6B3RkcIOAF;
 			// The window position is pushed to the window only when it changed, so the user can
 			// move the window in between.
 			windowPositionChangedNode = windowPositionChangedNode.Update(previewWindowPosition, out var windowPositionChanged, out var _);
 			BooleanOps.NOT(open, out var closed);
 			var windowState = this.__p_EZQhEQOtd1AOG2vVhHUN8K;
-			windowState = windowState.Update(gameWindow, false, true, windowTitle, true, previewWindowPosition, windowPositionChanged, this.__v_NNM80YVNwS8Lxq8zT1h5TH, true, open, closed, out var _);
+			windowState = windowState.Update(gameWindow, false, true, windowTitle, true, previewWindowPosition, windowPositionChanged, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_NNM80YVNwS8Lxq8zT1h5TH, true, open, closed, out var _);
 			// Volume and blend are written back to the model when either flag flips. Bang below
 			// reacts to load alone.
 			BooleanOps.OR(loadValues, load, out var reloadChannels);
@@ -1046,7 +1046,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			if (quarterSizeCache.InputsChanged(quarterSizeInputs))
 			{
 				quarterSizeCache.DisposeOutputs();
-				Vector2Ops.OperatorDivide(timelineBounds, this.__v_QHpyjQUDicWMfCK2gIpD5O, out var timelineScaled);
+				Vector2Ops.OperatorDivide(timelineBounds, TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__v_QHpyjQUDicWMfCK2gIpD5O, out var timelineScaled);
 				Vector2Ops.Vector_Split(timelineScaled, out var timelineScaledWidth, out var _);
 				// Width is the scaled timeline width minus 0.027, with a fixed height of 0.4. For
 				// example, a scaled width of 0.5 gives (0.473, 0.4).

@@ -30,13 +30,15 @@ using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Skia;
 using Control = _CoreLibBasics_.Control;
+using Intrinsics = VL.AppServices.CompilerServices.Intrinsics;
+using CustomRegion = VL.AppServices.CompilerServices.CustomRegion;
 using Matrix = Stride.Core.Mathematics.Matrix;
 using RectangleF = Stride.Core.Mathematics.RectangleF;
 using Vector2 = Stride.Core.Mathematics.Vector2;
 
 namespace _AuRe4MTCMCreatorM1_5_1_.Main;
 
-[Serializable]
+// [Serializable] is on another piece of this class
 [Element(TracingId = 5070u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "HwjXJunJ6dwMJneboinIZT", Name = "TexturePreviewUI")]
 [Name("TexturePreviewUI")]
 [Smell((SymbolSmell)8)]

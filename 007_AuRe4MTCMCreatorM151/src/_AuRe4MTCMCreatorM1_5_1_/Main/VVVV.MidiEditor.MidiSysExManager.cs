@@ -1,3 +1,4 @@
+using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;

@@ -81,14 +81,14 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             var SelectedFXTab = this.SelectedFXTab;
             var VideoImporterParams = this.VideoImporterParams;
             var ImageImportParams = this.ImageImportParams;
-            var categoryName = this.__slot_S8ejo3djWbUQIBV14Dkg1f;
-            var nameSeparator = this.__slot_RCNh5642aOyML5QkQ0XqWN;
-            var nameSuffix = this.__slot_TUSfq3JU4NvMjajQXBE477;
-            var pathSuffix = this.__slot_TcvbRSykYF3MFqXVCOTcyM;
-            var videoImportMenu = this.__slot_KX3HXG8qf1IPxG4JJFajho;
-            var imageImportMenu = this.__slot_DkXSqU6fJzoOIbSDpinyJt;
-            var mediaChannel = this.__slot_HJXgoQtUonMOGiWWeq6vvI;
-            var pathSeparators = this.__slot_VnoX8gFXJ1xOCx5IbgoqQp;
+            var categoryName = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__slot_S8ejo3djWbUQIBV14Dkg1f;
+            var nameSeparator = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__slot_RCNh5642aOyML5QkQ0XqWN;
+            var nameSuffix = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__slot_TUSfq3JU4NvMjajQXBE477;
+            var pathSuffix = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__slot_TcvbRSykYF3MFqXVCOTcyM;
+            var videoImportMenu = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__slot_KX3HXG8qf1IPxG4JJFajho;
+            var imageImportMenu = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__slot_DkXSqU6fJzoOIbSDpinyJt;
+            var mediaChannel = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__slot_HJXgoQtUonMOGiWWeq6vvI;
+            var pathSeparators = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__slot_VnoX8gFXJ1xOCx5IbgoqQp;
 
             var frameDelay = this.__p_HlE8RCjcpaHOPUM1ZZvHSN;
             // Reads what was stored by SetValue further down on the previous frame, so
@@ -104,7 +104,7 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             var projectFileName = string.Concat(projectNameOut, ".xml");
 
             var globalUI = this.__p_JYVqTepzfsoLB0DHqTl9kl;
-            globalUI = globalUI.Update(delayedNewProject, projectFileName, 0, this.__v_NLs624DUDEzN85pEEsYFPZ, 0d, texturesToSend, out var clientBoundsOut, out var gradientColorsOut, out var projectPathOut, out var saveProjectOut, out var editModeOut, out var newProjectNameOut, out var createProjectOut, out var refreshRequested, out var exitOut);
+            globalUI = globalUI.Update(delayedNewProject, projectFileName, 0, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_NLs624DUDEzN85pEEsYFPZ, 0d, texturesToSend, out var clientBoundsOut, out var gradientColorsOut, out var projectPathOut, out var saveProjectOut, out var editModeOut, out var newProjectNameOut, out var createProjectOut, out var refreshRequested, out var exitOut);
 
             var projectCreator = this.__p_IDoJAYuGy7MOlVwrt1FfGw;
             projectCreator = projectCreator.Update(globalProjectPath, projectName, newprojectname, createProject, out var projectCreated);
@@ -153,7 +153,7 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             // read.
             var uiRefresh = hotreload || projectAsRead;
             var controlUI = this.__p_A6rC4BCfb9VMVmgYNDS6ZJ;
-            controlUI = controlUI.Update(EditModeOn, uiRefresh, GradientColors, ParametersNames, SelectedTrack, this.__v_KIXFeNzT4GBLKtjR48Ndwf, StepCount, ID, ClientBounds, SavedParameters, ReadedParameters, STTCPaternSpread, Globalfontlist, ReadedText, editorPaternControls, MidiActivator, PaternsAssignedyes, out var localStyleRulesOut, out var editorActiveOut, out var saveGlobalPaternoverrOut, out var globalControlParamsOut, out var liveParametersOut, out var rsipOut, out var stipOut, out var setupParametersOut, out var liveResolutionOut, out var liveTextSpreadOut, out var liveFontNameSpreadOut, out var selectedStepOut, out var midiControlsOut, out var midiPathOut, out var selectedFXTabOut, out var videoImporterParamsOut, out var importVideoPathOut, out var importImagePathOut, out var imageImportParamsOut);
+            controlUI = controlUI.Update(EditModeOn, uiRefresh, GradientColors, ParametersNames, SelectedTrack, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_KIXFeNzT4GBLKtjR48Ndwf, StepCount, ID, ClientBounds, SavedParameters, ReadedParameters, STTCPaternSpread, Globalfontlist, ReadedText, editorPaternControls, MidiActivator, PaternsAssignedyes, out var localStyleRulesOut, out var editorActiveOut, out var saveGlobalPaternoverrOut, out var globalControlParamsOut, out var liveParametersOut, out var rsipOut, out var stipOut, out var setupParametersOut, out var liveResolutionOut, out var liveTextSpreadOut, out var liveFontNameSpreadOut, out var selectedStepOut, out var midiControlsOut, out var midiPathOut, out var selectedFXTabOut, out var videoImporterParamsOut, out var importVideoPathOut, out var importImagePathOut, out var imageImportParamsOut);
 
             var texturePreviewUI = this.__p_Bsc8U0atCnOLtrNS3uwoDk;
             texturePreviewUI = texturePreviewUI.Update(GradientColors, EditModeOn, ClientBounds, LocalStyleRules, TexturesSpread, GeneralPaternParams, GeneralPatSelectedChange, MainControls, texturesToSend, MidiActivator, out var selectedTrackOut, out var globalParametersResult, out var busParametersResult);
@@ -161,13 +161,13 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             // The path is split at backslashes only. A path written with forward slashes stays in
             // one piece, and the whole path becomes Last.
             var PathSplit = VL.AppServices.CompilationHelper.Deserialize<global::System.String[]>("<DefaultValue xmlns=\"property\">\r\n  <Item xmlns=\"\">\\</Item>\r\n</DefaultValue>", true, "JlpPWjmi3SdOxvTjetMJ84", "QcYzbw0DwdaLD9o3WY8vfs");
-            var options = this.__v_K3j4ooCUeFUOkPHuFl0C96;
+            var options = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_K3j4ooCUeFUOkPHuFl0C96;
             global::_CoreLibBasics_.Primitive.String._Operations_.Split(Projdefaultpath, PathSplit, options, out var pathParts);
             // Last is the final path segment, or "" when there are no parts. For example,
             // "C:\Shows\demo.xml" gives "demo.xml".
             global::_VL_Collections_.Collections.Sequence._Operations_.SplitLast<global::System.String>(pathParts, "", out var _, out var Last);
             var DotSplit = VL.AppServices.CompilationHelper.Deserialize<global::System.String[]>("<DefaultValue xmlns=\"property\">\r\n  <Item xmlns=\"\">.</Item>\r\n</DefaultValue>", true, "JlpPWjmi3SdOxvTjetMJ84", "TxAHdBgKOwkOS8SwuneGhE");
-            var options_ = this.__v_F9hG9RHcrtAOZuluCZut0X;
+            var options_ = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_F9hG9RHcrtAOZuluCZut0X;
             global::_CoreLibBasics_.Primitive.String._Operations_.Split(Last, DotSplit, options_, out var nameParts);
             // OutFileEnding is the text before the first dot of the last segment. For example,
             // "demo.xml" gives "demo", and "my.show.xml" gives "my". The default is "" when
@@ -176,11 +176,11 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
 
             // Slice 0 of LiveParameters feeds the pattern manager's first live input, and slice 1
             // feeds its second. The shared default is used when the spread is empty.
-            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<Spread<float>>>(LiveParameters, this.__v_CqaWtU9eHnaQAEarxAlAVs, 0, out var liveParametersFirst);
-            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<Spread<float>>>(LiveParameters, this.__v_KS083E8qgZCLMtWvcZJTvS, 1, out var liveParametersSecond);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<Spread<float>>>(LiveParameters, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_CqaWtU9eHnaQAEarxAlAVs, 0, out var liveParametersFirst);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<Spread<float>>>(LiveParameters, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_KS083E8qgZCLMtWvcZJTvS, 1, out var liveParametersSecond);
 
             var paternManager = this.__p_CLsMmdn0z00NEyaRxYnMYb;
-            paternManager = paternManager.Update(SelectedTrack, OutFileEnding, this.__v_R1JhgMb2PUvN1Zdia78jPp, EditorActive, liveParametersFirst, SelectedBangs, SelectedAdsr, SelectedReacTime, GlobalControlParams, hotreload, GlobalParametersOut, liveParametersSecond, SaveGlobalPaternoverr, StringSpreadToSave, somethingSaved, BusParametersOut, VideoImportCompleted, ImportVideoPath, ImportImagePath, imageimportCompleted, out var _, out var paternDataA, out var paternDataB, out var stepCountOut, out var readedParametersOut, out var generalPaternParamsOut, out var readedTextOut, out var generalPatSelectedChangeOut, out var videoPathsOut, out var imagePathsOut);
+            paternManager = paternManager.Update(SelectedTrack, OutFileEnding, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_R1JhgMb2PUvN1Zdia78jPp, EditorActive, liveParametersFirst, SelectedBangs, SelectedAdsr, SelectedReacTime, GlobalControlParams, hotreload, GlobalParametersOut, liveParametersSecond, SaveGlobalPaternoverr, StringSpreadToSave, somethingSaved, BusParametersOut, VideoImportCompleted, ImportVideoPath, ImportImagePath, imageimportCompleted, out var _, out var paternDataA, out var paternDataB, out var stepCountOut, out var readedParametersOut, out var generalPaternParamsOut, out var readedTextOut, out var generalPatSelectedChangeOut, out var videoPathsOut, out var imagePathsOut);
 
             var core = this.__p_JSow3W3DSPIM6RZpHHuUpo;
             core = core.Update(paternDataA, paternDataB, GlobalParametersOut, SelectedBangs, SelectedAdsr, SelectedReacTime, LiveResolution, LiveTextSpread, LiveFontNameSpread, BusParametersOut, VideoPathsListprocessed, ImagePathListProcessed, out var texturesToSendOut, out var texturesSpreadOut, out var parametersNamesOut, out var globalfontlistOut);
@@ -188,7 +188,7 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             // Slice 2 of GlobalParametersOut holds the beat selections. The whole-number part of
             // each value is used as an index into the received beat spreads. For example, 3.7
             // selects beat 3.
-            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<float>>(GlobalParametersOut, this.__v_JWTGWASMMgTNpcl0IrhoBy, 2, out var beatParameters);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<float>>(GlobalParametersOut, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_JWTGWASMMgTNpcl0IrhoBy, 2, out var beatParameters);
             // The builder reuses last frame's spread, so an unchanged result can keep the same
             // instance. The equality checks further down rely on that.
             var beatIndicesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(this.__cp_FKRFVu49PF6LPzSD00JExl, 16);
@@ -278,13 +278,13 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             // This splits at the first dot of the whole project path, not only of the file name.
             // For example, "C:\Shows\demo.xml" gives "C:\Shows\demo", but a dot in a folder name
             // cuts the path earlier.
-            global::_CoreLibBasics_.Primitive.String._Operations_.Split_String(Projdefaultpath, ".", this.__v_Qf1wdLL3etUM5Za57NYCto, out var projectPathParts);
+            global::_CoreLibBasics_.Primitive.String._Operations_.Split_String(Projdefaultpath, ".", AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_Qf1wdLL3etUM5Za57NYCto, out var projectPathParts);
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::System.String>(projectPathParts, "", 0, out var projectPathBase);
             var basePath = projectPathBase + pathSuffix;
             // Slice 1 of LiveParameters, then its slice 0, holds the file copy settings. Slots 2
             // to 6 are read below, and missing slots read as 0.
-            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<Spread<float>>>(LiveParameters, this.__v_M0zPbBZLpaDLXEO5vz767p, 1, out var secondLiveParameters);
-            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<float>>(secondLiveParameters, this.__v_RWRQHQhKGC7Ob4vZ2nHOTs, 0, out var fileParameters);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<Spread<float>>>(LiveParameters, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_M0zPbBZLpaDLXEO5vz767p, 1, out var secondLiveParameters);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<float>>(secondLiveParameters, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_RWRQHQhKGC7Ob4vZ2nHOTs, 0, out var fileParameters);
 
             // Slot 2 is the source category. Exactly 8 switches the name to "General" with no
             // number. Any other value gives categoryName followed by the value as text. For
@@ -352,7 +352,7 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             // StringSpreadToSave the text is item 0 and the font names are item 1.
             global::_VL_Collections_.Collections.Spread._Operations_.Cons<Spread<global::System.String>>(liveTextGroup, out var stringSpreadOut);
 
-            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<Spread<float>>>(LiveParameters, this.__v_LuCO2BKWde9QaGQf3rhtNP, 1, out var midiLiveParameters);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<Spread<float>>>(LiveParameters, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_LuCO2BKWde9QaGQf3rhtNP, 1, out var midiLiveParameters);
             var midiControllers = this.__p_O2wPEgR6MaMLJZ70DGyBhY;
             midiControllers = midiControllers.Update(ReadedParameters, SelectedTrack, SelectedStep, MidiControlsout, MidiPath, SelectedFXTab, midiLiveParameters, out var _, out var _, out var _, out var _, out var _, out var _);
             // The first MIDI control flag becomes MidiActivator. The default is false when there
@@ -366,11 +366,11 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             imageImporter = imageImporter.Update(ImageImportParams, ImportImagePath, globalProjectPath, projectName, imageImportMenu, out var imageImportProgress, out var imageImportDone);
 
             var processPriority = this.__p_P94oO482eqOLqWhtprsAWm;
-            processPriority = processPriority.Update(this.__v_ECbjTRN75iXPcjYfarc0b2);
+            processPriority = processPriority.Update(AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_ECbjTRN75iXPcjYfarc0b2);
 
             // The part before the first match of pathSeparators is taken as the project folder,
             // and "\Images\" is appended to it. This folder is what gets sent on mediaChannel.
-            global::_CoreLibBasics_.Primitive.String._Operations_.Split_Strings<Spread<global::System.String>>(Projdefaultpath, pathSeparators, this.__v_DvxojDRNWDyMqODxHVYCg0, out var projectFolderParts);
+            global::_CoreLibBasics_.Primitive.String._Operations_.Split_Strings<Spread<global::System.String>>(Projdefaultpath, pathSeparators, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_DvxojDRNWDyMqODxHVYCg0, out var projectFolderParts);
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::System.String>(projectFolderParts, "", 0, out var projectFolder);
             global::_CoreLibBasics_.IO._Operations_.ToPath(projectFolder + "\\Images\\", out var imagesPath);
             var mediaPathSender = this.__p_Htx4ckiDRSnL28PfZRl7UF;

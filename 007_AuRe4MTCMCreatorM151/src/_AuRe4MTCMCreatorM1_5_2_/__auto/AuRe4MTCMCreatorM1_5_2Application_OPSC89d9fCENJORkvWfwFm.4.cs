@@ -84,7 +84,7 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             // The three-item tuple bundles an int spread, a nested bool spread and a doubly nested
             // float spread; it is built with the same adaptive implementation set the delay and
             // changed nodes use.
-            this.EditorPaternControls = global::_CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<int>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<bool>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>, AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>();
+            this.EditorPaternControls = global::_CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<int>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<bool>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>, global::_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>();
             this.PaternsAssignedyes = default;
             this.SelectedFXTab = 0;
             this.TOsendTExttures = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Graphics.Texture>();
@@ -104,12 +104,12 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             this.__p_GFxRmdBYFrXPsQzHAgnts7 = global::_AuRe4MTCMCreatorM1_5_1_.Main.ProjectSaver_LvraWTO1aCPP3pZ1Cx2sBz.CreateDefault();
             this.__p_JYVqTepzfsoLB0DHqTl9kl = global::_AuRe4MTCMCreatorM1_5_1_.Main.GlobalUI_UyEw7Q5AU0VLwptsg69ghd.CreateDefault();
             this.__p_IDoJAYuGy7MOlVwrt1FfGw = global::_AuRe4MTCMCreatorM1_5_1_.Main.projectcreator_DmIa87PKRshLkaQ3MyKgst.CreateDefault();
-            this.__p_DxOFMX4fLIJOwGU1iGWumw = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>();
+            this.__p_DxOFMX4fLIJOwGU1iGWumw = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>.CreateDefault<global::_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>();
             this.__p_Hk5vb35fatBP3NskffzRZ2 = global::_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.CreateDefault();
             // Two separate change detectors on strings are created, so each watched string keeps
             // its own previous value and a change in one does not fire the other.
-            this.__p_VxpKdOVNVzxLKrrCDcOvvp = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>();
-            this.__p_AZV63NszRLKO9jhA2HBHfV = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>();
+            this.__p_VxpKdOVNVzxLKrrCDcOvvp = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<global::_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>();
+            this.__p_AZV63NszRLKO9jhA2HBHfV = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.CreateDefault<global::_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>();
             this.__p_Q3GOp0wtM40L7m2CEt8mcG = global::_CoreLibBasics_.System.Application.PID_Ez4hJCUcRAhMcvbODDpIMg.CreateDefault();
             this.__p_A6rC4BCfb9VMVmgYNDS6ZJ = global::_AuRe4MTCMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf.CreateDefault();
             this.__p_Bsc8U0atCnOLtrNS3uwoDk = global::_AuRe4MTCMCreatorM1_5_1_.Main.TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.CreateDefault();

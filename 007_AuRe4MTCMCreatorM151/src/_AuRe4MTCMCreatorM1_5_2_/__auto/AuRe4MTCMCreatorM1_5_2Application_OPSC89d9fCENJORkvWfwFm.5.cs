@@ -7,7 +7,7 @@ using VL.Core.CompilerServices;
 using CategoryAttribute = VL.Core.CompilerServices.CategoryAttribute;
 
 namespace _AuRe4MTCMCreatorM1_5_2_.__auto{
-	[Serializable]
+	// [Serializable] is on another piece of this class
 	[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 38938u, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "OPSC89d9fCENJORkvWfwFm", Name = "AlneRel-TC-Creator-1.5.2Application")]
 	[NameAttribute("AlneRel-TC-Creator-1.5.2Application")]
 	[CategoryAttribute("Main")]

@@ -7,7 +7,7 @@ using VL.AppServices;
 using VL.Core.CompilerServices;
 namespace _AuRe4MTCMCreatorM1_5_2_.__auto
 {
-  [Serializable]
+  // [Serializable] is on another piece of this class
   [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 38938, DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "OPSC89d9fCENJORkvWfwFm", Name = "AlneRel-TC-Creator-1.5.2Application")]
   [VL.Core.CompilerServices.NameAttribute("AlneRel-TC-Creator-1.5.2Application")]
   [VL.Core.CompilerServices.CategoryAttribute("Main")]

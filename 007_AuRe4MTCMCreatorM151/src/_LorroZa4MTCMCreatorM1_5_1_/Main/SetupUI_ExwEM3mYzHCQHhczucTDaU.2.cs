@@ -9,13 +9,12 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     using VL.Core;
     using VL.Core.CompilerServices;
     using VL.AppServices;
-    using _LorroZa4MTCMCreatorM1_5_1_;
     
     
     /// <summary>
     /// Hier ist alles fürs Setup und fürs auf der Stage zeigen rein, welche, wo und wie und andere solche Sachen
     /// </summary>
-    [System.Serializable()]
+    // [Serializable] is on another piece of this class
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=3550u, DocumentId="JlpPWjmi3SdOxvTjetMJ84", PersistentId="ExwEM3mYzHCQHhczucTDaU", Name="SetupUI")]
     [VL.Core.CompilerServices.NameAttribute("SetupUI")]
     [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.User)]
