@@ -9,6 +9,17 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     public sealed partial class TexturePreviewUI_HwjXJunJ6dwMJneboinIZT
     {
+        /// <summary>
+        /// Own gap of 007: Create (L/TimeCodeMidiClockCreator.Plugin.cs) calls __Create__, which no piece holds.
+        /// __CreateDefault__ already makes every node this patch keeps; the node context was given to the constructor.
+        /// </summary>
+        [global::VL.Core.CompilerServices.Smell(global::VL.Core.SymbolSmell.Internal)]
+        public TexturePreviewUI_HwjXJunJ6dwMJneboinIZT __Create__(global::VL.Core.NodeContext Node_Context)
+        {
+            global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            return __CreateDefault__();
+        }
+
         private sealed class h
         {
             public global::VL.Core.AppHost __fallback___459;
