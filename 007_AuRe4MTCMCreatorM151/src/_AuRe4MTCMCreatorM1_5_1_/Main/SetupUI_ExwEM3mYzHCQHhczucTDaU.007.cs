@@ -1,0 +1,103 @@
+// Own gap of 007: SetupUI's Update, which ControlUI calls and no piece holds. It reads the widgets __Create__
+// (SetupUI.cs) builds and keeps: the MIDI controller section (toggle, Load, MIDI file), the video and image
+// importers (Import to project, path), the RS/ST/IS activator toggles, the INT/EXT radios, the ST and RS IP
+// fields and the X/Y resolution. While the panel is open (the caller passes 1) its widgets come out as one group;
+// closed, an empty element. Row 0 of SetupParameters holds the activators RS, ST, IS (ControlUI reads ST from
+// slot 1), row 1 the two radios.
+#pragma warning disable 1591
+using VL.Lib.Collections;
+using Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum_I;
+
+namespace _AuRe4MTCMCreatorM1_5_1_.Main
+{
+    public sealed partial class SetupUI_ExwEM3mYzHCQHhczucTDaU
+    {
+        bool setupInitialised;
+
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JlpPWjmi3SdOxvTjetMJ84", Name = "Update")]
+        [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
+        public SetupUI_ExwEM3mYzHCQHhczucTDaU Update(int Open_In, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> LocalStyleRules_In,
+            Stride.Core.Mathematics.Vector2 Viewport_Size_In, VL.Lib.Basics.Imaging.IImage Image_In, Spread<int> Indices_In, Spread<Spread<float>> SavedParameters_In,
+            Spread<string> Globalfontlist_In, Spread<Spread<string>> ReadedText_In,
+            out Elementum Output_Out, out Spread<Spread<float>> SetupParameters_Out, out string RSIP_Out, out string STIP_Out, out Spread<float> LiveResolution_Out,
+            out Spread<string> LiveTextSpread_Out, out Spread<string> LiveFontNameSpread_Out, out Spread<bool> MidiControlsout_Out, out string MidiPath_Out,
+            out Spread<bool> VideoImporterParams_Out, out string ImportVideoPath_Out, out string ImportImagePath_Out, out Spread<bool> ImageImportParams_Out)
+        {
+            if (!setupInitialised)
+            {
+                // first frame: the IP fields start with the patch's defaults, the resolution with full HD,
+                // and the saved activators (row 0 of the saved setup) are restored
+                __p_GQNkJtGBX5fO9UFlduPkfg = __p_GQNkJtGBX5fO9UFlduPkfg.SetValue(__slot_IxkTZcZZTtQPoJqXuAgJ2J, true, true);
+                __p_MBRiElf57T4MIeJZqDWliR = __p_MBRiElf57T4MIeJZqDWliR.SetValue(__slot_DJoVrv5X8ZONalWSkqLffF, true, true);
+                __p_QKT6mZ6kKyhQaBJADuCpxV = __p_QKT6mZ6kKyhQaBJADuCpxV.SetValue(1920, true, true);
+                __p_HxMRs7Cv8nkLbInz7MqpWj = __p_HxMRs7Cv8nkLbInz7MqpWj.SetValue(1080, true, true);
+                var saved = SavedParameters_In != null && SavedParameters_In.Count > 0 ? SavedParameters_In[0] : null;
+                if (saved != null)
+                {
+                    if (saved.Count > 0) __p_OuLy8sGat33MW1CEWRAFfL = __p_OuLy8sGat33MW1CEWRAFfL.SetValue(saved[0] > 0.5f, true, true);
+                    if (saved.Count > 1) __p_FVhGPbCLIIUNJjT7f5ZQIP = __p_FVhGPbCLIIUNJjT7f5ZQIP.SetValue(saved[1] > 0.5f, true, true);
+                    if (saved.Count > 2) __p_MeoW6PEgy0KOHQMKeOJxD0 = __p_MeoW6PEgy0KOHQMKeOJxD0.SetValue(saved[2] > 0.5f, true, true);
+                }
+                setupInitialised = true;
+            }
+
+            // the values
+            __p_GSVFluyt5wEP6s6s4hlLyu = __p_GSVFluyt5wEP6s6s4hlLyu.GetValue(out var midiEnabled);
+            __p_L46IIcd9P8WOR7VWmHFhD5 = __p_L46IIcd9P8WOR7VWmHFhD5.GetValue(out var midiLoad);
+            __p_A5UYB4QBzRkLVfwBh8t4vt = __p_A5UYB4QBzRkLVfwBh8t4vt.GetValue(out var midiPath);
+            __p_T7f80RzAqGaQJsfdCsDyIN = __p_T7f80RzAqGaQJsfdCsDyIN.GetValue(out var importVideo);
+            __p_HunylWlmYRjLHHSB1k7Odt = __p_HunylWlmYRjLHHSB1k7Odt.GetValue(out var videoPath);
+            __p_AaegOwIQW7tMEKqB3e2fDD = __p_AaegOwIQW7tMEKqB3e2fDD.GetValue(out var importImage);
+            __p_IgL4qoXlHeZPwva6KWUqaW = __p_IgL4qoXlHeZPwva6KWUqaW.GetValue(out var imagePath);
+            __p_OuLy8sGat33MW1CEWRAFfL = __p_OuLy8sGat33MW1CEWRAFfL.GetValue(out var rs);
+            __p_FVhGPbCLIIUNJjT7f5ZQIP = __p_FVhGPbCLIIUNJjT7f5ZQIP.GetValue(out var st);
+            __p_MeoW6PEgy0KOHQMKeOJxD0 = __p_MeoW6PEgy0KOHQMKeOJxD0.GetValue(out var isActive);
+            __p_MLN4dz6tibZNqg0D3rrmC7 = __p_MLN4dz6tibZNqg0D3rrmC7.GetValue(out var firstRadio);
+            __p_S0Hwphx2v18P9lcecsScLe = __p_S0Hwphx2v18P9lcecsScLe.GetValue(out var secondRadio);
+            __p_GQNkJtGBX5fO9UFlduPkfg = __p_GQNkJtGBX5fO9UFlduPkfg.GetValue(out var stIp);
+            __p_MBRiElf57T4MIeJZqDWliR = __p_MBRiElf57T4MIeJZqDWliR.GetValue(out var rsIp);
+            __p_QKT6mZ6kKyhQaBJADuCpxV = __p_QKT6mZ6kKyhQaBJADuCpxV.GetValue(out var resolutionX);
+            __p_HxMRs7Cv8nkLbInz7MqpWj = __p_HxMRs7Cv8nkLbInz7MqpWj.GetValue(out var resolutionY);
+
+            SetupParameters_Out = Spread.Create(
+                Spread.Create(rs ? 1f : 0f, st ? 1f : 0f, isActive ? 1f : 0f),
+                Spread.Create((float)firstRadio, (float)secondRadio));
+            RSIP_Out = string.IsNullOrWhiteSpace(rsIp) ? __slot_DJoVrv5X8ZONalWSkqLffF : rsIp;
+            STIP_Out = string.IsNullOrWhiteSpace(stIp) ? __slot_IxkTZcZZTtQPoJqXuAgJ2J : stIp;
+            LiveResolution_Out = Spread.Create((float)resolutionX, (float)resolutionY);
+            var texts = ReadedText_In != null && ReadedText_In.Count > 0 ? ReadedText_In[0] ?? Spread<string>.Empty : Spread<string>.Empty;
+            LiveTextSpread_Out = texts;
+            LiveFontNameSpread_Out = Globalfontlist_In ?? Spread<string>.Empty;
+            MidiControlsout_Out = Spread.Create(midiEnabled, midiLoad, false);
+            MidiPath_Out = midiPath ?? "";
+            VideoImporterParams_Out = Spread.Create(importVideo);
+            ImportVideoPath_Out = videoPath ?? "";
+            ImageImportParams_Out = Spread.Create(importImage);
+            ImportImagePath_Out = imagePath ?? "";
+            ReadedText = ReadedText_In;
+
+            // the panel
+            if (Open_In != 0)
+            {
+                __p_O7Jmo0J1Dw1MqbWhu2UIxj = __p_O7Jmo0J1Dw1MqbWhu2UIxj.GetWidget(out var rsIpLabel);
+                __p_MeoW6PEgy0KOHQMKeOJxD0 = __p_MeoW6PEgy0KOHQMKeOJxD0.GetOutput(out var isToggle);
+                __p_VcSbrtCfCKLLO2dkFdeYy7 = __p_VcSbrtCfCKLLO2dkFdeYy7.GetElementum(out var midiSection);
+                __p_MpiK6IdklCANyiiumVRmNw = __p_MpiK6IdklCANyiiumVRmNw.GetElementum(out var videoSection);
+                __p_Bx1qwq7tzvSOOYJUsDALyk = __p_Bx1qwq7tzvSOOYJUsDALyk.GetElementum(out var imageSection);
+                var elements = Spread.Create<Elementum>(
+                    __slot_J0DuaagzZFJLcyrFUcrA78, __slot_VVJBYA9U6f0NCmzka61fPL,
+                    midiSection, videoSection, imageSection,
+                    __slot_RuArVz7u9ThMRKnbJck72C, __slot_Dx4ikSTXTPiPAf0aTCUvuo,
+                    __slot_CyYauMlrsbbOVUUvjve3Ra, __slot_N7WPmgW30cOL0IGlSpEJzH, rsIpLabel, __slot_T32mUm3bCejOl5VHxUIOOS,
+                    __slot_TthlBZqqkshQcANeyyczzP, __slot_CCcyvfOBz40MvkHQR2r90U, __slot_LTiLu7zr61OMPTsIHxIe4m, isToggle,
+                    __slot_NAr2wWaYXT0P9ddFcIIIu9, __slot_BHtar4Nz0WpPYWC1Pnpgn5, __slot_AwPSiLbmZNcLTjrgUx50tp, __slot_LcFGQp0mWQjP1DQHoVn0VL, __slot_A1fhj84phkZPsSdIJ5jd16);
+                __p_HDNpF1sPbzbOLYyfEPLiy1 = __p_HDNpF1sPbzbOLYyfEPLiy1.SetInput(elements);
+                __p_HDNpF1sPbzbOLYyfEPLiy1 = __p_HDNpF1sPbzbOLYyfEPLiy1.GetElementum(out var panel);
+                Output_Out = panel;
+            }
+            else
+                Output_Out = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
+            return this;
+        }
+    }
+}
