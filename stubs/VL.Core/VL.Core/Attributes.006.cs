@@ -4,11 +4,5 @@ namespace VL.AppServices.CompilerServices
 {
     public sealed partial class ElementAttribute
     {
-        public ElementAttribute(uint tracingId, string documentId, string persistentId)
-        {
-            TracingId = tracingId;
-            DocumentId = documentId;
-            PersistentId = persistentId;
-        }
     }
 }
