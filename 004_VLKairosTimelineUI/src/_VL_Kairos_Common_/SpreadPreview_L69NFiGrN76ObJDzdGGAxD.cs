@@ -11,7 +11,6 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Core.Import;
 using VL.AppServices.CompilerServices;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;

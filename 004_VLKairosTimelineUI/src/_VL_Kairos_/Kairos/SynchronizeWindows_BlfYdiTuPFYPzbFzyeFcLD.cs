@@ -8,7 +8,6 @@ using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
-using VL.Core.Import;
 using _VL_Kairos_Common_.Kairos.Common;
 
 #pragma warning disable CS0168, CS1916, CS1917, CS1968

@@ -8,7 +8,6 @@ using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Commands;
 using VL.Model;
-using VL.Core.Import;
 using VL.Core.Reactive;
 using VL.AppServices.CompilerServices;
 using VL.Lang.PublicAPI;

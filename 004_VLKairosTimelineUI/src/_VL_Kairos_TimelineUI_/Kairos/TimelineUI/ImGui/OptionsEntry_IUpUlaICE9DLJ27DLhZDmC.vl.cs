@@ -7,7 +7,6 @@ using Stride.Core.Mathematics;
 
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.AppServices.CompilerServices;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;

@@ -9,7 +9,6 @@ using Object = System.Object;
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using _VL_Kairos_Common_.Kairos.Common.Skia;
 using _VL_Kairos_Common_.Kairos.Common;
 using _VL_Touchy_.Touchy.Object;

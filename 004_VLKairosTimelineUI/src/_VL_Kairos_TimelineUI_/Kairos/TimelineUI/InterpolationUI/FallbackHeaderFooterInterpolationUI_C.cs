@@ -8,7 +8,6 @@ using VL.Lib.Basics.Resources;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Core.Import;
 using VL.Core.Reactive;
 
 #pragma warning disable 1591 // ignore missing XML doc comments

@@ -127,6 +127,15 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
             return this;
         }
 
+        /// <summary>
+        /// The keyframe's area: from its x over its width, across the height of the client bounds.
+        /// </summary>
+        public KeyframeLayout_C GetAreaBounds(out Rectangle Area_Bounds_Out)
+        {
+            Area_Bounds_Out = new Rectangle(View_X, Client_Bounds.Y, View_Width, Client_Bounds.Height);
+            return this;
+        }
+
         public KeyframeLayout_C GetIsVisible(out System.Boolean Is_Visible_Out)
         {
             Is_Visible_Out = Is_Visible;

@@ -22,7 +22,6 @@ using System.Runtime.CompilerServices;
 using VL.AppServices.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.Core.PublicAPI;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
