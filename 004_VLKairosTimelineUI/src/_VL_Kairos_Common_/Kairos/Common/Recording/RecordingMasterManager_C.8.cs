@@ -397,11 +397,11 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
                             // cached in fields. Every iteration and every run then shares the same
                             // delegate instances instead of allocating new ones.
                             region.PatchUpdator = aqw ?? (aqw =
-                              ara);
+                              RecordUpdate);
                             region.PatchDisposer = aqx ?? (aqx =
-                              arb);
+                              RecordDispose);
                             region.PatchCreator = aqy ?? (aqy =
-                              arc);
+                              RecordCreate);
 
                             // The ForEach result is written back into the iteration state,
                             // together with the region, so the next run continues from them.

@@ -319,7 +319,7 @@ public sealed class ParameterTracks_OrXJe2939QUNHUxXeWd6TF
 
         _CoreLibBasics_._2D.Rectangle._Operations_.Left(tracksBounds, out float tracksLeft);
         launcherUI.GetCamera(out LauncherKairosCamera_C camera);
-        IKairosCamera._Operations_.GetCenterWidth(camera, out _, out _, out _, out Stride.Core.Mathematics.Vector2 cameraOffset, out _, out _);
+        _VL_Kairos_Common_.Kairos.Common.IKairosCamera._Operations_.GetCenterWidth(camera, out _, out _, out _, out Stride.Core.Mathematics.Vector2 cameraOffset, out _, out _);
         _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(cameraOffset, out float offsetX, out float offsetY);
         // The camera's horizontal offset shifts where stacking starts, which is how the tracks
         // scroll sideways. With tracksLeft 100 and offsetX -40, the first track starts at x 60.
@@ -354,7 +354,7 @@ public sealed class ParameterTracks_OrXJe2939QUNHUxXeWd6TF
         }
         (SkiaSharp.SKPath tracksPath, VL.Lib.Collections.Spread<RectangleF> stackedTrackRects) = pathOutputs;
 
-        IKairosCamera._Operations_.GetViewBounds(camera, out _, out RectangleF viewBounds);
+        _VL_Kairos_Common_.Kairos.Common.IKairosCamera._Operations_.GetViewBounds(camera, out _, out RectangleF viewBounds);
         Composition_Layout_Manager_In.GetLayoutVersion(out long layoutVersion);
         launcherUI.GetModel(out Launcher1DUIModel_R currentModel);
         ICompositionUIModel_I compositionModel = currentModel;
@@ -663,11 +663,11 @@ public sealed class ParameterTracks_OrXJe2939QUNHUxXeWd6TF
         VL.Core.NodeContext context = Node_Context;
         System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
-        KairosUITheme._Operations_.GetKairosUITheme(out KairosUITheme_C marginTheme);
+        _VL_Kairos_Common_.Kairos.Common.Skia.KairosUITheme._Operations_.GetKairosUITheme(out KairosUITheme_C marginTheme);
         // The margin between stacked tracks comes from the theme and is fixed for the lifetime of
         // this instance.
         marginTheme.GetSetting(__slot_R73qzbiwRpTQXbyg4tl0UJ, out float panelMargin);
-        KairosUITheme._Operations_.GetKairosUITheme(out KairosUITheme_C sceneTheme);
+        _VL_Kairos_Common_.Kairos.Common.Skia.KairosUITheme._Operations_.GetKairosUITheme(out KairosUITheme_C sceneTheme);
         // The margin added to the scene height is read with the same setting key as the panel
         // margin.
         sceneTheme.GetSetting(__slot_LclPalisjbVMzn7Sd6wRp7, out float sceneHeight).GetSetting(__slot_TpbOPNPngxSMdgAvpOT28B, out float sceneMargin);
@@ -675,14 +675,14 @@ public sealed class ParameterTracks_OrXJe2939QUNHUxXeWd6TF
         // 28.
         _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(sceneHeight, sceneMargin, out float sceneHeightPlusMargin);
 
-        KairosUITheme._Operations_.GetKairosUITheme(out KairosUITheme_C highlightTheme);
+        _VL_Kairos_Common_.Kairos.Common.Skia.KairosUITheme._Operations_.GetKairosUITheme(out KairosUITheme_C highlightTheme);
         highlightTheme.GetColor(__slot_Tu6EVSnwImCMXP70Npe35T, out Stride.Core.Mathematics.Color4 highlightColor);
         Fill_UsNlhFP5Z8VOaaHSrZXiyC highlightFill = Fill_UsNlhFP5Z8VOaaHSrZXiyC.Create(context.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "Of0Nyur1MZJD6eRvtHu4Tj"));
         // The highlight and background paints are computed once here and reused by every Update. A
         // theme change made after creation is not picked up.
         highlightFill = highlightFill.Update(__v_HYmJb2ytDY0O0iGIwxuzvt, highlightColor, null, out SkiaPaint_R highlightPaint);
 
-        KairosUITheme._Operations_.GetKairosUITheme(out KairosUITheme_C backgroundTheme);
+        _VL_Kairos_Common_.Kairos.Common.Skia.KairosUITheme._Operations_.GetKairosUITheme(out KairosUITheme_C backgroundTheme);
         backgroundTheme.GetColor(__slot_E3Bgv3v5pv2Mu0xcZAnmtu, out Stride.Core.Mathematics.Color4 backgroundColor);
         Fill_UsNlhFP5Z8VOaaHSrZXiyC backgroundFill = Fill_UsNlhFP5Z8VOaaHSrZXiyC.Create(context.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "IFB9FMWc9azJgGCprMmqmJ"));
         backgroundFill = backgroundFill.Update(__v_OkBZlhn1EcOPV8Tq4kkDwO, backgroundColor, null, out SkiaPaint_R backgroundPaint);

@@ -134,7 +134,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
         {var return_ahc = this;
             // The default instance gets an empty controller map and an unstarted ForEach with no
             // region, so Dispose still has nothing to tear down on the region side.
-            Controllers = MutableDictionary._Operations_.CreateDefault<string, IControllerUI_Launcher1D_I>();
+            Controllers = _VL_Collections_.Collections.Mutable.MutableDictionary._Operations_.CreateDefault<string, IControllerUI_Launcher1D_I>();
 __p_AoWYwwjptLDLwS1wYy80KW = ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo.CreateDefault();
 __customRegion_AoWYwwjptLDLwS1wYy80KW = null;
 return return_ahc;

@@ -42,7 +42,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
             VL.Core.NodeContext context = __v_RjYU1cNcoxXLu27Fwe9NoC;
             // The hard cast assumes every closed factory implements the factory interface; a type
             // that doesn't fails here.
-            Object._Operations_.HardCast(genericTypeInfo.CreateInstance(context), out IControllerUIModelFactory_I uiModelFactory);
+            _CoreLibBasics_.Primitive.Object._Operations_.HardCast(genericTypeInfo.CreateInstance(context), out IControllerUIModelFactory_I uiModelFactory);
             uiModelFactory.CreateUI(Model_In, out Result_Out);
         }
     }

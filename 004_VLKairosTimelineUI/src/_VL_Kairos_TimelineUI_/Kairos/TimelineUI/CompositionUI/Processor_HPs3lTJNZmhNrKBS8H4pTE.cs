@@ -309,7 +309,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
         {
             // An empty map makes Update a no-op until real controllers are supplied through
             // Create.
-            Controllers = MutableDictionary._Operations_.CreateDefault<string, IControllerUI_I>();
+            Controllers = _VL_Collections_.Collections.Mutable.MutableDictionary._Operations_.CreateDefault<string, IControllerUI_I>();
             __p_AoWYwwjptLDLwS1wYy80KW = ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo.CreateDefault();
             // With no region stored, Dispose gets null for it here.
             __customRegion_AoWYwwjptLDLwS1wYy80KW = null;

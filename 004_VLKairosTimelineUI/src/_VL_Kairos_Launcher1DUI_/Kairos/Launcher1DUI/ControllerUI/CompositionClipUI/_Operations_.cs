@@ -28,7 +28,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.CompositionC
         {
             // The input must be a composition clip UI model; any other controller UI model fails
             // this cast.
-            Object._Operations_.HardCast(Composition_Clip_UI_Model_In, out CompositionClipUIModel_R compositionClipUIModel_R);
+            _CoreLibBasics_.Primitive.Object._Operations_.HardCast(Composition_Clip_UI_Model_In, out CompositionClipUIModel_R compositionClipUIModel_R);
             CompositionClipUIModel_R model = compositionClipUIModel_R.GetSourceModel(out CompositionClipModel_Launcher1D_R sourceModel);
             ((IIDProvider_I)Composition_Clip_UI_Model_In).GetID(out string id);
             CompositionClipModel_Launcher1D_R sourceModelOut = sourceModel.GetSettings_(out Settings_Launcher1D_R settings);
