@@ -106,7 +106,7 @@ namespace _VL_Kairos_.Kairos
                     // The key sequence is diffed against the previous call; dirty is true only
                     // when the set or order of window keys changed, so value changes inside an
                     // existing window model alone do not rerun the sync below.
-                    value_20 = value_20.Update<IEnumerable<string>>(value_19, out dirty, out added);
+                    value_20 = value_20.Update<IEnumerable<string>>(value_19, out dirty, out _);
                     var __flag__ = false;
                     var __cachedPatch__ = state.__cache_HWDFRowvvqXOlpCYHrPiOx;
                     if (__cachedPatch__ is null)
