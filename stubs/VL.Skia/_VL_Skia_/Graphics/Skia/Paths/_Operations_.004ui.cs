@@ -21,6 +21,35 @@ namespace _VL_Skia_.Graphics.Skia.Paths
             Output_Out = path;
         }
 
+        public static void MoveTo(SkiaSharp.SKPath Input_In, global::Stride.Core.Mathematics.Vector2 Point_In, out SkiaSharp.SKPath Output_Out)
+        {
+            var path = Input_In ?? new SkiaSharp.SKPath();
+            path.MoveTo(Point_In.X, Point_In.Y);
+            Output_Out = path;
+        }
+
+        /// <summary>Adds a segment mark: a rectangle of the given size (times scale) centred on the position, with a
+        /// cross through it when asked and the given number of evenly spaced vertical lines inside it.</summary>
+        public static void AddSegment(SkiaSharp.SKPath Input_In, global::Stride.Core.Mathematics.Vector2 Position_In, global::Stride.Core.Mathematics.Vector2 Size_In,
+            float Scale_In, bool Add_Cross_In, int Number_of_Lines_In, out SkiaSharp.SKPath Output_Out)
+        {
+            var path = Input_In ?? new SkiaSharp.SKPath();
+            float w = Size_In.X * Scale_In, h = Size_In.Y * Scale_In;
+            float l = Position_In.X - w / 2, t = Position_In.Y - h / 2, r = l + w, b = t + h;
+            path.AddRect(new SKRect(l, t, r, b));
+            if (Add_Cross_In)
+            {
+                path.MoveTo(l, t); path.LineTo(r, b);
+                path.MoveTo(r, t); path.LineTo(l, b);
+            }
+            for (int i = 1; i < Number_of_Lines_In; i++)
+            {
+                float x = l + w * i / Number_of_Lines_In;
+                path.MoveTo(x, t); path.LineTo(x, b);
+            }
+            Output_Out = path;
+        }
+
         public static void LineTo(SkiaSharp.SKPath Input_In, global::Stride.Core.Mathematics.Vector2 Point_In, out SkiaSharp.SKPath Output_Out)
         {
             var path = Input_In ?? new SkiaSharp.SKPath();
