@@ -44,6 +44,9 @@ namespace VL.Skia
     /// <summary>Transformations between the common spaces and the window's pixels.</summary>
     public static partial class SpaceHelpers
     {
+        /// <summary>Device independent pixels per unit of the DIP spaces (a window 400 DIP wide is 4 units wide).</summary>
+        public const float DIPPerUnit = 100f;
+
         public static SKMatrix GetSpaceToPixels(CommonSpace space, SKRect viewport, float scaling)
         {
             switch (space)
@@ -54,11 +57,11 @@ namespace VL.Skia
                         return SKMatrix.CreateScaleTranslation(unit, unit, viewport.MidX, viewport.MidY);
                     }
                 case CommonSpace.DIP:
-                    return SKMatrix.CreateScaleTranslation(scaling, scaling, viewport.MidX, viewport.MidY);
+                    return SKMatrix.CreateScaleTranslation(scaling * DIPPerUnit, scaling * DIPPerUnit, viewport.MidX, viewport.MidY);
                 case CommonSpace.PixelTopLeft:
                     return SKMatrix.CreateTranslation(viewport.Left, viewport.Top);
                 default:
-                    return SKMatrix.CreateScaleTranslation(scaling, scaling, viewport.Left, viewport.Top);
+                    return SKMatrix.CreateScaleTranslation(scaling * DIPPerUnit, scaling * DIPPerUnit, viewport.Left, viewport.Top);
             }
         }
     }
