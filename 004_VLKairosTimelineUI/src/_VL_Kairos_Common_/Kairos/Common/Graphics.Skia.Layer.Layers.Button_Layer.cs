@@ -315,7 +315,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             this.__slot_NK72wPfupxiNXIrAVQPYoo
               = __slot_NK72wPfupxiNXIrAVQPYoo
               = _CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
-            __inadm__.CreateDefault(out var __state_Sampled_Supressed_Out);
+            __inadm__.CreateDefault(out TState __state_Sampled_Supressed_Out);
             this.State
               = State
               = __state_Sampled_Supressed_Out;
@@ -364,7 +364,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             this.__slot_NK72wPfupxiNXIrAVQPYoo
               = __slot_NK72wPfupxiNXIrAVQPYoo
               = _CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
-            __inadm__.CreateDefault(out var __state_Sampled_Supressed_Out);
+            __inadm__.CreateDefault(out TState __state_Sampled_Supressed_Out);
             this.State
               = State
               = __state_Sampled_Supressed_Out;

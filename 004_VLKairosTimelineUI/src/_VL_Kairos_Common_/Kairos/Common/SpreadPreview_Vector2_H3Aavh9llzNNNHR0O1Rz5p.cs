@@ -14,7 +14,7 @@ using Float32_Operations = _CoreLibBasics_.Primitive.Float32._Operations_;
 using Ranges = _CoreLibBasics_.Math.Ranges.Generic._Operations_;
 using SpreadBuilder_Operations = _VL_Collections_.Collections.Builder.SpreadBuilder._Operations_;
 using Spread_Operations = _VL_Collections_.Collections.Spread._Operations_;
-using Utils = _VL_Kairos_Common_.Kairos.Common.Skia.Utils._Operations_;
+using SkiaUtils = _VL_Kairos_Common_.Kairos.Common.Skia.Utils._Operations_;
 using Paths_Operations = _VL_Skia_.Graphics.Skia.Paths._Operations_;
 using SKPath_Operations = _VL_Skia_.Graphics.Skia.SKPath._Operations_;
 
@@ -267,11 +267,11 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 Vector_2D.Vector_Join(nextX, redY, out var redEnd);
                 // The same two points that are stroked are also appended to the outline, in
                 // left-to-right order. This keeps the fill edge lying on the stroked line.
-                Utils.AddLine(redPath, redStart, redEnd, out _);
+                SkiaUtils.AddLine(redPath, redStart, redEnd, out _);
                 SpreadBuilder_Operations.Add(pointsR, redStart, out var withRedStart);
                 SpreadBuilder_Operations.Add(withRedStart, redEnd, out var withRedEnd);
                 Vector_2D.Vector_Join(x, greenY, out var greenStart);
-                Utils.AddLine(greenPath, greenStart, greenEnd, out _);
+                SkiaUtils.AddLine(greenPath, greenStart, greenEnd, out _);
                 SpreadBuilder_Operations.Add(pointsG, greenStart, out var withGreenStart);
                 SpreadBuilder_Operations.Add(withGreenStart, greenEnd, out var withGreenEnd);
                 x = advancedX;

@@ -143,7 +143,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI
             _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Controller.CompositionKeyframeModel_Timeline_R castSource_Model;
             // HardCast expects a composition keyframe model; any other IControllerModel_I does not
             // fit this cast.
-            VL.CoreLib.Primitive.Object._Operations_.HardCast(((System.Object)(Source_Model_In)), out castSource_Model);
+            _CoreLibBasics_.Primitive.Object._Operations_.HardCast(((System.Object)(Source_Model_In)), out castSource_Model);
             System.String _Operations_OutValue;
             ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)(Source_Model_In)).GetID(out _Operations_OutValue);
             _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI.CompositionKeyframeUIModel_R falseBranch;

@@ -19,7 +19,7 @@ using _VL_Touchy_.Touchy;
 using VL.Core;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
-using CustomRegion = VL.AppServices.CompilerServices.CustomRegion.CustomRegion;
+using CustomRegion = VL.AppServices.CompilerServices.CustomRegion;
 using VL.Lib.Collections;
 using VL.ImGui;
 using VL.Skia;

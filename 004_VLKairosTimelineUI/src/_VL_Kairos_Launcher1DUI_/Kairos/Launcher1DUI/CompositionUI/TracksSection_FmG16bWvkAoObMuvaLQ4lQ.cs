@@ -153,7 +153,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
             var __Make_Output_Output_1 = __Make_Builder_1.Commit();
             // Cons yields a new spread from the built list. This keeps the stored pin group
             // comparable by equality on the next frame.
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__Make_Output_Output_1, out var __outpin_9_Call_1_Output_Output_1);
+            var __outpin_9_Call_1_Output_Output_1 = __Make_Output_Output_1; // Cons of a single spread is that spread
             __Call_10___outnode_1_value_3 = __Call_10___outnode_1_value_3.SetChildren(__outpin_9_Call_1_Output_Output_1);
             var __outnode_13_value_1 = __p_ALrlFcWdPNnMVxiAb60Xhc;
             var __Call_13___outnode_13_value_1_Update_Output_Show_State_As_Text_ = true;
@@ -344,7 +344,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
             var __Make_Builder_2 = CollectionBuilders.GetBuilder(__pin_group_Input_In_CtZZo1ng9MXN89H18zpMeo, 1);
             __Make_Builder_2.Add(__Call_13_Output_Output_1);
             var __Make_Local__1_Output_Output_1 = __Make_Builder_2.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.Cons(__Make_Local__1_Output_Output_1, out var __outpin_89_Call_1_Output_Output_1);
+            var __outpin_89_Call_1_Output_Output_1 = __Make_Local__1_Output_Output_1; // Cons of a single spread is that spread
             __Call_10___outnode_1_value_3 = __Call_10___outnode_1_value_3.SetBehaviors(__outpin_89_Call_1_Output_Output_1);
             // The view transform translates by the negated first split output, so the canvas
             // content starts at its own origin. For example, if that output is (2, -1), the

@@ -87,13 +87,13 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI
             // Reads the handler currently held in the channel. If the channel has not been given a
             // value yet, the handler may be null, and the Split call below would then have no
             // object to act on.
-            _ = _VL_Reactive_.Reactive.Channel._Operations_.Value<TrackUIModelHandler_C>(Channel, out var channel, out var trackUIModelHandler);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value<TrackUIModelHandler_C>(Channel, out var channel, out var trackUIModelHandler);
 
             trackUIModelHandler.Split(out var model_Channel_Out, out var source_Model_Channel_Out);
 
             // Wraps the typed channel as an untyped one, because the object editor takes an
             // IChannel rather than IChannel<T>.
-            _ = _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ChannelOfObject(model_Channel_Out, out var _, out var channel_1);
+            _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ChannelOfObject(model_Channel_Out, out var _, out var channel_1);
 
             IChannel channel_2 = channel_1;
 
@@ -116,7 +116,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI
             // frames would be lost.
             __p_JgYLG0lakPUOv9K19g8BeI = objectEditor;
 
-            _ = _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ChannelOfObject(source_Model_Channel_Out, out var _, out var channel_3);
+            _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.ChannelOfObject(source_Model_Channel_Out, out var _, out var channel_3);
 
             IChannel channel_4 = channel_3;
 

@@ -147,17 +147,17 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
             // Snapping_Size_In is a density (steps per unit), not a step length: larger values
             // give a finer grid.
             System.Double value1;
-            VL.CoreLib.Primitive.Float64._Operations_.OperatorMultiply(Input_In, Snapping_Size_In, out value1);
+            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply(Input_In, Snapping_Size_In, out value1);
             System.Int32 value0;
             // Rounding goes through Int32, so x*s must stay inside the Int32 range; a very large
             // time or a very fine grid does not fit there.
-            VL.CoreLib.Primitive.Float64._Operations_.Round(value1, out value0);
+            _CoreLibBasics_.Primitive.Float64._Operations_.Round(value1, out value0);
             System.Double _Operations_OutValue;
-            VL.CoreLib.Primitive.Integer32._Operations_.ToFloat64(value0, out _Operations_OutValue);
+            _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat64(value0, out _Operations_OutValue);
             System.Double _Operations_OutValue0;
             // A Snapping_Size_In of zero makes this divide a rounded zero by zero, which gives NaN
             // in double arithmetic rather than an exception.
-            VL.CoreLib.Primitive.Float64._Operations_.OperatorDivide(_Operations_OutValue, Snapping_Size_In, out _Operations_OutValue0);
+            _CoreLibBasics_.Primitive.Float64._Operations_.OperatorDivide(_Operations_OutValue, Snapping_Size_In, out _Operations_OutValue0);
             Output_Out = _Operations_OutValue0;
         }
     }

@@ -166,8 +166,8 @@ namespace _VL_Kairos_Common_.Kairos.Common.Skia.GradientRectangle
             Keyframe_Position = 0f;
             // Both lists start as the empty defaults rather than null, so Split and
             // __ReadProperty__ never return null for a freshly created element.
-            Stroke_Coords = IReadOnlyList._Operations_.CreateDefault<float>();
-            Stroke_Color = IReadOnlyList._Operations_.CreateDefault<Color4>();
+            Stroke_Coords = _VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.CreateDefault<float>();
+            Stroke_Color = _VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.CreateDefault<Color4>();
             var __result__ = this;
             return __result__;
         }
@@ -176,8 +176,8 @@ namespace _VL_Kairos_Common_.Kairos.Common.Skia.GradientRectangle
         public GradientElement_C __CreateDefault__()
         {
             Keyframe_Position = 0f;
-            Stroke_Coords = IReadOnlyList._Operations_.CreateDefault<float>();
-            Stroke_Color = IReadOnlyList._Operations_.CreateDefault<Color4>();
+            Stroke_Coords = _VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.CreateDefault<float>();
+            Stroke_Color = _VL_Collections_.Collections.Interfaces.IReadOnlyList._Operations_.CreateDefault<Color4>();
             var __result__ = this;
             return __result__;
         }

@@ -126,9 +126,9 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.Utils
                 double double4;
                 float float14;
                 double double5;
-                SpreadBuilder<float> spreadBuilder;
+                VL.Core.Utils.CollectionBuilders.SpreadBuilder<float> spreadBuilder;
                 Spread<float> float16;
-                SpreadBuilder<T> spreadBuilder2;
+                VL.Core.Utils.CollectionBuilders.SpreadBuilder<T> spreadBuilder2;
                 Spread<T> @object2;
                 // First visible frame: the helper nodes and empty spreads are created once and
                 // then reused on later calls. This keeps their internal state across frames.
@@ -186,8 +186,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.Utils
                 // Builders start from the spreads cached on the last call, with an initial
                 // capacity of 16. A larger sample count only grows them, so the count is not
                 // bounded by that number.
-                spreadBuilder = @if.__cp_QBMrVagYat1MQnn5llgCvn.GetBuilder(16);
-                spreadBuilder2 = @if.__cp_DMaKMqcoBthO2MJ9PQzdDM.GetBuilder(16);
+                spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(@if.__cp_QBMrVagYat1MQnn5llgCvn, 16);
+                spreadBuilder2 = VL.Core.Utils.CollectionBuilders.GetBuilder(@if.__cp_DMaKMqcoBthO2MJ9PQzdDM, 16);
                 // Commit runs in finally, so the builders taken from the cached spreads are always
                 // closed. If a sampling step throws, the samples gathered up to that point are
                 // committed before the exception leaves Update.
