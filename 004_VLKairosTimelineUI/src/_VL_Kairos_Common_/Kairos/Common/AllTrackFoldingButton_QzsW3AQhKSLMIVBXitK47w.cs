@@ -166,7 +166,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
         CacheNode_aur = __cache_OjT441WdrseQMd457Z1Dhj;
         if (CacheNode_aur is null)
         {
-          CacheNode_aur = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2, bool, bool>, System.ValueTuple<VL.Skia.ILayer>>(System.ValueTuple.Create(VL.Skia.ILayer.CreateDefault()));
+          CacheNode_aur = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2, bool, bool>, System.ValueTuple<VL.Skia.ILayer>>(System.ValueTuple.Create((VL.Skia.ILayer)_VL_Skia_.Graphics.Skia.Layers.PathLayer_C.CreateDefault()));
         }
         // The key includes IsActive_on so that hovering in and out swaps the fill colour; without
         // it the triangle would keep its first colour.

@@ -255,7 +255,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
         {
             var _this = (global::_VL_Kairos_Common_.Kairos.Common.EvaluateSnappingCoef_UIrZDzVzPrGLnHttS4Otw2) this;
             return this.__GetContext__().IsImmutable ? ((System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<float>, System.ValueTuple<float, float, int>>>.Default.Equals(__cache_NpMkvunZ3HUOZbaKg5w0mA, this.__cache_NpMkvunZ3HUOZbaKg5w0mA)) ? _this : 
-                new EvaluateSnappingCoef_UIrZDzVzPrGLnHttS4Otw2(this) {__cache_NpMkvunZ3HUOZbaKg5w0mA = __cache_NpMkvunZ3HUOZbaKg5w0mA}) : (this.__cache_NpMkvunZ3HUOZbaKg5w0mA = __cache_NpMkvunZ3HUOZbaKg5w0mA, _this);
+                new EvaluateSnappingCoef_UIrZDzVzPrGLnHttS4Otw2(this) {__cache_NpMkvunZ3HUOZbaKg5w0mA = __cache_NpMkvunZ3HUOZbaKg5w0mA}) : ((System.Func<global::_VL_Kairos_Common_.Kairos.Common.EvaluateSnappingCoef_UIrZDzVzPrGLnHttS4Otw2>)(() => { this.__cache_NpMkvunZ3HUOZbaKg5w0mA = __cache_NpMkvunZ3HUOZbaKg5w0mA; return _this; }))();
         }
         
         protected override object __ReadProperty__(string key)

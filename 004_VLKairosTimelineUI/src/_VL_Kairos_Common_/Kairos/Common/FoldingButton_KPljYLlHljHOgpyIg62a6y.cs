@@ -240,7 +240,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             bool __Folding_In_rect_39 = Folding_In;
             var cache_op_state_44 = __cache_NNPad12Mfp4Mti1aSfSy6q;
             if (cache_op_state_44 is null)
-                cache_op_state_44 = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2, bool), System.ValueTuple<VL.Skia.ILayer>>(System.ValueTuple.Create(VL.Skia.ILayer.CreateDefault()));
+                cache_op_state_44 = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Stride.Core.Mathematics.RectangleF, Stride.Core.Mathematics.Vector2, bool), System.ValueTuple<VL.Skia.ILayer>>(System.ValueTuple.Create((VL.Skia.ILayer)_VL_Skia_.Graphics.Skia.Layers.PathLayer_C.CreateDefault()));
             var cache_arg_44 = (__Bounds_in_rect_39, __Size_In_rect_39, __Folding_In_rect_39);
             var output_40 = cache_op_state_44.Outputs;
             // The triangle path is rebuilt only when the button rectangle, the size or the folding

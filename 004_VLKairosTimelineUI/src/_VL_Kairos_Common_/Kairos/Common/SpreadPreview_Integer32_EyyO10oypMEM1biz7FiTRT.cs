@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Basics.Resources;
-using ReadOnlyAttribute = VL.Core.CompilerServices.ReadOnlyAttribute;
 
 #pragma warning disable 105
 

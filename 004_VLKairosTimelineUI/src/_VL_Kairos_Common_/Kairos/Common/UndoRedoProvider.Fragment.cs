@@ -489,7 +489,7 @@ public sealed class UndoRedoProvider_C : VL.Core.PatchedObject<UndoRedoProvider_
         var spread_2 = stack_2.Commit();
         __pin_group_Input_In_Ave4ysaT5WCNjkWtSgyUXA = spread_2;
         
-        _VL_Collections_.Collections.Spread._Operations_.FromValue<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>(spread_2, out var Spread_I_spread_out);
+        var Spread_I_spread_out = spread_2; // the one-element spread built above
         // SetStack replaces the history contents with the single current model. Calling Configure
         // again discards all earlier undo and redo steps.
         var Output_10 = __UndoRedo_I_UndoRedo_in.SetStack(Spread_I_spread_out);

@@ -59,7 +59,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
                         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "DtB1sAuTwf7MpboMgQn2vP", PersistentId = "HUBJslP12VqN5VphLWSSMk", Name="Update")]
                         public RecordingMasterManager_C<TUIModel, TClipModel> Update<AdM>() where AdM : struct, IAdaptiveCreateDefault<TClipModel>
                         {
-            var __s = new __Frame__HUBJslP12VqN5VphLWSSMk<AdM>();
+            var __s = new hy<AdM>();
             __s.nc_23 = __GetContext__();
             __s.w_0 = default(AdM);
             var recordAllGlobalChannels = Recording_All_Global_Channels;
@@ -148,9 +148,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
                 // The current app host is captured before the patch callbacks are set, presumably
                 // for use when those callbacks run outside this call.
                 __s.__fallback___38 = global::VL.Core.AppHost.Current;
-                region.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__s.UpdateRegionPatch);
-                region.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__s.DisposeRegionPatch);
-                region.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__s.CreateRegionPatch);
+                region.PatchUpdator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__s.aqz);
+                region.PatchDisposer = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__s.ChannelsDispose);
+                region.PatchCreator = new global::VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__s.ChannelsCreate);
                 forEach = forEach.Update(region, true, false);
                 // Updated nodes and the region are written back to the state, and the state to its
                 // field, only inside this branch; a frame with recording off never overwrites

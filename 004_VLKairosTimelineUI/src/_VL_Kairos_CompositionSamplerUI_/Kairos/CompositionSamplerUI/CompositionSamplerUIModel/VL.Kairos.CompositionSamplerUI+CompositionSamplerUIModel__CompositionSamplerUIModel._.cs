@@ -43,10 +43,10 @@ namespace _VL_Kairos_CompositionSamplerUI_.Kairos.CompositionSamplerUI.Compositi
 				_ = __slot_NBzNmyoZjqeO5wuCKiyrAt;
 				// The sampler passed in is not used here; the model stores no node reference, and
 				// the node is supplied later when the panel is built.
-				global::_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I _ = global::_VL_Kairos_CompositionSamplerUI_.Kairos.CompositionSamplerUI.CompositionSamplerUIModel_R.Create(
+				global::_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I model = global::_VL_Kairos_CompositionSamplerUI_.Kairos.CompositionSamplerUI.CompositionSamplerUIModel_R.Create(
 					Node_Context.CreateSubContext("ROww9jO5aDwPMOtLGaCAFT", "NETyEGGzNPXOr0U0itIo6n"));
 				{
-					Output_Out = _;
+					Output_Out = model;
 					return;
 				}
 			}

@@ -232,7 +232,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
         [VL.AppServices.CompilerServices.Element(DocumentId="NFgpLJ5sA5wLLiT0CPNcMc", PersistentId="S0xo251UPtSMtewoqtyHvf", Name="GetSelectedTrackModel")]
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Plan)]
         [VL.Core.CompilerServices.ShowCategory(true)]
-        public SelectionManager_C GetSelectedTrackModel(out VL.Lib.Reactive.IChannel<VL.Kairos.Runtime.Core.Kairos.Track.ITrackModel_I> Selected_Track_Model_Out)
+        public SelectionManager_C GetSelectedTrackModel(out VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel_I> Selected_Track_Model_Out)
         {
             var __output__ = __customRegion_I7irtIcoPojMw9nlKhGPU3 ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
             __customRegion_I7irtIcoPojMw9nlKhGPU3 = __output__;

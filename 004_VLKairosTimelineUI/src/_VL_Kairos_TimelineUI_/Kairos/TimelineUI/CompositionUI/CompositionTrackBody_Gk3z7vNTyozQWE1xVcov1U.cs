@@ -203,8 +203,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
             timelineUIForControllers.GetControllers(out controllers);
             _VL_Collections_.Collections.SequenceChanged_EAvS1XXezCmL7nXpFVvQcX<System.Collections.Generic.KeyValuePair<string, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI.IControllerUI_I>> sequenceChanged = __p_MVqjHBV9tIhP5i0mbgaoaJ;
             bool controllersChanged;
-            bool controllersUnchanged;
-            sequenceChanged = sequenceChanged.Update<System.Collections.Generic.Dictionary<string, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI.IControllerUI_I>>(controllers, out controllersChanged, out controllersUnchanged);
+            sequenceChanged = sequenceChanged.Update<System.Collections.Generic.Dictionary<string, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI.IControllerUI_I>>(controllers, out controllersChanged, out _); // the passed-on dictionary is not used
             bool disposeKeyframes = (bool)(false);
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple, System.ValueTuple<VL.Lib.Collections.Spread<System.Tuple<_VL_Kairos_TimelineUI_.Kairos.TimelineUI.ControllerUI.CompositionKeyframeUI_C, float>>>> keyframesCache = __cache_DdMqV3dxdEtP3yVwOWNjrw;
             if ((keyframesCache == null)) {

@@ -10,7 +10,6 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
     using System.Runtime.CompilerServices;
 
     using SkiaSharp;
-    using ImGuiNET;
 
     using VL.Core;
     using VL.Lib.Basics.Resources;

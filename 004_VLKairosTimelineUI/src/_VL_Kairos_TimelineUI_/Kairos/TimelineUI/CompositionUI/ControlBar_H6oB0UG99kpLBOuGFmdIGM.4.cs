@@ -1,6 +1,5 @@
 using global::System.Collections.Generic;
 using global::VL.Core;
-using global::VL.ImGui;
 using global::VL.Skia;
 using global::System;
 using global::VL.Lib.Collections;

@@ -1,5 +1,4 @@
 using global::VL.Core;
-using global::VL.ImGui;
 using global::VL.Skia;
 using global::System;
 using global::VL.Lib.Collections;

@@ -10,7 +10,6 @@ using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using VL.Model;
 using VL.Core.PublicAPI;
-using Resources = VL.TimelineUI.Resources.Resources;
 using VL.Skia;
 	#line 1 "PATH.Kairos.TimelineUI.CommonAssets.Kairos.TimelineUI.KeyframeUI.ConstantValueKeyframeDrawing~1.vl"
 	/// <summary>

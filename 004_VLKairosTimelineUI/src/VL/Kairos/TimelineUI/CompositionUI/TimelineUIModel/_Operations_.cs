@@ -27,7 +27,6 @@ using Stride.Core.Mathematics;
 using VL.AppServices;
 using VL.CoreLib;
 using VL.Lib.Text;
-using VL.ImGui.Skia;
 
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI;
 using VL.IO.Midi;

@@ -11,7 +11,6 @@ using VL.Lib.Text;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 
-using Buffer = VL.Lib.Basics.Resources.Buffer;
 
 #pragma warning disable 219, 162
 

@@ -100,13 +100,12 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.Utils
                     
                     float zoom;
                     float zoomY;
-                    float angle;
                     Vector2 center;
                     float centerTime;
                     float viewWidth;
                     // Only centerTime and zoom are used for the mapping. The other camera values
                     // are read and then dropped.
-                    _VL_Kairos_Common_.Kairos.Common.IKairosCamera._Operations_.GetCenterWidth(Camera_In, out KairosCamera2D_C camera2D, out zoom, out zoomY, out angle, out center, out centerTime, out viewWidth);
+                    _VL_Kairos_Common_.Kairos.Common.IKairosCamera._Operations_.GetCenterWidth(Camera_In, out KairosCamera2D_C camera2D, out zoom, out zoomY, out center, out centerTime, out viewWidth);
                     
                     float endPositionView;
                     _VL_Kairos_Common_.Kairos.Common.Utils._Operations_.TimeToScreenPosition(endPosition, centerTime, zoom, out endPositionView);

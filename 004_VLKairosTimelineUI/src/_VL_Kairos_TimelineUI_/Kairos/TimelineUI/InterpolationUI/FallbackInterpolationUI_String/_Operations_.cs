@@ -17,7 +17,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.FallbackInter
         {
             // Each call makes a fresh sub-context under the current root node context, so every
             // editor gets its own context rather than sharing one.
-            Output_Out = global::_VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.FallbackInterpolationUI_String.FallbackInterpolationUI_String_C.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "CNYjAfBik1bDDVucqvznim"), A_In, B_In, Model_In);
+            Output_Out = global::_VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.FallbackInterpolationUI_String_C.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "CNYjAfBik1bDDVucqvznim"), A_In, B_In, Model_In);
         }
     }
 }
