@@ -1,0 +1,47 @@
+using System;
+using Stride.Core.Mathematics;
+using Xunit;
+using _VL_Kairos_Common_.Kairos.Common;
+
+namespace Kairos.UI.Tests
+{
+    /// <summary>The timeline camera's position bounds and the zoom-dependent snapping grid.</summary>
+    public class CameraTests : Host
+    {
+        [Fact]
+        public void CameraBounds_LimitEachAxisOnlyWhereSwitchedOn()
+        {
+            // Camera at (5, -4), zoomed 2 x 3. X: minimum bound 3 on; Y: maximum bound 1 on.
+            var camera = Matrix.Scaling(2, 3, 1) * Matrix.Translation(5, -4, 0);
+            _VL_Kairos_Common_.Kairos.Common.KairosCamera2D._Operations_.ApplyBoundsConstraint(
+                camera, new Vector2(3, 0), Tuple.Create(true, false), new Vector2(10, 1), Tuple.Create(false, true), out var bounded);
+
+            // The position is limited to (3, 1) and the zoom kept; the zoom applies after the position.
+            Assert.Equal(2f, bounded.M11, 5);
+            Assert.Equal(3f, bounded.M22, 5);
+            Assert.Equal(3f * 2, bounded.TranslationVector.X, 5);
+            Assert.Equal(1f * 3, bounded.TranslationVector.Y, 5);
+        }
+
+        [Fact]
+        public void SnappingGrid_TakesTheFirstStepAboveTheZoom()
+        {
+            var snapping = EvaluateSnappingCoef_UIrZDzVzPrGLnHttS4Otw2.Create(Node("Snapping"));
+
+            // Zoom 1.5: step 2 (index 13) with 4 subdivisions, so 4 / 2 = 2.
+            snapping.Update(1.5f, out var coef, out var size, out var index);
+            Assert.Equal(2f, size);
+            Assert.Equal(13, index);
+            Assert.Equal(2f, coef);
+
+            // Zoom exactly 2 skips step 2: step 5 with 5 subdivisions.
+            snapping.Update(2f, out coef, out size, out index);
+            Assert.Equal(5f, size);
+            Assert.Equal(1f, coef);
+
+            // A smaller zoom (less time in view) gives a finer grid.
+            snapping.Update(0.01f, out _, out var fine, out _);
+            Assert.True(fine < size);
+        }
+    }
+}
