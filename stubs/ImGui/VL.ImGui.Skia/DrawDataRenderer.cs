@@ -1,0 +1,160 @@
+// Stand-in for the drawing half of VL.ImGui.Skia: turns the draw lists of one finished ImGui frame into a Skia
+// picture (textured, colored triangles clipped per command), drawing the Skia layers that layer widgets placed
+// where their callback command stands.
+using System;
+using System.Collections.Generic;
+using ImGuiNET;
+using SkiaSharp;
+using VL.Skia;
+
+namespace VL.ImGui.Skia
+{
+    internal sealed partial class DrawDataRenderer : IDisposable
+    {
+        /// <summary>The callback pointer a layer widget puts into its draw list; its data is the widget's index.</summary>
+        public static readonly IntPtr LayerCallback = new IntPtr(0x1A7E);
+
+        SKImage fontImage;
+        SKShader fontShader;
+        SKPaint paint;
+        int fontWidth = 1, fontHeight = 1;
+
+        /// <summary>Builds the font atlas of the current context and hands its texture (id 1) to ImGui.</summary>
+        public unsafe void CreateFontTexture()
+        {
+            var io = ImGuiNET.ImGui.GetIO();
+            io.Fonts.GetTexDataAsRGBA32(out IntPtr pixels, out int width, out int height, out int bytesPerPixel);
+            var info = new SKImageInfo(width, height, SKColorType.Rgba8888, SKAlphaType.Unpremul);
+            using (var data = SKData.CreateCopy(pixels, (ulong)(width * height * bytesPerPixel)))
+            {
+                fontImage?.Dispose();
+                fontImage = SKImage.FromPixels(info, data, width * bytesPerPixel);
+            }
+            fontWidth = width;
+            fontHeight = height;
+            fontShader?.Dispose();
+            fontShader = fontImage.ToShader(SKShaderTileMode.Clamp, SKShaderTileMode.Clamp);
+            paint?.Dispose();
+            paint = new SKPaint { Shader = fontShader, IsAntialias = false, FilterQuality = SKFilterQuality.Low };
+            io.Fonts.SetTexID(new IntPtr(1));
+            io.Fonts.ClearTexData();
+        }
+
+        /// <summary>Records the draw data of the frame just rendered. Layer widgets draw their layers with the given caller.</summary>
+        public unsafe SKPicture Record(ImDrawDataPtr drawData, IReadOnlyList<LayerWidgetEntry> layerWidgets, SKMatrix imGuiToPixels, CallerInfo caller, SKRect bounds)
+        {
+            using (var recorder = new SKPictureRecorder())
+            {
+                var canvas = recorder.BeginRecording(bounds);
+                if (drawData.NativePtr != null && paint != null)
+                {
+                    var offset = drawData.DisplayPos;
+                    for (int n = 0; n < drawData.CmdListsCount; n++)
+                    {
+                        var list = drawData.CmdListsRange[n];
+                        var vertexCount = list.VtxBuffer.Size;
+                        var positions = new SKPoint[vertexCount];
+                        var texs = new SKPoint[vertexCount];
+                        var colors = new SKColor[vertexCount];
+                        var vertices = (ImDrawVert*)list.VtxBuffer.Data;
+                        for (int i = 0; i < vertexCount; i++)
+                        {
+                            var v = vertices[i];
+                            positions[i] = new SKPoint(v.pos.X - offset.X, v.pos.Y - offset.Y);
+                            texs[i] = new SKPoint(v.uv.X * fontWidth, v.uv.Y * fontHeight);
+                            var c = v.col; // ImGui packs ABGR
+                            colors[i] = new SKColor((byte)(c & 0xFF), (byte)((c >> 8) & 0xFF), (byte)((c >> 16) & 0xFF), (byte)(c >> 24));
+                        }
+                        var indexData = (ushort*)list.IdxBuffer.Data;
+                        for (int c = 0; c < list.CmdBuffer.Size; c++)
+                        {
+                            var cmd = list.CmdBuffer[c];
+                            var clip = SKRect.Create(cmd.ClipRect.X - offset.X, cmd.ClipRect.Y - offset.Y, cmd.ClipRect.Z - cmd.ClipRect.X, cmd.ClipRect.W - cmd.ClipRect.Y);
+                            if (cmd.UserCallback != IntPtr.Zero)
+                            {
+                                if (cmd.UserCallback == LayerCallback)
+                                    DrawLayerWidget(canvas, layerWidgets, (int)cmd.UserCallbackData, clip, bounds, caller);
+                                continue;
+                            }
+                            if (cmd.ElemCount == 0 || clip.Width <= 0 || clip.Height <= 0)
+                                continue;
+                            var indices = new ushort[cmd.ElemCount];
+                            for (int i = 0; i < indices.Length; i++)
+                                indices[i] = (ushort)(indexData[cmd.IdxOffset + i] + cmd.VtxOffset);
+                            canvas.Save();
+                            canvas.ClipRect(clip);
+                            canvas.DrawVertices(SKVertexMode.Triangles, positions, texs, colors, SKBlendMode.Modulate, indices, paint);
+                            canvas.Restore();
+                        }
+                    }
+                }
+                return recorder.EndRecording();
+            }
+        }
+
+        static void DrawLayerWidget(SKCanvas canvas, IReadOnlyList<LayerWidgetEntry> layerWidgets, int index, SKRect clip, SKRect bounds, CallerInfo caller)
+        {
+            if (index < 0 || index >= layerWidgets.Count)
+                return;
+            var entry = layerWidgets[index];
+            if (entry.Layer == null)
+                return;
+            canvas.Save();
+            try
+            {
+                canvas.ClipRect(clip);
+                canvas.ClipRect(SKRect.Create(entry.Bounds.X, entry.Bounds.Y, entry.Bounds.Width, entry.Bounds.Height));
+                // the picture is recorded in ImGui's coordinates and drawn with imGuiToPixels: inside it, the widget's space maps to ImGui's
+                var inPicture = LayerWidgetSpace.ToWidget(entry, SKMatrix.Identity);
+                canvas.Concat(ref inPicture);
+                // inside the recording, the canvas' pixels are ImGui's coordinates
+                entry.Layer.Render(new CallerInfo(canvas, bounds, inPicture, caller.Scaling, entry.Space));
+            }
+            catch (Exception e)
+            {
+                System.Diagnostics.Trace.TraceError("ImGui: a layer widget failed to render: {0}", e);
+            }
+            finally
+            {
+                canvas.Restore();
+            }
+        }
+
+        public void Dispose()
+        {
+            paint?.Dispose();
+            fontShader?.Dispose();
+            fontImage?.Dispose();
+        }
+    }
+
+    /// <summary>The space a layer widget's layer works in.</summary>
+    internal static partial class LayerWidgetSpace
+    {
+        /// <summary>Maps the widget's space to pixels: the widget's rectangle in ImGui's coordinates (one unit of a DIP space is 100 of them), then ImGui's coordinates to pixels.</summary>
+        public static SKMatrix ToWidget(LayerWidgetEntry entry, SKMatrix imGuiToPixels)
+        {
+            var b = entry.Bounds;
+            SKMatrix inWidget;
+            switch (entry.Space)
+            {
+                case CommonSpace.Normalized:
+                    {
+                        var unit = b.Height / 2f;
+                        inWidget = SKMatrix.CreateScaleTranslation(unit, unit, b.X + b.Width / 2f, b.Y + b.Height / 2f);
+                        break;
+                    }
+                case CommonSpace.DIP:
+                    inWidget = SKMatrix.CreateScaleTranslation(SpaceHelpers.DIPPerUnit, SpaceHelpers.DIPPerUnit, b.X + b.Width / 2f, b.Y + b.Height / 2f);
+                    break;
+                case CommonSpace.PixelTopLeft:
+                    inWidget = SKMatrix.CreateTranslation(b.X, b.Y);
+                    break;
+                default:
+                    inWidget = SKMatrix.CreateScaleTranslation(SpaceHelpers.DIPPerUnit, SpaceHelpers.DIPPerUnit, b.X, b.Y);
+                    break;
+            }
+            return SKMatrix.Concat(imGuiToPixels, inWidget);
+        }
+    }
+}

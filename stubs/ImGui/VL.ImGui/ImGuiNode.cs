@@ -1,0 +1,136 @@
+// Stand-in for the nodes of the ImGui library that the patches create by name (CompilationHelper.CreateNodeById):
+// a node with positional pins; Update reads the inputs, runs the node in the current ImGui frame, writes the outputs.
+// Node classes carry [ImGuiNode(category, name)] and are registered in CompilationHelper.NodeFactories as "category/name".
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using VL.AppServices;
+using VL.Core;
+
+namespace VL.ImGui
+{
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed partial class ImGuiNodeAttribute : Attribute
+    {
+        public ImGuiNodeAttribute(string category, string name) { Category = category; Name = name; }
+        public string Category { get; }
+        public string Name { get; }
+    }
+
+    public abstract partial class ImGuiNode : IVLNode
+    {
+        static int instanceCount;
+
+        sealed class Pin : IVLPin
+        {
+            public object Value { get; set; }
+        }
+
+        protected ImGuiNode(NodeContext nodeContext, int inputCount, int outputCount)
+        {
+            NodeContext = nodeContext;
+            Id = Interlocked.Increment(ref instanceCount);
+            // a few pins more than the node reads: callers of other versions write more
+            Inputs = Enumerable.Range(0, Math.Max(inputCount, 16)).Select(_ => (IVLPin)new Pin()).ToArray();
+            Outputs = Enumerable.Range(0, Math.Max(outputCount, 4)).Select(_ => (IVLPin)new Pin()).ToArray();
+        }
+
+        public NodeContext NodeContext { get; }
+
+        /// <summary>Unique per node: pushed on ImGui's ID stack so equal labels of different nodes don't clash.</summary>
+        protected int Id { get; }
+
+        public IVLPin[] Inputs { get; }
+
+        public IVLPin[] Outputs { get; }
+
+        /// <summary>The input's value, or the fallback when the pin holds none of type T.</summary>
+        protected T In<T>(int index, T fallback = default)
+        {
+            var value = Inputs[index].Value;
+            if (value is T t)
+                return t;
+            if (value is Optional<T> o)
+                return o.HasValue ? o.Value : fallback;
+            return fallback;
+        }
+
+        protected void Out<T>(int index, T value) => Outputs[index].Value = value;
+
+        public abstract void Update();
+
+        public virtual void Dispose() { }
+
+        /// <summary>Registers every node class of this library in CompilationHelper.NodeFactories (once).</summary>
+        public static void RegisterAll()
+        {
+            lock (typeof(ImGuiNode))
+            {
+                foreach (var type in typeof(ImGuiNode).Assembly.GetTypes())
+                {
+                    foreach (var a in type.GetCustomAttributes<ImGuiNodeAttribute>())
+                    {
+                        var key = a.Category + "/" + a.Name;
+                        if (CompilationHelper.NodeFactories.ContainsKey(key))
+                            continue;
+                        var ctor = type.GetConstructor(new[] { typeof(NodeContext) });
+                        CompilationHelper.NodeFactories[key] = nc => (IVLNode)ctor.Invoke(new object[] { nc });
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>A node that runs in an ImGui frame: input 0 is the context (null: the current one), output 0 hands it on.</summary>
+    public abstract partial class WidgetNode : ImGuiNode
+    {
+        protected WidgetNode(NodeContext nodeContext, int inputCount, int outputCount) : base(nodeContext, inputCount, outputCount) { }
+
+        /// <summary>Where the node's style comes in (-1: it has none).</summary>
+        protected virtual int StyleInput => -1;
+
+        public sealed override void Update()
+        {
+            var context = Context.Validate(In<Context>(0));
+            Out(0, context);
+            if (context == null || !context.InFrame)
+            {
+                Idle();
+                return;
+            }
+            using (context == Context.Current ? null : context.MakeCurrent())
+            using (context.ApplyStyle(StyleInput >= 0 ? In<IStyle>(StyleInput) : null))
+            {
+                ImGuiNET.ImGui.PushID(Id);
+                try
+                {
+                    Run(context);
+                }
+                finally
+                {
+                    ImGuiNET.ImGui.PopID();
+                }
+            }
+        }
+
+        /// <summary>Runs the node in the frame (the context is current, the style applied).</summary>
+        protected abstract void Run(Context context);
+
+        /// <summary>Sets the outputs when there is no frame to run in.</summary>
+        protected virtual void Idle() { }
+    }
+
+    /// <summary>Registers the nodes when the library loads.</summary>
+    internal static partial class ModuleSetup
+    {
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Initialize() => ImGuiNode.RegisterAll();
+    }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method, Inherited = false)]
+    internal sealed class ModuleInitializerAttribute : Attribute { }
+}
