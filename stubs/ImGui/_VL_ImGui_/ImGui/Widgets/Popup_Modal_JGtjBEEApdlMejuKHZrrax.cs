@@ -8,6 +8,7 @@ using VL.Core;
 using VL.Core.PublicAPI;
 using VL.ImGui;
 using VL.ImGui.Widgets;
+using VL.ImGui.Windows;
 using VL.Lib.Primitive;
 using VL.Lib.Reactive;
 
@@ -43,14 +44,14 @@ namespace _VL_ImGui_.ImGui.Widgets
                     }
                     if (wanted || isOpen)
                     {
-                        WindowHelpers.PlaceNextWindow(Bounds, ref boundsSet);
+                        WindowPlacement.PlaceNextWindow(Bounds, ref boundsSet);
                         var open = true;
                         shown = ImGuiNET.ImGui.BeginPopupModal(name, ref open, Flags);
                         if (shown)
                         {
                             try
                             {
-                                WindowHelpers.WriteBounds(Bounds, ref boundsSet);
+                                WindowPlacement.WriteBounds(Bounds, ref boundsSet);
                                 RunRegion(Region);
                             }
                             finally

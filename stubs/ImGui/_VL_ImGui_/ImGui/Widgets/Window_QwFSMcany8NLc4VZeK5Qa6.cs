@@ -8,7 +8,7 @@ using VL.Core;
 using VL.Core.PublicAPI;
 using VL.ImGui;
 using VL.ImGui.Widgets;
-using VL.ImGui.Widgets;
+using VL.ImGui.Windows;
 using VL.Lib.Primitive;
 using VL.Lib.Reactive;
 
@@ -33,7 +33,7 @@ namespace _VL_ImGui_.ImGui.Widgets
             {
                 if (Visible != null && !Visible.Value)
                     return;
-                WindowHelpers.PlaceNextWindow(Bounds, ref boundsSet);
+                WindowPlacement.PlaceNextWindow(Bounds, ref boundsSet);
                 if (Collapsed != null)
                     ImGuiNET.ImGui.SetNextWindowCollapsed(Collapsed.Value);
                 var name = string.IsNullOrEmpty(Title) ? "##window" + Id : Title;
@@ -46,7 +46,7 @@ namespace _VL_ImGui_.ImGui.Widgets
                 try
                 {
                     focused = ImGuiNET.ImGui.IsWindowFocused(ImGuiFocusedFlags.RootAndChildWindows);
-                    WindowHelpers.WriteBounds(Bounds, ref boundsSet);
+                    WindowPlacement.WriteBounds(Bounds, ref boundsSet);
                     if (Collapsed != null && Collapsed.Value == expanded)
                         Collapsed.Value = !expanded;
                     if (expanded)

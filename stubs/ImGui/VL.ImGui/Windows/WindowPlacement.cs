@@ -3,9 +3,9 @@
 using Stride.Core.Mathematics;
 using VL.Lib.Reactive;
 
-namespace VL.ImGui.Widgets
+namespace VL.ImGui.Windows
 {
-    internal static partial class WindowHelpers
+    public static partial class WindowPlacement
     {
         /// <summary>Places the next window at the channel's bounds unless they are what the window reported last (lastSet).</summary>
         public static void PlaceNextWindow(IChannel<RectangleF> bounds, ref RectangleF? lastSet)
