@@ -1,24 +1,16 @@
-// Stand-in for the ImGui layer node of the ImGui library's Skia part (_VL_ImGui_Skia_.Graphics.Skia.Layer, "ImGui
-// (Version 1)"): each update runs one ImGui frame whose widgets are the patch inside (the region), with the style and
-// fonts given; the layer it hands out draws that frame and feeds the window's input to the next one.
-using System;
+// Stand-in for the ImGui layer node "ImGui (Version 1)" of the ImGui library's Skia part
+// (_VL_ImGui_Skia_.Graphics.Skia.Layer): see VL.ImGui.Skia.ImGuiLayerNode.
 using VL.Core;
 using VL.Core.PublicAPI;
 using VL.ImGui;
-using VL.ImGui.Skia;
 using VL.Lib.Collections;
 using VL.Skia;
 
 namespace _VL_ImGui_Skia_.Graphics.Skia.Layer
 {
-    public sealed partial class ImGui_Version_1_Csc9Rsojv5aMRyAMKyScSi : IDisposable
+    public sealed partial class ImGui_Version_1_Csc9Rsojv5aMRyAMKyScSi : VL.ImGui.Skia.ImGuiLayerNode
     {
-        readonly ImGuiLayer layer = new ImGuiLayer();
-        ICustomRegion lastRegion;
-
-        ImGui_Version_1_Csc9Rsojv5aMRyAMKyScSi(NodeContext nodeContext) { NodeContext = nodeContext; }
-
-        public NodeContext NodeContext { get; }
+        ImGui_Version_1_Csc9Rsojv5aMRyAMKyScSi(NodeContext nodeContext) : base(nodeContext) { }
 
         public static ImGui_Version_1_Csc9Rsojv5aMRyAMKyScSi Create(NodeContext Node_Context) => new ImGui_Version_1_Csc9Rsojv5aMRyAMKyScSi(Node_Context);
 
@@ -27,16 +19,8 @@ namespace _VL_ImGui_Skia_.Graphics.Skia.Layer
         /// <summary>Force and Clear are taken as given (every update runs a full frame anyway); Fullscreen_Window puts the widgets into a window over the whole layer.</summary>
         public ImGui_Version_1_Csc9Rsojv5aMRyAMKyScSi Update(ICustomRegion Region, bool Force, Spread<FontConfig> Fonts, bool Clear, IStyle Style, bool Fullscreen_Window, out ILayer Output_Out)
         {
-            lastRegion = Region;
-            layer.RunFrame(() => Region?.Run(), Style, Fonts, Fullscreen_Window);
-            Output_Out = layer;
+            Output_Out = RunFrame(Region, Fonts, Style, Fullscreen_Window);
             return this;
-        }
-
-        public void Dispose()
-        {
-            (lastRegion as IDisposable)?.Dispose();
-            layer.Dispose();
         }
     }
 }
