@@ -78,18 +78,47 @@ namespace VL.ImGui.Skia
                             }
                             if (cmd.ElemCount == 0 || clip.Width <= 0 || clip.Height <= 0)
                                 continue;
-                            var indices = new ushort[cmd.ElemCount];
-                            for (int i = 0; i < indices.Length; i++)
-                                indices[i] = (ushort)(indexData[cmd.IdxOffset + i] + cmd.VtxOffset);
                             canvas.Save();
                             canvas.ClipRect(clip);
-                            canvas.DrawVertices(SKVertexMode.Triangles, positions, texs, colors, SKBlendMode.Modulate, indices, paint);
+                            // Skia can't map a texture onto a triangle whose texture points are all the same (ImGui's solid
+                            // fills all sample the atlas' white pixel): those triangles are drawn with their vertex colors only.
+                            // Runs of solid and of textured triangles are drawn in turn, so the order of the draw list is kept.
+                            var run = new List<ushort>();
+                            var runSolid = false;
+                            for (int i = 0; i + 2 < cmd.ElemCount; i += 3)
+                            {
+                                var a = (ushort)(indexData[cmd.IdxOffset + i] + cmd.VtxOffset);
+                                var b = (ushort)(indexData[cmd.IdxOffset + i + 1] + cmd.VtxOffset);
+                                var d = (ushort)(indexData[cmd.IdxOffset + i + 2] + cmd.VtxOffset);
+                                var solid = texs[a] == texs[b] && texs[b] == texs[d];
+                                if (run.Count > 0 && solid != runSolid)
+                                {
+                                    DrawRun(canvas, positions, texs, colors, run, runSolid);
+                                    run.Clear();
+                                }
+                                runSolid = solid;
+                                run.Add(a);
+                                run.Add(b);
+                                run.Add(d);
+                            }
+                            if (run.Count > 0)
+                                DrawRun(canvas, positions, texs, colors, run, runSolid);
                             canvas.Restore();
                         }
                     }
                 }
                 return recorder.EndRecording();
             }
+        }
+
+        readonly SKPaint solidPaint = new SKPaint { IsAntialias = false };
+
+        void DrawRun(SKCanvas canvas, SKPoint[] positions, SKPoint[] texs, SKColor[] colors, List<ushort> indices, bool solid)
+        {
+            if (solid)
+                canvas.DrawVertices(SKVertexMode.Triangles, positions, null, colors, SKBlendMode.Modulate, indices.ToArray(), solidPaint);
+            else
+                canvas.DrawVertices(SKVertexMode.Triangles, positions, texs, colors, SKBlendMode.Modulate, indices.ToArray(), paint);
         }
 
         static void DrawLayerWidget(SKCanvas canvas, IReadOnlyList<LayerWidgetEntry> layerWidgets, int index, SKRect clip, SKRect bounds, CallerInfo caller)
@@ -123,6 +152,7 @@ namespace VL.ImGui.Skia
         public void Dispose()
         {
             paint?.Dispose();
+            solidPaint.Dispose();
             fontShader?.Dispose();
             fontImage?.Dispose();
         }
