@@ -34,7 +34,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public TimelineControllerUI_HwjXJunJ6dwMJneboinIZT Update(Spread<Color4> GradientColors_In, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> LocalStyleRules_In, RectangleF ClientBounds_In, bool Open_In, int ProjectDuration_In, bool Asread_In, bool Play_In, bool ResetClock_In, bool StopClock_In, Spread<int> LoopStartEnd_In, bool LoopActive_In, int Bpmvalue_In, Spread<bool> ZoomValues_In, float ZoomSlidervalue_In, int OBJAmount_In, Spread<Spread<Spread<Spread<float>>>> OBJTracksValues_In, int LightAmount_In, Spread<Spread<Spread<Spread<float>>>> LightsTracksValues_In, Spread<Spread<Spread<Spread<float>>>> TCTracksValuesIn_In, Spread<string> ObjNames_In, Spread<int> ActualOBJsended_In, Spread<int> ActualLightSended_In, Spread<int> ActualTCSended_In, out double ClockPosition_Out, out bool ClockBeat_Out, out VL.Lib.IO.IMouse Mouse_Out, out float ZoomRatio_Out, out Vector2 ViewPosition_Out, out Spread<bool> PannelHoverd_Out, out Spread<Spread<bool>> A43DObjectTrackscontrol_Out, out Spread<int> A43DOBJHoveredSliceIndex_Out, out int OBJSelectedTrack_Out, out int ObjSelectedKey_Out, out Spread<Spread<bool>> A43DlightsTrackControl_Out, out Spread<int> A43DlightsHoveredSliceIndex_Out, out int LightSelectedTrack_Out, out int LightSelectedKey_Out, out Spread<Spread<bool>> A4TCTracksControls_Out, out Spread<int> A4TCHoveredSliceIndex_Out, out int TCSelectedtrack_Out, out int TCSelectedKey_Out, out Spread<int> ObjSpreadOut_Out, out Spread<int> LiteSpreadOut_Out, out Spread<int> texturespreadout_Out)
         {
-            var scope = new UpdateScope();
+            var scope = new f(); // the Try region's closure (piece .10)
             scope.ah = this;
             scope.nc_214 = base.__GetContext__();
 
@@ -129,7 +129,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             bool zoomSecond = ValueAccess.ValueOrDefault<bool>((IReadOnlyList<bool>)zoomFlags, 1);
             // Holds the flag set near the end of the previous call from zoomAtMinimum. It is
             // written only after this call's zoom ratio is known.
-            var zoomDelay = FrameDelayFlagA;
+            var zoomDelay = __p_FDJKjOjrTlvQCWc6UFdbt3;
             zoomDelay = zoomDelay.GetValue(out bool zoomBlocked);
             var zoomSwitchInput = Builders.GetBuilder<bool>(__pin_group_Input_In_K4Az0VUglCRQa2fWvtpnoy, 2);
             zoomSwitchInput.Add(zoomFirst);
@@ -139,9 +139,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // ratio at exactly 0.001, the first zoom flag is dropped; the second flag still
             // reaches the manager.
             ControlOps.Switch<bool, Adaptive>(Convert.ToInt32(zoomBlocked), zoomSwitchValues, out bool zoomIn);
-            ZoomManager zoomManager = ZoomManagerRef;
+            ZoomManager_QIgervxBTIjLYiWwjyAhUP zoomManager = __p_GCIR3NjRcOqPjVKm02wggM;
             zoomManager = zoomManager.Update(zoomSecond, zoomIn, out float newZoomRatio);
-            var zoomSliderChanged = ChangedValueA;
+            var zoomSliderChanged = __p_NMBUe51D60xMrIkC5EyB9A;
             zoomSliderChanged = zoomSliderChanged.Update(zoomSlider, out bool sliderChanged, out _);
             // The slider was mapped linearly from 0..1 to 0.01..2; 0.5 gives 0.01 + 0.5 × 1.99 =
             // 1.005. The ratio is saved only on the call where the slider value changes, so zoom
@@ -152,17 +152,17 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             }
 
             // background, ruler and master
-            var clientBoundsLayer = ClientBoundsLayerRef;
+            var clientBoundsLayer = __p_OzuWAidJ8hVL2HyfP7293Z;
             // Only the timeline bounds are kept. They are stored as TimelineUiBounds and used from
             // the next call on.
             clientBoundsLayer = clientBoundsLayer.Update(out RectangleF _, out Vector2 newTimelineUiBounds, out RectangleF _, out Vector2 _);
             VL.Skia.ILayer clientBoundsAsLayer = clientBoundsLayer;
-            var tracksBackground = TracksBackgroundRef;
+            var tracksBackground = __p_TtxbbcWG3zfPqi7nUZzn6u;
             tracksBackground = tracksBackground.Update(timelineUiBounds, projectTime, out VL.Skia.ILayer backgroundLayer);
             Vector2Ops.Vector_Split(viewPosition, out float viewX, out float _);
-            var rulerText = RulerTextRef;
+            var rulerText = __p_Mb6QgokhOs0NhhcsjZeAvi;
             rulerText = rulerText.Update(projectTime, zoomRatio, timelineUiBounds, viewX, clockPosition, out VL.Skia.ILayer rulerLayer);
-            var master = TimelineMasterRef;
+            var master = __p_NadTzIH8lMDOrMFMQqd5ao;
             // Fed with the previous call's clock, zoom, view, mouse and keyboard. Its hover,
             // selection and seek outputs are stored at the end and read back on the next call.
             master = master.Update(masterFlag, asread, projectTime, clockPosition, timelineUiBounds, localStyleRules, zoomRatio, projectDuration, timeStep, 0f, mouse, keyboard, loopStartEnd, viewPosition, objAmount, objTracksValues, lightAmount, lightsTracksValues, tcTracksValues, objNames, lightsNames, tcNames,
@@ -180,8 +180,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             _CoreLibBasics_._2D.Transform._Operations_.TransformSRT(__v_Okxs8ROzwJwOBdgPT82IhN, contentScale, 0f, viewPosition, out Matrix contentTransform);
 
             // master element rendered inside a Try region
-            _VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I styleSettings = StyleSettingsRef;
-            _CoreLibBasics_.Control.TryControl tryNode = TryRef;
+            _VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I styleSettings = __p_Al0rCVtFhwiPW7cquyWuAm;
+            _CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q tryNode = __p_V2d9G1o4N5nPbmlb7xO8U5;
             var region = __customRegion_V2d9G1o4N5nPbmlb7xO8U5 ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
             region.newPatchSymbol = 21845620;
             region.BeginChanges();
@@ -204,7 +204,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // The region declares a single output; slot 0 is the rendered master layer.
             var masterLayer = (VL.Skia.ILayer)((IReadOnlyList<object>)region.OutputValues)[0];
 
-            var overlapControls = OverlapControlsRef;
+            var overlapControls = __p_CIFzRsJ2YwjN3NX9RZ2Zhm;
             // Seek mode, seek pose and snap are stored for the next call; snap is also broadcast
             // at the end.
             overlapControls = overlapControls.Update(timelineUiBounds, projectTime, clockPosition, mouse, bpm, zoomRatio, viewPositionToget, out VL.Skia.ILayer overlapLayer, out bool newSeekModeView, out Vector2 newSeekPose, out bool newSnap);
@@ -212,7 +212,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // object tracks
             SpreadOps.Count<string>(objNames, out int objNameCount);
             // Change detector on the object name count; its flag forces the name cache to rebuild.
-            var objNamesChanged = ChangedIndexA;
+            var objNamesChanged = __p_IyEco7ZWVjBQU9cWnYtiZw;
             objNamesChanged = objNamesChanged.Update(objNameCount, out bool objNameCountChanged, out _);
             var objNamesCache = __cache_KT33IWoTt9oNSZ7FCvXvUj;
             if ((object)objNamesCache == null)
@@ -250,7 +250,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             objCountInput.Add(objCountLimit);
             Spread<int> objCountValues = objCountInput.Commit();
             ControlOps.Switch<int, Adaptive>(Convert.ToInt32(tooManyObjTracks), objCountValues, out int objVisibleCount);
-            var objScrollDelay = FrameDelayFlagB;
+            var objScrollDelay = __p_NyFkIF3tGDVNF9YJVw8ii4;
             // Set from objScrollAtEnd near the end of the previous call.
             objScrollDelay = objScrollDelay.GetValue(out bool objScrollBlocked);
             // Hover slot 0 is the object panel, 1 the light panel and 2 the timecode panel. An
@@ -276,21 +276,21 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // the previous call, the down step is replaced by false while the up step still
             // passes. Scrolling then stops at the last track but can still go back.
             ControlOps.Switch<bool, Adaptive>(Convert.ToInt32(objScrollBlocked), objScrollValues, out bool objScrollStep);
-            var objScroll = ScrollManagerRef;
+            var objScroll = __p_QZ8fmFBJMD3LJnAvMdI9gn;
             objScroll = objScroll.Update(objScrollStep, objWheelSecond, out float objScrollValue);
             // The whole part of the scroll value is the first visible track; 2.7 gives track 2.
             Float32Ops.Frac(objScrollValue, out int objFirstTrack, out float _);
             var objTrackTexts = __p_TNrAC4Le3NEM3g0UMLT7ET;
             // objScrollAtEnd becomes the scroll block for the next call.
             objTrackTexts = objTrackTexts.Update(objVisibleCount, objTrackOffset, objFirstTrack, "A4-3D Objects", objTrackNames, actualObjSended, out Spread<VL.Skia.ILayer> objTextLayers, out bool objScrollAtEnd);
-            var objGroup = RenderGroupRefA;
+            var objGroup = __p_Tk5z3PxoAEaMUHhx1N0R9t;
             objGroup = objGroup.Update(objTextLayers, false, true, out VL.Skia.ILayer objLayer);
 
             // light tracks
             SpreadOps.Count<string>(lightsNames, out int lightNameCount);
             // Same count-driven rebuild as the object names. The light names themselves are the
             // labels generated at the end of the previous call.
-            var lightNamesChanged = ChangedIndexB;
+            var lightNamesChanged = __p_TjHfvzSqmIQMEnmETjbhgu;
             lightNamesChanged = lightNamesChanged.Update(lightNameCount, out bool lightNameCountChanged, out _);
             var lightNamesCache = __cache_N5tc2rRvDbBM5EBIOgc723;
             if ((object)lightNamesCache == null)
@@ -342,16 +342,16 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Spread<bool> lightScrollValues = lightScrollInput.Commit();
             // Same end-of-list block as the object panel; only the down step is held back.
             ControlOps.Switch<bool, Adaptive>(Convert.ToInt32(lightScrollBlocked), lightScrollValues, out bool lightScrollStep);
-            var lightScroll = ScrollManagerRefB;
+            var lightScroll = __p_APEbThRgrBoLYu0n74vvXx;
             lightScroll = lightScroll.Update(lightScrollStep, lightWheelSecond, out float lightScrollValue);
             Float32Ops.Frac(lightScrollValue, out int lightFirstTrack, out float _);
-            var lightTrackTexts = TrackTextsRefB;
+            var lightTrackTexts = __p_D1nwBXps5P5Pd988rOUnRe;
             lightTrackTexts = lightTrackTexts.Update(lightVisibleCount, lightTrackOffset, lightFirstTrack, "A4-3D Lights", lightTrackNames, actualLightSended, out Spread<VL.Skia.ILayer> lightTextLayers, out bool lightScrollAtEnd);
-            var lightGroup = RenderGroupRefB;
+            var lightGroup = __p_Q6VSeiS7v53O751eYXJhTW;
             lightGroup = lightGroup.Update(lightTextLayers, false, true, out VL.Skia.ILayer lightLayer);
 
             // timecode tracks
-            var tcScrollDelay = FrameDelayFlagD;
+            var tcScrollDelay = __p_BzbfzNJsX6ON8v3XjyGy26;
             tcScrollDelay = tcScrollDelay.GetValue(out bool tcScrollBlocked);
             // Hover slot 2 is the timecode panel.
             SpreadOps.GetSlice<bool>(pannelHoverd, false, 2, out bool tcPanelHovered);
@@ -368,17 +368,17 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             tcScrollInput.Add(false);
             Spread<bool> tcScrollValues = tcScrollInput.Commit();
             ControlOps.Switch<bool, Adaptive>(Convert.ToInt32(tcScrollBlocked), tcScrollValues, out bool tcScrollStep);
-            var tcScroll = ScrollManagerRefC;
+            var tcScroll = __p_FZglPcnDx7nPfI1BgJmz20;
             tcScroll = tcScroll.Update(tcScrollStep, tcWheelSecond, out float tcScrollValue);
             Float32Ops.Frac(tcScrollValue, out int tcFirstTrack, out float _);
-            var tcTrackTexts = TrackTextsRefC;
+            var tcTrackTexts = __p_KA90fhp4UnOLKeWKxvcfVA;
             // Always 9 visible rows, whatever the number of timecode names.
             tcTrackTexts = tcTrackTexts.Update(9, tcTrackOffset, tcFirstTrack, "A4-TC Tracks", tcTrackNames, actualTcSended, out Spread<VL.Skia.ILayer> tcTextLayers, out bool tcScrollAtEnd);
-            var tcGroup = RenderGroupRefC;
+            var tcGroup = __p_OSXJaie1XQWPdpbx0t1yHi;
             tcGroup = tcGroup.Update(tcTextLayers, false, true, out VL.Skia.ILayer tcLayer);
 
             // layer composition
-            var tracksGroup = LayerGroupA;
+            var tracksGroup = __p_IdU2XwlFMNRMKAJwbczjQt;
             // Objects, lights and timecode are stacked in that order.
             var tracksInput = Builders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_IdU2XwlFMNRMKAJwbczjQt, 3);
             tracksInput.Add(objLayer);
@@ -386,9 +386,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             tracksInput.Add(tcLayer);
             Spread<VL.Skia.ILayer> tracksLayers = tracksInput.Commit();
             tracksGroup = tracksGroup.Update(tracksLayers, false, true, out VL.Skia.ILayer tracksLayer);
-            VL.Skia.Console console = ConsoleRef;
+            VL.Skia.Console console = __p_Td7qtmyta4cPmMwdjTKa0Q;
             _VL_Skia_.Graphics.Skia.Console._Operations_.Update_H(console, out console, out VL.Skia.ILayer consoleLayer, out VL.Lib.IO.IMouse newMouse, out VL.Lib.IO.IKeyboard newKeyboard, out VL.Lib.IO.ITouchDevice _, out IObservable<VL.Lib.IO.Notifications.INotification> _);
-            var mainGroup = LayerGroupB;
+            var mainGroup = __p_PqZjqRHautjNRcW88pzAVY;
             // Layers are drawn in this order. The overlap controls, track labels and console are
             // painted over the background, ruler and master element.
             var mainInput = Builders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_PqZjqRHautjNRcW88pzAVY, 7);
@@ -408,7 +408,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             tcScrollDelay = tcScrollDelay.SetValue(tcScrollAtEnd);
 
             // window
-            var renderer = RendererRef;
+            var renderer = __p_TZrJufLhe6ALl4a0SbSi3T;
             renderer = renderer.GetForm(out VL.Skia.SkiaRenderer form);
             VL.Core.Commands.ICommandList commands = null;
             float rendererValue = default;
@@ -422,7 +422,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Vector2Ops.Vector_Join(windowX, windowY, out Vector2 windowPosition);
             RectangleOps.Rectangle_Join(windowPosition, __v_FOYFTS2zBB6MVyAmbR6oNf, __v_QtUOzBGN7PiNWtq47QVK4w, out RectangleF windowBounds);
             _VL_Skia_.Graphics.Skia.SkiaRenderer._Operations_.SetBounds(form, windowBounds, true, false, out VL.Skia.SkiaRenderer boundedForm);
-            var windowState = WindowStateRef;
+            var windowState = __p_LtZxr028NP1LYzzDaKfY16;
             windowState = windowState.Update((System.Windows.Forms.Form)boundedForm, "AlneRel-StoryTeller-Timeline", __v_FdqfacmrlVWQCBmPYA8EzK, false, __v_RrQWbPFeJcaOjhMCUOb0TC, open, out System.Windows.Forms.Form _);
 
             // clock
@@ -442,7 +442,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // yields an empty name.
             Float32Ops.Frac(midiDeviceValue, out int deviceIndex, out float _);
             SpreadOps.GetSlice<string>(deviceNames, "", deviceIndex, out string deviceName);
-            var playToggle = ToggleRef;
+            var playToggle = __p_PhpqvtqqqqLPxn6WFZrA03;
             if (play)
             {
                 // Play flips the toggle, then reset or stop resets it. When play and reset arrive
@@ -468,7 +468,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Float32Ops.OperatorMultiply(bpmFloat, durationFloat, out float projectLength);
             // Project time is bpm × duration with the fraction dropped; 120 × 60 gives 7200.
             Float32Ops.Frac(projectLength, out int newProjectTime, out float _);
-            var clockFrameChanged = ChangedIndexC;
+            var clockFrameChanged = __p_Pl0JFKelxNqLSkWQ5ZmurI;
             // The beat flag is true on the call where the whole part of the clock changes, e.g.
             // from 3.9 to 4.1.
             clockFrameChanged = clockFrameChanged.Update(clockFrame, out bool newClockBeat, out _);
@@ -477,9 +477,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // beatLength of 1 gives 0.5. With bpm 0 the float division gives infinity, or NaN when
             // beatLength is also 0.
             Float32Ops.OperatorDivide(beatLength, beatsPerSecond, out float newTimeStep);
-            var sendDevices = SendGlobalA;
+            var sendDevices = __p_QqhsqzA77hOPAYYKzHgcZr;
             sendDevices = sendDevices.Update((object)deviceNames, midiDevicesChannel, out _);
-            var sendClockStatus = SendGlobalB;
+            var sendClockStatus = __p_QG6SaCg4fiRMlkevVXMOQK;
             sendClockStatus = sendClockStatus.Update((object)clockStatus, clockStatusChannel, out _);
 
             // view position
@@ -497,7 +497,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Vector2Ops.Vector_Join(targetViewX, 0f, out Vector2 targetView);
             var viewManager = __p_Ucb0a3wP9AwLz1Ys6rdisS;
             viewManager = viewManager.Update(targetView, zoomRatio, out Vector2 newViewPosition);
-            var targetViewChanged = ChangedVectorA;
+            var targetViewChanged = __p_FVnzbFVRcrEP72ryzkjsdz;
             targetViewChanged = targetViewChanged.Update(targetView, out bool viewChanged, out _);
             // The manager takes the new target only on the call where the target changes;
             // otherwise it keeps its own position.
@@ -511,7 +511,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             {
                 viewManager = viewManager.resetPose();
             }
-            var sendClockPosition = SendGlobalC;
+            var sendClockPosition = __p_AZVRBDF9B3iL6X8ChXX9zq;
             // Broadcasts the clock computed in this call. The view position channel further down
             // sends the value read at the start instead.
             sendClockPosition = sendClockPosition.Update((object)newClockPosition, clockPositionChannel, out _);
@@ -520,20 +520,20 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             zoomDelay = zoomDelay.SetValue(zoomAtMinimum);
 
             // mouse wheel
-            var mouseState = MouseStateRef;
+            var mouseState = __p_Kn5K3DK0I0pMImoKwl0Cr8;
             mouseState = mouseState.Update(mouse, out Vector2 _, out Vector2 _, out Vector2 _, out bool _, out bool mouseButton, out bool _, out Vector2 _, out int wheel, out Vector2 _, out object _);
-            var mouseEdge = EdgeToggleA;
+            var mouseEdge = __p_AT5vD6wyX3jMAkS3cCRhQW;
             mouseEdge = mouseEdge.Update(mouseButton, out bool mouseEdgeUp, out _);
-            var wheelDifference = FrameDifferenceA;
+            var wheelDifference = __p_BNdyiVXt7esQNzpJq1J4dg;
             // Change of the wheel counter since the previous call.
             wheelDifference = wheelDifference.Update<Adaptive>(wheel, out int wheelStep);
             // Only a change of exactly -1 or +1 counts. A jump of two notches within one call
             // matches neither.
             Int32Ops.OperatorEquals(wheelStep, -1, out bool wheelDown);
-            var wheelDownEdge = EdgeToggleB;
+            var wheelDownEdge = __p_RRXPvxH15KKOEtH3M7gJmX;
             wheelDownEdge = wheelDownEdge.Update(wheelDown, out bool wheelDownStarted, out _);
             Int32Ops.OperatorEquals(wheelStep, 1, out bool wheelUp);
-            var wheelUpEdge = EdgeToggleC;
+            var wheelUpEdge = __p_AOBs2DWwDmLPhZ8BFnAHG7;
             wheelUpEdge = wheelUpEdge.Update(wheelUp, out bool wheelUpStarted, out _);
             var wheelInput = Builders.GetBuilder<bool>(__pin_group_Input_In_AVejI9zKtgXMSqYyuqsb6U, 2);
             wheelInput.Add(wheelDownStarted);
@@ -555,7 +555,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // track gets a fresh state with held index 0.
             var objLoop = __loop_LoAIiyWXiDWNi61l4v6rHc ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((Spread<object>)null);
             var objIterator = objLoop.GetIterator(scope.nc_214);
-            var objControlBuilder = Builders.GetBuilder<Spread<bool>>(ControlFlagGridA, 16);
+            var objControlBuilder = Builders.GetBuilder<Spread<bool>>(__cp_EZKybZodzJaMZ8Y9McjiJx, 16);
             var objIndexBuilder = Builders.GetBuilder<int>(__cp_OSODI2HY6grOorhtQsg8Me, 16);
             Spread<Spread<bool>> newObjControlGrid;
             Spread<int> newObjSpreadOut;
@@ -563,9 +563,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             {
                 foreach (var track in ValueAccess.AsSpan<Spread<Spread<Spread<float>>>>(objTracksValues))
                 {
-                    if (!objIterator.MoveNext<ObjectTrackState>(out ObjectTrackState state))
+                    if (!objIterator.MoveNext<__KzA0SC0yfs1OLXuEM2kuew>(out __KzA0SC0yfs1OLXuEM2kuew state))
                     {
-                        state = new ObjectTrackState() { __cp_P478stRjYW4OCMPka2QKkX = SpreadOps.CreateDefault<bool>(), __cp_FZDal0K57ToOn8iLkfnno3 = SpreadOps.CreateDefault<float>() };
+                        state = new __KzA0SC0yfs1OLXuEM2kuew() { __cp_P478stRjYW4OCMPka2QKkX = SpreadOps.CreateDefault<bool>(), __cp_FZDal0K57ToOn8iLkfnno3 = SpreadOps.CreateDefault<float>() };
                         objIterator.Add((object)state);
                         state.__p_NPdF4rINQoYLx1TgBIuFXe = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int>.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "NPdF4rINQoYLx1TgBIuFXe"), 0);
                         state.__p_TYJiCL2pKQJPCobGnkPuRb = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "TYJiCL2pKQJPCobGnkPuRb"));
@@ -618,7 +618,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     {
                         if (!(Same(hits, state.__cp_P478stRjYW4OCMPka2QKkX) && Same(values, state.__cp_FZDal0K57ToOn8iLkfnno3) && Same(hitEdge, state.__p_TYJiCL2pKQJPCobGnkPuRb) && Same(hitHold, state.__p_NPdF4rINQoYLx1TgBIuFXe)))
                         {
-                            state = new ObjectTrackState(state) { __cp_P478stRjYW4OCMPka2QKkX = hits, __cp_FZDal0K57ToOn8iLkfnno3 = values, __p_TYJiCL2pKQJPCobGnkPuRb = hitEdge, __p_NPdF4rINQoYLx1TgBIuFXe = hitHold };
+                            state = new __KzA0SC0yfs1OLXuEM2kuew(state) { __cp_P478stRjYW4OCMPka2QKkX = hits, __cp_FZDal0K57ToOn8iLkfnno3 = values, __p_TYJiCL2pKQJPCobGnkPuRb = hitEdge, __p_NPdF4rINQoYLx1TgBIuFXe = hitHold };
                         }
                     }
                     else
@@ -647,17 +647,17 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Float32Ops.Ceil_Float(lightClockScaled, out float lightCurrentFrame);
             var lightLoop = __loop_Agz8XvpZTidLydEqhn3LWe ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((Spread<object>)null);
             var lightIterator = lightLoop.GetIterator(scope.nc_214);
-            var lightControlBuilder = Builders.GetBuilder<Spread<bool>>(ControlFlagGridB, 16);
-            var lightIndexBuilder = Builders.GetBuilder<int>(ControlIndicesB, 16);
+            var lightControlBuilder = Builders.GetBuilder<Spread<bool>>(__cp_KeMT7ZG1g5mOOhOBf57wnF, 16);
+            var lightIndexBuilder = Builders.GetBuilder<int>(__cp_INFkt1TU9p4Oi2lltXoDV9, 16);
             Spread<Spread<bool>> newLightControlGrid;
             Spread<int> newLiteSpreadOut;
             try
             {
                 foreach (var track in ValueAccess.AsSpan<Spread<Spread<Spread<float>>>>(lightsTracksValues))
                 {
-                    if (!lightIterator.MoveNext<LightTrackState>(out LightTrackState state))
+                    if (!lightIterator.MoveNext<__H5bCFeFOIDVQFb410mXDSv>(out __H5bCFeFOIDVQFb410mXDSv state))
                     {
-                        state = new LightTrackState() { __cp_SASTyELaL4uPOT8sS9oKaM = SpreadOps.CreateDefault<bool>(), __cp_C93kEO9XaSkNiYuUePFK03 = SpreadOps.CreateDefault<float>() };
+                        state = new __H5bCFeFOIDVQFb410mXDSv() { __cp_SASTyELaL4uPOT8sS9oKaM = SpreadOps.CreateDefault<bool>(), __cp_C93kEO9XaSkNiYuUePFK03 = SpreadOps.CreateDefault<float>() };
                         lightIterator.Add((object)state);
                         state.__p_OnMnN05qo6UQd3eHsHZ0vi = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int>.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "OnMnN05qo6UQd3eHsHZ0vi"), 0);
                         state.__p_TXmniYBp2nxNkV1JYRqAHa = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "TXmniYBp2nxNkV1JYRqAHa"));
@@ -699,7 +699,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     {
                         if (!(Same(hits, state.__cp_SASTyELaL4uPOT8sS9oKaM) && Same(values, state.__cp_C93kEO9XaSkNiYuUePFK03) && Same(hitEdge, state.__p_TXmniYBp2nxNkV1JYRqAHa) && Same(hitHold, state.__p_OnMnN05qo6UQd3eHsHZ0vi)))
                         {
-                            state = new LightTrackState(state) { __cp_SASTyELaL4uPOT8sS9oKaM = hits, __cp_C93kEO9XaSkNiYuUePFK03 = values, __p_TXmniYBp2nxNkV1JYRqAHa = hitEdge, __p_OnMnN05qo6UQd3eHsHZ0vi = hitHold };
+                            state = new __H5bCFeFOIDVQFb410mXDSv(state) { __cp_SASTyELaL4uPOT8sS9oKaM = hits, __cp_C93kEO9XaSkNiYuUePFK03 = values, __p_TXmniYBp2nxNkV1JYRqAHa = hitEdge, __p_OnMnN05qo6UQd3eHsHZ0vi = hitHold };
                         }
                     }
                     else
@@ -727,17 +727,17 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Float32Ops.Ceil_Float(tcClockScaled, out float tcCurrentFrame);
             var tcLoop = __loop_FTsCplZFYP3LAD1UbJAdFF ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager((Spread<object>)null);
             var tcIterator = tcLoop.GetIterator(scope.nc_214);
-            var tcControlBuilder = Builders.GetBuilder<Spread<bool>>(ControlFlagGridC, 16);
-            var tcIndexBuilder = Builders.GetBuilder<int>(ControlIndicesC, 16);
+            var tcControlBuilder = Builders.GetBuilder<Spread<bool>>(__cp_N9Buqxom68lOdFcKXxTcrj, 16);
+            var tcIndexBuilder = Builders.GetBuilder<int>(__cp_Uv9KZLvGbBDPeWHfn4oMrP, 16);
             Spread<Spread<bool>> newTcControlGrid;
             Spread<int> newTextureSpreadOut;
             try
             {
                 foreach (var track in ValueAccess.AsSpan<Spread<Spread<Spread<float>>>>(tcTracksValues))
                 {
-                    if (!tcIterator.MoveNext<TcTrackState>(out TcTrackState state))
+                    if (!tcIterator.MoveNext<__KJBGI2hvftHMuzRHt0WvBA>(out __KJBGI2hvftHMuzRHt0WvBA state))
                     {
-                        state = new TcTrackState() { __cp_MD8JLzQpcZvNxzOHHw7WAc = SpreadOps.CreateDefault<bool>(), __cp_RjtBo12h4dmOsV1t2fcXph = SpreadOps.CreateDefault<float>() };
+                        state = new __KJBGI2hvftHMuzRHt0WvBA() { __cp_MD8JLzQpcZvNxzOHHw7WAc = SpreadOps.CreateDefault<bool>(), __cp_RjtBo12h4dmOsV1t2fcXph = SpreadOps.CreateDefault<float>() };
                         tcIterator.Add((object)state);
                         state.__p_TQIQnAmjNUuMNsMPb6KTKj = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int>.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "TQIQnAmjNUuMNsMPb6KTKj"), 0);
                         state.__p_AqmfP12PBTcMGh45PiKoGU = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(scope.nc_214.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "AqmfP12PBTcMGh45PiKoGU"));
@@ -779,7 +779,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     {
                         if (!(Same(hits, state.__cp_MD8JLzQpcZvNxzOHHw7WAc) && Same(values, state.__cp_RjtBo12h4dmOsV1t2fcXph) && Same(hitEdge, state.__p_AqmfP12PBTcMGh45PiKoGU) && Same(hitHold, state.__p_TQIQnAmjNUuMNsMPb6KTKj)))
                         {
-                            state = new TcTrackState(state) { __cp_MD8JLzQpcZvNxzOHHw7WAc = hits, __cp_RjtBo12h4dmOsV1t2fcXph = values, __p_AqmfP12PBTcMGh45PiKoGU = hitEdge, __p_TQIQnAmjNUuMNsMPb6KTKj = hitHold };
+                            state = new __KJBGI2hvftHMuzRHt0WvBA(state) { __cp_MD8JLzQpcZvNxzOHHw7WAc = hits, __cp_RjtBo12h4dmOsV1t2fcXph = values, __p_AqmfP12PBTcMGh45PiKoGU = hitEdge, __p_TQIQnAmjNUuMNsMPb6KTKj = hitHold };
                         }
                     }
                     else
@@ -803,7 +803,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 
             // light track labels
             SpreadOps.Count<Spread<Spread<Spread<float>>>>(lightsTracksValues, out int lightTrackCount);
-            var lightLabelBuilder = Builders.GetBuilder<string>(ControlNames, 16);
+            var lightLabelBuilder = Builders.GetBuilder<string>(__cp_N8hP2X5IMGxL8DeTPU7vSA, 16);
             Spread<string> newLightsNames;
             try
             {
@@ -820,12 +820,12 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 newLightsNames = lightLabelBuilder.Commit();
             }
 
-            var priority = PriorityRef;
+            var priority = __p_M8EsRFc5WFnPLwKLSAnfC6;
             priority = priority.Update(__v_Qwge64YEQyTPGHTFIIVXiY);
-            var sendViewPosition = SendGlobalD;
+            var sendViewPosition = __p_H2558kUZMTGLbObvRXpJht;
             // Sends the view position read at the start of this call, not newViewPosition.
             sendViewPosition = sendViewPosition.Update((object)viewPosition, viewPositionChannel, out _);
-            var sendSnap = SendGlobalE;
+            var sendSnap = __p_SmgAuyhgg7nPVRSSFNAQgq;
             // Snap flag from the overlap controls, published under the fixed name "Snap".
             sendSnap = sendSnap.Update((object)newSnap, "Snap", out _);
 
@@ -862,40 +862,40 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     && ZoomSlidervalue_In == ZoomSlidervalue && OBJAmount_In == OBJAmount && Same(OBJTracksValues_In, OBJTracksValues) && LightAmount_In == LightAmount
                     && Same(LightsTracksValues_In, LightsTracksValues) && Same(TCTracksValuesIn_In, TCTracksValues) && Same(ObjNames_In, ObjNames)
                     && Same(ActualOBJsended_In, ActualOBJsended) && Same(ActualLightSended_In, ActualLightSended) && Same(ActualTCSended_In, ActualTCSended)
-                    && play == __slot_PaY57blrywAMPug4SjGqVN && resetClock == SlotFlagC && stopClock == __slot_ApHvW0ExYC6M8LULpG0P6d && bpm == __slot_VwLdPfU3Qt2N9kTBc6g6Z1 && projectDuration == SlotValueB
-                    && Same(zoomDelay, FrameDelayFlagA) && Same(zoomSwitchValues, __pin_group_Input_In_K4Az0VUglCRQa2fWvtpnoy) && Same(zoomManager, ZoomManagerRef) && Same(zoomSliderChanged, ChangedValueA)
-                    && Same(clientBoundsLayer, ClientBoundsLayerRef) && Same(tracksBackground, TracksBackgroundRef) && Same(rulerText, RulerTextRef) && Same(master, TimelineMasterRef)
-                    && Same(region, __customRegion_V2d9G1o4N5nPbmlb7xO8U5) && Same(tryNode, TryRef) && Same(overlapControls, OverlapControlsRef)
-                    && Same(objNamesChanged, ChangedIndexA) && Same(objNamesCache, __cache_KT33IWoTt9oNSZ7FCvXvUj) && Same(objTrackNames, SlotNamesA) && Same(objCountValues, __pin_group_Input_In_JaxffaPbwSNPmYAuwUXdbV)
-                    && Same(objScrollDelay, FrameDelayFlagB) && Same(objWheelValues, __pin_group_Input_In_JbTnJEC5zUKNLUiZQZuWw1) && Same(objScrollValues, __pin_group_Input_In_T9QVxNW3FakOncsHRlKqsx)
-                    && Same(objScroll, ScrollManagerRef) && Same(objTrackTexts, __p_TNrAC4Le3NEM3g0UMLT7ET) && Same(objGroup, RenderGroupRefA)
-                    && Same(lightNamesChanged, ChangedIndexB) && Same(lightNamesCache, __cache_N5tc2rRvDbBM5EBIOgc723) && Same(lightTrackNames, SlotNamesB) && Same(lightCountValues, __pin_group_Input_In_UPzrgIoU3MkNucBHejj2F2)
+                    && play == __slot_PaY57blrywAMPug4SjGqVN && resetClock == __slot_OTxFY3mGcxrQdkVEyn9tza && stopClock == __slot_ApHvW0ExYC6M8LULpG0P6d && bpm == __slot_VwLdPfU3Qt2N9kTBc6g6Z1 && projectDuration == __slot_Nmy56o2GTPoQKWXp66HjLz
+                    && Same(zoomDelay, __p_FDJKjOjrTlvQCWc6UFdbt3) && Same(zoomSwitchValues, __pin_group_Input_In_K4Az0VUglCRQa2fWvtpnoy) && Same(zoomManager, __p_GCIR3NjRcOqPjVKm02wggM) && Same(zoomSliderChanged, __p_NMBUe51D60xMrIkC5EyB9A)
+                    && Same(clientBoundsLayer, __p_OzuWAidJ8hVL2HyfP7293Z) && Same(tracksBackground, __p_TtxbbcWG3zfPqi7nUZzn6u) && Same(rulerText, __p_Mb6QgokhOs0NhhcsjZeAvi) && Same(master, __p_NadTzIH8lMDOrMFMQqd5ao)
+                    && Same(region, __customRegion_V2d9G1o4N5nPbmlb7xO8U5) && Same(tryNode, __p_V2d9G1o4N5nPbmlb7xO8U5) && Same(overlapControls, __p_CIFzRsJ2YwjN3NX9RZ2Zhm)
+                    && Same(objNamesChanged, __p_IyEco7ZWVjBQU9cWnYtiZw) && Same(objNamesCache, __cache_KT33IWoTt9oNSZ7FCvXvUj) && Same(objTrackNames, __slot_LXgsqzRqP6bMLY0ukCGMKM) && Same(objCountValues, __pin_group_Input_In_JaxffaPbwSNPmYAuwUXdbV)
+                    && Same(objScrollDelay, __p_NyFkIF3tGDVNF9YJVw8ii4) && Same(objWheelValues, __pin_group_Input_In_JbTnJEC5zUKNLUiZQZuWw1) && Same(objScrollValues, __pin_group_Input_In_T9QVxNW3FakOncsHRlKqsx)
+                    && Same(objScroll, __p_QZ8fmFBJMD3LJnAvMdI9gn) && Same(objTrackTexts, __p_TNrAC4Le3NEM3g0UMLT7ET) && Same(objGroup, __p_Tk5z3PxoAEaMUHhx1N0R9t)
+                    && Same(lightNamesChanged, __p_TjHfvzSqmIQMEnmETjbhgu) && Same(lightNamesCache, __cache_N5tc2rRvDbBM5EBIOgc723) && Same(lightTrackNames, __slot_SuQBUSsaKH8OblxdCddVcg) && Same(lightCountValues, __pin_group_Input_In_UPzrgIoU3MkNucBHejj2F2)
                     && Same(lightScrollDelay, __p_BdcBPT5Jwu3PodvASss7IT) && Same(lightWheelValues, __pin_group_Input_In_Ler8XLHWg8lLy1jEBDM8JO) && Same(lightScrollValues, __pin_group_Input_In_OJBlVFX7DSnOKkvOklcgga)
-                    && Same(lightScroll, ScrollManagerRefB) && Same(lightTrackTexts, TrackTextsRefB) && Same(lightGroup, RenderGroupRefB)
-                    && Same(tcScrollDelay, FrameDelayFlagD) && Same(tcWheelValues, __pin_group_Input_In_L3T9PRlwfw4LxsBpCpZuQN) && Same(tcScrollValues, __pin_group_Input_In_RAlFGMYZc8aNoso02lvrGk)
-                    && Same(tcScroll, ScrollManagerRefC) && Same(tcTrackTexts, TrackTextsRefC) && Same(tcGroup, RenderGroupRefC)
-                    && Same(tracksLayers, __pin_group_Input_In_IdU2XwlFMNRMKAJwbczjQt) && Same(tracksGroup, LayerGroupA) && Same(console, ConsoleRef)
-                    && Same(mainLayers, __pin_group_Input_In_PqZjqRHautjNRcW88pzAVY) && Same(mainGroup, LayerGroupB)
+                    && Same(lightScroll, __p_APEbThRgrBoLYu0n74vvXx) && Same(lightTrackTexts, __p_D1nwBXps5P5Pd988rOUnRe) && Same(lightGroup, __p_Q6VSeiS7v53O751eYXJhTW)
+                    && Same(tcScrollDelay, __p_BzbfzNJsX6ON8v3XjyGy26) && Same(tcWheelValues, __pin_group_Input_In_L3T9PRlwfw4LxsBpCpZuQN) && Same(tcScrollValues, __pin_group_Input_In_RAlFGMYZc8aNoso02lvrGk)
+                    && Same(tcScroll, __p_FZglPcnDx7nPfI1BgJmz20) && Same(tcTrackTexts, __p_KA90fhp4UnOLKeWKxvcfVA) && Same(tcGroup, __p_OSXJaie1XQWPdpbx0t1yHi)
+                    && Same(tracksLayers, __pin_group_Input_In_IdU2XwlFMNRMKAJwbczjQt) && Same(tracksGroup, __p_IdU2XwlFMNRMKAJwbczjQt) && Same(console, __p_Td7qtmyta4cPmMwdjTKa0Q)
+                    && Same(mainLayers, __pin_group_Input_In_PqZjqRHautjNRcW88pzAVY) && Same(mainGroup, __p_PqZjqRHautjNRcW88pzAVY)
                     && tcWheelSecond == __slot_DvPqHk09zovNx7uPXY7luR && newSeekModeView == SeekModeView && newSeekPose == seekpose && newSnap == Snap
-                    && Same(newMouse, Mouse) && Same(newKeyboard, Keyboard) && Same(renderer, RendererRef) && Same(windowState, WindowStateRef)
-                    && Same(inputDevices, __p_Ksnt9RJAlzoOO5jNtcgSDO) && deviceName == __slot_GZgpQ7b6o0PPe2v3Nfkq9N && Same(playToggle, ToggleRef) && Same(midiClock, __p_F9iytYwX7DeMwL863plseP)
-                    && clockFrame == SlotIndexA && newViewXposition == ViewXposition && newTopBarHovered == TopBarHovered && Same(newPannelHoverd, PannelHoverd)
+                    && Same(newMouse, Mouse) && Same(newKeyboard, Keyboard) && Same(renderer, __p_TZrJufLhe6ALl4a0SbSi3T) && Same(windowState, __p_LtZxr028NP1LYzzDaKfY16)
+                    && Same(inputDevices, __p_Ksnt9RJAlzoOO5jNtcgSDO) && deviceName == __slot_GZgpQ7b6o0PPe2v3Nfkq9N && Same(playToggle, __p_PhpqvtqqqqLPxn6WFZrA03) && Same(midiClock, __p_F9iytYwX7DeMwL863plseP)
+                    && clockFrame == __slot_VvsnDnEicugLyrQRhiyn5l && newViewXposition == ViewXposition && newTopBarHovered == TopBarHovered && Same(newPannelHoverd, PannelHoverd)
                     && newDoSeek == DoSeek && newSeekPosition == SeekPosition && newViewPositionToget == ViewPositionToget
                     && Same(newObjTracksControl, A43DObjectTrackscontrol) && Same(newObjHovered, A43DOBJHoveredSliceIndex) && newObjSelectedTrack == OBJSelectedTrack && newObjSelectedKey == ObjSelectedKey
                     && Same(newLightsTrackControl, A43DlightsTrackControl) && Same(newLightsHovered, A43DlightsHoveredSliceIndex) && newLightSelectedTrack == LightSelectedTrack && newLightSelectedKey == LightSelectedKey
                     && Same(newTcTracksControls, A4TCTracksControls) && Same(newTcHovered, A4TCHoveredSliceIndex) && newTcSelectedTrack == TCSelectedtrack && newTcSelectedKey == TCSelectedKey
-                    && newProjectTime == ProjectTime && Same(clockFrameChanged, ChangedIndexC) && newClockBeat == __slot_AidIKbGOqS4PT1nLymjtH5 && newClockBeat == ClockBeat
+                    && newProjectTime == ProjectTime && Same(clockFrameChanged, __p_Pl0JFKelxNqLSkWQ5ZmurI) && newClockBeat == __slot_AidIKbGOqS4PT1nLymjtH5 && newClockBeat == ClockBeat
                     && newClockPosition == ClockPosition && newTimelineUiBounds == TimelineUiBounds && newTimeStep == Time_Step
-                    && Same(sendDevices, SendGlobalA) && Same(sendClockStatus, SendGlobalB) && Same(viewValues, __pin_group_Input_In_OAjUmdTZo3HPDzFlIu62gF)
-                    && Same(viewManager, __p_Ucb0a3wP9AwLz1Ys6rdisS) && Same(targetViewChanged, ChangedVectorA) && newViewPosition == ViewPosition && newViewPosition == __slot_MFTcoJS17AKORN0Kq5QE5E
-                    && Same(sendClockPosition, SendGlobalC) && newZoomRatio == ZoomRatio && Same(mouseState, MouseStateRef) && Same(mouseEdge, EdgeToggleA)
-                    && mouseEdgeUp == SlotFlagE && wheel == SlotIndexB && Same(wheelDifference, FrameDifferenceA) && wheelStep == __slot_JG8h3RQvSBXNSHRfcElUON
-                    && Same(wheelDownEdge, EdgeToggleB) && Same(wheelUpEdge, EdgeToggleC) && Same(wheelPair, __pin_group_Input_In_AVejI9zKtgXMSqYyuqsb6U) && Same(newWheelData, WeelDataupdown) && wheelStep == SlotIndexD
-                    && Same(objLoop, __loop_LoAIiyWXiDWNi61l4v6rHc) && Same(newObjControlGrid, ControlFlagGridA) && Same(newObjSpreadOut, __cp_OSODI2HY6grOorhtQsg8Me) && Same(newObjSpreadOut, ObjSpreadOut)
-                    && Same(lightLoop, __loop_Agz8XvpZTidLydEqhn3LWe) && Same(newLightControlGrid, ControlFlagGridB) && Same(newLiteSpreadOut, ControlIndicesB) && Same(newLiteSpreadOut, LiteSpreadOut)
-                    && Same(tcLoop, __loop_FTsCplZFYP3LAD1UbJAdFF) && Same(newTcControlGrid, ControlFlagGridC) && Same(newTextureSpreadOut, ControlIndicesC) && Same(newTextureSpreadOut, texturespreadout)
-                    && Same(newLightsNames, ControlNames) && Same(newLightsNames, LightsNames) && doSeek == SlotFlagG && seekPosition == SlotValueC
-                    && Same(priority, PriorityRef) && Same(sendViewPosition, SendGlobalD) && Same(sendSnap, SendGlobalE);
+                    && Same(sendDevices, __p_QqhsqzA77hOPAYYKzHgcZr) && Same(sendClockStatus, __p_QG6SaCg4fiRMlkevVXMOQK) && Same(viewValues, __pin_group_Input_In_OAjUmdTZo3HPDzFlIu62gF)
+                    && Same(viewManager, __p_Ucb0a3wP9AwLz1Ys6rdisS) && Same(targetViewChanged, __p_FVnzbFVRcrEP72ryzkjsdz) && newViewPosition == ViewPosition && newViewPosition == __slot_MFTcoJS17AKORN0Kq5QE5E
+                    && Same(sendClockPosition, __p_AZVRBDF9B3iL6X8ChXX9zq) && newZoomRatio == ZoomRatio && Same(mouseState, __p_Kn5K3DK0I0pMImoKwl0Cr8) && Same(mouseEdge, __p_AT5vD6wyX3jMAkS3cCRhQW)
+                    && mouseEdgeUp == __slot_IuFKqsaEczDM7wC712qX4F && wheel == __slot_LFV1Zn4GVwkOT93HsDNpS3 && Same(wheelDifference, __p_BNdyiVXt7esQNzpJq1J4dg) && wheelStep == __slot_JG8h3RQvSBXNSHRfcElUON
+                    && Same(wheelDownEdge, __p_RRXPvxH15KKOEtH3M7gJmX) && Same(wheelUpEdge, __p_AOBs2DWwDmLPhZ8BFnAHG7) && Same(wheelPair, __pin_group_Input_In_AVejI9zKtgXMSqYyuqsb6U) && Same(newWheelData, WeelDataupdown) && wheelStep == __slot_Rn6NzXRJOQGNN6TPtvYJ03
+                    && Same(objLoop, __loop_LoAIiyWXiDWNi61l4v6rHc) && Same(newObjControlGrid, __cp_EZKybZodzJaMZ8Y9McjiJx) && Same(newObjSpreadOut, __cp_OSODI2HY6grOorhtQsg8Me) && Same(newObjSpreadOut, ObjSpreadOut)
+                    && Same(lightLoop, __loop_Agz8XvpZTidLydEqhn3LWe) && Same(newLightControlGrid, __cp_KeMT7ZG1g5mOOhOBf57wnF) && Same(newLiteSpreadOut, __cp_INFkt1TU9p4Oi2lltXoDV9) && Same(newLiteSpreadOut, LiteSpreadOut)
+                    && Same(tcLoop, __loop_FTsCplZFYP3LAD1UbJAdFF) && Same(newTcControlGrid, __cp_N9Buqxom68lOdFcKXxTcrj) && Same(newTextureSpreadOut, __cp_Uv9KZLvGbBDPeWHfn4oMrP) && Same(newTextureSpreadOut, texturespreadout)
+                    && Same(newLightsNames, __cp_N8hP2X5IMGxL8DeTPU7vSA) && Same(newLightsNames, LightsNames) && doSeek == __slot_LlgxIs3NfsjPGbzOkQ33UL && seekPosition == __slot_OwpU5HfTNFsNb4qyfZisS5
+                    && Same(priority, __p_M8EsRFc5WFnPLwKLSAnfC6) && Same(sendViewPosition, __p_H2558kUZMTGLbObvRXpJht) && Same(sendSnap, __p_SmgAuyhgg7nPVRSSFNAQgq);
                 if (unchanged)
                 {
                     return this;
@@ -929,65 +929,65 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             result.ActualLightSended = ActualLightSended_In;
             result.ActualTCSended = ActualTCSended_In;
             result.__slot_PaY57blrywAMPug4SjGqVN = play;
-            result.SlotFlagC = resetClock;
+            result.__slot_OTxFY3mGcxrQdkVEyn9tza = resetClock;
             result.__slot_ApHvW0ExYC6M8LULpG0P6d = stopClock;
             result.__slot_VwLdPfU3Qt2N9kTBc6g6Z1 = bpm;
-            result.SlotValueB = projectDuration;
-            result.FrameDelayFlagA = zoomDelay;
+            result.__slot_Nmy56o2GTPoQKWXp66HjLz = projectDuration;
+            result.__p_FDJKjOjrTlvQCWc6UFdbt3 = zoomDelay;
             result.__pin_group_Input_In_K4Az0VUglCRQa2fWvtpnoy = zoomSwitchValues;
-            result.ZoomManagerRef = zoomManager;
-            result.ChangedValueA = zoomSliderChanged;
-            result.ClientBoundsLayerRef = clientBoundsLayer;
-            result.TracksBackgroundRef = tracksBackground;
-            result.RulerTextRef = rulerText;
-            result.TimelineMasterRef = master;
+            result.__p_GCIR3NjRcOqPjVKm02wggM = zoomManager;
+            result.__p_NMBUe51D60xMrIkC5EyB9A = zoomSliderChanged;
+            result.__p_OzuWAidJ8hVL2HyfP7293Z = clientBoundsLayer;
+            result.__p_TtxbbcWG3zfPqi7nUZzn6u = tracksBackground;
+            result.__p_Mb6QgokhOs0NhhcsjZeAvi = rulerText;
+            result.__p_NadTzIH8lMDOrMFMQqd5ao = master;
             result.__customRegion_V2d9G1o4N5nPbmlb7xO8U5 = region;
-            result.TryRef = tryNode;
-            result.OverlapControlsRef = overlapControls;
-            result.ChangedIndexA = objNamesChanged;
+            result.__p_V2d9G1o4N5nPbmlb7xO8U5 = tryNode;
+            result.__p_CIFzRsJ2YwjN3NX9RZ2Zhm = overlapControls;
+            result.__p_IyEco7ZWVjBQU9cWnYtiZw = objNamesChanged;
             result.__cache_KT33IWoTt9oNSZ7FCvXvUj = objNamesCache;
-            result.SlotNamesA = objTrackNames;
+            result.__slot_LXgsqzRqP6bMLY0ukCGMKM = objTrackNames;
             result.__pin_group_Input_In_JaxffaPbwSNPmYAuwUXdbV = objCountValues;
-            result.FrameDelayFlagB = objScrollDelay;
+            result.__p_NyFkIF3tGDVNF9YJVw8ii4 = objScrollDelay;
             result.__pin_group_Input_In_JbTnJEC5zUKNLUiZQZuWw1 = objWheelValues;
             result.__pin_group_Input_In_T9QVxNW3FakOncsHRlKqsx = objScrollValues;
-            result.ScrollManagerRef = objScroll;
+            result.__p_QZ8fmFBJMD3LJnAvMdI9gn = objScroll;
             result.__p_TNrAC4Le3NEM3g0UMLT7ET = objTrackTexts;
-            result.RenderGroupRefA = objGroup;
-            result.ChangedIndexB = lightNamesChanged;
+            result.__p_Tk5z3PxoAEaMUHhx1N0R9t = objGroup;
+            result.__p_TjHfvzSqmIQMEnmETjbhgu = lightNamesChanged;
             result.__cache_N5tc2rRvDbBM5EBIOgc723 = lightNamesCache;
-            result.SlotNamesB = lightTrackNames;
+            result.__slot_SuQBUSsaKH8OblxdCddVcg = lightTrackNames;
             result.__pin_group_Input_In_UPzrgIoU3MkNucBHejj2F2 = lightCountValues;
             result.__p_BdcBPT5Jwu3PodvASss7IT = lightScrollDelay;
             result.__pin_group_Input_In_Ler8XLHWg8lLy1jEBDM8JO = lightWheelValues;
             result.__pin_group_Input_In_OJBlVFX7DSnOKkvOklcgga = lightScrollValues;
-            result.ScrollManagerRefB = lightScroll;
-            result.TrackTextsRefB = lightTrackTexts;
-            result.RenderGroupRefB = lightGroup;
-            result.FrameDelayFlagD = tcScrollDelay;
+            result.__p_APEbThRgrBoLYu0n74vvXx = lightScroll;
+            result.__p_D1nwBXps5P5Pd988rOUnRe = lightTrackTexts;
+            result.__p_Q6VSeiS7v53O751eYXJhTW = lightGroup;
+            result.__p_BzbfzNJsX6ON8v3XjyGy26 = tcScrollDelay;
             result.__pin_group_Input_In_L3T9PRlwfw4LxsBpCpZuQN = tcWheelValues;
             result.__pin_group_Input_In_RAlFGMYZc8aNoso02lvrGk = tcScrollValues;
-            result.ScrollManagerRefC = tcScroll;
-            result.TrackTextsRefC = tcTrackTexts;
-            result.RenderGroupRefC = tcGroup;
+            result.__p_FZglPcnDx7nPfI1BgJmz20 = tcScroll;
+            result.__p_KA90fhp4UnOLKeWKxvcfVA = tcTrackTexts;
+            result.__p_OSXJaie1XQWPdpbx0t1yHi = tcGroup;
             result.__pin_group_Input_In_IdU2XwlFMNRMKAJwbczjQt = tracksLayers;
-            result.LayerGroupA = tracksGroup;
-            result.ConsoleRef = console;
+            result.__p_IdU2XwlFMNRMKAJwbczjQt = tracksGroup;
+            result.__p_Td7qtmyta4cPmMwdjTKa0Q = console;
             result.__pin_group_Input_In_PqZjqRHautjNRcW88pzAVY = mainLayers;
-            result.LayerGroupB = mainGroup;
+            result.__p_PqZjqRHautjNRcW88pzAVY = mainGroup;
             result.__slot_DvPqHk09zovNx7uPXY7luR = tcWheelSecond;
             result.SeekModeView = newSeekModeView;
             result.seekpose = newSeekPose;
             result.Snap = newSnap;
             result.Mouse = newMouse;
             result.Keyboard = newKeyboard;
-            result.RendererRef = renderer;
-            result.WindowStateRef = windowState;
+            result.__p_TZrJufLhe6ALl4a0SbSi3T = renderer;
+            result.__p_LtZxr028NP1LYzzDaKfY16 = windowState;
             result.__p_Ksnt9RJAlzoOO5jNtcgSDO = inputDevices;
             result.__slot_GZgpQ7b6o0PPe2v3Nfkq9N = deviceName;
-            result.ToggleRef = playToggle;
+            result.__p_PhpqvtqqqqLPxn6WFZrA03 = playToggle;
             result.__p_F9iytYwX7DeMwL863plseP = midiClock;
-            result.SlotIndexA = clockFrame;
+            result.__slot_VvsnDnEicugLyrQRhiyn5l = clockFrame;
             result.ViewXposition = newViewXposition;
             result.TopBarHovered = newTopBarHovered;
             result.PannelHoverd = newPannelHoverd;
@@ -1007,51 +1007,51 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             result.TCSelectedtrack = newTcSelectedTrack;
             result.TCSelectedKey = newTcSelectedKey;
             result.ProjectTime = newProjectTime;
-            result.ChangedIndexC = clockFrameChanged;
+            result.__p_Pl0JFKelxNqLSkWQ5ZmurI = clockFrameChanged;
             result.__slot_AidIKbGOqS4PT1nLymjtH5 = newClockBeat;
             result.ClockBeat = newClockBeat;
             result.ClockPosition = newClockPosition;
             result.TimelineUiBounds = newTimelineUiBounds;
             result.Time_Step = newTimeStep;
-            result.SendGlobalA = sendDevices;
-            result.SendGlobalB = sendClockStatus;
+            result.__p_QqhsqzA77hOPAYYKzHgcZr = sendDevices;
+            result.__p_QG6SaCg4fiRMlkevVXMOQK = sendClockStatus;
             result.__pin_group_Input_In_OAjUmdTZo3HPDzFlIu62gF = viewValues;
             result.__p_Ucb0a3wP9AwLz1Ys6rdisS = viewManager;
-            result.ChangedVectorA = targetViewChanged;
+            result.__p_FVnzbFVRcrEP72ryzkjsdz = targetViewChanged;
             result.ViewPosition = newViewPosition;
             result.__slot_MFTcoJS17AKORN0Kq5QE5E = newViewPosition;
-            result.SendGlobalC = sendClockPosition;
+            result.__p_AZVRBDF9B3iL6X8ChXX9zq = sendClockPosition;
             result.ZoomRatio = newZoomRatio;
-            result.MouseStateRef = mouseState;
-            result.EdgeToggleA = mouseEdge;
-            result.SlotFlagE = mouseEdgeUp;
-            result.SlotIndexB = wheel;
-            result.FrameDifferenceA = wheelDifference;
+            result.__p_Kn5K3DK0I0pMImoKwl0Cr8 = mouseState;
+            result.__p_AT5vD6wyX3jMAkS3cCRhQW = mouseEdge;
+            result.__slot_IuFKqsaEczDM7wC712qX4F = mouseEdgeUp;
+            result.__slot_LFV1Zn4GVwkOT93HsDNpS3 = wheel;
+            result.__p_BNdyiVXt7esQNzpJq1J4dg = wheelDifference;
             result.__slot_JG8h3RQvSBXNSHRfcElUON = wheelStep;
-            result.EdgeToggleB = wheelDownEdge;
-            result.EdgeToggleC = wheelUpEdge;
+            result.__p_RRXPvxH15KKOEtH3M7gJmX = wheelDownEdge;
+            result.__p_AOBs2DWwDmLPhZ8BFnAHG7 = wheelUpEdge;
             result.__pin_group_Input_In_AVejI9zKtgXMSqYyuqsb6U = wheelPair;
             result.WeelDataupdown = newWheelData;
-            result.SlotIndexD = wheelStep;
+            result.__slot_Rn6NzXRJOQGNN6TPtvYJ03 = wheelStep;
             result.__loop_LoAIiyWXiDWNi61l4v6rHc = objLoop;
-            result.ControlFlagGridA = newObjControlGrid;
+            result.__cp_EZKybZodzJaMZ8Y9McjiJx = newObjControlGrid;
             result.__cp_OSODI2HY6grOorhtQsg8Me = newObjSpreadOut;
             result.ObjSpreadOut = newObjSpreadOut;
             result.__loop_Agz8XvpZTidLydEqhn3LWe = lightLoop;
-            result.ControlFlagGridB = newLightControlGrid;
-            result.ControlIndicesB = newLiteSpreadOut;
+            result.__cp_KeMT7ZG1g5mOOhOBf57wnF = newLightControlGrid;
+            result.__cp_INFkt1TU9p4Oi2lltXoDV9 = newLiteSpreadOut;
             result.LiteSpreadOut = newLiteSpreadOut;
             result.__loop_FTsCplZFYP3LAD1UbJAdFF = tcLoop;
-            result.ControlFlagGridC = newTcControlGrid;
-            result.ControlIndicesC = newTextureSpreadOut;
+            result.__cp_N9Buqxom68lOdFcKXxTcrj = newTcControlGrid;
+            result.__cp_Uv9KZLvGbBDPeWHfn4oMrP = newTextureSpreadOut;
             result.texturespreadout = newTextureSpreadOut;
-            result.ControlNames = newLightsNames;
+            result.__cp_N8hP2X5IMGxL8DeTPU7vSA = newLightsNames;
             result.LightsNames = newLightsNames;
-            result.SlotFlagG = doSeek;
-            result.SlotValueC = seekPosition;
-            result.PriorityRef = priority;
-            result.SendGlobalD = sendViewPosition;
-            result.SendGlobalE = sendSnap;
+            result.__slot_LlgxIs3NfsjPGbzOkQ33UL = doSeek;
+            result.__slot_OwpU5HfTNFsNb4qyfZisS5 = seekPosition;
+            result.__p_M8EsRFc5WFnPLwKLSAnfC6 = priority;
+            result.__p_H2558kUZMTGLbObvRXpJht = sendViewPosition;
+            result.__p_SmgAuyhgg7nPVRSSFNAQgq = sendSnap;
             return result;
 
             // Uses default equality, so what counts as the same depends on each type's Equals.

@@ -74,16 +74,16 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // Enabled picks between LeftColumn_In and RightColumn_In when the panel is positioned
             // further down.
             var UseOnOffSwitch_In = this.Enabled;
-            var LeftColumn_In = this.__slot_B7q4Rd6yfIrQFceNdud9i4;
-            var RightColumn_In = this.__slot_PXeQxFNXu9ULrrR67TB89n;
+            var LeftColumn_In = __slot_B7q4Rd6yfIrQFceNdud9i4;
+            var RightColumn_In = __slot_PXeQxFNXu9ULrrR67TB89n;
             var BeamerUIStatus_In = this.Viewport_Size;
             var ActualStyle_In = this.LocalStyleRules;
             var ActualViewPortSize_In = this.Viewport_Size;
             var GridPositions_In = this.CellPositions;
             var ActualCalculatedViewPosition_In = this.QuarterSize;
-            var UseSensorInput_In = this.__slot_E8ShLhn1G60LQI2sGlXBRP;
+            var UseSensorInput_In = __slot_E8ShLhn1G60LQI2sGlXBRP;
             var RecLineStyle_In = this.LocalStyleRules;
-            var RecInputSensorY_In = this.__slot_BIkpWNRoIxfN0mqWlHgAyN;
+            var RecInputSensorY_In = __slot_BIkpWNRoIxfN0mqWlHgAyN;
             var GridPosition_In = this.CellPositions;
             var GivenBackSize_In = this.QuarterSize;
             var LineStyle_In = this.LocalStyleRules;
@@ -94,54 +94,54 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var CurrentOscSize_In = this.QuarterSize;
             var ToggleSize_In = this.QuarterSize;
             var GridPositions_In3 = this.CellPositions;
-            var ThisPilotHmiSignal_In = this.__slot_JwRiEdTdd6bP5dvMISpQZB;
-            var ThisBeamerSignal_In = this.__slot_MFofpPUOkhKOXEJ7NSbWsN;
+            var ThisPilotHmiSignal_In = __slot_JwRiEdTdd6bP5dvMISpQZB;
+            var ThisBeamerSignal_In = __slot_MFofpPUOkhKOXEJ7NSbWsN;
             var RecTextboxStyle_In = this.LocalStyleRules;
             var RecTextboxStyle1_In = this.LocalStyleRules;
             var ActualCalculatedSize_In1 = this.QuarterSize;
-            var ActualTextLblSignal_In = this.__slot_KXIqWZwEgnXOYvcXmodyCv;
+            var ActualTextLblSignal_In = __slot_KXIqWZwEgnXOYvcXmodyCv;
             var Joint_Positions_In1 = this.Joint_Positions;
             var NextBoxPosition_In = this.CellPositions;
             var NewPosition_In = this.Viewport_Size;
             var ActualCalculatedSize_In2 = this.QuarterSize;
             var GridPositions_In2 = this.CellPositions;
-            var ActualTimestampPosition_In = this.__slot_PpCotBVFk7sOac1czWQR97;
-            var NumberLength_In = this.__slot_GUxhy9ssdEhPVbe7stbkxh;
+            var ActualTimestampPosition_In = __slot_PpCotBVFk7sOac1czWQR97;
+            var NumberLength_In = __slot_GUxhy9ssdEhPVbe7stbkxh;
             var BoxRequiredDim_In = this.LocalStyleRules;
             var BoxRequiredPos_In = this.CellPositions;
             var BoxRequiredSize_In = this.QuarterSize;
             var ActualBoxPosition_In = this.CellPositions;
-            var ActualEntities_In = this.__slot_UkyWq281rDGN2IhoxEWxuC;
+            var ActualEntities_In = __slot_UkyWq281rDGN2IhoxEWxuC;
             var EnumTransformOperation_In = this.LocalStyleRules;
             var ActualCalculatedSize_In3 = this.QuarterSize;
-            var ActualEntities_In1 = this.__slot_CgHoC6GBedtMoPN9q1SDgM;
+            var ActualEntities_In1 = __slot_CgHoC6GBedtMoPN9q1SDgM;
             var ThatBoxRequiredPos_In = this.CellPositions;
             var ThatBoxRequiredStyle_In = this.LocalStyleRules;
             var BoxRequiredSize_In1 = this.QuarterSize;
             var ThatBoxRequiredPos_In1 = this.CellPositions;
             var ThatBoxRequiredSize_In = this.QuarterSize;
             var ThatBoxRequiredStyle_In1 = this.LocalStyleRules;
-            var ActualBoxSignal_In = this.__slot_Oh1qsMC243lPbSednYPQmW;
+            var ActualBoxSignal_In = __slot_Oh1qsMC243lPbSednYPQmW;
             var ThenBoxRequiredPos_In = this.CellPositions;
             var ThenBoxRequiredSize_In = this.QuarterSize;
             var ActualBoxDimensions_In = this.LocalStyleRules;
-            var ActualBoxSignal_In1 = this.__slot_C45CcCe9yHVN5PlMCHIr8g;
+            var ActualBoxSignal_In1 = __slot_C45CcCe9yHVN5PlMCHIr8g;
             var ActualCalculatedSize_In4 = this.QuarterSize;
             var ActualCalculatedSize_In5 = this.QuarterSize;
             var BoxRequiredDim_In1 = this.LocalStyleRules;
             var ActualCalculatedSize_In6 = this.QuarterSize;
-            var ActualEntities_In2 = this.__slot_JfSotXcO041M77tW8mPFuR;
+            var ActualEntities_In2 = __slot_JfSotXcO041M77tW8mPFuR;
             var ID_In1 = this.ID;
             var SavedParameters_In1 = this.SavedParameters;
             var ActualBoxPosition_In1 = this.CellPositions;
             var ActualCalculatedSize_In7 = this.QuarterSize;
-            var ActualSmoothingValue_In = this.__slot_KLcu1RljM0rNyNdXHTkcgz;
-            var ActualEntities_In3 = this.__slot_JyQKo4vot1MPubfCPNfvzA;
+            var ActualSmoothingValue_In = __slot_KLcu1RljM0rNyNdXHTkcgz;
+            var ActualEntities_In3 = __slot_JyQKo4vot1MPubfCPNfvzA;
             var RecSmoothBoxPosition_In = this.CellPositions;
             var RecSmoothBoxStyle_In = this.LocalStyleRules;
             var PushBoxQuarterSize_In = this.QuarterSize;
             var PushStyle_In = this.LocalStyleRules;
-            var ActualPushPosition_In = this.__v_HyZe0dwut8ZMIhIkGdtobC;
+            var ActualPushPosition_In = __v_HyZe0dwut8ZMIhIkGdtobC;
             // The numbers passed to GetSlice here and below are indices into the shared
             // CellPositions or LocalStyleRules spreads. Each widget's place in the grid, or its
             // style, depends on the layout of those spreads, so a change to the grid produced by
@@ -152,12 +152,12 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             SpreadOps.GetSlice(GridPositions_In1, ActualPushPosition_In, ActualBoxNumberOfEntities_In, out var ActualPushPosition_Out);
 
             var positionText = this.__p_O7Jmo0J1Dw1MqbWhu2UIxj;
-            var positionTextAnchor = this.__v_NNIjILQmOZSMmmt1mA6O3I;
+            var positionTextAnchor = __v_NNIjILQmOZSMmmt1mA6O3I;
             positionText = positionText.SetPositionSize(ActualPushPosition_Out, ActualCalculatedSize_In, positionTextAnchor);
             var positionTextLabel = "Position";
             var positionTextFlag = false;
             positionText = positionText.SetTextAttributes(positionTextLabel, positionTextFlag);
-            var TransformOperationLS_In = this.__v_LgZeL80fXJ3NtAwEg6nofL;
+            var TransformOperationLS_In = __v_LgZeL80fXJ3NtAwEg6nofL;
             // Style index 1 is shared by the position, rotation and dash labels. Changing this
             // rule changes all three.
             var ActualBoxNumberOfEntities_In1 = 1;
@@ -182,12 +182,12 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // Only the widget produced here goes into the layout. The text object itself is kept
             // for the next call.
             positionText = positionText.GetWidget(out var positionTextWidget);
-            var ActualPosition_Out = this.__v_ELxSoS2mzvtP5XCVNYKFOx;
+            var ActualPosition_Out = __v_ELxSoS2mzvtP5XCVNYKFOx;
             var ActualBoxNumberOfEntities_Out = 388;
             SpreadOps.GetSlice(OscReceiverPositions_In, ActualPosition_Out, ActualBoxNumberOfEntities_Out, out var ActualPosition_Out1);
 
             var rotationText = this.__p_KmQxsQe9iulPu0VNd1UdBF;
-            var rotationTextAnchor = this.__v_AX8IIryMvZYNHoTKZHPuND;
+            var rotationTextAnchor = __v_AX8IIryMvZYNHoTKZHPuND;
             rotationText = rotationText.SetPositionSize(ActualPosition_Out1, CurrentOscSize_In, rotationTextAnchor);
             var rotationTextLabel = "Rotation";
             var rotationTextFlag = false;
@@ -204,14 +204,14 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var rotationTextComponents = rotationTextComponentsBuilder.Commit();
             rotationText = rotationText.SetExternalComponents(rotationTextComponents);
             rotationText = rotationText.GetWidget(out var rotationTextWidget);
-            var dashTextDefaultPosition = this.__v_OqWxVgR4YPxLyRMc7ZB4AM;
+            var dashTextDefaultPosition = __v_OqWxVgR4YPxLyRMc7ZB4AM;
             // Index 394 places the dash label in the same row group as the position (384) and
             // rotation (388) labels.
             var dashTextIndex = 394;
             SpreadOps.GetSlice(OscReceiverPositions_In, dashTextDefaultPosition, dashTextIndex, out var dashTextPosition);
 
             var dashText = this.__p_E7O2lpc61FyPPSVGhlfQ9l;
-            var dashTextAnchor = this.__v_HlWh37prVYJM47eDOuJd4v;
+            var dashTextAnchor = __v_HlWh37prVYJM47eDOuJd4v;
             dashText = dashText.SetPositionSize(dashTextPosition, CurrentOscSize_In, dashTextAnchor);
             var dashTextLabel = "---";
             var dashTextFlag = false;
@@ -228,7 +228,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var dashTextComponents = dashTextComponentsBuilder.Commit();
             dashText = dashText.SetExternalComponents(dashTextComponents);
             dashText = dashText.GetWidget(out var dashTextWidget);
-            var parameterSliderDefaultPosition = this.__v_OMKmOUwjUZFMXb8Z5S9fnJ;
+            var parameterSliderDefaultPosition = __v_OMKmOUwjUZFMXb8Z5S9fnJ;
             // Cell 304 is used both for the parameter slider here and for the live view image
             // further down. Both rely on their anchors and sizes to keep them apart.
             var parameterSliderIndex = 304;
@@ -252,9 +252,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Vector2Ops.Vector_Join(quarterHeight, liveViewHeight, out var parameterSliderSize);
 
             var parameterSlider = this.__p_MnEX22K9s0GQQlhU49pgEg;
-            var parameterSliderAnchor = this.__v_NFSaIGutct3L3iGWbcub93;
+            var parameterSliderAnchor = __v_NFSaIGutct3L3iGWbcub93;
             parameterSlider = parameterSlider.SetPositionSize(parameterSliderPosition, parameterSliderSize, parameterSliderAnchor);
-            var parameterSliderOrientation = this.__v_TSbUikkJzSiP61vUbnllta;
+            var parameterSliderOrientation = __v_TSbUikkJzSiP61vUbnllta;
             parameterSlider = parameterSlider.SetOrientation(parameterSliderOrientation);
             // The parameter slider spans 0 to 1. Its value is read back near the end of the method
             // and stored in a slot, not in the live parameter list.
@@ -262,7 +262,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             parameterSlider = parameterSlider.SetMin(parameterSliderMin);
             var parameterSliderMax = 1.00f;
             parameterSlider = parameterSlider.SetMax(parameterSliderMax);
-            var TransformOperationParameter_In = this.__v_LJdPXRG9ldVLpszGKSX5S7;
+            var TransformOperationParameter_In = __v_LJdPXRG9ldVLpszGKSX5S7;
             // Style index 6 is shared by the parameter slider, mode radio, delay slider and the
             // gizmo sliders.
             var ActualBoxNumberOfEntities_In2 = 6;
@@ -280,16 +280,16 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var parameterSliderComponents = parameterSliderComponentsBuilder.Commit();
             parameterSlider = parameterSlider.SetExternalComponents(parameterSliderComponents);
             parameterSlider = parameterSlider.GetWidget(out var parameterSliderWidget);
-            var ActualPosition_Out2 = this.__v_QJRLEVXhjOKPH61zRCi1UB;
+            var ActualPosition_Out2 = __v_QJRLEVXhjOKPH61zRCi1UB;
             var ActualBoxNumberOfEntities_Out1 = 160;
             SpreadOps.GetSlice(BoxRequiredPos_In, ActualPosition_Out2, ActualBoxNumberOfEntities_Out1, out var ActualPosition_Out3);
 
-            var myActualResolution_Out = this.__v_AHKZGYJL4l0NfuCFCtJUqU;
+            var myActualResolution_Out = __v_AHKZGYJL4l0NfuCFCtJUqU;
             // The radio size is the box size scaled by a stored factor, componentwise.
             Vector2Ops.OperatorMultiply(BoxRequiredSize_In, myActualResolution_Out, out var modeRadioSize);
 
             var modeRadio = this.__p_CnS9nTQDMiWPxXxIAEFLQo;
-            var modeRadioAnchor = this.__v_GRDRXwxCzh7PgovIXSypOI;
+            var modeRadioAnchor = __v_GRDRXwxCzh7PgovIXSypOI;
             modeRadio = modeRadio.SetPositionSize(ActualPosition_Out3, modeRadioSize, modeRadioAnchor);
             // The radio always has two choices. Its labels come from ActualBoxSignal_In; if that
             // spread has a different count, the labels and choices do not line up one to one.
@@ -308,17 +308,17 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var modeRadioComponents = modeRadioComponentsBuilder.Commit();
             modeRadio = modeRadio.SetExternalComponents(modeRadioComponents);
             modeRadio = modeRadio.GetWidget(out var modeRadioWidget);
-            var takeBangDefaultPosition = this.__v_Aj9RW9I6wnINLP8gwDGZ6V;
+            var takeBangDefaultPosition = __v_Aj9RW9I6wnINLP8gwDGZ6V;
             // The take button (168) and the delay slider (172) sit four cells apart in the grid.
             var takeBangIndex = 168;
             SpreadOps.GetSlice(BoxRequiredPos_In, takeBangDefaultPosition, takeBangIndex, out var takeBangPosition);
 
             var takeBang = this.__p_Kps5DkjsxYjLRHpnjLiw0W;
-            var takeBangAnchor = this.__v_DKuDb4JahLdMHMc1u7CGvL;
+            var takeBangAnchor = __v_DKuDb4JahLdMHMc1u7CGvL;
             takeBang = takeBang.SetPositionSize(takeBangPosition, BoxRequiredSize_In, takeBangAnchor);
             var takeBangText = "TAKE";
             takeBang = takeBang.SetDisplayText(takeBangText);
-            var TransformOperationValidTrigger_In = this.__v_MxAEE0pLpD4LvAH1E2L0VJ;
+            var TransformOperationValidTrigger_In = __v_MxAEE0pLpD4LvAH1E2L0VJ;
             // Style index 6 here is the take button's trigger style. The same rule is reused for
             // the Delay caption.
             var ActualBoxNumberOfEntities_In3 = 6;
@@ -338,14 +338,14 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // The button contributes its output element to the layout, not a widget. Its value is
             // read separately after the gizmo loop.
             takeBang = takeBang.GetOutput(out var takeBangOutput);
-            var delaySliderDefaultPosition = this.__v_QhnAMfBCD6MPiHkywEwhz2;
+            var delaySliderDefaultPosition = __v_QhnAMfBCD6MPiHkywEwhz2;
             var delaySliderIndex = 172;
             SpreadOps.GetSlice(BoxRequiredPos_In, delaySliderDefaultPosition, delaySliderIndex, out var delaySliderPosition);
 
             var delaySlider = this.__p_RogU3BIv1gHMtu3B3CwQrU;
-            var delaySliderAnchor = this.__v_NHodKkq2VnSQcKiYIBQEl8;
+            var delaySliderAnchor = __v_NHodKkq2VnSQcKiYIBQEl8;
             delaySlider = delaySlider.SetPositionSize(delaySliderPosition, BoxRequiredSize_In, delaySliderAnchor);
-            var delaySliderOrientation = this.__v_UAR0bM38IBePcJ06hJZfD8;
+            var delaySliderOrientation = __v_UAR0bM38IBePcJ06hJZfD8;
             delaySlider = delaySlider.SetOrientation(delaySliderOrientation);
             var delaySliderMin = 0.00f;
             delaySlider = delaySlider.SetMin(delaySliderMin);
@@ -380,7 +380,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Vector2Ops.Vector_Join(delayTextWidth, delayTextHeight, out var delayTextSize);
 
             var delayText = this.__p_Mxl7DJGe8DJLzexA7BtPis;
-            var delayTextAnchor = this.__v_SQS2MZju4XxMu3nki8naiC;
+            var delayTextAnchor = __v_SQS2MZju4XxMu3nki8naiC;
             delayText = delayText.SetPositionSize(delayTextPosition, delayTextSize, delayTextAnchor);
             var delayTextLabel = "Delay";
             var delayTextFlag = false;
@@ -413,7 +413,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var controlsGroup = this.__p_U2vmSrWMmfMNGzcpFTUDsA;
             controlsGroup = controlsGroup.SetInput(controlsInputSpread);
             controlsGroup = controlsGroup.GetElementum(out var controlsElementum);
-            var ActualPosition_Out4 = this.__v_HIdBFpKUHvrPtenoGYjYB3;
+            var ActualPosition_Out4 = __v_HIdBFpKUHvrPtenoGYjYB3;
             var ActualBoxNumberOfEntities_Out2 = 304;
             SpreadOps.GetSlice(NextBoxPosition_In, ActualPosition_Out4, ActualBoxNumberOfEntities_Out2, out var ActualPosition_Out5);
 
@@ -422,7 +422,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Vector2Ops.Vector_Join(viewportWidth, liveViewHeight, out var liveViewSize);
 
             var liveViewImage = this.__p_UvA5K9aMBCuNV9peXnkCdo;
-            var liveViewAnchor = this.__v_HRG5KUNG2y4LTp3uOvz6oH;
+            var liveViewAnchor = __v_HRG5KUNG2y4LTp3uOvz6oH;
             liveViewImage = liveViewImage.SetPositionSize(ActualPosition_Out5, liveViewSize, liveViewAnchor);
             // The image widget is positioned and sized here, but ColorImage_In is not passed to it
             // in this method.
@@ -466,26 +466,26 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // the left column and 1 selects the right one.
             ControlOps.Switch<Vector2, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(UseOnOffSwitch_In, panelPositions, out var myActualResolution_Out3);
 
-            var panelAnchor = this.__v_RfFLnhepKBrMXv6hQAGJlA;
+            var panelAnchor = __v_RfFLnhepKBrMXv6hQAGJlA;
             // The panel is sized to the stored viewport size from the previous call, not to
             // Viewport_Size_In.
             panel = panel.SetPositionSize(myActualResolution_Out3, BeamerUIStatus_In, panelAnchor);
             // Update must run after input and position are set, and before the external components
             // are attached below.
             panel = panel.Update();
-            var bSplineSettings_In = this.__v_QmQPSIZlDojOxM8vuRWp4C;
+            var bSplineSettings_In = __v_QmQPSIZlDojOxM8vuRWp4C;
             // Style index 0 feeds the panel's style group.
             var ActualSettingsBoxNumberOfEntities_In = 0;
             SpreadOps.GetSlice(ActualStyle_In, bSplineSettings_In, ActualSettingsBoxNumberOfEntities_In, out var bSplineSettings_Out);
 
             var setStyleProperty = this.__p_QjFPAhbI0bcNZinuBFAYv2;
-            var styleProperty = this.__v_PuG4Qd49cH0MOtmNjfhS4x;
+            var styleProperty = __v_PuG4Qd49cH0MOtmNjfhS4x;
             // The style property editor takes its value from a stored slot, so it reflects state
             // set before this call.
             setStyleProperty = setStyleProperty.Update(styleProperty, UseSensorInput_In);
             _VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I colorProperty = setStyleProperty;
             var localStyleRule0 = this.__p_Qg7kH4I21s4M3hGXeXyPBK;
-            var styleRuleValidation = this.__v_Onml6zubLKAP9r7ndsCZ71;
+            var styleRuleValidation = __v_Onml6zubLKAP9r7ndsCZ71;
             var propertySettersBuilder = Builders.GetBuilder<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>(this.__pin_group_Property_Setter_In_Qg7kH4I21s4M3hGXeXyPBK, 1);
             propertySettersBuilder.Add(colorProperty);
             var propertySetters = propertySettersBuilder.Commit();
@@ -590,7 +590,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             {
                 for (int i = 0; i < slotCount; i++)
                 {
-                    var slotValue = this.__slot_MUzH1t4JIP0PMlhMA2ZWdA;
+                    var slotValue = __slot_MUzH1t4JIP0PMlhMA2ZWdA;
                     slotValuesBuilder.Add(slotValue);
                 }
             }
@@ -633,7 +633,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 out var cellPositions
             );
 
-            var LineStartPosY_Out = this.__v_RgZk9KPAf9UOfvQ4efd5Xr;
+            var LineStartPosY_Out = __v_RgZk9KPAf9UOfvQ4efd5Xr;
             var ActualBoxNumberOfEntities_In4 = 368;
             SpreadOps.GetSlice(GridPositions_In, LineStartPosY_Out, ActualBoxNumberOfEntities_In4, out var ActualPosition_Out6);
 
@@ -647,10 +647,10 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Vector2Ops.Vector_Join(poseEditorWidth, poseEditorHeight, out var poseEditorSize);
 
             var poseEditor = this.__p_P9xjX8obMXeLmO3zwp6OcR;
-            var poseEditorAnchor = this.__v_KFEnFfeo51NLMhlwtspCaN;
+            var poseEditorAnchor = __v_KFEnFfeo51NLMhlwtspCaN;
             poseEditor = poseEditor.SetBounds(ActualPosition_Out6, poseEditorSize, poseEditorAnchor);
 
-            var shaderTypeStyle = this.__v_MURO0jvb5bdQcO4PEr6WOx;
+            var shaderTypeStyle = __v_MURO0jvb5bdQcO4PEr6WOx;
             // The style index comes from a stored slot, not a constant. The pose and rotation
             // editors take the same index from different, but identically sourced, style spreads.
             SpreadOps.GetSlice(RecLineStyle_In, shaderTypeStyle, RecInputSensorY_In, out var poseEditorStyleRule);
@@ -669,7 +669,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // The edited pose is stored as SensorPose at the end of the method. It is read back at
             // the start of the next call.
             poseEditor = poseEditor.GetValue(out var Value_Out);
-            var rotationEditorDefaultPosition = this.__v_Jz5gLhw9wcELefiMwBUgBT;
+            var rotationEditorDefaultPosition = __v_Jz5gLhw9wcELefiMwBUgBT;
             // The rotation editor sits four cells after the pose editor (368).
             var rotationEditorIndex = 372;
             SpreadOps.GetSlice(GridPosition_In, rotationEditorDefaultPosition, rotationEditorIndex, out var rotationEditorPosition);
@@ -682,9 +682,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Vector2Ops.Vector_Join(rotationEditorWidth, rotationEditorHeight, out var rotationEditorSize);
 
             var rotationEditor = this.__p_PppEtDO9XhZOulUF6jwBDY;
-            var rotationEditorAnchor = this.__v_H1bWRcoyRNwMSK3rGjzd1o;
+            var rotationEditorAnchor = __v_H1bWRcoyRNwMSK3rGjzd1o;
             rotationEditor = rotationEditor.SetBounds(rotationEditorPosition, rotationEditorSize, rotationEditorAnchor);
-            var shaderTypeStyle1 = this.__v_KW9ogyDl3bhLpPkVlo80uQ;
+            var shaderTypeStyle1 = __v_KW9ogyDl3bhLpPkVlo80uQ;
             SpreadOps.GetSlice(LineStyle_In, shaderTypeStyle1, RecInputSensorY_In, out var rotationEditorStyleRule);
 
             var rotationEditorStyle = this.__p_OsK7UsZrVkDPcu0G839Hjk;
@@ -699,7 +699,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var rotationEditorComponents = rotationEditorComponentsBuilder.Commit();
             rotationEditor = rotationEditor.SetExternalComponents(rotationEditorComponents);
             rotationEditor = rotationEditor.GetValue(out var Rotation_Out);
-            var onOffDefaultPosition = this.__v_BDf2lSUjpe0OfDy5EAh72A;
+            var onOffDefaultPosition = __v_BDf2lSUjpe0OfDy5EAh72A;
             var onOffIndex = 398;
             SpreadOps.GetSlice(GridPositions_In3, onOffDefaultPosition, onOffIndex, out var onOffCellPosition);
 
@@ -719,7 +719,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Vector2Ops.Vector_Join(onOffWidth, onOffHeight, out var onOffSize);
 
             var onOffToggle = this.__p_HoKWh2y2uXUMeoNaJmVdoR;
-            var onOffAnchor = this.__v_M1OjBGrip94NqRnJ8mlu4m;
+            var onOffAnchor = __v_M1OjBGrip94NqRnJ8mlu4m;
             onOffToggle = onOffToggle.SetPositionSize(onOffPosition, onOffSize, onOffAnchor);
             var FrameDelayComputerInit_In = this.__p_A3noqdjDyKjM6UlMkm8B3O;
             // This holds the toggle state from the previous call. It has to be read before the
@@ -742,7 +742,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // Passing false with no force or trigger leaves the user's current toggle value in
             // place instead of resetting it.
             onOffToggle = onOffToggle.SetValue(ComponentValue_In, Component_In, Trigger_In);
-            var onOffStyleDefault = this.__v_NshiMGmVUQaLpERuIXMUuO;
+            var onOffStyleDefault = __v_NshiMGmVUQaLpERuIXMUuO;
             var onOffStyleIndex = 0;
             SpreadOps.GetSlice(RecTextboxStyle_In, onOffStyleDefault, onOffStyleIndex, out var onOffStyleRule);
 
@@ -763,12 +763,12 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // label lookup would make the label track the current state instead of the previous
             // one.
             FrameDelayComputerInit_In = FrameDelayComputerInit_In.SetValue(onOffState);
-            var entriesStyleDefault = this.__v_IlTEn8DJvSFOk4UnezrsFm;
+            var entriesStyleDefault = __v_IlTEn8DJvSFOk4UnezrsFm;
             // The dropdowns combine style index 5 with index 2, in that order, so index 2 is
             // applied after index 5.
             var entriesStyleIndex = 5;
             SpreadOps.GetSlice(RecTextboxStyle1_In, entriesStyleDefault, entriesStyleIndex, out var entriesStyleRule);
-            var entriesStyleDefault1 = this.__v_RYMCgAADbxbOWJyngmrBaP;
+            var entriesStyleDefault1 = __v_RYMCgAADbxbOWJyngmrBaP;
             var entriesStyleIndex1 = 2;
             SpreadOps.GetSlice(RecTextboxStyle1_In, entriesStyleDefault1, entriesStyleIndex1, out var entriesStyleRule1);
 
@@ -780,15 +780,15 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             entriesStyle = entriesStyle.SetStyleRules(entriesRules);
             entriesStyle = entriesStyle.GetComponent(out var entriesComponent);
 
-            var entriesDefaultPosition = this.__v_UOlRQFGGpS2M8FKZw8bNyc;
+            var entriesDefaultPosition = __v_UOlRQFGGpS2M8FKZw8bNyc;
             var entriesIndex = 380;
             SpreadOps.GetSlice(GridPositions_In3, entriesDefaultPosition, entriesIndex, out var entriesPosition);
 
-            var entriesScale = this.__v_K3pgAoEZbSIPSa54syJKhy;
+            var entriesScale = __v_K3pgAoEZbSIPSa54syJKhy;
             Vector2Ops.OperatorMultiply(ActualCalculatedSize_In1, entriesScale, out var entriesSize);
 
             var entriesDropdown = this.__p_C98fNMGS5JjPcgBIJtjE3t;
-            var entriesAnchor = this.__v_NAjxwwG0VLNQaaWA9HhuPX;
+            var entriesAnchor = __v_NAjxwwG0VLNQaaWA9HhuPX;
             entriesDropdown = entriesDropdown.SetPositionSize(entriesPosition, entriesSize, entriesAnchor);
             // The dropdown entries are the integers 0 to count of labels. An empty label list
             // gives an empty dropdown.
@@ -822,15 +822,15 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 
             Vector2Ops.Vector_Join(gizmoWidth, gizmoHeight, out var gizmoSliderSize);
 
-            var RecVelocityGizmoPosition_In = this.__v_EkCqf11txB7OU7lshFj18h;
+            var RecVelocityGizmoPosition_In = __v_EkCqf11txB7OU7lshFj18h;
             SpreadOps.GetSlice(GridPositions_In2, RecVelocityGizmoPosition_In, ActualTimestampPosition_In, out var velocityGizmoPosition);
             // The three gizmo positions are a stored start index plus one and two NumberLength_In
             // steps. For example, a start of 10 with a length of 4 gives cells 10, 14 and 18.
             Integer32Ops.OperatorPlus(ActualTimestampPosition_In, NumberLength_In, out var rotVelocityGizmoIndex);
-            var RecRotVelocityGizmoPosition_In = this.__v_SShtN6tpbkcM8pbfJnxNEt;
+            var RecRotVelocityGizmoPosition_In = __v_SShtN6tpbkcM8pbfJnxNEt;
             SpreadOps.GetSlice(GridPositions_In2, RecRotVelocityGizmoPosition_In, rotVelocityGizmoIndex, out var rotVelocityGizmoPosition);
             Integer32Ops.OperatorPlus(rotVelocityGizmoIndex, NumberLength_In, out var rotVelocitySpeedGizmoIndex);
-            var RecRotVelocitySpeedGizmoPosition_In = this.__v_EajYLXMUYDmOBFFR3HyRxN;
+            var RecRotVelocitySpeedGizmoPosition_In = __v_EajYLXMUYDmOBFFR3HyRxN;
             SpreadOps.GetSlice(GridPositions_In2, RecRotVelocitySpeedGizmoPosition_In, rotVelocitySpeedGizmoIndex, out var rotVelocitySpeedGizmoPosition);
 
             var gizmoPositionsBuilder = Builders.GetBuilder<Vector2>(this.__pin_group_Input_In_UtI6Ox4muHuMLC6UP1nF6k, 3);
@@ -840,8 +840,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var gizmoPositionsInput = gizmoPositionsBuilder.Commit();
             SpreadOps.Cons<Vector2>(gizmoPositionsInput, out var gizmoPositions);
 
-            var gizmoDefaults = this.__v_IChZF3QLvERQa6DXnBzNoT;
-            var gizmoDefaultValue = this.__v_EfLpa6F5Kw8PSiwUJagaIS;
+            var gizmoDefaults = __v_IChZF3QLvERQa6DXnBzNoT;
+            var gizmoDefaultValue = __v_EfLpa6F5Kw8PSiwUJagaIS;
             var gizmoDefaultIndex = 0;
             // Only the first stored default vector is used. Its X, Y and Z become the starting
             // values of the three gizmo sliders.
@@ -885,9 +885,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                         gizmoGroup.__p_T3AtZroEiMbMy6diX3BqyB = LocalStyle.Create(ctxInChange.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "T3AtZroEiMbMy6diX3BqyB"));
                     }
                     var gizmoSlider = gizmoGroup.__p_EYK0lZDGUwwLRltEdm2AhA;
-                    var gizmoSliderAnchor = this.__v_B53c0t8gYkKPxDR24vM2y1;
+                    var gizmoSliderAnchor = __v_B53c0t8gYkKPxDR24vM2y1;
                     gizmoSlider = gizmoSlider.SetPositionSize(gizmoPosition, gizmoSliderSize, gizmoSliderAnchor);
-                    var gizmoSliderOrientation = this.__v_OAC40xyYz60OdYuCa9kmRI;
+                    var gizmoSliderOrientation = __v_OAC40xyYz60OdYuCa9kmRI;
                     gizmoSlider = gizmoSlider.SetOrientation(gizmoSliderOrientation);
                     // The gizmo sliders span −1 to 1, and their values are collected but not put
                     // into any output.
@@ -899,7 +899,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     var gizmoSliderTrigger = false;
                     gizmoSlider = gizmoSlider.SetValue(spatialConditionInitialValue_In, gizmoSliderForce, gizmoSliderTrigger);
                     var gizmoStyle = gizmoGroup.__p_T3AtZroEiMbMy6diX3BqyB;
-                    var gizmoExtraRule = this.__v_MIi3y3dubWHNSlgV9DmPnM;
+                    var gizmoExtraRule = __v_MIi3y3dubWHNSlgV9DmPnM;
                     var gizmoRulesBuilder = Builders.GetBuilder<StyleRule>(gizmoGroup.__pin_group_Style_Rule_In_T3AtZroEiMbMy6diX3BqyB, 2);
                     gizmoRulesBuilder.Add(TransformOperationParameter_Out);
                     gizmoRulesBuilder.Add(gizmoExtraRule);
@@ -945,16 +945,16 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             takeBang = takeBang.GetValue(out var takeValue);
             delaySlider = delaySlider.GetValue(out var delayValue);
 
-            var soundSourcePosition_x_Default = this.__v_VTseS7wNONvQNst0Qbb5H1;
+            var soundSourcePosition_x_Default = __v_VTseS7wNONvQNst0Qbb5H1;
             // Cells 144, 148 and 152 place the three toggles four cells apart.
             var soundSourcePosition_x_In = 144;
             SpreadOps.GetSlice(ActualBoxPosition_In, soundSourcePosition_x_Default, soundSourcePosition_x_In, out var toggleListPosition);
 
-            var soundSourcePosition_y_Default = this.__v_VOk9pdrxyd1Pecu6bXpADW;
+            var soundSourcePosition_y_Default = __v_VOk9pdrxyd1Pecu6bXpADW;
             var soundSourcePosition_y_In = 148;
             SpreadOps.GetSlice(ActualBoxPosition_In, soundSourcePosition_y_Default, soundSourcePosition_y_In, out var toggleListPosition1);
 
-            var soundSourcePosition_z_Default = this.__v_IbL3RcnjfVbPKZ734kiOfQ;
+            var soundSourcePosition_z_Default = __v_IbL3RcnjfVbPKZ734kiOfQ;
             var soundSourcePosition_z_In = 152;
             SpreadOps.GetSlice(ActualBoxPosition_In, soundSourcePosition_z_Default, soundSourcePosition_z_In, out var toggleListPosition2);
             var toggleListBuilder = Builders.GetBuilder<Vector2>(this.__pin_group_Input_In_PcsfMEps1ujL7mPrrL9KCu, 3);
@@ -964,7 +964,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var toggleListInput = toggleListBuilder.Commit();
             SpreadOps.Cons<Vector2>(toggleListInput, out var toggleListPositions);
 
-            var TransformSelectionBoxNr_In = this.__v_EbbYcMRx2zJNsKP6RwXYSp;
+            var TransformSelectionBoxNr_In = __v_EbbYcMRx2zJNsKP6RwXYSp;
             var toggleListStyleIndex = 6;
             SpreadOps.GetSlice(EnumTransformOperation_In, TransformSelectionBoxNr_In, toggleListStyleIndex, out var toggleListStyleRule);
 
@@ -998,7 +998,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                         toggleGroup.__p_UgPhHhAyMjINX1haRr1OCI = LocalStyle.Create(ctxInChange.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "UgPhHhAyMjINX1haRr1OCI"));
                     }
                     var toggle = toggleGroup.__p_NOMpqOZkNilPF05VeS2QJx;
-                    var toggleAnchor = this.__v_DU23XUqwqbvNXiJH2RfvVB;
+                    var toggleAnchor = __v_DU23XUqwqbvNXiJH2RfvVB;
                     toggle = toggle.SetPositionSize(togglePosition, ActualCalculatedSize_In3, toggleAnchor);
                     toggle = toggle.SetDisplayText(toggleLabel);
                     var toggleValue = false;
@@ -1043,15 +1043,15 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var toggleGroupLayout = this.__p_UH49QFpYVunMh8a5ivf78b;
             toggleGroupLayout = toggleGroupLayout.SetInput(toggleWidgets);
 
-            var labelDefaultPosition = this.__v_M4DRN3sKoBcOot22FgYCvv;
+            var labelDefaultPosition = __v_M4DRN3sKoBcOot22FgYCvv;
             var labelIndex = 128;
             // The three labels go down the grid in steps of 16 cells (128, 112, 96). The point
             // cloud sliders use the same three cells.
             SpreadOps.GetSlice(ThatBoxRequiredPos_In, labelDefaultPosition, labelIndex, out var labelPosition);
-            var labelDefaultPosition1 = this.__v_Hg9l1jm3BFNOVMI6iMUA94;
+            var labelDefaultPosition1 = __v_Hg9l1jm3BFNOVMI6iMUA94;
             var labelIndex1 = 112;
             SpreadOps.GetSlice(ThatBoxRequiredPos_In, labelDefaultPosition1, labelIndex1, out var labelPosition1);
-            var labelDefaultPosition2 = this.__v_H0t8PODTVJvPzlmfHijxkS;
+            var labelDefaultPosition2 = __v_H0t8PODTVJvPzlmfHijxkS;
             var labelIndex2 = 96;
             SpreadOps.GetSlice(ThatBoxRequiredPos_In, labelDefaultPosition2, labelIndex2, out var labelPosition2);
             var labelPositionsBuilder = Builders.GetBuilder<Vector2>(this.__pin_group_Input_In_AXe63qx3PRQMuayTXSGiGg, 3);
@@ -1061,7 +1061,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var labelPositionsInput = labelPositionsBuilder.Commit();
             SpreadOps.Cons<Vector2>(labelPositionsInput, out var labelPositions);
 
-            var labelStyleDefault = this.__v_JPQdNVpo9YMLaHGr3sitEZ;
+            var labelStyleDefault = __v_JPQdNVpo9YMLaHGr3sitEZ;
             var labelStyleIndex = 5;
             SpreadOps.GetSlice(ThatBoxRequiredStyle_In, labelStyleDefault, labelStyleIndex, out var labelStyleRule);
 
@@ -1100,7 +1100,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     Vector2Ops.Vector_Join(labelX, labelY, out var labelTextPosition);
                     Vector2Ops.Vector_Join(labelWidth, labelHeight, out var labelTextSize);
                     var labelText = labelGroup.__p_IG4WF79igAuMveStqxkPxg;
-                    var labelAnchor = this.__v_Q12CQTRX7ioLsVL3oKMvGY;
+                    var labelAnchor = __v_Q12CQTRX7ioLsVL3oKMvGY;
                     labelText = labelText.SetPositionSize(labelTextPosition, labelTextSize, labelAnchor);
                     var labelFlag = false;
                     labelText = labelText.SetTextAttributes(labelString, labelFlag);
@@ -1137,13 +1137,13 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var labelGroupLayout = this.__p_AwQwtJiV7HWMStHBVBkQmq;
             labelGroupLayout = labelGroupLayout.SetInput(labelWidgets);
 
-            var pointCloudDefaultPosition = this.__v_NuEu0eW9oD2PTmiRfNmY10;
+            var pointCloudDefaultPosition = __v_NuEu0eW9oD2PTmiRfNmY10;
             var pointCloudIndex = 128;
             SpreadOps.GetSlice(ThatBoxRequiredPos_In1, pointCloudDefaultPosition, pointCloudIndex, out var pointCloudPosition);
-            var pointCloudDefaultPosition1 = this.__v_E7u9mLMiyyaOgTwHVkVeOI;
+            var pointCloudDefaultPosition1 = __v_E7u9mLMiyyaOgTwHVkVeOI;
             var pointCloudIndex1 = 112;
             SpreadOps.GetSlice(ThatBoxRequiredPos_In1, pointCloudDefaultPosition1, pointCloudIndex1, out var pointCloudPosition1);
-            var pointCloudDefaultPosition2 = this.__v_AI7F2noT8qjPfYCTRzI5fL;
+            var pointCloudDefaultPosition2 = __v_AI7F2noT8qjPfYCTRzI5fL;
             var pointCloudIndex2 = 96;
             SpreadOps.GetSlice(ThatBoxRequiredPos_In1, pointCloudDefaultPosition2, pointCloudIndex2, out var pointCloudPosition2);
             var pointCloudPositionsBuilder = Builders.GetBuilder<Vector2>(this.__pin_group_Input_In_GcLIdvkTP54NpVZhO1F7Or, 3);
@@ -1153,7 +1153,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var pointCloudInput = pointCloudPositionsBuilder.Commit();
             SpreadOps.Cons<Vector2>(pointCloudInput, out var pointCloudPositions);
 
-            var pointCloudStyleDefault = this.__v_GLUvh6D974FNZljGQkiyIL;
+            var pointCloudStyleDefault = __v_GLUvh6D974FNZljGQkiyIL;
             var pointCloudStyleIndex = 6;
             SpreadOps.GetSlice(ThatBoxRequiredStyle_In1, pointCloudStyleDefault, pointCloudStyleIndex, out var pointCloudStyleRule);
 
@@ -1182,9 +1182,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                         pointCloudGroup.__p_M1fsjtr3ta2OjZrIixl3TD = LocalStyle.Create(ctxInChange.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "M1fsjtr3ta2OjZrIixl3TD"));
                     }
                     var pointCloudSlider = pointCloudGroup.__p_FI9MMOD60s1LsvpZUqjVNv;
-                    var pointCloudAnchor = this.__v_LXlJJkxXYyvMGtJuUNbJs3;
+                    var pointCloudAnchor = __v_LXlJJkxXYyvMGtJuUNbJs3;
                     pointCloudSlider = pointCloudSlider.SetPositionSize(pointCloudSliderPosition, ThatBoxRequiredSize_In, pointCloudAnchor);
-                    var pointCloudOrientation = this.__v_PZtiiDeLJe3LPx4Lp4wwrq;
+                    var pointCloudOrientation = __v_PZtiiDeLJe3LPx4Lp4wwrq;
                     pointCloudSlider = pointCloudSlider.SetOrientation(pointCloudOrientation);
                     // The minimum is 0.01, not 0, so the point cloud sliders never report zero.
                     var pointCloudMin = 0.01f;
@@ -1196,7 +1196,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     var pointCloudTrigger = false;
                     pointCloudSlider = pointCloudSlider.SetValue(pointCloudValue, pointCloudForce, pointCloudTrigger);
                     var pointCloudStyle = pointCloudGroup.__p_M1fsjtr3ta2OjZrIixl3TD;
-                    var pointCloudExtraRule = this.__v_IS5doGVgNUxLe8rU94YASp;
+                    var pointCloudExtraRule = __v_IS5doGVgNUxLe8rU94YASp;
                     var pointCloudRulesBuilder = Builders.GetBuilder<StyleRule>(pointCloudGroup.__pin_group_Style_Rule_In_M1fsjtr3ta2OjZrIixl3TD, 2);
                     pointCloudRulesBuilder.Add(pointCloudStyleRule);
                     pointCloudRulesBuilder.Add(pointCloudExtraRule);
@@ -1233,21 +1233,21 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var pointCloudGroupLayout = this.__p_AdjSqhQ52T2NbxN90YDrcA;
             pointCloudGroupLayout = pointCloudGroupLayout.SetInput(pointCloudWidgets);
 
-            var bodyDefaultPosition = this.__v_NysF6Ui5TVRNsGgXKqQyYU;
+            var bodyDefaultPosition = __v_NysF6Ui5TVRNsGgXKqQyYU;
             // The five body sliders use cells 136, 120, 104, 140 and 124, which are two columns of
             // rows 16 cells apart.
             var bodyIndex = 136;
             SpreadOps.GetSlice(ThenBoxRequiredPos_In, bodyDefaultPosition, bodyIndex, out var bodyPosition);
-            var bodyDefaultPosition1 = this.__v_RxTbPBvhqjaM13I8QiwG1Z;
+            var bodyDefaultPosition1 = __v_RxTbPBvhqjaM13I8QiwG1Z;
             var bodyIndex1 = 120;
             SpreadOps.GetSlice(ThenBoxRequiredPos_In, bodyDefaultPosition1, bodyIndex1, out var bodyPosition1);
-            var bodyDefaultPosition2 = this.__v_LhcQvqGglPxLgffCFMM0im;
+            var bodyDefaultPosition2 = __v_LhcQvqGglPxLgffCFMM0im;
             var bodyIndex2 = 104;
             SpreadOps.GetSlice(ThenBoxRequiredPos_In, bodyDefaultPosition2, bodyIndex2, out var bodyPosition2);
-            var bodyDefaultPosition3 = this.__v_I3fyvsGNRkOMoMzmRukgyP;
+            var bodyDefaultPosition3 = __v_I3fyvsGNRkOMoMzmRukgyP;
             var bodyIndex3 = 140;
             SpreadOps.GetSlice(ThenBoxRequiredPos_In, bodyDefaultPosition3, bodyIndex3, out var bodyPosition3);
-            var bodyDefaultPosition4 = this.__v_BLClKoTNsT7L6A3aSj7ghE;
+            var bodyDefaultPosition4 = __v_BLClKoTNsT7L6A3aSj7ghE;
             var bodyIndex4 = 124;
             SpreadOps.GetSlice(ThenBoxRequiredPos_In, bodyDefaultPosition4, bodyIndex4, out var bodyPosition4);
             var bodyPositionsBuilder = Builders.GetBuilder<Vector2>(this.__pin_group_Input_In_HQSfBpZNp1EMJtt3gvNclb, 5);
@@ -1259,7 +1259,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var bodyInput = bodyPositionsBuilder.Commit();
             SpreadOps.Cons<Vector2>(bodyInput, out var bodyPositions);
 
-            var bodyStyleDefault = this.__v_RHV05JgOptPOMwFRvDMFaV;
+            var bodyStyleDefault = __v_RHV05JgOptPOMwFRvDMFaV;
             var bodyStyleIndex = 6;
             SpreadOps.GetSlice(ActualBoxDimensions_In, bodyStyleDefault, bodyStyleIndex, out var bodyStyleRule);
 
@@ -1286,9 +1286,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                         bodyGroup.__p_TywjvFsebSJMT5Vl0MMRZS = LocalStyle.Create(ctxInChange.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "TywjvFsebSJMT5Vl0MMRZS"));
                     }
                     var bodySlider = bodyGroup.__p_LlPduynV8slN3v4X19sKs2;
-                    var bodyAnchor = this.__v_RDBIW9PiAvrP4kX7rqMpLH;
+                    var bodyAnchor = __v_RDBIW9PiAvrP4kX7rqMpLH;
                     bodySlider = bodySlider.SetPositionSize(bodySliderPosition, ThenBoxRequiredSize_In, bodyAnchor);
-                    var bodyOrientation = this.__v_QwLnQQqFTMjNkR5X63Exap;
+                    var bodyOrientation = __v_QwLnQQqFTMjNkR5X63Exap;
                     bodySlider = bodySlider.SetOrientation(bodyOrientation);
                     // The body sliders span −1 to 1 and start at 0 without force.
                     var bodyMin = -1.00f;
@@ -1340,7 +1340,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // Body labels are lifted by half a cell above each slider. For example, a cell height
             // of 40 with a slider at Y 300 puts the label at Y 280.
             Float32Ops.OperatorDivide(bodyLabelFullHeight, bodyLabelDivisor, out var bodyLabelOffset);
-            var bodyLabelStyleDefault = this.__v_UEzo1ZahOBYNVe8nlc8ilr;
+            var bodyLabelStyleDefault = __v_UEzo1ZahOBYNVe8nlc8ilr;
             var bodyLabelStyleIndex = 6;
             SpreadOps.GetSlice(ActualBoxDimensions_In, bodyLabelStyleDefault, bodyLabelStyleIndex, out var bodyLabelStyleRule);
 
@@ -1374,8 +1374,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     Float32Ops.OperatorMinus(bodyLabelCellY, bodyLabelOffset, out var bodyLabelY);
                     Vector2Ops.Vector_Join(bodyLabelX, bodyLabelY, out var bodyLabelPosition);
                     var bodyLabelText = bodyLabelGroup.__p_GItmrWd4JdOOAdIYWrKHhD;
-                    var bodyLabelSize = this.__v_CYIXglDpKeQNAW74DpVoXd;
-                    var bodyLabelAnchor = this.__v_JkA3lafFyZxMFOJdWAsokj;
+                    var bodyLabelSize = __v_CYIXglDpKeQNAW74DpVoXd;
+                    var bodyLabelAnchor = __v_JkA3lafFyZxMFOJdWAsokj;
                     bodyLabelText = bodyLabelText.SetPositionSize(bodyLabelPosition, bodyLabelSize, bodyLabelAnchor);
                     var bodyLabelFlag = false;
                     bodyLabelText = bodyLabelText.SetTextAttributes(bodyLabelString, bodyLabelFlag);
@@ -1412,10 +1412,10 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var bodyLabelGroupLayout = this.__p_HqjUYBTVieWQQElBfQGtcj;
             bodyLabelGroupLayout = bodyLabelGroupLayout.SetInput(bodyLabelWidgets);
 
-            var sensorEntriesStyleDefault = this.__v_VLhr3JzBfCCQU4EyoF1arx;
+            var sensorEntriesStyleDefault = __v_VLhr3JzBfCCQU4EyoF1arx;
             var sensorEntriesStyleIndex = 5;
             SpreadOps.GetSlice(BoxRequiredDim_In1, sensorEntriesStyleDefault, sensorEntriesStyleIndex, out var sensorEntriesStyleRule);
-            var sensorEntriesStyleDefault1 = this.__v_KfajNJUifMPOVs0hb8i7Wf;
+            var sensorEntriesStyleDefault1 = __v_KfajNJUifMPOVs0hb8i7Wf;
             var sensorEntriesStyleIndex1 = 2;
             SpreadOps.GetSlice(BoxRequiredDim_In1, sensorEntriesStyleDefault1, sensorEntriesStyleIndex1, out var sensorEntriesStyleRule1);
             var sensorEntriesStyle = this.__p_UgaMRKgIQ64NXNzcMR1ryG;
@@ -1426,15 +1426,15 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             sensorEntriesStyle = sensorEntriesStyle.SetStyleRules(sensorEntriesRules);
             sensorEntriesStyle = sensorEntriesStyle.GetComponent(out var sensorEntriesComponent);
 
-            var sensorEntriesDefaultPosition = this.__v_QUtI8oWPlYDPihjWFwShex;
+            var sensorEntriesDefaultPosition = __v_QUtI8oWPlYDPihjWFwShex;
             // The sensor dropdown sits at 376, four cells before the other dropdown at 380.
             var sensorEntriesIndex = 376;
             SpreadOps.GetSlice(GridPositions_In3, sensorEntriesDefaultPosition, sensorEntriesIndex, out var sensorEntriesPosition);
-            var sensorEntriesScale = this.__v_FIzvfIrwTz1Lq7EIYOEkUs;
+            var sensorEntriesScale = __v_FIzvfIrwTz1Lq7EIYOEkUs;
             Vector2Ops.OperatorMultiply(ActualCalculatedSize_In6, sensorEntriesScale, out var sensorEntriesSize);
 
             var sensorDropdown = this.__p_QqI2ze48pMcPJIAhwQpCWY;
-            var sensorDropdownAnchor = this.__v_TZOY7RcWAGkPxiAgRaiUnh;
+            var sensorDropdownAnchor = __v_TZOY7RcWAGkPxiAgRaiUnh;
             sensorDropdown = sensorDropdown.SetPositionSize(sensorEntriesPosition, sensorEntriesSize, sensorDropdownAnchor);
             SpreadOps.Count<string>(ActualEntities_In2, out var sensorEntryCount);
 
@@ -1455,7 +1455,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             sensorDropdown = sensorDropdown.SetExternalComponents(sensorDropdownComponents);
             sensorDropdown = sensorDropdown.Update();
 
-            var smoothingDefaultPosition = this.__v_TGQa6kAMxDnOmVwe0SMkuQ;
+            var smoothingDefaultPosition = __v_TGQa6kAMxDnOmVwe0SMkuQ;
             var smoothingIndex = 360;
             SpreadOps.GetSlice(ActualBoxPosition_In1, smoothingDefaultPosition, smoothingIndex, out var smoothingPosition);
             Vector2Ops.Vector_Split(ActualCalculatedSize_In7, out var smoothingQuarterWidth, out var smoothingQuarterHeight);
@@ -1466,9 +1466,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Vector2Ops.Vector_Join(smoothingWidth, smoothingHeight, out var smoothingSize);
 
             var smoothingSlider = this.__p_OTkuYfoj8HkPioSpcSo2vO;
-            var smoothingAnchor = this.__v_FvyF3Xkr2uHPFN6fRmxfwL;
+            var smoothingAnchor = __v_FvyF3Xkr2uHPFN6fRmxfwL;
             smoothingSlider = smoothingSlider.SetPositionSize(smoothingPosition, smoothingSize, smoothingAnchor);
-            var smoothingOrientation = this.__v_Ehsa93dC4yvLBqi3eMrdpC;
+            var smoothingOrientation = __v_Ehsa93dC4yvLBqi3eMrdpC;
             smoothingSlider = smoothingSlider.SetOrientation(smoothingOrientation);
             var smoothingMin = 0.00f;
             smoothingSlider = smoothingSlider.SetMin(smoothingMin);
@@ -1479,7 +1479,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // The smoothing slider is fed from a stored slot without force. The value read back is
             // stored as Smoothingvalue.
             smoothingSlider = smoothingSlider.SetValue(ActualSmoothingValue_In, smoothingForce, smoothingTrigger);
-            var smoothingStyleDefault = this.__v_OWeiGmHcBMIL0CD1vuV6oS;
+            var smoothingStyleDefault = __v_OWeiGmHcBMIL0CD1vuV6oS;
             var smoothingStyleIndex = 6;
             SpreadOps.GetSlice(PushStyle_In, smoothingStyleDefault, smoothingStyleIndex, out var smoothingStyleRule);
             var smoothingStyle = this.__p_FGUnPG0TB2EQUebrS6dt3o;
@@ -1495,18 +1495,18 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             smoothingSlider = smoothingSlider.SetExternalComponents(smoothingComponents);
             smoothingSlider = smoothingSlider.GetValue(out var smoothingValue);
 
-            var smoothLabelDefaultPosition = this.__v_Db8o7aSygThLR7xjS9egNl;
+            var smoothLabelDefaultPosition = __v_Db8o7aSygThLR7xjS9egNl;
             var smoothLabelIndex = 360;
             SpreadOps.GetSlice(RecSmoothBoxPosition_In, smoothLabelDefaultPosition, smoothLabelIndex, out var smoothLabelPosition);
-            var smoothLabelDefaultPosition1 = this.__v_Le4VeyWEPEOLmMVBRw3Voy;
+            var smoothLabelDefaultPosition1 = __v_Le4VeyWEPEOLmMVBRw3Voy;
             // The four smoothing labels use cells 360, 363, 365 and 367. That spacing is uneven,
             // unlike the four-cell steps elsewhere.
             var smoothLabelIndex1 = 363;
             SpreadOps.GetSlice(RecSmoothBoxPosition_In, smoothLabelDefaultPosition1, smoothLabelIndex1, out var smoothLabelPosition1);
-            var smoothLabelDefaultPosition2 = this.__v_M5OoKXCU1NyOKDkiUKmntn;
+            var smoothLabelDefaultPosition2 = __v_M5OoKXCU1NyOKDkiUKmntn;
             var smoothLabelIndex2 = 365;
             SpreadOps.GetSlice(RecSmoothBoxPosition_In, smoothLabelDefaultPosition2, smoothLabelIndex2, out var smoothLabelPosition2);
-            var smoothLabelDefaultPosition3 = this.__v_JfWjsX66WrOLYsr80tTrbp;
+            var smoothLabelDefaultPosition3 = __v_JfWjsX66WrOLYsr80tTrbp;
             var smoothLabelIndex3 = 367;
             SpreadOps.GetSlice(RecSmoothBoxPosition_In, smoothLabelDefaultPosition3, smoothLabelIndex3, out var smoothLabelPosition3);
             var smoothLabelPositionsBuilder = Builders.GetBuilder<Vector2>(this.__pin_group_Input_In_Thn8gDMhAkyO7bFnciR5BJ, 4);
@@ -1517,7 +1517,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var smoothLabelInput = smoothLabelPositionsBuilder.Commit();
             SpreadOps.Cons<Vector2>(smoothLabelInput, out var smoothLabelPositions);
 
-            var smoothLabelStyleDefault = this.__v_CPZVwdtG3gtMl7TKd3j9J5;
+            var smoothLabelStyleDefault = __v_CPZVwdtG3gtMl7TKd3j9J5;
             var smoothLabelStyleIndex = 5;
             SpreadOps.GetSlice(RecSmoothBoxStyle_In, smoothLabelStyleDefault, smoothLabelStyleIndex, out var smoothLabelStyleRule);
             Vector2Ops.Vector_Split(PushBoxQuarterSize_In, out var smoothLabelWidth, out var smoothLabelFullHeight);
@@ -1553,7 +1553,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     Vector2Ops.Vector_Join(smoothLabelX, smoothLabelY, out var smoothLabelTextPosition);
                     Vector2Ops.Vector_Join(smoothLabelWidth, smoothLabelHeight, out var smoothLabelTextSize);
                     var smoothLabelText = smoothLabelGroup.__p_LkZzwegPwA7QPkdqV8QNxL;
-                    var smoothLabelAnchor = this.__v_TiBDFszDMsQNdscydZhagR;
+                    var smoothLabelAnchor = __v_TiBDFszDMsQNdscydZhagR;
                     smoothLabelText = smoothLabelText.SetPositionSize(smoothLabelTextPosition, smoothLabelTextSize, smoothLabelAnchor);
                     var smoothLabelFlag = false;
                     smoothLabelText = smoothLabelText.SetTextAttributes(smoothLabelString, smoothLabelFlag);

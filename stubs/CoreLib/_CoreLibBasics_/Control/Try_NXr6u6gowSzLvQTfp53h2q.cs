@@ -33,5 +33,18 @@ namespace _CoreLibBasics_.Control
             }
             return this;
         }
+
+        readonly global::VL.Lib.Reactive.IChannel<global::System.Exception> errorChannel = global::VL.Lib.Reactive.Channel.CreateDefault<global::System.Exception>();
+
+        /// <summary>As above; the last exception (null after a run that succeeded) is published on a channel.</summary>
+        public Try_NXr6u6gowSzLvQTfp53h2q Update(VL.Core.PublicAPI.ICustomRegion region, bool rethrow, bool logError,
+            out bool success, out bool failed, out string errorMessage, out global::VL.Lib.Reactive.IChannel<global::System.Exception> error)
+        {
+            Update(region, rethrow, logError, out success, out failed, out errorMessage, out global::System.Exception e);
+            if (!ReferenceEquals(errorChannel.Value, e))
+                errorChannel.Value = e;
+            error = errorChannel;
+            return this;
+        }
     }
 }

@@ -41,3 +41,49 @@ namespace _CoreLibBasics_.Primitive.Integer32
         }
     }
 }
+
+namespace _CoreLibBasics_.Primitive.Float32
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The smallest whole number not below the input.</summary>
+        public static void Ceil_Float(float Input_In, out float Output_Out) => Output_Out = (float)global::System.Math.Ceiling(Input_In);
+
+        /// <summary>Reads a number written with a point (any culture); on failure the result is 0.</summary>
+        public static void TryParse(string Input_In, out bool Success_Out, out float Result_Out) =>
+            Success_Out = float.TryParse(Input_In, global::System.Globalization.NumberStyles.Float, global::System.Globalization.CultureInfo.InvariantCulture, out Result_Out);
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.String
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The input cut at each separator.</summary>
+        public static void Split(string Input_In, string[] Separators_In, global::System.StringSplitOptions Options_In, out string[] Output_Out) =>
+            Output_Out = (Input_In ?? "").Split(Separators_In ?? new string[0], Options_In);
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.Tuple__2_Items
+{
+    public static partial class _Operations_
+    {
+        public static void Tuple_Create<T1, T2>(T1 Item_1_In, T2 Item_2_In, out global::System.Tuple<T1, T2> Output_Out) => Output_Out = global::System.Tuple.Create(Item_1_In, Item_2_In);
+    }
+}
+
+namespace _VL_Collections_.Collections.Sequence
+{
+    public static partial class _Operations_
+    {
+        /// <summary>Whether any of the values is true (false for none).</summary>
+        public static void OR_Spectral(global::System.Collections.Generic.IEnumerable<bool> Input_In, out bool Output_Out)
+        {
+            Output_Out = false;
+            if (Input_In != null)
+                foreach (var b in Input_In)
+                    if (b) { Output_Out = true; break; }
+        }
+    }
+}
