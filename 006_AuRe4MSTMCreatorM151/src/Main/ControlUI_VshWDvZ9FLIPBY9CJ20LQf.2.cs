@@ -91,8 +91,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // ObjNames by one frame.
             VL.Lib.Collections.Spread<string> ce = this.ObjNames;
             VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> cf = this.GradientColors;
-            string cg = this.__slot_AiLQER85jxBO5mDzgRuzIz;
-            Stride.Core.Mathematics.Color4 ch = this.__slot_N40eqXoiP97PrNzMrEGjNR;
+            string cg = __slot_AiLQER85jxBO5mDzgRuzIz;
+            Stride.Core.Mathematics.Color4 ch = __slot_N40eqXoiP97PrNzMrEGjNR;
             System.Tuple<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>> ci = this.AU3DProjectLoadedParams;
             int cj = this.InteractiveSource;
             Stride.Core.Mathematics.Vector2 ck = this.Viewport_Size;
@@ -255,16 +255,16 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             bool ha = this.A43DMode;
             bool hb = this.A4TCMode;
             string hc = this.A43DIPLive;
-            string[] hd = this.__slot_F1QBwX54Pr3Pcg4Z0sTTka;
+            string[] hd = __slot_F1QBwX54Pr3Pcg4Z0sTTka;
             string he = this.A4TCIPLive;
-            string[] hf = this.__slot_OTVdxl2FoiZNCMINCBh5tP;
+            string[] hf = __slot_OTVdxl2FoiZNCMINCBh5tP;
             bool hg = this.MidiClockMode;
             int hh = this.MidiClockSource;
             VL.Lib.Collections.Spread<float> hi = this.KeyColors;
             // Asread is read before the frame delay at 519 is updated. hj_14 and gs therefore
             // carry last frame's load flag.
             bool hj_14 = this.Asread;
-            bool hk = this.__slot_Nq80Jb4m3RlMVRYtfLaSI4;
+            bool hk = __slot_Nq80Jb4m3RlMVRYtfLaSI4;
             VL.Lib.Collections.Spread<float> hl = this.ProjectLiveFloat;
             UIBackground_LocJzVj7qjwLylE0TAgbTO hm = this.__p_V4YRI7U3V7JOEV1YC6r5zi;
             VL.Skia.ILayer hn;
@@ -307,7 +307,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(ct, ik, out il);
             int im = System.Convert.ToInt32(il);
             TimeLineControlUI_P58xtNCDiz9O5MKSW3iUIx @in = this.__p_E9WqSuUNE8fNYPh7Tgw0tA;
-            VL.Lib.Collections.Spread<bool> io = this.__v_OZnMkygT0BTPE6GpREyKdf;
+            VL.Lib.Collections.Spread<bool> io = __v_OZnMkygT0BTPE6GpREyKdf;
             _VL_Elementa_Core_.Elementa.Core.IElementum_I ip;
             VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> iq;
             VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> ir;
@@ -463,21 +463,16 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                         ga,
                         lg});
             ll.EndChanges();
-            VL.Core.IAppHost fallback_301 = VL.Core.AppHost.Current;
-            ll.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator((customRegion) => {
-                return ControlUI_VshWDvZ9FLIPBY9CJ20LQf.__UpdateProcess____04d1b2ae7a9e4f898441b5d1fc2c9e2c(customRegion, fallback_301);
-            });
-            ll.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer((customRegion) => {
-                ControlUI_VshWDvZ9FLIPBY9CJ20LQf.__OnDispose__UpdateProcess____04d1b2ae7a9e4f898441b5d1fc2c9e2c(customRegion);
-            });
-            ll.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator((customRegion) => {
-                return ControlUI_VshWDvZ9FLIPBY9CJ20LQf.__CreateProcess____04d1b2ae7a9e4f898441b5d1fc2c9e2c(customRegion);
-            });
+            // the region's patch is the closure d (ControlUI_.cs): update, dispose, create
+            var regionScope = new d { __fallback___301 = VL.Core.AppHost.Current, nc_305 = nc_305, ab = this };
+            ll.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regionScope.ac);
+            ll.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regionScope.ad);
+            ll.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regionScope.ae);
             _CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q sf = li;
             bool lm;
             bool ln;
             string lo;
-            VL.Lib.Reactive.IChannel<System.Exception> lp;
+            System.Exception lp;
             // Try runs the region and reports failures through its outputs instead of throwing. On
             // a failed frame the region's OutputValues may still hold earlier results.
             li = sf.Update(ll, lj, lk, out lm, out ln, out lo, out lp);
@@ -546,7 +541,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             VL.Skia.SkiaRenderer nc;
             nb = nb.GetForm(out nc);
             bool nd = true;
-            VL.Skia.CommonSpace ne = this.__v_UBWI7SpIU6cQWbPkLDO4fd;
+            VL.Skia.CommonSpace ne = __v_UBWI7SpIU6cQWbPkLDO4fd;
             bool nf = true;
             bool ng = true;
             VL.Core.Commands.ICommandList nh = null;
@@ -586,7 +581,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             ns = ns.SetValue(kp);
             // The hovered click is held one frame and read at 393 on the next call.
             le = le.SetValue(mx);
-            VL.Lib.Mathematics.RectangleAnchor nt = this.__v_TM8Is7vCGK9Pj1v46WF09z;
+            VL.Lib.Mathematics.RectangleAnchor nt = __v_TM8Is7vCGK9Pj1v46WF09z;
             Stride.Core.Mathematics.Vector2 nu;
             Stride.Core.Mathematics.Vector2 nv;
             // The window sits at the client-bounds anchor point, pushed down 50 units. For an
@@ -601,8 +596,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(nx, oa, out float ob);
             Stride.Core.Mathematics.Vector2 oc;
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(nz, ob, out oc);
-            Stride.Core.Mathematics.Vector2 od = this.__v_LTznoogV7CCMsNRypBzW2O;
-            VL.Lib.Mathematics.RectangleAnchor oe = this.__v_STMqeIdzehdMJMsQ0wQQuU;
+            Stride.Core.Mathematics.Vector2 od = __v_LTznoogV7CCMsNRypBzW2O;
+            VL.Lib.Mathematics.RectangleAnchor oe = __v_STMqeIdzehdMJMsQ0wQQuU;
             Stride.Core.Mathematics.RectangleF of;
             _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(oc, od, oe, out of);
             bool og = true;
@@ -611,9 +606,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             _VL_Skia_.Graphics.Skia.SkiaRenderer._Operations_.SetBounds(nc, of, og, oh, out oi);
             _VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK oj = this.__p_HLw647Zu6ffP2dhqkd6gHb;
             string ok = "AlneRel-Interactive-Source-Processor";
-            System.Windows.Forms.FormBorderStyle ol = this.__v_MHbJptzLY1SMJ0AIEnr3Xz;
+            System.Windows.Forms.FormBorderStyle ol = __v_MHbJptzLY1SMJ0AIEnr3Xz;
             bool om = true;
-            System.Windows.Forms.FormWindowState on = this.__v_MVHu8JJmYGtPQ3Lwuv87d9;
+            System.Windows.Forms.FormWindowState on = __v_MVHu8JJmYGtPQ3Lwuv87d9;
             System.Windows.Forms.Form oo;
             // The window title, border and state are applied each frame. Its visibility follows
             // Open as captured at 222.
@@ -669,8 +664,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             VL.Lib.Collections.Spread<float> pg;
             _VL_Collections_.Collections.Spread._Operations_.Cons<float>(pf, out pg);
             System.Collections.Generic.IEnumerable<float> ph = pg;
-            System.StringSplitOptions pi = this.__v_BjbSKPunqN1L9qLR7xgbis;
-            string[] pj;
+            System.StringSplitOptions pi = __v_BjbSKPunqN1L9qLR7xgbis;
+            VL.Lib.Collections.Spread<string> pj;
             // The 3D IP string is split with the stored separators and each part is parsed as a
             // float. The number of parts decides where later values sit. With four parts they take
             // indices 8 to 11, and the TC parts start at 12.
@@ -728,8 +723,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 pn = pm.Commit();
             }
             System.Collections.Generic.IEnumerable<float> po = pn;
-            System.StringSplitOptions pp = this.__v_RyWQWu6u2GGPlBS9moUTqS;
-            string[] pq;
+            System.StringSplitOptions pp = __v_RyWQWu6u2GGPlBS9moUTqS;
+            VL.Lib.Collections.Spread<string> pq;
             // The TC IP string is handled the same way as the 3D one and follows it directly in
             // the list.
             _CoreLibBasics_.Primitive.String._Operations_.Split(he, hf, pp, out pq);

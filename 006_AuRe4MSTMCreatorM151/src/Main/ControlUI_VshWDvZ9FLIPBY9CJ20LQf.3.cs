@@ -100,7 +100,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var en = __slot_EkvAr2EOaEYLxNlHrhXhOr;
             var eo = __p_RMucTPlR40kNQA279Is8nQ;
             NodeContext qr = c.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "RMucTPlR40kNQA279Is8nQ");
-            var ep = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
+            var ep = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>();
             var eq = "Slider";
             eo = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_Spectral_C.Create(qr, ep, eq);
             var er = __v_MIJnegAZVHPPmgYshVOIoS;

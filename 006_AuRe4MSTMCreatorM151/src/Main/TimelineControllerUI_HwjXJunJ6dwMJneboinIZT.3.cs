@@ -200,7 +200,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope.ai);
             region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope.aj);
             region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope.ak);
-            tryNode = tryNode.Update((VL.Core.PublicAPI.ICustomRegion)region, false, false, out bool _, out bool _, out string _, out VL.Lib.Reactive.IChannel<Exception> _);
+            tryNode = tryNode.Update((VL.Core.PublicAPI.ICustomRegion)region, false, false, out bool _, out bool _, out string _, out Exception _);
             // The region declares a single output; slot 0 is the rendered master layer.
             var masterLayer = (VL.Skia.ILayer)((IReadOnlyList<object>)region.OutputValues)[0];
 

@@ -11,7 +11,7 @@ namespace _CoreLibBasics_.Control
         /// Runs the region once. An exception from it is caught: <paramref name="success"/> is false and
         /// <paramref name="errorMessage"/> holds its message. With <paramref name="rethrow"/> set, it is thrown on.
         /// </summary>
-        void Run(VL.Core.PublicAPI.ICustomRegion region, bool rethrow, bool logError,
+        public Try_NXr6u6gowSzLvQTfp53h2q Update(VL.Core.PublicAPI.ICustomRegion region, bool rethrow, bool logError,
             out bool success, out bool failed, out string errorMessage, out global::System.Exception error)
         {
             try
@@ -31,18 +31,6 @@ namespace _CoreLibBasics_.Control
                 errorMessage = e.Message;
                 error = e;
             }
-        }
-
-        readonly global::VL.Lib.Reactive.IChannel<global::System.Exception> errorChannel = global::VL.Lib.Reactive.Channel.CreateDefault<global::System.Exception>();
-
-        /// <summary>Runs the region (see Run); the last exception (null after a run that succeeded) is published on a channel.</summary>
-        public Try_NXr6u6gowSzLvQTfp53h2q Update(VL.Core.PublicAPI.ICustomRegion region, bool rethrow, bool logError,
-            out bool success, out bool failed, out string errorMessage, out global::VL.Lib.Reactive.IChannel<global::System.Exception> error)
-        {
-            Run(region, rethrow, logError, out success, out failed, out errorMessage, out global::System.Exception e);
-            if (!ReferenceEquals(errorChannel.Value, e))
-                errorChannel.Value = e;
-            error = errorChannel;
             return this;
         }
     }

@@ -55,16 +55,6 @@ namespace _CoreLibBasics_.Primitive.Float32
     }
 }
 
-namespace _CoreLibBasics_.Primitive.String
-{
-    public static partial class _Operations_
-    {
-        /// <summary>The input cut at each separator.</summary>
-        public static void Split(string Input_In, string[] Separators_In, global::System.StringSplitOptions Options_In, out string[] Output_Out) =>
-            Output_Out = (Input_In ?? "").Split(Separators_In ?? new string[0], Options_In);
-    }
-}
-
 namespace _CoreLibBasics_.Primitive.Tuple__2_Items
 {
     public static partial class _Operations_

@@ -6,8 +6,7 @@ namespace VL.Lib.Collections
     {
         public static partial class SpreadGenerators
         {
-            /// <summary>Centered: cells centered in equal parts; LeftJustified/RightJustified: from one edge; Block: first and last value on the edges
-            /// (the names callers and saved values use).</summary>
+            /// <summary>Centered: cells centered in equal parts; Edges: first and last value on the edges; Left/Right: from one edge.</summary>
             public enum LinearSpreadAlignment { Centered, LeftJustified, RightJustified, Block }
         }
     }
