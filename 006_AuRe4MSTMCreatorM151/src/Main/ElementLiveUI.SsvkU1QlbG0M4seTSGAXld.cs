@@ -220,7 +220,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
       var objGroup = __p_BNWDmp2DJITOjXkuzBOwzI.SetInput(objElements);
       objGroup = objGroup.SetHelper(false, __v_FRikcKISOSFOEB9IVf0Yu0, true);
 
-      var namesWatch = __p_RFNwfvpgVvkPdTMh1h1OGM.Update<Spread<string>>(currentObjNames, out bool namesChanged, out bool _);
+      var namesWatch = __p_RFNwfvpgVvkPdTMh1h1OGM.Update<Spread<string>>(currentObjNames, out bool namesChanged, out Spread<string> _);
       // This is the refresh input from the previous frame, because the field is overwritten only
       // when the new state is stored.
       bool lastInternalRefresh = internalrefresh;

@@ -27,7 +27,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         _.__pin_group_Input_In_VbGbqqdOS1DP1VyYQrj1Ck = null;
         // Each slot gets a neutral start value (zero, false or an empty default) so the first
         // frame never reads an unset field.
-        _.__slot_FMm3rdFYHxeLJBAHd5ppk5 = Elementa.Component.StyleRule.Spectral_R.CreateDefault();
+        _.__slot_FMm3rdFYHxeLJBAHd5ppk5 = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
         _.__slot_LDpWDMzlNsiPLkNLikubaC = 0;
         _.__slot_QgeOel63qHqQOAwmlgLTDB = 0;
         _.__slot_AdlKFybcEu9MVaNkLJoVfy = default(bool);
@@ -37,35 +37,35 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         _.__slot_RTTCLN0JR1SOUO28FMP7zj = 0;
         _.__slot_UziKQETZu8dNMjIGRJwxzh = 0;
         _.__slot_Lu6bLnrE0fMPzlQco90DSD = default(bool);
-        _.__slot_NmqsW4FiogiMe6RxGFgv91 = Elementa.Component.StyleRule.Spectral_R.CreateDefault();
-        _.__slot_BpSVw66mdyNNlFazMWs9Dr = Elementa.Core.IElementum.Operations.CreateDefault();
+        _.__slot_NmqsW4FiogiMe6RxGFgv91 = global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
+        _.__slot_BpSVw66mdyNNlFazMWs9Dr = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
         // Three track controllers are created the same way, and none is shared, so each keeps its
         // own state.
         _.__slot_MyrZiYhGR6aMBxIlUs8Qbt = Livetrackcontroller_C.CreateDefault();
         _.__slot_KpqTCcz5BuyNDhqhmfaumM = Livetrackcontroller_C.CreateDefault();
         _.__slot_LY809O8UTmhOMZHg5wiRJT = Livetrackcontroller_C.CreateDefault();
         _.__slot_AwLZHqxPs5rO2qHQliV03l = default(bool);
-        _.__slot_VEBaWHC1WDWLpaQOlYIpqV = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.__slot_BovNeoB1YjDM2OtVF9eFcq = Elementa.Core.IElementum.Operations.CreateDefault();
-        _.__slot_UD9Zc4cpYkxPIIDlyWupdZ = Elementa.Core.IElementum.Operations.CreateDefault();
-        _.__slot_IarMsm2l6HyLctGsiwRe4o = Elementa.Core.IElementum.Operations.CreateDefault();
-        _.__slot_FdbIp1h9XVVLAc0iiqR477 = Elementa.Widget.Panel_C.CreateDefault();
-        _.__slot_RRqVQ1UYUGeQZCD0T6w1Gs = Elementa.Widget.Panel_C.CreateDefault();
-        _.__slot_FAZXkGtUc5VMhohekq9NNV = Elementa.Widget.Panel_C.CreateDefault();
-        _.__slot_FQdxl2EYbaWN5tcoQn3owe = Elementa.Core.IElementum.Operations.CreateDefault();
+        _.__slot_VEBaWHC1WDWLpaQOlYIpqV = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.__slot_BovNeoB1YjDM2OtVF9eFcq = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
+        _.__slot_UD9Zc4cpYkxPIIDlyWupdZ = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
+        _.__slot_IarMsm2l6HyLctGsiwRe4o = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
+        _.__slot_FdbIp1h9XVVLAc0iiqR477 = global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C.CreateDefault();
+        _.__slot_RRqVQ1UYUGeQZCD0T6w1Gs = global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C.CreateDefault();
+        _.__slot_FAZXkGtUc5VMhohekq9NNV = global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C.CreateDefault();
+        _.__slot_FQdxl2EYbaWN5tcoQn3owe = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
         _.__slot_GkWiFTWZ9HlQPwpmpIbEW9 = default(bool);
         _.__slot_LtbjjyZBrtvLfDi8D7lXiu = default(bool);
         _.__slot_CqdBdGyBUUENfhsrOrh5DH = default(bool);
         _.__slot_UjLq6KL5lOgNgckH4aBZqh = default(bool);
-        _.__slot_BRKJcpxf0EHPRNOHz0SXGP = Elementa.Core.IElementum.Operations.CreateDefault();
-        _.__slot_RLEc9DiNLjKNEuXXvIj6pn = Elementa.Core.IElementum.Operations.CreateDefault();
+        _.__slot_BRKJcpxf0EHPRNOHz0SXGP = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
+        _.__slot_RLEc9DiNLjKNEuXXvIj6pn = global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
         // These loaded project parameters have the same tuple type as BAseparams below: nested
         // float spreads paired with nested string spreads. Values can move between the two without
         // conversion.
-        _.AU3DProjectLoadedParams = Core.Tuple__2.Items.Operations.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Single>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.AU3DProjectLoadedParams = global::_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Single>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
         _.OBJAmount = 0;
         _.LightAmount = 0;
-        _.Viewport_Size = Math._2D.Vector2.Operations.CreateDefault();
+        _.Viewport_Size = global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
         // Enabled is an integer here, not a bool, so code reading it compares numbers.
         _.Enabled = 0;
         // The clock starts at position zero with no beat pending, so nothing fires on the first
@@ -74,85 +74,85 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         _.ClockBeat = false;
         // The light and timecode track values are spreads of int spreads, one inner spread per
         // track. They start empty, so the track count is zero until data arrives.
-        _.LightsTrackValues = Collections.Spread.Operations.CreateDefault<VL.Lib.Collections.Spread<System.Int32>>();
-        _.BAseparams = Core.Tuple__2.Items.Operations.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Single>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.TCTrackValues = Collections.Spread.Operations.CreateDefault<VL.Lib.Collections.Spread<System.Int32>>();
+        _.LightsTrackValues = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Int32>>();
+        _.BAseparams = global::_CoreLibBasics_.Primitive.Tuple__2_Items._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Single>>>, VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.String>>, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.TCTrackValues = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<System.Int32>>();
         _.TCamount = 0;
         _.RecordRamdomizer = false;
         // The randomiser recordings are nested three levels deep. An empty outer spread means no
         // recording has been saved yet.
-        _.RDMSavecValues = Collections.Spread.Operations.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Int32>>>();
-        _.BaseRandomValue = Collections.Spread.Operations.CreateDefault<System.Int32>();
+        _.RDMSavecValues = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Int32>>>();
+        _.BaseRandomValue = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
         // The saved counts and names start at zero and empty, separate from the live ones. A
         // compare between live and saved state therefore sees a difference as soon as any object
         // or light exists.
         _.SavedObjAmount = 0;
         _.SavedLightAmount = 0;
-        _.ObjNames = Collections.Spread.Operations.CreateDefault<System.String>();
-        _.SavedObjNames = Collections.Spread.Operations.CreateDefault<System.String>();
+        _.ObjNames = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>();
+        _.SavedObjNames = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>();
         _.internalrefresh = false;
-        _.ActualOBJsended = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.ActualLightSended = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.ActualTCSended = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.LiveObjClips = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.LIveLightClips = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.LiveTCSClips = Collections.Spread.Operations.CreateDefault<System.Int32>();
+        _.ActualOBJsended = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.ActualLightSended = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.ActualTCSended = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.LiveObjClips = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.LIveLightClips = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.LiveTCSClips = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
         // PlayingEmptySpread starts empty, so it holds no per-clip flags until it is filled.
-        _.PlayingEmptySpread = Collections.Spread.Operations.CreateDefault<System.Boolean>();
-        _.ClipNames = Collections.Spread.Operations.CreateDefault<System.String>();
-        _.__cp_N87WDAUZa4RMVhPUG5An9l = Collections.Spread.Operations.CreateDefault<System.Int32>();
+        _.PlayingEmptySpread = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Boolean>();
+        _.ClipNames = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>();
+        _.__cp_N87WDAUZa4RMVhPUG5An9l = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
         // The blocks here, from the one below and from the one after, build the same node types in
         // the same order. Keep the three aligned when adding state to one of them.
-        _.__p_JB5YoGo2JU7OQKRCuGxlmA = Control.Changed<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_C3N9M9ImR5DQVoq52W87IM = Control.Changed<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_NSRiBC4sHQsQS4MSVBuHSx = Control.Changed<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_GstEj34kWfwOHds3ExoTfN = Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+        _.__p_JB5YoGo2JU7OQKRCuGxlmA = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_C3N9M9ImR5DQVoq52W87IM = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_NSRiBC4sHQsQS4MSVBuHSx = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_GstEj34kWfwOHds3ExoTfN = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
         // Loop fields start as the default value and are only filled once a loop has run. Dispose
         // still passes them on.
-        _.__loop_IzjTWglz9S7PF1gX5hyiGy = default(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Single>>);
-        _.__cp_MJKxVg0LYNbN4ZeNqvl8tF = Collections.Spread.Operations.CreateDefault<Core.IElementum_I>();
-        _.__cp_PDHxeue5vRSPwJKDE1amKZ = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.__p_BNWDmp2DJITOjXkuzBOwzI = Elementa.Layout.Group.Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
-        _.__p_RFNwfvpgVvkPdTMh1h1OGM = Collections.SequenceChanged.CreateDefault<System.String>();
-        _.__p_PPylP51hYa1M7dd06uCZ6p = Animation.Delay<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_MlnoSEbnwdHPuaMBSSAarK = Animation.Delay<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_IxUB2ctN6KJP5TNn6NcdHv = Elementa.Widget.Panel_C.CreateDefault();
-        _.__cp_OjT4ytRsqZGNBPkD1sgR9b = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.__p_G7Q2IeQeXz7NIjW9AOasvr = Control.Changed<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_RbDB2CxJ3ghQIvC2a72jC7 = Control.Changed<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_U4s0AGrPXSeLETgBINEkbX = Control.Changed<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_OStQKZmWnjfLKST3aFZK0o = Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
-        _.__loop_Ip3YNkEDgcWOLu0PzQVdAM = default(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Single>>);
-        _.__cp_Vh4UQqRDPquMiSBV8wRvsA = Collections.Spread.Operations.CreateDefault<Core.IElementum_I>();
-        _.__cp_LOnyTZYl37mN791KPBigha = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.__p_SPixJ79YBslMvPQu70dtoo = Elementa.Layout.Group.Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
-        _.__p_Tdvnaj4VlFKM1YEhD6zmOB = Animation.Delay<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_AuRSjrD2ZAGQc0fQRoDvu3 = Elementa.Widget.Panel_C.CreateDefault();
-        _.__p_A9OHSwcTPkvPEatTGAWsht = Control.Changed<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_FQO3oMoB5YaMOb7gxxMyBa = Control.Changed<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_TTt31qyWrfiLLSqeyY4s4T = Control.Changed<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_FCN2yCl14zsOpQvPMRkjji = Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
-        _.__loop_RG59cCREV0yPLlgCMVUU4I = default(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<System.Single>>);
-        _.__cp_EHi5OYr7FqvLaCnlwVC4pA = Collections.Spread.Operations.CreateDefault<Core.IElementum_I>();
-        _.__cp_MpwFbzGyMWYLyfUmxEYFES = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.__p_FyPCTf5LiwCPoz9iYZD5OK = Elementa.Layout.Group.Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
-        _.__p_FRCKnTXOj3QQXzpFoPu0YF = Animation.Delay<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
-        _.__p_DOyNYsfsoM2LUFTLD1v06o = Elementa.Widget.Panel_C.CreateDefault();
-        _.__p_LPDVAkpPfwOLWF4yOskkup = Elementa.Layout.Group.Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
+        _.__loop_IzjTWglz9S7PF1gX5hyiGy = null;
+        _.__cp_MJKxVg0LYNbN4ZeNqvl8tF = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
+        _.__cp_PDHxeue5vRSPwJKDE1amKZ = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.__p_BNWDmp2DJITOjXkuzBOwzI = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
+        _.__p_RFNwfvpgVvkPdTMh1h1OGM = global::_VL_Collections_.Collections.SequenceChanged_EAvS1XXezCmL7nXpFVvQcX<System.String>.CreateDefault();
+        _.__p_PPylP51hYa1M7dd06uCZ6p = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_MlnoSEbnwdHPuaMBSSAarK = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_IxUB2ctN6KJP5TNn6NcdHv = global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C.CreateDefault();
+        _.__cp_OjT4ytRsqZGNBPkD1sgR9b = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.__p_G7Q2IeQeXz7NIjW9AOasvr = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_RbDB2CxJ3ghQIvC2a72jC7 = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_U4s0AGrPXSeLETgBINEkbX = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_OStQKZmWnjfLKST3aFZK0o = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+        _.__loop_Ip3YNkEDgcWOLu0PzQVdAM = null;
+        _.__cp_Vh4UQqRDPquMiSBV8wRvsA = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
+        _.__cp_LOnyTZYl37mN791KPBigha = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.__p_SPixJ79YBslMvPQu70dtoo = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
+        _.__p_Tdvnaj4VlFKM1YEhD6zmOB = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_AuRSjrD2ZAGQc0fQRoDvu3 = global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C.CreateDefault();
+        _.__p_A9OHSwcTPkvPEatTGAWsht = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_FQO3oMoB5YaMOb7gxxMyBa = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Int32>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_TTt31qyWrfiLLSqeyY4s4T = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_FCN2yCl14zsOpQvPMRkjji = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+        _.__loop_RG59cCREV0yPLlgCMVUU4I = null;
+        _.__cp_EHi5OYr7FqvLaCnlwVC4pA = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>();
+        _.__cp_MpwFbzGyMWYLyfUmxEYFES = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.__p_FyPCTf5LiwCPoz9iYZD5OK = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
+        _.__p_FRCKnTXOj3QQXzpFoPu0YF = global::_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<System.Boolean>.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
+        _.__p_DOyNYsfsoM2LUFTLD1v06o = global::_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C.CreateDefault();
+        _.__p_LPDVAkpPfwOLWF4yOskkup = global::_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.CreateDefault();
         // The project reader is created together with the UI parts and released with them in
         // Dispose.
         _.__p_JeHcr2iQcyeNY8cxKNbwyz = global::_AuRe4MTCMCreatorM1_5_1_.Main.AUProjectReader_UnA7YqFUEmNQCWRDXAYYqn.CreateDefault();
-        _.__p_Oy06pUjxMwSMz7WPfaCnlV = Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.CreateDefault();
-        _.__p_Brz516wjeSNMScZFuIMqj0 = Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
-        _.__cp_LYk1pKpXnqqPIrd3WQbiEX = Collections.Spread.Operations.CreateDefault<System.String>();
+        _.__p_Oy06pUjxMwSMz7WPfaCnlV = global::_VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.CreateDefault();
+        _.__p_Brz516wjeSNMScZFuIMqj0 = global::_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.CreateDefault();
+        _.__cp_LYk1pKpXnqqPIrd3WQbiEX = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>();
         // There are two text property setters and three text elements. Each is a separate
         // instance, so styling one label does not change the others.
-        _.__p_M4q8bqVSHo7MDVSuFcistT = Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
-        _.__p_BYVnbYAYfJjNxkfk97bwi0 = Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
-        _.__cp_Swqf02gVU9hQXPedTyDhAo = Collections.Spread.Operations.CreateDefault<System.Int32>();
-        _.__p_Fj2iIkoP2H1PHXRCnVEaLM = Elementa.Widget.LayerElementum.Text_UNYsS3dTHuoMNQLdalx4Y4.CreateDefault();
-        _.__p_VGO1TgaIJ76MJnM6XzhqSr = Elementa.Widget.LayerElementum.Text_UNYsS3dTHuoMNQLdalx4Y4.CreateDefault();
-        _.__p_SvFLJfk3qNNNl6Q2PP9Oza = Elementa.Widget.LayerElementum.Text_UNYsS3dTHuoMNQLdalx4Y4.CreateDefault();
+        _.__p_M4q8bqVSHo7MDVSuFcistT = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
+        _.__p_BYVnbYAYfJjNxkfk97bwi0 = global::_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF.CreateDefault();
+        _.__cp_Swqf02gVU9hQXPedTyDhAo = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
+        _.__p_Fj2iIkoP2H1PHXRCnVEaLM = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.CreateDefault();
+        _.__p_VGO1TgaIJ76MJnM6XzhqSr = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.CreateDefault();
+        _.__p_SvFLJfk3qNNNl6Q2PP9Oza = global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4.CreateDefault();
         return _;
         }
         
