@@ -474,10 +474,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
       layoutGroup = layoutGroup.GetElementum(out IElementum layoutElement);
 
       // Names and counts come from the project, or from the saved values when the project has none
+      // (007's project reader: display texts, address, object and light counts, then the index lists)
       var projectReader = __p_JeHcr2iQcyeNY8cxKNbwyz.Update(baseParams,
-        out Spread<string> projectObjNames, out Spread<string> _, out Spread<string> _,
-        out string _, out string _, out string _, out string _, out string _, out string _,
-        out string _, out string _, out string _, out string _, out string _,
+        out Spread<string> projectObjNames, out string _, out string _,
         out int projectObjCount, out int projectLightCount,
         out Spread<float> _, out Spread<float> _, out Spread<float> _, out Spread<float> _, out Spread<float> _);
 

@@ -161,7 +161,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             tracksBackground = tracksBackground.Update(timelineUiBounds, projectTime, out VL.Skia.ILayer backgroundLayer);
             Vector2Ops.Vector_Split(viewPosition, out float viewX, out float _);
             var rulerText = __p_Mb6QgokhOs0NhhcsjZeAvi;
-            rulerText = rulerText.Update(projectTime, zoomRatio, timelineUiBounds, viewX, clockPosition, out VL.Skia.ILayer rulerLayer);
+            // (007's ruler text: the time labels as a spread of layers)
+            rulerText = rulerText.Update(projectTime, zoomRatio, timelineUiBounds, viewX, out Spread<VL.Skia.ILayer> rulerLayers);
             var master = __p_NadTzIH8lMDOrMFMQqd5ao;
             // Fed with the previous call's clock, zoom, view, mouse and keyboard. Its hover,
             // selection and seek outputs are stored at the end and read back on the next call.
@@ -394,7 +395,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var mainInput = Builders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_PqZjqRHautjNRcW88pzAVY, 7);
             mainInput.Add(clientBoundsAsLayer);
             mainInput.Add(backgroundLayer);
-            mainInput.Add(rulerLayer);
+            foreach (var rulerLayer in rulerLayers)
+                mainInput.Add(rulerLayer);
             mainInput.Add(masterLayer);
             mainInput.Add(overlapLayer);
             mainInput.Add(tracksLayer);
