@@ -64,14 +64,6 @@ namespace _CoreLibBasics_.Primitive.Float64
     }
 }
 
-namespace _CoreLibBasics_.Primitive.Float32
-{
-    public static partial class _Operations_
-    {
-        public static void Ceil(float Input_In, out int Output_Out) => Output_Out = (int)global::System.Math.Ceiling(Input_In);
-    }
-}
-
 namespace _CoreLibBasics_.Primitive.Integer32
 {
     public static partial class _Operations_
@@ -146,7 +138,6 @@ namespace _CoreLibBasics_.Primitive.Tuple__2_Items
 {
     public static partial class _Operations_
     {
-        public static void Tuple_Create<T1, T2>(T1 Item1_In, T2 Item2_In, out Tuple<T1, T2> Output_Out) => Output_Out = Tuple.Create(Item1_In, Item2_In);
         public static void Item1<T1, T2>(Tuple<T1, T2> Input_In, out T1 Output_Out) => Output_Out = Input_In.Item1;
         public static void Item2<T1, T2>(Tuple<T1, T2> Input_In, out T2 Output_Out) => Output_Out = Input_In.Item2;
     }
@@ -270,5 +261,35 @@ namespace _CoreLibBasics_.Primitive.Object
             Output_Out = Input_In;
             Hash_Code_Out = Input_In == null ? 0 : Input_In.GetHashCode();
         }
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.Float64
+{
+    public static partial class _Operations_
+    {
+        /// <summary>Rounds to the nearest whole number (halves away from zero).</summary>
+        public static void Round(double Input_In, out int Output_Out) => Output_Out = (int)global::System.Math.Round(Input_In, global::System.MidpointRounding.AwayFromZero);
+    }
+}
+
+namespace _VL_Collections_.Collections.Spread
+{
+    public static partial class _Operations_
+    {
+        /// <summary>Flatten with the collection of collections named as a whole (its type as the first type argument).</summary>
+        public static void Flatten<TCollection, T>(TCollection Input_In, out Spread<T> Output_Out) where TCollection : IEnumerable<IEnumerable<T>>
+            => Output_Out = Input_In == null ? Spread<T>.Empty : Input_In.SelectMany(x => x ?? Enumerable.Empty<T>()).ToSpread();
+    }
+}
+
+namespace _CoreLibBasics_.Primitive.ValueTuple__3_Items
+{
+    public static partial class _Operations_
+    {
+        public static void ValueTuple_Create<T1, T2, T3>(T1 Item1_In, T2 Item2_In, T3 Item3_In, out (T1, T2, T3) Output_Out) => Output_Out = (Item1_In, Item2_In, Item3_In);
+
+        public static void ValueTuple_Split<T1, T2, T3>((T1, T2, T3) Input_In, out T1 Item1_Out, out T2 Item2_Out, out T3 Item3_Out)
+            => (Item1_Out, Item2_Out, Item3_Out) = Input_In;
     }
 }

@@ -15,3 +15,14 @@ namespace VL.AppServices.CompilerServices
         public bool IsAbstract { get; set; }
     }
 }
+
+namespace VL.Core.Import
+{
+    /// <summary>The default value of a pin, as text (part 004's timeline layout operations).</summary>
+    [System.AttributeUsage(System.AttributeTargets.Parameter | System.AttributeTargets.Field | System.AttributeTargets.Property)]
+    public sealed partial class DefaultAttribute : System.Attribute
+    {
+        public DefaultAttribute(string value) { Value = value; }
+        public string Value { get; }
+    }
+}

@@ -14,5 +14,7 @@ namespace VL.Lib.Reactive
     {
         ChannelA,
         ChannelB,
+        /// <summary>Neither channel is pushed to eagerly (part 004's recorder button).</summary>
+        None,
     }
 }

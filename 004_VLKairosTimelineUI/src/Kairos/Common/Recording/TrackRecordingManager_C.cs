@@ -28,6 +28,13 @@ public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel>
     public static Optional<Vector2> __v_FBxFMNwC9SnMPbMNktW6rA = default(Optional<Vector2>);
     public static Optional<float> __v_Apo0vlDXrtePZBUwLffGkx = default(Optional<float>);
     public static Optional<float> __v_OrWGfEB0rxVM6V2mSgmOKc = new Optional<float>(0.01f);
+    // The item-type combo's entries and its fallback, under the names the region bodies use (the same lists as
+    // NewItemTypes and DefaultNewItemType below).
+    public static Spread<TrackItemType> __slot_UtAPh769e0ZPUgR8tUm1NW => NewItemTypes;
+    public static TrackItemType __v_DSr6Z8SNiRiPVXwkZBC679 => DefaultNewItemType;
+    // The author this manager's echo check skips: a change of the source channel written under this name is not
+    // copied back into the target.
+    public static string __slot_Roy6b5iy3ZyLif0ZZ7Ih0B = "TrackRecordingManager";
     public static string PanelBackgroundLabel = "Panel Background";
     public static Color4 PanelFrameColor = new Color4(0.15000018f, 0.15000018f, 0.15000018f, 1f);
     public static Color4 PanelTextColor = new Color4(0.6900003f, 0.6900003f, 0.6900003f, 0.99f);

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
+using Intrinsics = VL.AppServices.CompilerServices.Intrinsics;
 using VL.Core;
 using VL.Core.Utils;
 using VL.Lib.Collections;

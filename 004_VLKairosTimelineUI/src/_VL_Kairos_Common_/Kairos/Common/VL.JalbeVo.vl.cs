@@ -350,7 +350,7 @@ public sealed class TrackFromGlobalChannels_FMeMEaKWSBKOnNOfY9gQIo : PatchedObje
                         _VL_Reactive_.Reactive.Channel._Operations_.Value(VL.AppServices.CompilationHelper.SetAndReturn(row.__monadicValue_L0Mo0t0lqZUPd2BiSA176g, entry), out var currentChannel, out current);
                         bool registered;
                         VL.Core.IVLTypeInfo typeInfo;
-                        _VL_Kairos_Runtime_Core_.Kairos.GlobalChannels._Operations_.IsChannelTypeRegisteredInKairos((object?)current.Value, out registered, out typeInfo);
+                        _VL_Kairos_Runtime_Core_.Kairos.GlobalChannels._Operations_.IsChannelTypeRegisteredInKairos(current.Value, out registered, out typeInfo);
                         _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel_I existingTrack;
                         bool trackExists;
                         _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel._Operations_.GetTrack(model, channelName, out existingTrack, out trackExists);

@@ -18,6 +18,7 @@ namespace _CoreLibBasics_.Animation.FrameBased
             this.increment = increment;
             this.minimum = minimum;
             this.maximum = maximum;
+            resetValue = defaultValue;
             value = Wrap(value, out _);
             wrapped = false;
             return this;

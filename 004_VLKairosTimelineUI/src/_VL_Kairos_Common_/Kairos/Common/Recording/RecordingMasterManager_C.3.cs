@@ -20,8 +20,8 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
         /// </summary>
         public RecordingMasterManager_C<TUIModel, TClipModel> Draw(VL.ImGui.Context Context_In, out VL.ImGui.Context Context_Out)
         {
-            var regionState = new hz();
-            regionState.nc_91 = __GetContext__();
+            var regionState = new ManagerClosure();
+            regionState.nodeContext = __GetContext__();
 
             var recordingEnabled = Recording_Enabled;
             var toggleOnColor = __slot_RorBULVqzN9Mu6lWAGGnMc;
@@ -100,10 +100,10 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             openPopupRegion.EndChanges();
             // The current app host is stored in the region state before the patch delegates are
             // assigned, so the delegates that run inside the region can use it.
-            regionState.__fallback___87 = AppHost.Current;
-            openPopupRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.arf);
-            openPopupRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.arg);
-            openPopupRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.arh);
+            regionState.appHost = AppHost.Current;
+            openPopupRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.EnableUpdate);
+            openPopupRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.EnableDispose);
+            openPopupRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.EnableCreate);
             __p_Fd3SrOlQkDrMlLONBCRsTX = __p_Fd3SrOlQkDrMlLONBCRsTX.Update(openPopupRegion, false, false);
 
             var afterSecondStyle = RunStyleNode(__p_GM9p0aDTDq9LqJY3OENsjn, afterStartButton);
@@ -182,9 +182,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             // values.
             popupRegion.SetIncomingLinkValues(new object[] { recordableChannels, recordAllChannels, composition });
             popupRegion.EndChanges();
-            popupRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.ari);
-            popupRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.arj);
-            popupRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.ark);
+            popupRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.ChannelsUpdate);
+            popupRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.ChannelsDispose);
+            popupRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.ChannelsCreate);
             // The popup is drawn last in the chain and its output context becomes Context_Out, so
             // anything drawn after this panel continues from the popup's context.
             __p_LT2iqGBUeO9NONaJC65zB3 = __p_LT2iqGBUeO9NONaJC65zB3.Update(popupRegion, afterPopupCaption, popupId, popupOpen, popupSignal, popupBounds, popupStyle, __v_O1GnbT4eRroMhZ0klNPYAQ, __v_ONmXBNRE0eqQSWJbU6UWoA, out var afterPopup, out _, out _);
@@ -201,9 +201,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             itemTypeIndexRegion.SetInputValues(new object[] { selectedItemTypeIndex });
             itemTypeIndexRegion.SetIncomingLinkValues(new object[] { newItemType, author });
             itemTypeIndexRegion.EndChanges();
-            itemTypeIndexRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.arl);
-            itemTypeIndexRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.arm);
-            itemTypeIndexRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.arn);
+            itemTypeIndexRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.TypeUpdate);
+            itemTypeIndexRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.TypeDispose);
+            itemTypeIndexRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.TypeCreate);
             __p_PzSGgQfzOj7LIV39i1CUQv = __p_PzSGgQfzOj7LIV39i1CUQv.Update(itemTypeIndexRegion, false, false);
 
             // Reads the current UI model from the stream once per frame; the same channel and
@@ -225,9 +225,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             setItemTypeRegion.SetInputValues(new object[] { itemTypePressed });
             setItemTypeRegion.SetIncomingLinkValues(new object[] { setItemTypeFunc, newItemType, author, uiModelChannel, uiModel });
             setItemTypeRegion.EndChanges();
-            setItemTypeRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.aro);
-            setItemTypeRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.arp);
-            setItemTypeRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.arq);
+            setItemTypeRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.ModelWithTypeUpdate);
+            setItemTypeRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.ModelWithTypeDispose);
+            setItemTypeRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.ModelWithTypeCreate);
             __p_LY3aD3kkABGLv4lFLorZUs = __p_LY3aD3kkABGLv4lFLorZUs.Update(setItemTypeRegion, false, false);
 
             var trackSourceRegion = __customRegion_RCXTDW1QEo0NWao2QydTCY ??= new Regions.CustomRegion();
@@ -243,9 +243,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             trackSourceRegion.SetInputValues(new object[] { trackSourcePressed });
             trackSourceRegion.SetIncomingLinkValues(new object[] { setToTrackSourceFunc, author, uiModelChannel, uiModel });
             trackSourceRegion.EndChanges();
-            trackSourceRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.arr);
-            trackSourceRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.ars);
-            trackSourceRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.art);
+            trackSourceRegion.PatchUpdator = new Regions.RegionPatchUpdator(regionState.ModelUpdate);
+            trackSourceRegion.PatchDisposer = new Regions.RegionPatchDisposer(regionState.ModelDispose);
+            trackSourceRegion.PatchCreator = new Regions.RegionPatchCreator(regionState.ModelCreate);
             __p_RCXTDW1QEo0NWao2QydTCY = __p_RCXTDW1QEo0NWao2QydTCY.Update(trackSourceRegion, false, false);
 
             Context_Out = afterPopup;

@@ -27,7 +27,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Skia
         /// Values, so inserting or removing a name here without doing the same in Values shifts
         /// every later color onto the wrong name.
         /// </summary>
-        public static Spread<String> Colorz = Spread.Create<String>(
+        public static Spread<String> Colorz = Spread.Create<String>((String[])
             [
             // Text Colors
             "White",
@@ -85,7 +85,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Skia
         /// longer, the pairing loop in __Create__ stops at the shorter list and silently drops the
         /// extra entries.
         /// </summary>
-        public static Spread<Color4> Values = Spread.Create<Color4>(
+        public static Spread<Color4> Values = Spread.Create<Color4>((Color4[])
             [
 
             new Color4(1f, 1f, 1f, 1f), //white
@@ -140,7 +140,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Skia
         /// Index-aligned with rawValues, 16 entries each; a setting name without a matching value
         /// is dropped rather than reported.
         /// </summary>
-        public static Spread<string> Names = Spread.Create<string>(
+        public static Spread<string> Names = Spread.Create<string>((string[])
             [
             // App Configs
             "Panel Margin",
@@ -173,7 +173,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Skia
         /// Grouped in the same blocks as Names, for example the first value 0.02 is "Panel Margin"
         /// and the eleventh, 1.2, is "Scene Section Width".
         /// </summary>
-        public static Spread<float> rawValues = Spread.Create<float>(
+        public static Spread<float> rawValues = Spread.Create<float>((float[])
             [
 
             0.02f, 1.2f, 0.6f, 0.08f, 0.25f,

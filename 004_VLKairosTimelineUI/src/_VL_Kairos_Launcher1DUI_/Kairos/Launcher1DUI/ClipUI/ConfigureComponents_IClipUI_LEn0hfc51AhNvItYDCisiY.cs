@@ -100,13 +100,13 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI
             @__local_Launcher_UI__.GetLauncher(out @__local_Source_Launcher__).GetModelStream_(out @__local_Initial_Model_Stream__);
             // The UI-side channel is built from the launcher UI's model stream and the initial UI
             // model; its stream and ID feed both Configure calls as the first stream/ID pair.
-            var @__p_JePhLUOhzs6LO82sDVb4HX = __p_JePhLUOhzs6LO82sDVb4HX.Update<__AdaptiveImplementations__NFgpLJ5sA5wLLiT0CPNcMc>(@__local_Initial_Model_Stream__, Initial_Model_In, out var @__local_ClipModel_Stream_UI__, out var @__local_ClipModel_ID__);
+            var @__p_JePhLUOhzs6LO82sDVb4HX = this.__p_JePhLUOhzs6LO82sDVb4HX.Update<__AdaptiveImplementations__NFgpLJ5sA5wLLiT0CPNcMc>(@__local_Initial_Model_Stream__, Initial_Model_In, out var @__local_ClipModel_Stream_UI__, out var @__local_ClipModel_ID__);
             global::VL.Lib.Reactive.IChannel<global::_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I> @__local_Composition_Stream__;
             @__local_Source_Launcher__.GetModelStream_(out @__local_Composition_Stream__);
             // The runtime-side channel is built from the launcher's composition stream and the
             // source model, and its stream is what Source_Model_Stream_Out returns. The two
             // channel patches are separate fields, so each keeps its own state between frames.
-            var @__p_KjThWhhb0msMVyYBjA5ZLn = __p_KjThWhhb0msMVyYBjA5ZLn.Update<__AdaptiveImplementations__NFgpLJ5sA5wLLiT0CPNcMc>(@__local_Composition_Stream__, @__local_Source_Model__, out var @__local_ClipModel_Stream__, out var @__local_ClipModel_ID___);
+            var @__p_KjThWhhb0msMVyYBjA5ZLn = this.__p_KjThWhhb0msMVyYBjA5ZLn.Update<__AdaptiveImplementations__NFgpLJ5sA5wLLiT0CPNcMc>(@__local_Composition_Stream__, @__local_Source_Model__, out var @__local_ClipModel_Stream__, out var @__local_ClipModel_ID___);
             // Drawing and interaction get the same ten arguments in the same order; a change to
             // one call's argument list has to be made in the other as well.
             Clip_Drawing_In.Configure(Clip_Layout_In, Initial_Model_In, Track_UI_In, @__local_Launcher_UI__, @__local_Clip_Node__, @__local_Layer__, @__local_ClipModel_Stream_UI__, @__local_ClipModel_ID__, @__local_ClipModel_Stream__, @__local_ClipModel_ID___);
@@ -127,11 +127,11 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI
             // Guards against stack overflow when nested patches create each other deeply; it
             // throws instead of crashing the process.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var @__p_KjThWhhb0msMVyYBjA5ZLn = __p_KjThWhhb0msMVyYBjA5ZLn;
+            var @__p_KjThWhhb0msMVyYBjA5ZLn = this.__p_KjThWhhb0msMVyYBjA5ZLn;
             // Each channel patch gets its own sub-context keyed by its persistent ID, so the two
             // patches of the same generic type stay distinct.
             @__p_KjThWhhb0msMVyYBjA5ZLn = global::_VL_Kairos_Runtime_Core_.Kairos.Utils.BuildDescendentChannel_HFesqjGZokyLNpa788qJaC<global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I, global::_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>.Create(__context__.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "KjFcErmj5elIKyQAqU0UJs"));
-            var @__p_JePhLUOhzs6LO82sDVb4HX = __p_JePhLUOhzs6LO82sDVb4HX;
+            var @__p_JePhLUOhzs6LO82sDVb4HX = this.__p_JePhLUOhzs6LO82sDVb4HX;
             @__p_JePhLUOhzs6LO82sDVb4HX = global::_VL_Kairos_Runtime_Core_.Kairos.Utils.BuildDescendentChannel_HFesqjGZokyLNpa788qJaC<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.IClipUIModel_I, global::_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>.Create(__context__.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "JeBmEVZuon7MS17sWNv9ZX"));
             var @____result__ = this;
             __p_KjThWhhb0msMVyYBjA5ZLn = @__p_KjThWhhb0msMVyYBjA5ZLn;

@@ -14,8 +14,6 @@ using VL.Core.CompilerServices;
 using System.Runtime.CompilerServices;
 using VL.Model;
 using VL.Core.Import;
-using ServiceRegistry = VL.Core.ServiceRegistry;
-using CrossPlatFileIO = _CoreLibBasics_.CrossPlatFileIO;
 using _VL_Kairos_Runtime_Core_.Kairos.Common;
 using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip;
 using static _CoreLibBasics_.Primitive.Object._Operations_;

@@ -477,7 +477,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui
             singleNameBuilder.Add(sceneName);
             Spread<string> singleNameGroup = singleNameBuilder.Commit();
             Spread<string> singleName;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<string>(singleNameGroup, out singleName);
+            singleName = singleNameGroup; // the one-element spread built above
 
             Spread<string> sceneNames;
             // The numbered-name state is restored every frame but touched only while

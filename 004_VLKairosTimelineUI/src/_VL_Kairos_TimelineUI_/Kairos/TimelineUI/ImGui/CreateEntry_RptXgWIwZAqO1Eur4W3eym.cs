@@ -84,11 +84,11 @@ public sealed class CreateEntry_RptXgWIwZAqO1Eur4W3eym : global::VL.Core.Patched
                 // The track entries are drawn first. Their globalContext output is the context the
                 // keyframe entries draw into below, so the two calls cannot swap places.
                 __VLohWdpzdRLRPOTIFrEm3kM3 = __VLohWdpzdRLRPOTIFrEm3kM3.Update(
-                    context: __VLohWdpzdRLRPOTIFrEm3kM4,
-                    style: __VLohWdpzdRLRPOTIFrEm3kM5,
-                    globalContext: out __VLohWdpzdRLRPOTIFrEm3kM6,
-                    success: out __VLohWdpzdRLRPOTIFrEm3kM7,
-                    failure: out __VLohWdpzdRLRPOTIFrEm3kM8);
+                    __VLohWdpzdRLRPOTIFrEm3kM4,
+                    __VLohWdpzdRLRPOTIFrEm3kM5,
+                    out __VLohWdpzdRLRPOTIFrEm3kM6,
+                    out __VLohWdpzdRLRPOTIFrEm3kM7,
+                    out __VLohWdpzdRLRPOTIFrEm3kM8);
                 var __VLohWdpzdRLRPOTIFrEm3k12 = state.__p_Lzr7vIhkUwtPRiID1Ht65z;
                 var __VLohWdpzdRLRPOTIFrEm3k13 = (global::VL.ImGui.IStyle)default !;
                 global::VL.ImGui.Context __VLohWdpzdRLRPOTIFrEm3k14;
@@ -99,13 +99,13 @@ public sealed class CreateEntry_RptXgWIwZAqO1Eur4W3eym : global::VL.Core.Patched
                 // Keyframe entries. These take the context produced by the track entries, not the
                 // null one above.
                 __VLohWdpzdRLRPOTIFrEm3k12 = __VLohWdpzdRLRPOTIFrEm3k12.Update(
-                    context: __VLohWdpzdRLRPOTIFrEm3kM6,
-                    style: __VLohWdpzdRLRPOTIFrEm3k13,
-                    globalContext: out __VLohWdpzdRLRPOTIFrEm3k14,
-                    afterInputKeyframe: out __VLohWdpzdRLRPOTIFrEm3k15,
-                    afterFirstKeyframe: out __VLohWdpzdRLRPOTIFrEm3k16,
-                    beforeLastKeyframe: out __VLohWdpzdRLRPOTIFrEm3k17,
-                    beforeEnd: out __VLohWdpzdRLRPOTIFrEm3k18);
+                    __VLohWdpzdRLRPOTIFrEm3kM6,
+                    __VLohWdpzdRLRPOTIFrEm3k13,
+                    out __VLohWdpzdRLRPOTIFrEm3k14,
+                    out __VLohWdpzdRLRPOTIFrEm3k15,
+                    out __VLohWdpzdRLRPOTIFrEm3k16,
+                    out __VLohWdpzdRLRPOTIFrEm3k17,
+                    out __VLohWdpzdRLRPOTIFrEm3k18);
                 // Immutable mode: the state object is replaced only if a widget reference changed.
                 // Otherwise the same object is returned, so callers can compare by reference.
                 if (this.owner.__GetContext__().IsImmutable)
@@ -438,13 +438,13 @@ public sealed class CreateEntry_RptXgWIwZAqO1Eur4W3eym : global::VL.Core.Patched
                 var __VLohWdpzdRLRPOTIFrEm3k27 = (global::_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I)incomingLinks_194[1];
                 var __VLohWdpzdRLRPOTIFrEm3k28 = (global::VL.ImGui.Context)default !;
                 global::VL.ImGui.Context __VLohWdpzdRLRPOTIFrEm3k29;
-                // Named arguments here, so the composition and the track function can be listed in
-                // any order.
+                // The arguments go in the order of the menu's Update: composition, track function,
+                // context.
                 __VLohWdpzdRLRPOTIFrEm3k25 = __VLohWdpzdRLRPOTIFrEm3k25.Update(
-                    composition: __VLohWdpzdRLRPOTIFrEm3k27,
-                    trackCreateFunc: __VLohWdpzdRLRPOTIFrEm3k26,
-                    context: __VLohWdpzdRLRPOTIFrEm3k28,
-                    globalContext: out __VLohWdpzdRLRPOTIFrEm3k29);
+                    __VLohWdpzdRLRPOTIFrEm3k27,
+                    __VLohWdpzdRLRPOTIFrEm3k26,
+                    __VLohWdpzdRLRPOTIFrEm3k28,
+                    out __VLohWdpzdRLRPOTIFrEm3k29);
                 // Copy-on-change when immutable, in place otherwise.
                 if (this.owner.__GetContext__().IsImmutable)
                 {

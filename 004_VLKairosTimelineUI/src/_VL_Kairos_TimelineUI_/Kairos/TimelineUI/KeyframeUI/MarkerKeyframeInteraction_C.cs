@@ -145,7 +145,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
         /// Builds an instance bound to the given node context. AdM supplies the adaptive
         /// implementations that the default parent track UI requires.
         /// </summary>
-        [VL.AppServices.CompilerServices.CreateNewAttribute(), VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16), VL.AppServices.CompilerServices.ElementAttribute(Name = "Create", PersistentId = "BIoWWF7dfZcNuAEuriVBXj", DocumentId = "JoNrxeEff3sMvD8L6qrDA8")]
+        [VL.Core.CompilerServices.CreateNewAttribute(), VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16), VL.AppServices.CompilerServices.ElementAttribute(Name = "Create", PersistentId = "BIoWWF7dfZcNuAEuriVBXj", DocumentId = "JoNrxeEff3sMvD8L6qrDA8")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static MarkerKeyframeInteraction_C<T> Create<AdM>(VL.Core.NodeContext Node_Context) where AdM : struct, _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.IAdaptiveCreateValueMonitorUI<T>, _VL_Kairos_Runtime_Core_.Kairos.Common.IAdaptiveCustomDefault<T>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T>, _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.IAdaptiveCreateHeaderFooterInterpolationUI<T>
         {

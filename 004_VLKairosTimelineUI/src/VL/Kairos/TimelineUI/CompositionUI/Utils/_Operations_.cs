@@ -105,7 +105,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
             _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R timelineUI_Model;
             // Reads the channel's current value once per call, so a change to the snapping flag
             // takes effect on the next call.
-            VL.Reactive.Channel._Operations_.Value(TimelineUIModelStream, out timelineUIModelStream, out timelineUI_Model);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value(TimelineUIModelStream, out timelineUIModelStream, out timelineUI_Model);
             System.Boolean isSnappingEnabled;
             timelineUI_Model.GetTimeGridSnappingEnabled(out isSnappingEnabled);
             System.Double output_Out;

@@ -150,7 +150,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Utils.ClockUtils
             {
                 counter = counter.Reset();
             }
-            counter = counter.GetValue(out int count, out bool counterWrappedUp, out bool counterWrappedDown);
+            counter = counter.GetValue(out int count, out bool counterWrappedUp, out _);
 
             global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(monoFlopDown, out bool notTimedOut);
             global::_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(count, 0, out bool countIsZero);

@@ -24,7 +24,7 @@ using _VL_Kairos_Common_.Kairos.Common.Skia;
 
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
 {
-    [VL.Core.CompilerServices.ProcessNode]
+    [VL.Core.Import.ProcessNode]
     public class TrackRectangles : IDisposable
     {
         public void Dispose()
@@ -38,7 +38,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
             , bool Is_Fold_In
             , float Unfolded_Height_In
             , float Folded_Height_In
-            , [Default("0.02")] float Margin_In
+            , [VL.Core.Import.Default("0.02")] float Margin_In
             , out RectangleF Track_rect_Out
             , out RectangleF Header_Rect_Out
             , out RectangleF Header_Text_Rect_Out
@@ -163,7 +163,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
 
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
 {
-    [VL.Core.CompilerServices.ProcessNode]
+    [VL.Core.Import.ProcessNode]
     public class EvaluateTrackHeight : IDisposable
     {
         //parameter

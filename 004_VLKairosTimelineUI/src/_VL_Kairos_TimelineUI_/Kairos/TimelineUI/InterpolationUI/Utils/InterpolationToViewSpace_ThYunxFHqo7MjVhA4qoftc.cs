@@ -133,7 +133,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.Utils
             else cache.Update(__input__, __context_2__.IsImmutable, __recompute__);
             // Deconstruction names map the tuple slots to outputs, so the third slot is the "to"
             // position and the sixth is the visible end time despite the In/Out naming.
-            var (view_Position_From, view_Width, view_Position_To, in_Time_Position, visible_Time_Duration, out_Time_Position, in_View_Position, (visible_Width, out_View_Position, left, right, bottom, top)) = __outputCache__;
+            var (view_Position_From, view_Width, view_Position_To, in_Time_Position, visible_Time_Duration, out_Time_Position, in_View_Position, visible_Width, out_View_Position, left, right, bottom, top) = __outputCache__; // the eighth slot nests the last six: they are one flat list
             View_Position_From_Out = view_Position_From; View_Position_To_Out = view_Position_To; View_Width_Out = view_Width; In_View_Position_Out = in_View_Position; Out_View_Position_Out = out_View_Position; Visible_Width_Out = visible_Width; In_Time_Position_Out = in_Time_Position; Out_Time_Position_Out = out_Time_Position; Visible_Time_Duration_Out = visible_Time_Duration; Top_Out = top; Bottom_Out = bottom; Left_Out = left; Right_Out = right;
             var __result__ = this;
             // In an immutable context the node is not mutated; a copy carrying the new cache is
