@@ -19,6 +19,7 @@ namespace _VL_Kairos_Launcher1DUI_
         global::_CoreLibBasics_.Math.IAdaptiveOperatorMultiply<float>,
         global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<float>,
         global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.IClipUIModel_I>>,
+        global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.IClipUIModel_I>,
         global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Controller.IControllerModel_I>>,
         global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel_I>>,
         global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Collections.Immutable.ImmutableDictionary<string, _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I>>,
@@ -115,6 +116,11 @@ namespace _VL_Kairos_Launcher1DUI_
         void global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>.CreateDefault(out _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I Output_Out)
         {
             global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>(out Output_Out);
+        }
+
+        void global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.IClipUIModel_I>.CreateDefault(out _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.IClipUIModel_I Output_Out)
+        {
+            global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic<_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.IClipUIModel_I>(out Output_Out);
         }
 
         void global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.ProxyClipUIModel_R>.CreateDefault(out _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.ProxyClipUIModel_R Output_Out)

@@ -293,3 +293,12 @@ namespace _CoreLibBasics_.Primitive.ValueTuple__3_Items
             => (Item1_Out, Item2_Out, Item3_Out) = Input_In;
     }
 }
+
+namespace _VL_Collections_.Collections.Interfaces.IMutableDictionary
+{
+    public static partial class _Operations_
+    {
+        /// <summary>A new empty mutable dictionary.</summary>
+        public static IDictionary<TKey, TValue> CreateDefault<TKey, TValue>() => new Dictionary<TKey, TValue>();
+    }
+}

@@ -4,17 +4,7 @@ using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
 using IVLNode = VL.Core.IVLNode;
 using NameAttribute = VL.Core.CompilerServices.NameAttribute;
 using NodeContext = VL.Core.NodeContext;
-using NodeFlags = VL.Core.NodeFlags;
 using NonSerializedAttribute = System.NonSerializedAttribute;
-using ObservableOwnershipAttribute = VL.AppServices.CompilerServices.ObservableOwnershipAttribute;
-using ObservableResource = VL.Core.ObservableResource;
-using OldName = VL.Core.CompilerServices.OldName;
-using OptionalAttribute = VL.Core.CompilerServices.OptionalAttribute;
-using PersistOn = VL.Core.CompilerServices.PersistOn;
-using SummaryAttribute = VL.Core.CompilerServices.SummaryAttribute;
-using ToolModeAttribute = VL.AppServices.CompilerServices.ToolModeAttribute;
-using ToolModeType = VL.AppServices.CompilerServices.ToolModeType;
-using TypeAnnotationAttribute = VL.AppServices.CompilerServices.TypeAnnotationAttribute;
 using Vector2 = Stride.Core.Mathematics.Vector2;
 
 using System;

@@ -23,28 +23,28 @@ namespace _VL_Kairos_Common_.Kairos.Common
             // The tempo is held as a double, and the channel below uses the same type.
             double CurrentTempoAsDouble = __slot_UNCdjyRK3sLPzfmivuRMgi;
             Stride.Core.Mathematics.Vector2 Node_Output_8 = __slot_G08G1eXtxpIP5ypC3fvosr;
-            _VL_ImGui_Skia_.ImGui.Widgets.Bang_ImGui_V5alle9IMnPOIjRBmdEz57 __p_Raar4dlfziOQNtsJt6ZVzu = default(_VL_ImGui_Skia_.ImGui.Widgets.Bang_ImGui_V5alle9IMnPOIjRBmdEz57);
+            _VL_Kairos_Common_.Kairos.Common.Bang_ImGui_V5alle9IMnPOIjRBmdEz57 __p_Raar4dlfziOQNtsJt6ZVzu = default(_VL_Kairos_Common_.Kairos.Common.Bang_ImGui_V5alle9IMnPOIjRBmdEz57);
             // Every child node gets a sub context from the same first id plus its own second id.
             // These ids identify the child within this instance, so renaming one gives that child
             // a new identity.
-            __p_Raar4dlfziOQNtsJt6ZVzu = _VL_ImGui_Skia_.ImGui.Widgets.Bang_ImGui_V5alle9IMnPOIjRBmdEz57.Create(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Raar4dlfziOQNtsJt6ZVzu"));
+            __p_Raar4dlfziOQNtsJt6ZVzu = _VL_Kairos_Common_.Kairos.Common.Bang_ImGui_V5alle9IMnPOIjRBmdEz57.Create(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Raar4dlfziOQNtsJt6ZVzu"));
             VL.Core.IVLNode __p_TtuwAwQcw3ONphR7WN9Wbq = default(VL.Core.IVLNode);
             // A SameLine command is created for each break between widgets. This keeps the bang,
             // toggle, layer widget, transport buttons and tempo on one row. Removing one moves the
             // next widget onto a new line.
             __p_TtuwAwQcw3ONphR7WN9Wbq = VL.AppServices.CompilationHelper.CreateNodeById(_, "SameLine", "ImGui.Commands");
-            _VL_ImGui_Skia_.ImGui.Widgets.Toggle_ImGui_AmIEHdcjvHUMpWvve6PJjL __p_LlfUymEmKJePDOQmX7luA6 = default(_VL_ImGui_Skia_.ImGui.Widgets.Toggle_ImGui_AmIEHdcjvHUMpWvve6PJjL);
-            __p_LlfUymEmKJePDOQmX7luA6 = _VL_ImGui_Skia_.ImGui.Widgets.Toggle_ImGui_AmIEHdcjvHUMpWvve6PJjL.Create(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "LlhHcqGqSXvXCWCfJ8ewV6"));
+            _VL_Kairos_Common_.Kairos.Common.Toggle_ImGui_AmIEHdcjvHUMpWvve6PJjL __p_LlfUymEmKJePDOQmX7luA6 = default(_VL_Kairos_Common_.Kairos.Common.Toggle_ImGui_AmIEHdcjvHUMpWvve6PJjL);
+            __p_LlfUymEmKJePDOQmX7luA6 = _VL_Kairos_Common_.Kairos.Common.Toggle_ImGui_AmIEHdcjvHUMpWvve6PJjL.Create(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "LlhHcqGqSXvXCWCfJ8ewV6"));
             VL.Core.IVLNode __p_BiT0a0IATapLQUEHKa8eaR = default(VL.Core.IVLNode);
             __p_BiT0a0IATapLQUEHKa8eaR = VL.AppServices.CompilationHelper.CreateNodeById(_, "SameLine", "ImGui.Commands");
             _VL_ImGui_Skia_.ImGui.Widgets.LayerWidget_OGfeu08xi8DL7XO2udPVUk __p_UZPp01bqwNhMGasssMxVq3 = default(_VL_ImGui_Skia_.ImGui.Widgets.LayerWidget_OGfeu08xi8DL7XO2udPVUk);
             __p_UZPp01bqwNhMGasssMxVq3 = _VL_ImGui_Skia_.ImGui.Widgets.LayerWidget_OGfeu08xi8DL7XO2udPVUk.Create(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "UZXf02ckxFpVVvtryBfDb6"));
             VL.Core.IVLNode __p_UhLWsgEqssDPqHWQ0rpDxH = default(VL.Core.IVLNode);
             __p_UhLWsgEqssDPqHWQ0rpDxH = VL.AppServices.CompilationHelper.CreateNodeById(_, "SameLine", "ImGui.Commands");
-            _VL_ImGui_Skia_.ImGui.Widgets.PlayStopReset_ImGui_NEFyyqJsh27NLsSmxyq4DH __p_QzTMPE8gP19PJ8dLpUdcqr = default(_VL_ImGui_Skia_.ImGui.Widgets.PlayStopReset_ImGui_NEFyyqJsh27NLsSmxyq4DH);
+            _VL_Kairos_Common_.Kairos.Common.PlayStopReset_ImGui_NEFyyqJsh27NLsSmxyq4DH __p_QzTMPE8gP19PJ8dLpUdcqr = default(_VL_Kairos_Common_.Kairos.Common.PlayStopReset_ImGui_NEFyyqJsh27NLsSmxyq4DH);
             // PlayStopReset is created after the third SameLine. So its buttons follow the layer
             // widget on the same row.
-            __p_QzTMPE8gP19PJ8dLpUdcqr = _VL_ImGui_Skia_.ImGui.Widgets.PlayStopReset_ImGui_NEFyyqJsh27NLsSmxyq4DH.Create(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "QzJPZI1bC79OY9uSlXghsp"));
+            __p_QzTMPE8gP19PJ8dLpUdcqr = _VL_Kairos_Common_.Kairos.Common.PlayStopReset_ImGui_NEFyyqJsh27NLsSmxyq4DH.Create(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "QzJPZI1bC79OY9uSlXghsp"));
             _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb __p_PNOrfRsOeBeN2xOQZ3HWL5 = default(_VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb);
             // The Text layer and the font node below go together with PositionToString to show the
             // playback position as text.
@@ -99,10 +99,10 @@ namespace _VL_Kairos_Common_.Kairos.Common
             _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<Stride.Core.Mathematics.Vector2> __p_SNi9UcT90dsLOnE9Y26XqV = default(_VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<Stride.Core.Mathematics.Vector2>);
             // The Vector2 channel starts from the stored Node_Output_8 value.
             __p_SNi9UcT90dsLOnE9Y26XqV = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<Stride.Core.Mathematics.Vector2>.Create<__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "SNt7UjU09jkIFbV9L54TjV"), Node_Output_8);
-            _VL_ImGui_Skia_.ImGui.Widgets.BPM_ImGui_MHI1hRV06U2MZpR2VGshXw __p_EUnuD5x9sHePVpYHfwEid4 = default(_VL_ImGui_Skia_.ImGui.Widgets.BPM_ImGui_MHI1hRV06U2MZpR2VGshXw);
+            _VL_Kairos_Common_.Kairos.Common.BPM_ImGui_MHI1hRV06U2MZpR2VGshXw __p_EUnuD5x9sHePVpYHfwEid4 = default(_VL_Kairos_Common_.Kairos.Common.BPM_ImGui_MHI1hRV06U2MZpR2VGshXw);
             // The BPM widget is created after the style nodes. The SameLine after it lets whatever
             // comes next stay on the same row.
-            __p_EUnuD5x9sHePVpYHfwEid4 = _VL_ImGui_Skia_.ImGui.Widgets.BPM_ImGui_MHI1hRV06U2MZpR2VGshXw.Create(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "EUogL0p0mNsVHvBTwgCuf3"));
+            __p_EUnuD5x9sHePVpYHfwEid4 = _VL_Kairos_Common_.Kairos.Common.BPM_ImGui_MHI1hRV06U2MZpR2VGshXw.Create(_.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "EUogL0p0mNsVHvBTwgCuf3"));
             VL.Core.IVLNode __p_Rx3fmPOQmVeNWP1qeJPNPm = default(VL.Core.IVLNode);
             __p_Rx3fmPOQmVeNWP1qeJPNPm = VL.AppServices.CompilationHelper.CreateNodeById(_, "SameLine", "ImGui.Commands");
             TimeTransportBar_ImGui_HCrNKrULaBbLErSgY5TcvM __TimeTransportBar_ImGui_HCrNKrULaBbLErSgY5TcvM__ = this;
@@ -156,7 +156,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             // agree on these two values.
             __slot_CPIES4fLq3xPtEO2P9OHpk = false;
             __slot_LDiI4eDA1QpNTNSS2Nz0R9 = 0f;
-            __p_QzTMPE8gP19PJ8dLpUdcqr = _VL_ImGui_Skia_.ImGui.Widgets.PlayStopReset_ImGui_NEFyyqJsh27NLsSmxyq4DH.CreateDefault();
+            __p_QzTMPE8gP19PJ8dLpUdcqr = _VL_Kairos_Common_.Kairos.Common.PlayStopReset_ImGui_NEFyyqJsh27NLsSmxyq4DH.CreateDefault();
             __p_UhLWsgEqssDPqHWQ0rpDxH = null;
             __p_QGHBArErVYYMFwa38ZFcO5 = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<int>.CreateDefault<__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
             __p_QuOhund49RCPRFzuCgVOl3 = _VL_Kairos_Common_.Kairos.Common.Utils.PositionToString_SHfCLxsDizWQS5f41U5zjt.CreateDefault();
@@ -165,12 +165,12 @@ namespace _VL_Kairos_Common_.Kairos.Common
             __p_UZPp01bqwNhMGasssMxVq3 = _VL_ImGui_Skia_.ImGui.Widgets.LayerWidget_OGfeu08xi8DL7XO2udPVUk.CreateDefault();
             __p_BiT0a0IATapLQUEHKa8eaR = null;
             __p_NScdhywo7MuPIwdCFLD8u5 = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<bool>.CreateDefault<__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
-            __p_LlfUymEmKJePDOQmX7luA6 = _VL_ImGui_Skia_.ImGui.Widgets.Toggle_ImGui_AmIEHdcjvHUMpWvve6PJjL.CreateDefault();
+            __p_LlfUymEmKJePDOQmX7luA6 = _VL_Kairos_Common_.Kairos.Common.Toggle_ImGui_AmIEHdcjvHUMpWvve6PJjL.CreateDefault();
             __p_MCNJ4MNyzJOMkjyv1wayGo = null;
             __p_JC2hhzQk4t9OGgDUCZUdGX = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<float>.CreateDefault<__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
             __p_H7K094RJSMOOrTmLtVGDBD = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<double>.CreateDefault<__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
             __p_TtuwAwQcw3ONphR7WN9Wbq = null;
-            __p_Raar4dlfziOQNtsJt6ZVzu = _VL_ImGui_Skia_.ImGui.Widgets.Bang_ImGui_V5alle9IMnPOIjRBmdEz57.CreateDefault();
+            __p_Raar4dlfziOQNtsJt6ZVzu = _VL_Kairos_Common_.Kairos.Common.Bang_ImGui_V5alle9IMnPOIjRBmdEz57.CreateDefault();
             __p_A8UF2CaxWplPT3eidxZdPE = null;
             __p_AJsOi2Nu3FaNsf7DnwRabn = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Reactive.Unit>.CreateDefault<__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
             __p_M4ptQ1NLrA9OfYwFKwcxsu = null;
@@ -180,7 +180,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             __p_DI1BEnjgMRwPCQXQGVaA96 = null;
             __p_SNi9UcT90dsLOnE9Y26XqV = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<Stride.Core.Mathematics.Vector2>.CreateDefault<__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>();
             __p_Rx3fmPOQmVeNWP1qeJPNPm = null;
-            __p_EUnuD5x9sHePVpYHfwEid4 = _VL_ImGui_Skia_.ImGui.Widgets.BPM_ImGui_MHI1hRV06U2MZpR2VGshXw.CreateDefault();
+            __p_EUnuD5x9sHePVpYHfwEid4 = _VL_Kairos_Common_.Kairos.Common.BPM_ImGui_MHI1hRV06U2MZpR2VGshXw.CreateDefault();
             // The default instance is the same object, now holding default children.
             return __TimeTransportBar_ImGui_HCrNKrULaBbLErSgY5TcvM__;
         }

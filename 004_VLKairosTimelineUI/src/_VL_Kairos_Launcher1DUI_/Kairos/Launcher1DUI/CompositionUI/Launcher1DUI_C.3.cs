@@ -132,6 +132,8 @@ public sealed partial class Launcher1DUI_C : VL.Core.PatchedObject<Launcher1DUI_
         UI_Tracks = trackUIs;
         var controllerUIs = new System.Collections.Generic.Dictionary<System.String, _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUI_Launcher1D_I>();
         UI_Controllers = controllerUIs;
+        // The track model factory and the bodies of the clock and do regions live in the closure fi.
+        var __closure__ = new fi { __fallback___13 = VL.Core.AppHost.Current, nc_0 = Node_Context_In, __auto_31 = modelStream, __auto_95 = trackUIs, __auto_97 = controllerUIs, Instance_99 = this };
         _ = __p_QXipIHU77BXMMIQbSSAysZ;
         __p_FJr56f7zW8yO7hEunQKQ1z = _VL_Kairos_Common_.Kairos.Common.CompositionLayoutManager_C.Create(Node_Context_In.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc","FJo65l1zN5qD9kLngFDN7a"), __expose_line_timeline);
         __p_OLzKXAv1k4lOOdoWwIDTmh = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context_In, "GetContentRegionAvail", "ImGui.Queries");
@@ -140,7 +142,7 @@ public sealed partial class Launcher1DUI_C : VL.Core.PatchedObject<Launcher1DUI_
         __p_S2fZRsxALcBOzzRjPcR3vL = _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(Node_Context_In.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc","S2fSLsePAcDMqxUdBgC5aA"));
         __p_NaCa7RGhkb8PQtQwkozQx4 = SceneSection_H6oB0UG99kpLBOuGFmdIGM.Create(Node_Context_In.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc","NaMn9AKysi4ANpVpvkvKk9"), this);
         __p_P9gTWXEOhooPKQEDCF1y40 = TracksSection_FmG16bWvkAoObMuvaLQ4lQ.Create(Node_Context_In.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc","P9gTWXEOhooPKQEDCF1y40"), this);
-        var trackModelFactory = new System.Func<_VL_Kairos_Runtime_Core_.Kairos.Track.Parameter_R, _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track.TrackModel_Launcher1D_R>(CreateTrackModel);
+        var trackModelFactory = new System.Func<_VL_Kairos_Runtime_Core_.Kairos.Track.Parameter_R, _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track.TrackModel_Launcher1D_R>(__closure__.afi);
         // Undo/redo tracks the launcher's own model stream, not the UI model, so camera or layout
         // changes in the UI model are not part of undo history.
         Launcher_In.GetModelStream_(out var undoModelStream);
@@ -193,9 +195,9 @@ public sealed partial class Launcher1DUI_C : VL.Core.PatchedObject<Launcher1DUI_
         clockRegion.SetInputValues(new object[]{currentEmbeddingChannel});
         clockRegion.SetIncomingLinkValues(System.Array.Empty<System.Object>());
         clockRegion.EndChanges();
-        clockRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateClockRegionPatch);
-        clockRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(DisposeClockRegionPatch);
-        clockRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(CreateClockRegionPatch);
+        clockRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure__.__SamplingProvider_GetSamplingPositionProvider_1__);
+        clockRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure__.__SamplingProvider_GetSamplingPositionProvider_1__Initial);
+        clockRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure__.SamplingProvider_GetSamplingPositionProvider_1__Initial);
         // The region has to be updated before OutputValues is read. Otherwise the two casts below
         // would see outputs that the region's patch has not yet created.
         __p_EVhWJOg5hpZMwbC1dpWaqV = __p_EVhWJOg5hpZMwbC1dpWaqV.Update(clockRegion, true, false);
@@ -224,9 +226,9 @@ public sealed partial class Launcher1DUI_C : VL.Core.PatchedObject<Launcher1DUI_
         // The order must match the AddIncomingLink indices 0 to 3 above.
         doRegion.SetIncomingLinkValues(new object[]{trackUIs, controllerUIs, this, modelStream});
         doRegion.EndChanges();
-        doRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateDoRegionPatch);
-        doRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(DisposeDoRegionPatch);
-        doRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(CreateDoRegionPatch);
+        doRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(__closure__.__FastBeat_WithRateLimit_Value_1__);
+        doRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(__closure__.__FastBeat_WithRateLimit_Value_1__Initial);
+        doRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(__closure__.FastBeat_WithRateLimit_Value_1__Initial);
         __p_S2fZRsxALcBOzzRjPcR3vL = __p_S2fZRsxALcBOzzRjPcR3vL.Update(doRegion);
         Name = __name;
         Source_Model_Stream = sourceModelStream;

@@ -39,6 +39,8 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
         public Launcher1DUI_C Update_( VL.ImGui.Context Context_In, VL.Lib.Reactive.IChannel<bool> Attached_Channel_In,  out VL.ImGui.Context Context_Out)
         {
             var __Context__ = this.__GetContext__();
+            // The region bodies of the child window and of the main menu live in RegionClosure.
+            var __regions__ = new RegionClosure { __fallback___23 = VL.Core.AppHost.Current, nc_27 = __Context__ };
             VL.ImGui.IStyle __styleInput_1__ = __slot_B6cGbSiYHJfPccKDEb3wqY;
             Stride.Core.Mathematics.Vector2 __windowSizeInput_1__ = __slot_HtvirN8NcWENm3u2RveNuk;
             Stride.Core.Mathematics.Vector2 __TargetSize_1__ = __slot_LGmWVL7SwCELFiBlwOJwxV;
@@ -71,9 +73,9 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
             __customRegion_1__.SetInputValues(new object[] {  });
             __customRegion_1__.SetIncomingLinkValues(new object[] { __SelfAsRef_1__, Attached_Channel_In, __windowSizeInput_1__, __Source_Model_Stream_1__ });
             __customRegion_1__.EndChanges();
-            __customRegion_1__.PatchUpdator = new CustomRegion.RegionPatchUpdator(Update_g);
-            __customRegion_1__.PatchDisposer = new CustomRegion.RegionPatchDisposer(Update_h);
-            __customRegion_1__.PatchCreator = new CustomRegion.RegionPatchCreator(Update_i);
+            __customRegion_1__.PatchUpdator = new CustomRegion.RegionPatchUpdator(__regions__.__Control1DWithChild_UpdateRawData_1__);
+            __customRegion_1__.PatchDisposer = new CustomRegion.RegionPatchDisposer(__regions__.Control1DWithChild_UpdateRawData_5__Initial);
+            __customRegion_1__.PatchCreator = new CustomRegion.RegionPatchCreator(__regions__.Control1DWithChild_UpdateRawData_);
             _VL_ImGui_.ImGui.Widgets.ChildWindow_EFS5Ap5TX0ANFPft4JhnN3 __p_1__ = window;
             VL.ImGui.Context __Context_In_1__ = Context_In;
             // Every node below draws into the child window's context rather than Context_In;
@@ -251,9 +253,9 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                 __customRegion_15__.SetInputValues(new object[] {  });
                 __customRegion_15__.SetIncomingLinkValues(new object[] { menubar });
                 __customRegion_15__.EndChanges();
-                __customRegion_15__.PatchUpdator = new CustomRegion.RegionPatchUpdator(Update_pf);
-                __customRegion_15__.PatchDisposer = new CustomRegion.RegionPatchDisposer(Update_pg);
-                __customRegion_15__.PatchCreator = new CustomRegion.RegionPatchCreator(Update_ph);
+                __customRegion_15__.PatchUpdator = new CustomRegion.RegionPatchUpdator(__regions__.__TimeTransportBar_ImGui_UpdateRawData_1__);
+                __customRegion_15__.PatchDisposer = new CustomRegion.RegionPatchDisposer(__regions__.__TimeTransportBar_ImGui_UpdateRawData_2__);
+                __customRegion_15__.PatchCreator = new CustomRegion.RegionPatchCreator(__regions__.TimeTransportBar_ImGui_UpdateRawData_);
                 // The main menu is given a null context and a null style, and its output context
                 // is not used further, so it does not pass through the panel's context chain.
                 menu = menu.Update(Context__In__Local_4__, style, __customRegion_15__, out VL.ImGui.Context Context__Local_7__);

@@ -195,7 +195,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui
                 }
               }
               ;
-              newState_0 = apply_if_GZ8cFcERlyeNje4qvlv6vm_state.__p_VO10IXqTxWHNPGnmIqIAta.Update(__customRegion__0, continueCreation: true, finishCreation: false);
+              newState_0 = apply_if_GZ8cFcERlyeNje4qvlv6vm_state.__p_VO10IXqTxWHNPGnmIqIAta.Update(__customRegion__0, true, false);
               if (this.__GetContext__().IsImmutable)
               {
                 if (global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(__customRegion__0, apply_if_GZ8cFcERlyeNje4qvlv6vm_state.__customRegion_VO10IXqTxWHNPGnmIqIAta) && global::System.Collections.Generic.EqualityComparer<_VL_Reactive_.Reactive.Channel.ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo>.Default.Equals(newState_0, apply_if_GZ8cFcERlyeNje4qvlv6vm_state.__p_VO10IXqTxWHNPGnmIqIAta))
