@@ -15,6 +15,7 @@ namespace _AuRe4MTCMCreatorM1_5_2_
         _CoreLibBasics_.Math.IAdaptiveOperatorMinus<float>,
         _CoreLibBasics_.Math.IAdaptiveOperatorMultiply<float>,
         _CoreLibBasics_.Math.IAdaptiveOperatorPlus<float>,
+        _CoreLibBasics_.Math.Ranges.IAdaptiveMapClamp<float>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Fuse.ShaderNode<float>>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Stride.Core.Mathematics.Vector2>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>,
@@ -62,6 +63,14 @@ namespace _AuRe4MTCMCreatorM1_5_2_
         {
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(Input_In, Input_2_In, out var _Output);
             Output_Out = _Output;
+        }
+        
+        public void MapClamp(float Input_In, float Input_Minimum_In, float Input_Maximum_In, float Output_Minimum_In, float Output_Maximum_In, out float Output_Out)
+        {
+            var range = Input_Maximum_In - Input_Minimum_In;
+            var t = range == 0 ? 0 : (Input_In - Input_Minimum_In) / range;
+            t = t < 0 ? 0 : t > 1 ? 1 : t;
+            Output_Out = Output_Minimum_In + (Output_Maximum_In - Output_Minimum_In) * t;
         }
         
         public void CreateDefault(out Fuse.ShaderNode<float> Output_Out)

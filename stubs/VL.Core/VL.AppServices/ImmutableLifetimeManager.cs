@@ -13,6 +13,9 @@ namespace VL.AppServices.CompilerServices.Intrinsics
     {
         readonly IReadOnlyList<object> states;
 
+        /// <summary>A manager with no states yet.</summary>
+        public ImmutableLifetimeManager() : this(default(Spread<object>)) { }
+
         public ImmutableLifetimeManager(Spread<object> states)
         {
             this.states = (IReadOnlyList<object>)states ?? Array.Empty<object>();

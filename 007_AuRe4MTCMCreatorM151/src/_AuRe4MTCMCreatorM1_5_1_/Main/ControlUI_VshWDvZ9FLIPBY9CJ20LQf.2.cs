@@ -297,7 +297,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             _CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q previousTryNode = tryNode;
             bool trySucceeded, tryErrorChanged;
             string tryErrorMessage;
-            VL.Lib.Reactive.IChannel<System.Exception> tryExceptions;
+            System.Exception tryExceptions; // the Try stand-in hands out the exception itself
             bool tryDisabledInput = tryDisabled;
             bool tryResetInput = tryReset;
             // The Try node runs the region and catches what it throws. A failure in the UI patch

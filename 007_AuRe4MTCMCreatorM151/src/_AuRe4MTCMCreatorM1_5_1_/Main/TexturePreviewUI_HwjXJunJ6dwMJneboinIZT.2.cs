@@ -797,7 +797,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.am);
 			region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.an);
 			region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.ao);
-			tryNode = tryNode.Update(region, false, false, out var _, out var _, out var _, out global::System.Exception _);
+			tryNode = tryNode.Update(region, false, false, out var _, out var _, out var _, out var _);
 			// The region's single output is the Elementa layer, and it is cast back from object.
 			var elementaLayer = (VL.Skia.ILayer)region.OutputValues[0];
 			var console = this.__p_Td7qtmyta4cPmMwdjTKa0Q;
