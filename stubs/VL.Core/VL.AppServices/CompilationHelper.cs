@@ -93,7 +93,8 @@ namespace VL.AppServices
         {
             if (NodeFactories.TryGetValue(category + "/" + name, out var factory))
                 return factory(context);
-            throw new InvalidOperationException($"No node {name} [{category}] is known.");
+            // no library registered it: a node that hands its first input through (see PassThroughNode)
+            return new PassThroughNode(name, category);
         }
 
         public static TMonad CreateMonadicValue<TMonad, T>(NodeContext context)

@@ -7,7 +7,7 @@ namespace VL.Lib.Collections
         public static partial class SpreadGenerators
         {
             /// <summary>Centered: cells centered in equal parts; Edges: first and last value on the edges; Left/Right: from one edge.</summary>
-            public enum LinearSpreadAlignment { Centered, Edges, Left, Right }
+            public enum LinearSpreadAlignment { Centered, LeftJustified, RightJustified, Block }
         }
     }
 }

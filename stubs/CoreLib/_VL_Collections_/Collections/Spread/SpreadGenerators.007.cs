@@ -18,9 +18,9 @@ namespace _VL_Collections_.Collections.Spread
                 float t;
                 switch (alignment)
                 {
-                    case Alignment.Edges: t = count == 1 ? 0.5f : (float)i / (count - 1); break;
-                    case Alignment.Left: t = (float)i / count; break;
-                    case Alignment.Right: t = (float)(i + 1) / count; break;
+                    case Alignment.Block: t = count == 1 ? 0.5f : (float)i / (count - 1); break;
+                    case Alignment.LeftJustified: t = (float)i / count; break;
+                    case Alignment.RightJustified: t = (float)(i + 1) / count; break;
                     default: t = (i + 0.5f) / count; break;
                 }
                 yield return center + (t - 0.5f + phase) * width;
