@@ -4,6 +4,8 @@ namespace _VL_Stride_Runtime_TypeForwards_.Stride.API.Core.Utils
 {
     public static partial class _Operations_
     {
-        public static void AvoidNull<TM0>(global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>> trackPattern, global::System.Func<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>> defaultPattern, out global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>> safeTrackPattern) { safeTrackPattern = default;  }
+        /// <summary>The input, or what the fallback makes when the input is null.</summary>
+        public static void AvoidNull<T>(T input, global::System.Func<T> fallback, out T output) where T : class
+            => output = input ?? fallback?.Invoke();
     }
 }

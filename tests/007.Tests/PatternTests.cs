@@ -1,0 +1,112 @@
+using System;
+using System.IO;
+using System.Linq;
+using _AuRe4MTCMCreatorM1_5_1_.Main;
+using VL.Core;
+using VL.Lib.Collections;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace _007.Tests
+{
+    public class PatternTests
+    {
+        static NodeContext Root => AppHost.Current.RootContext;
+        readonly ITestOutputHelper output;
+        public PatternTests(ITestOutputHelper output) { this.output = output; _ = TestHome.Folder; }
+
+        static Spread<T> Repeat<T>(T value, int count) => Spread.Create(Enumerable.Repeat(value, count).ToArray());
+
+        sealed class Sequencer
+        {
+            public PaternManager_Q13LEuhO7QXMF5xuvBocE6 Node = PaternManager_Q13LEuhO7QXMF5xuvBocE6.Create(Root);
+            public Spread<Spread<Spread<Spread<float>>>> Readed;
+            public Spread<Spread<float>> Source;
+            public Spread<Spread<Spread<float>>> Fx;
+            public int StepCount;
+
+            public void Frame(string project, Spread<Spread<float>> live, bool refresh = false, bool bang = false, float step = 0, bool save = false, bool add = false, bool remove = false, bool editing = true)
+            {
+                Node = Node.Update(0, project, default(VL.Lib.IO.Path), editing, live,
+                    Spread.Create(bang, false, false, false, false, false, false, false), Repeat(0f, 8), Repeat(0f, 8),
+                    Spread.Create(Spread.Create(step, save ? 1f : 0f, add ? 1f : 0f, remove ? 1f : 0f)), refresh,
+                    Spread<Spread<float>>.Empty, Spread<Spread<float>>.Empty, 0f, Spread<Spread<string>>.Empty, false, Spread<Spread<float>>.Empty,
+                    false, "", "", false,
+                    out _, out Source, out Fx, out StepCount, out Readed, out _, out _, out _, out _, out _);
+            }
+        }
+
+        static string PatternFile(string project, int track, int pattern)
+            => Path.Combine(TestHome.Folder, "AuRea4", "TC", project, "Paterns", "Track" + track + "Patern" + pattern + ".xml");
+
+        static Spread<Spread<Spread<float>>> ReadPattern(string project, int track, int pattern)
+        {
+            var reader = PaterntReader_UsLXy4M70W4MFkJUBRcuDC.Create(Root);
+            Spread<Spread<Spread<float>>> values = null;
+            var saveDir = Path.Combine(TestHome.Folder, "AuRea4", "TC");
+            for (int i = 0; i < 3; i++)
+                reader = reader.Update(saveDir, project, "Track" + track + "Patern" + pattern, i == 0, true, default(VL.Lib.IO.Path), out _, out values);
+            return values;
+        }
+
+        // A step edited in the panel (the live parameters of the selected step) is written to the track's pattern
+        // file when SAVE is pressed, and reading that file gives the step back.
+        [Fact]
+        public void EditedStepIsStoredToItsPatternFileAndReadBack()
+        {
+            var s = new Sequencer();
+            var live = Spread.Create(Spread.Create(0.1f, 0.2f), Spread.Create(0.3f));
+            for (int i = 0; i < 4; i++)
+                s.Frame("Stored", live, refresh: i == 1);
+            Assert.Equal(1, s.StepCount);
+            s.Frame("Stored", live, save: true);
+            for (int i = 0; i < 8; i++)
+                s.Frame("Stored", live);
+
+            var file = PatternFile("Stored", 0, 0);
+            Assert.True(File.Exists(file), file);
+            var read = ReadPattern("Stored", 0, 0);
+            Assert.Single(read);
+            Assert.Equal(new[] { 0.1f, 0.2f }, read[0][0]);
+            Assert.Equal(new[] { 0.3f }, read[0][1]);
+        }
+
+        // With a stored pattern of three steps, each beat of the track moves the sequencer to the next step and
+        // the track's source gets that step's source row (the last row); after the third step it wraps.
+        [Fact]
+        public void SequencerStepsThroughThePatternOnBeats()
+        {
+            Spread<Spread<float>> Step(float v) => Spread.Create(Spread.Create(0f), Spread.Create(v, v), Spread.Create(v * 10));
+            var pattern = Spread.Create(Step(1), Step(2), Step(3));
+            _System_Serialization_.System.Serialization._Operations_.Serialize(pattern, Root, true, out var xml);
+            var file = PatternFile("Steps", 0, 0);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            xml.Save(file);
+
+            var direct = ReadPattern("Steps", 0, 0);
+            Assert.Equal(3, direct.Count);
+            var s = new Sequencer();
+            var live = Spread<Spread<float>>.Empty;
+            // a refresh reads the pattern files two seconds later (the patch delays it by time)
+            var until = DateTime.UtcNow.AddSeconds(4);
+            for (int i = 0; DateTime.UtcNow < until && (s.Readed == null || s.Readed.Count == 0 || s.Readed[0].Count != 3); i++)
+            {
+                s.Frame("Steps", live, refresh: i == 1);
+                if (i % 10 == 0) output.WriteLine($"{i}: {s.Readed?.Count} {(s.Readed != null && s.Readed.Count > 0 ? s.Readed[0].Count : -1)}");
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Equal(3, s.Readed[0].Count);
+
+            var sources = new System.Collections.Generic.List<float>();
+            for (int beat = 0; beat < 4; beat++)
+            {
+                s.Frame("Steps", live, bang: true, editing: false);
+                for (int i = 0; i < 3; i++)
+                    s.Frame("Steps", live, editing: false);
+                sources.Add(s.Source[0][0]);
+            }
+            Assert.Equal(new[] { 20f, 30f, 10f, 20f }, sources);
+        }
+
+    }
+}
