@@ -1,5 +1,4 @@
 using System;
-using VL.Audio;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
@@ -9,11 +8,6 @@ using VL.Lib.Mathematics;
 
 #pragma warning disable CS8019 // Unnecessary using directive.
 using Elementa;
-using Elementa.Layout;
-using Elementa.Widget;
-using Elementa.Component;
-using Elementa.Component.Utils;
-using Elementa.Core;
 using Stride.Core.Mathematics;
 using SkiaSharp;
 

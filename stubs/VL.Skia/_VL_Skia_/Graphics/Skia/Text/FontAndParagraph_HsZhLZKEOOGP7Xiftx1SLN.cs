@@ -1,18 +1,32 @@
-// Stand-in for the Skia library's font and paragraph node (_VL_Skia_.Graphics.Skia.Text.FontAndParagraph): sets the
-// font, size, colour and alignment of the text paint. The stand-in has no text renderer, so the paint passes on.
+// Stand-in for the Skia library's FontAndParagraph node (_VL_Skia_.Graphics.Skia.Text): a copy of the input paint
+// set up for text (font family and style, size, colour, horizontal and vertical alignment).
+using SkiaSharp;
+using Stride.Core.Mathematics;
 using VL.Core;
 
 namespace _VL_Skia_.Graphics.Skia.Text
 {
-    public sealed partial class FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN
+    public sealed partial class FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN : System.IDisposable
     {
-        public static FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN Create(NodeContext context) => new FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN();
+        readonly SkiaPaint_R output = new SkiaPaint_R();
+
+        public static FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN Create(NodeContext Node_Context) => new FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN();
         public static FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN CreateDefault() => new FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN();
 
-        public FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN Update(global::_VL_Skia_.Graphics.Skia.SkiaPaint_R input, global::VL.Lib.Text.FontList font, global::SkiaSharp.SKTypefaceStyle style, float size, global::Stride.Core.Mathematics.Color4 color, float lineHeight, global::SkiaSharp.SKTextAlign alignment, global::VL.Skia.VerticalTextAlignment verticalAlignment, bool enabled, out global::_VL_Skia_.Graphics.Skia.SkiaPaint_R output)
+        /// <summary>Line spacing and the last flag only matter for text that wraps, which the editor's labels don't.</summary>
+        public FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN Update(SkiaPaint_R Input_In, global::VL.Lib.Text.FontList Font_In, SKTypefaceStyle Style_In, float Size_In, Color4 Color_In, float Line_Spacing_In, SKTextAlign Text_Align_In, global::VL.Skia.VerticalTextAlignment Vertical_Alignment_In, bool Is_Paragraph_In, out SkiaPaint_R Output_Out)
         {
-            output = input;
+            output.CopyFrom(Input_In);
+            output.Typeface = SKTypeface.FromFamilyName(Font_In?.Value ?? "", Style_In);
+            output.TextSize = Size_In;
+            output.Color = SkiaPaint_R.ToSKColor(Color_In);
+            output.TextAlign = Text_Align_In;
+            output.VerticalAlignment = Vertical_Alignment_In;
+            output.Style = SKPaintStyle.Fill;
+            Output_Out = output;
             return this;
         }
+
+        public void Dispose() => output.Dispose();
     }
 }
