@@ -18,6 +18,41 @@ namespace _007.Tests
                 client.Send(packet, packet.Length, "127.0.0.1", port);
         }
 
+        // COPY CLIP (the pattern panel's copy settings: source track and pattern, target track and pattern, copy)
+        // copies the source pattern file of the project to the target's.
+        [Fact]
+        public void CopyClipCopiesAPatternFile()
+        {
+            _ = TestHome.Folder;
+            // the patch cuts the project path at its first dot, so the folder must have none
+            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h007clip" + Guid.NewGuid().ToString("N"));
+            var patterns = System.IO.Path.Combine(folder, "Clip", "Paterns");
+            System.IO.Directory.CreateDirectory(patterns);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(patterns, "Track0Patern0.xml"), "<Value><Item><Item><Item>1</Item></Item></Item></Value>");
+            var app = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.Create(Root);
+            try
+            {
+                for (int i = 0; i < 3; i++)
+                    app = app.Update();
+                var target = System.IO.Path.Combine(patterns, "Track1Patern2.xml");
+                for (int i = 0; i < 5 && !System.IO.File.Exists(target); i++)
+                {
+                    app.Projectpath = System.IO.Path.Combine(folder, "Clip.xml");
+                    app.LiveParameters = VL.Lib.Collections.Spread.Create(
+                        VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>.Empty,
+                        VL.Lib.Collections.Spread.Create(VL.Lib.Collections.Spread.Create(0f, 0f, 0f, 0f, 1f, 2f, 1f)));
+                    app = app.Update();
+                }
+                Assert.True(System.IO.File.Exists(target), target);
+                Assert.Equal(System.IO.File.ReadAllText(System.IO.Path.Combine(patterns, "Track0Patern0.xml")), System.IO.File.ReadAllText(target));
+            }
+            finally
+            {
+                app.Dispose();
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
         // An OSC beat to port 4498 and a program change to port 4491, sent from a UDP socket on 127.0.0.1, reach
         // the application (its IP fields default to this machine).
         [Fact]

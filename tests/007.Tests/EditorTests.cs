@@ -1,0 +1,51 @@
+using System.Collections;
+using System.Reflection;
+using _AuRe4MTCMCreatorM1_5_1_.Main;
+using _AuRe4MTCMCreatorM1_5_1_.Main.TCModels;
+using VL.Core;
+using VL.Lib.Collections;
+using VL.Lib.Reactive;
+using Xunit;
+using SliderWidget = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9;
+
+namespace _007.Tests
+{
+    public class EditorTests
+    {
+        static NodeContext Root => AppHost.Current.RootContext;
+
+        static EditorUI_KJSCJdATUg1M6NBpx7CF3G Frame(EditorUI_KJSCJdATUg1M6NBpx7CF3G editor, Spread<Spread<Spread<Spread<float>>>> readed,
+            out Spread<Spread<float>> live, out Spread<float> controls)
+            => editor.Update(1, 1, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty, new Stride.Core.Mathematics.Vector2(6, 4),
+                Spread<Spread<Spread<string>>>.Empty, 0, readed, Spread<Spread<Spread<float>>>.Empty, false, Spread<bool>.Empty, Spread<bool>.Empty, 0,
+                out _, out live, out controls, out _, out _);
+
+        // The editor shows the selected track's step with one slider per value; moving a slider changes the live
+        // parameters it hands on. A value edited this way and written to the channel model is read back from it.
+        [Fact]
+        public void EditedParameterReachesTheLiveParametersAndTheChannelModel()
+        {
+            var step = Spread.Create(Spread.Create(0f), Spread.Create(0.5f, 0.25f), Spread.Create(0.75f));
+            var readed = Spread.Create(Spread.Create(step));
+            var editor = EditorUI_KJSCJdATUg1M6NBpx7CF3G.Create(Root);
+            editor = Frame(editor, readed, out var live, out var controls);
+            Assert.Equal(new[] { 0.5f, 0.25f }, live[1]);
+            Assert.Equal(new[] { 0f, 0f, 0f, 0f }, controls);
+
+            // move the first effect value's slider to 0.9
+            var widgets = (IList)typeof(EditorUI_KJSCJdATUg1M6NBpx7CF3G).GetField("valueWidgets", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+            var row = (IList)widgets[1];
+            var slider = (SliderWidget)row[0].GetType().GetField("Item1").GetValue(row[0]);
+            slider.SetValue(0.9f, true, true);
+            editor = Frame(editor, readed, out live, out _);
+            Assert.Equal(new[] { 0.9f, 0.25f }, live[1]);
+
+            var model = new Channel<TCModel_R>(TCModel_R.Create(Root));
+            var updater = TCchannelUpdater_L3JGMxdhocwNOVDjRtchx1.Create(Root);
+            updater.Update(model, "TCMain", "TrackVolumes", Spread.Create("Volume2"), Spread.Create(live[1][0]), true);
+            var reader = TCchannelReader_D2ydSbLsPt1NtO6utZLbVe.Create(Root);
+            reader.Update(model, "TCMain", "TrackVolumes", Spread.Create("Volume2"), out var values);
+            Assert.Equal(new[] { 0.9f }, values);
+        }
+    }
+}
