@@ -1,12 +1,92 @@
-// Stand-in for _VL_Stride_Engine_.Stride.SceneWindow_Hcvhp04ldd6NeZxLwOrv9k (VL.Stride library): a plain stand-in, written from the calls the program makes, that lets it run without the GPU or device behind it.
-#pragma warning disable CS0067, CS0169, CS0649
+// Stand-in for the renderer library's SceneWindow node (_VL_Stride_Engine_.Stride): a window that renders a scene.
+// There is no GPU renderer here: the window is a Skia renderer window that draws the Skia layers the scene's entities
+// carry (the UI a scene shows through its SkiaRenderer entity) and hands them the window's mouse and keyboard.
+// Anything else in the scene (meshes, textured quads) is not drawn.
+using System.Collections.Generic;
+
 namespace _VL_Stride_Engine_.Stride
 {
     public partial class SceneWindow_Hcvhp04ldd6NeZxLwOrv9k
     {
-        public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k ClientBounds(out global::Stride.Core.Mathematics.RectangleF clientBounds) { clientBounds = default; return this; }
-        public static SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Create(global::VL.Core.NodeContext sceneWindowContext, global::Stride.Core.Mathematics.RectangleF sceneWindowBounds, bool sceneWindowBoundsVisible, bool sceneWindowVisible, bool sceneWindowManualRendering, global::Stride.Graphics.PixelFormat sceneWindowDepthFormat, global::Stride.Graphics.PixelFormat sceneWindowRenderTargetFormat) { return new SceneWindow_Hcvhp04ldd6NeZxLwOrv9k(); }
+        global::Stride.Core.Mathematics.RectangleF? initialBounds;
+        bool initiallyVisible = true;
+        global::VL.Skia.SkiaRenderer form;
+        readonly SceneLayers layers = new SceneLayers();
+        readonly global::Stride.Games.GameWindow gameWindow = new global::Stride.Games.GameWindow();
+
+        public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k ClientBounds(out global::Stride.Core.Mathematics.RectangleF clientBounds)
+        {
+            clientBounds = form == null || form.IsDisposed
+                ? initialBounds ?? default
+                : new global::Stride.Core.Mathematics.RectangleF(form.Left, form.Top, form.ClientSize.Width, form.ClientSize.Height);
+            return this;
+        }
+
+        /// <summary>Bounds are in pixels (x, y, width, height); the window shows at once, as the node's window does.</summary>
+        public static SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Create(global::VL.Core.NodeContext sceneWindowContext, global::Stride.Core.Mathematics.RectangleF sceneWindowBounds, bool sceneWindowBoundsVisible, bool sceneWindowVisible, bool sceneWindowManualRendering, global::Stride.Graphics.PixelFormat sceneWindowDepthFormat, global::Stride.Graphics.PixelFormat sceneWindowRenderTargetFormat)
+            => new SceneWindow_Hcvhp04ldd6NeZxLwOrv9k { initialBounds = sceneWindowBounds };
+
         public static SceneWindow_Hcvhp04ldd6NeZxLwOrv9k CreateDefault() { return new SceneWindow_Hcvhp04ldd6NeZxLwOrv9k(); }
-        public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Update(global::Stride.Engine.SceneInstance sceneInstance, global::Stride.Engine.Entity previewCamera, bool p2, string p3, global::Stride.Core.Mathematics.Color4 p4, bool p5, global::Stride.Rendering.Images.IPostProcessingEffects p6, bool p7, global::Stride.Rendering.RenderGroupMask p8, object p9, bool p10, string p11, global::VL.Lib.Collections.Spread<global::_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> p12, bool p13, out global::Stride.Games.GameWindow gameWindow) { gameWindow = default; return this; }
+
+        public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Update(global::Stride.Engine.SceneInstance sceneInstance, global::Stride.Engine.Entity previewCamera, bool p2, string p3, global::Stride.Core.Mathematics.Color4 p4, bool p5, global::Stride.Rendering.Images.IPostProcessingEffects p6, bool p7, global::Stride.Rendering.RenderGroupMask p8, object p9, bool p10, string p11, global::VL.Lib.Collections.Spread<global::_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> p12, bool p13, out global::Stride.Games.GameWindow gameWindow) 
+        {
+            if (form == null || form.IsDisposed)
+            {
+                form = new global::VL.Skia.SkiaRenderer { Text = p3 ?? "", Layer = layers, ClearColor = global::SkiaSharp.SKColors.Black };
+                if (initialBounds is global::Stride.Core.Mathematics.RectangleF b && b.Width > 0 && b.Height > 0)
+                {
+                    form.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
+                    form.Location = new global::System.Drawing.Point((int)b.X, (int)b.Y);
+                    form.ClientSize = new global::System.Drawing.Size((int)b.Width, (int)b.Height);
+                }
+                if (initiallyVisible)
+                    form.Show();
+                this.gameWindow.NativeWindow = form;
+            }
+            layers.Collect(sceneInstance?.RootEntity);
+            if (form.Visible)
+                form.RunFrame();
+            gameWindow = this.gameWindow;
+            return this;
+        }
+
+        /// <summary>The Skia layers of the scene's entities, drawn in scene order.</summary>
+        sealed class SceneLayers : global::VL.Skia.ILayer
+        {
+            readonly List<global::VL.Skia.ILayer> list = new List<global::VL.Skia.ILayer>();
+
+            public void Collect(global::Stride.Engine.Entity root)
+            {
+                list.Clear();
+                Add(root);
+            }
+
+            void Add(global::Stride.Engine.Entity entity)
+            {
+                if (entity == null)
+                    return;
+                if (entity.Layer is global::VL.Skia.ILayer layer)
+                    list.Add(layer);
+                foreach (var child in entity.Children)
+                    Add(child);
+            }
+
+            public void Render(global::VL.Skia.CallerInfo caller)
+            {
+                foreach (var layer in list.ToArray())
+                    layer.Render(caller);
+            }
+
+            public bool Notify(global::VL.Lib.IO.Notifications.INotification notification, global::VL.Skia.CallerInfo caller)
+            {
+                var layers = list.ToArray();
+                for (int i = layers.Length - 1; i >= 0; i--)
+                    if (layers[i].Notify(notification, caller))
+                        return true;
+                return false;
+            }
+
+            public global::Stride.Core.Mathematics.RectangleF? Bounds => null;
+        }
     }
 }

@@ -1,11 +1,35 @@
-// Stand-in for _VL_Stride_Engine_.Stride.Windowing.SetWindowState_CQ3b19fgqbALCHnftJDcxp (VL.Stride library): a plain stand-in, written from the calls the program makes, that lets it run without the GPU or device behind it.
-#pragma warning disable CS0067, CS0169, CS0649
+// Stand-in for the renderer library's SetWindowState node (_VL_Stride_Engine_.Stride.Windowing): sets the title of a
+// scene window, moves it when the position changed, sizes it, shows it on Open and hides it on Close.
 namespace _VL_Stride_Engine_.Stride.Windowing
 {
     public partial class SetWindowState_CQ3b19fgqbALCHnftJDcxp
     {
+        bool sized;
+
         public static SetWindowState_CQ3b19fgqbALCHnftJDcxp Create(global::VL.Core.NodeContext p0) { return new SetWindowState_CQ3b19fgqbALCHnftJDcxp(); }
         public static SetWindowState_CQ3b19fgqbALCHnftJDcxp CreateDefault() { return new SetWindowState_CQ3b19fgqbALCHnftJDcxp(); }
-        public SetWindowState_CQ3b19fgqbALCHnftJDcxp Update(global::Stride.Games.GameWindow gameWindow, bool p1, bool p2, string windowTitle, bool p4, global::Stride.Core.Mathematics.Vector2 previewWindowPosition, bool windowPositionChanged, global::Stride.Core.Mathematics.Vector2 p7, bool p8, bool open, bool closed, out global::Stride.Games.GameWindow p11) { p11 = default; return this; }
+        public SetWindowState_CQ3b19fgqbALCHnftJDcxp Update(global::Stride.Games.GameWindow gameWindow, bool p1, bool p2, string windowTitle, bool p4, global::Stride.Core.Mathematics.Vector2 previewWindowPosition, bool windowPositionChanged, global::Stride.Core.Mathematics.Vector2 p7, bool p8, bool open, bool closed, out global::Stride.Games.GameWindow p11) 
+        {
+            p11 = gameWindow;
+            if (!(gameWindow?.NativeWindow is global::System.Windows.Forms.Form form) || form.IsDisposed)
+                return this;
+            if (windowTitle != null && form.Text != windowTitle)
+                form.Text = windowTitle;
+            if (windowPositionChanged)
+            {
+                form.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
+                form.Location = new global::System.Drawing.Point((int)previewWindowPosition.X, (int)previewWindowPosition.Y);
+            }
+            if (p8 && !sized && p7.X > 0 && p7.Y > 0)
+            {
+                form.ClientSize = new global::System.Drawing.Size((int)p7.X, (int)p7.Y);
+                sized = true;
+            }
+            if (open && !form.Visible)
+                form.Show();
+            if (closed && form.Visible)
+                form.Hide();
+            return this;
+        }
     }
 }
