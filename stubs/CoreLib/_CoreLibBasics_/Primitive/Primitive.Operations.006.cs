@@ -59,7 +59,6 @@ namespace _CoreLibBasics_.Primitive.Tuple__2_Items
 {
     public static partial class _Operations_
     {
-        public static void Tuple_Create<T1, T2>(T1 Item_1_In, T2 Item_2_In, out global::System.Tuple<T1, T2> Output_Out) => Output_Out = global::System.Tuple.Create(Item_1_In, Item_2_In);
     }
 }
 
