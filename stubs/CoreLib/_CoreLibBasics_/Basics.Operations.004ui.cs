@@ -64,6 +64,14 @@ namespace _CoreLibBasics_.Primitive.Float64
     }
 }
 
+namespace _CoreLibBasics_.Primitive.Float32
+{
+    public static partial class _Operations_
+    {
+        public static void Ceil(float Input_In, out int Output_Out) => Output_Out = (int)global::System.Math.Ceiling(Input_In);
+    }
+}
+
 namespace _CoreLibBasics_.Primitive.Integer32
 {
     public static partial class _Operations_
@@ -138,6 +146,7 @@ namespace _CoreLibBasics_.Primitive.Tuple__2_Items
 {
     public static partial class _Operations_
     {
+        public static void Tuple_Create<T1, T2>(T1 Item1_In, T2 Item2_In, out Tuple<T1, T2> Output_Out) => Output_Out = Tuple.Create(Item1_In, Item2_In);
         public static void Item1<T1, T2>(Tuple<T1, T2> Input_In, out T1 Output_Out) => Output_Out = Input_In.Item1;
         public static void Item2<T1, T2>(Tuple<T1, T2> Input_In, out T2 Output_Out) => Output_Out = Input_In.Item2;
     }
