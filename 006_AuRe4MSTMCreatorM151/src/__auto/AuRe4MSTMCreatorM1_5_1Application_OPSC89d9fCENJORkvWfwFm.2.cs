@@ -799,12 +799,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             global::VL.Lib.Collections.Spread<string> savedObjNames;
             string savedAudioPath;
             _CoreLibBasics_.Primitive.Tuple__5_Items._Operations_.Tuple_Split<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<int>>>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<string>, string>(savedParameters, out savedTrackValues, out savedRandomValues, out savedProjectValues, out savedObjNames, out savedAudioPath);
-            // nothing saved yet (no project read): empty spreads, as VL gives
-            savedTrackValues = savedTrackValues ?? global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>>.Empty;
-            savedRandomValues = savedRandomValues ?? global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<int>>>.Empty;
-            savedProjectValues = savedProjectValues ?? global::VL.Lib.Collections.Spread<float>.Empty;
-            savedObjNames = savedObjNames ?? global::VL.Lib.Collections.Spread<string>.Empty;
-            savedAudioPath = savedAudioPath ?? "";
             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>>> valueSourceBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>>>(this.__pin_group_Input_In_NmPPlDHnaNjMfwkeY9TyIw, 2);
             valueSourceBuilder.Add(defaultSpread);
             valueSourceBuilder.Add(savedTrackValues);
