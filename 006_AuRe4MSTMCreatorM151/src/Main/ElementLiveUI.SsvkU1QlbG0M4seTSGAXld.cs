@@ -99,7 +99,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
       bool recordRandomizerOut = RecordRamdomizer;
       Spread<Spread<int>> lightsTrackValuesOut = LightsTrackValues;
       Spread<Spread<int>> tcTrackValuesOut = TCTrackValues;
-      Spread<string> currentObjNames = ObjNames ?? Spread<string>.Empty; // no names before a project is read
+      Spread<string> currentObjNames = ObjNames;
       IElementum fixedElementA = __slot_BovNeoB1YjDM2OtVF9eFcq;
       IElementum fixedElementB = __slot_UD9Zc4cpYkxPIIDlyWupdZ;
       IElementum fixedElementC = __slot_IarMsm2l6HyLctGsiwRe4o;

@@ -68,7 +68,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             IElementum ipLabelElement = __slot_CmScYs2no92PwfE3ZCvEws;
 
             // IP address of the 3D device, built from saved params 8..11
-            Spread<float> savedParams = SavedProjectParams ?? Spread<float>.Empty; // none saved yet on the first frame
+            Spread<float> savedParams = SavedProjectParams;
             // Takes up to four values starting at index 8. If the saved params are shorter, fewer
             // parts reach the loop below. With none, the address text stays empty.
             SpreadOps.GetSpread<float>(savedParams, 8, 4, out Spread<float> ip3DParams);

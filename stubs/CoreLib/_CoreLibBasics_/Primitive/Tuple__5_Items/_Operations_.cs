@@ -28,6 +28,13 @@ namespace _CoreLibBasics_.Primitive.Tuple__5_Items
             var createDefault = typeof(T).GetMethod("CreateDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, global::System.Type.EmptyTypes, null);
             if (createDefault != null && createDefault.ReturnType == typeof(T))
                 return (T)createDefault.Invoke(null, null);
+            // spreads: the empty spread
+            var empty = typeof(T).GetProperty("Empty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static);
+            if (empty != null && empty.PropertyType == typeof(T))
+                return (T)empty.GetValue(null);
+            var emptyField = typeof(T).GetField("Empty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static);
+            if (emptyField != null && emptyField.FieldType == typeof(T))
+                return (T)emptyField.GetValue(null);
             return default(T);
         }
     }
