@@ -95,6 +95,8 @@ namespace _System_Serialization_.System.Serialization
             return o;
         }
 
-        static object Default(Type t) => t.IsValueType ? Activator.CreateInstance(t) : null;
+        // a missing item is the type's default: empty for a spread (as VL gives), else null / zero
+        static object Default(Type t) => t.IsValueType ? Activator.CreateInstance(t)
+            : t.IsGenericType && t.GetGenericTypeDefinition() == typeof(VL.Lib.Collections.Spread<>) ? t.GetField("Empty").GetValue(null) : null;
     }
 }
