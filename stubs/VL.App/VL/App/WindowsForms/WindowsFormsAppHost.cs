@@ -77,7 +77,11 @@ namespace VL.App.WindowsForms
             {
                 Console.Error.WriteLine(exception);
             }
-            var openWindows = Application.OpenForms.Count;
+            // the application's windows: the visible ones of this (the UI) thread
+            var openWindows = 0;
+            foreach (Form form in Application.OpenForms)
+                if (!form.InvokeRequired && form.Visible)
+                    openWindows++;
             if (openWindows > 0)
                 hadWindows = true;
             else if (hadWindows)
