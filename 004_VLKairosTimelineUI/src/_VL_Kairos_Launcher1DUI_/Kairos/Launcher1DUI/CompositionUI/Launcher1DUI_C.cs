@@ -19,6 +19,7 @@ using _VL_Touchy_.Touchy;
 using VL.Core;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
+using CustomRegion = VL.AppServices.CompilerServices.CustomRegion;
 using VL.Lib.Collections;
 using VL.ImGui;
 using VL.Skia;
@@ -27,7 +28,6 @@ using VL.Lib.IO;
 using VL.Lib.Mathematics;
 using Stride.Core.Mathematics;
 using VL.Lib.Reactive;
-using VL.Lib.Animations;
 using skpaint = SkiaSharp.SKPaint;
 
 namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI

@@ -9,49 +9,31 @@ using System.Numerics;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
-using VL.Core.Reflection;
 using VL.Lib.Animation;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.Collections.Dictionary;
 using VL.Lib.Control;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using VL.Lib.Mathematics;
 using VL.Lib.Reactive;
-using static VL.Lib.Basics.Asserts.AssertionHelpers;
-using VL.Lang.PatchFunctions;
-using VL.UI.Core;
-using VL.UI.Core.Views;
 using VL.Skia;
 
 using SkiaSharp;
 
 using System.IO.Ports;
 using System.Timers;
-using CoreLib.VL.Bitmap;
-using Stride.Core.Annotations;
 using Stride.Core.Mathematics;
 using VL.AppServices;
 using VL.CoreLib;
-using VL.CoreLib.Collections.Dictionary;
-using VL.Lang.Entities;
-using VL.Lib.Collections.Pool;
 using VL.Lib.Text;
-using VL.Lib.Collections.VirtualKeys;
-using VL.Lib.Graphics.Text;
-using VL.Skia.Egl;
-using VL.ImGui.Skia;
 
-using VL.Kairos.TimelineUI.ClipUI;
-using VL.Kairos.UI;
-using VL.Kairos.TimelineUI;
-using AlgorithmRunnerModule;
+using _VL_Kairos_TimelineUI_.Kairos.TimelineUI;
 using VL.IO.Midi;
 
 
 
-namespace VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel
+namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel
 {
     /// <summary>
     /// Factories for the timeline UI model. Each call creates a new instance under a fixed
@@ -63,11 +45,11 @@ namespace VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "FyBIn7S450RQUV1KiphIeL", Name = "CreateDefault")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
-        public static VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R CreateDefault()
+        public static _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R CreateDefault()
         {
             // Each call builds a fresh model; unlike a cached default, no instance is shared
             // between callers.
-            return VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext(@"JoNrxeEff3sMvD8L6qrDA8", @"GUMw31Wc19ROMUMlRbLmGC"));
+            return _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext(@"JoNrxeEff3sMvD8L6qrDA8", @"GUMw31Wc19ROMUMlRbLmGC"));
         }
         
         
@@ -78,15 +60,15 @@ namespace VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JoNrxeEff3sMvD8L6qrDA8", PersistentId = "KDnsqAgqawML0nnYwZQuhv", Name = "CreateKairosNodeUIModel")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
-        public static void CreateKairosNodeUIModel(VL.Kairos.Timeline.Timeline_C Kairos_Editable_Node_In, out VL.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I Output_Out)
+        public static void CreateKairosNodeUIModel(_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Timeline_C Kairos_Editable_Node_In, out _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I Output_Out)
         {
-            VL.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I value;
-            VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R _Operations_OutValue;
+            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I value;
+            _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R _Operations_OutValue;
             {
                 // The sub-context id differs from the one CreateDefault uses, so the two factories
                 // give their models distinct contexts.
                 VL.Core.NodeContext subContext = VL.Core.NodeContext.CurrentRoot.CreateSubContext(@"JoNrxeEff3sMvD8L6qrDA8", @"LOWTFvpwERvLRxf1baLhKv");
-                _Operations_OutValue = VL.Kairos.TimelineUI.CompositionUI.TimelineUIModel.TimelineUIModel_R.Create(subContext);
+                _Operations_OutValue = _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUIModel_R.Create(subContext);
             }
             value = _Operations_OutValue;
             Output_Out = value;
