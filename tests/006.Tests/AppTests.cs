@@ -9,7 +9,7 @@ using Xunit;
 
 namespace STCreator.Tests
 {
-    /// <summary>The whole application (built with -p:BuildAll=true; its windows need a display: run under xvfb-run).</summary>
+    /// <summary>The whole application, as Program.cs starts it (its windows need a display: run under xvfb-run).</summary>
     public class AppTests
     {
         [Fact]
