@@ -16,33 +16,68 @@ namespace STCreator.Tests
         public void Its_frames_send_objects_and_lights_to_one_port_and_textures_to_the_other()
         {
             // the project panel's IP fields are empty without a project: the senders go to this machine
-            using (var objectsAndLights = new UdpClient(new IPEndPoint(IPAddress.Loopback, 4490)))
-            using (var textures = new UdpClient(new IPEndPoint(IPAddress.Loopback, 4491)))
+            using (var objectsAndLights = new Listener(4490))
+            using (var textures = new Listener(4491))
             {
-                Assert.Null(RunProgram(10));
-                var first = Addresses(objectsAndLights);
-                var second = Addresses(textures);
-                Assert.Contains("/AuRe4RSOBJ", first);
-                Assert.Contains("/AuRe4RSLIGHT", first);
-                Assert.Contains("/A4TCTexture1", second);
-                Assert.Contains("/A4TCTexture8", second);
-                Assert.DoesNotContain("/A4TCTexture1", first);
+                // frames run until both ports heard what they wait for (007's program may hold 4491 a moment)
+                Assert.Null(RunProgram(600, () => objectsAndLights.Heard("/AuRe4RSOBJ", "/AuRe4RSLIGHT") && textures.Heard("/A4TCTexture1", "/A4TCTexture8")));
+                Assert.True(objectsAndLights.Heard("/AuRe4RSOBJ", "/AuRe4RSLIGHT"));
+                Assert.True(textures.Heard("/A4TCTexture1", "/A4TCTexture8"));
+                Assert.False(objectsAndLights.Heard("/A4TCTexture1"));
             }
         }
 
-        /// <summary>Runs the program as Program.cs does, on the UI thread; after <paramref name="frameCount"/> frames the user closes its windows.</summary>
-        static Exception RunProgram(int frameCount)
+        /// <summary>The OSC addresses received on a port of this machine (shared, as the program's own OSC sockets are).</summary>
+        sealed class Listener : IDisposable
+        {
+            readonly UdpClient socket = new UdpClient(AddressFamily.InterNetwork);
+            readonly HashSet<string> addresses = new HashSet<string>();
+            readonly Thread thread;
+
+            public Listener(int port)
+            {
+                socket.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                socket.Client.Bind(new IPEndPoint(IPAddress.Loopback, port));
+                thread = new Thread(() =>
+                {
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    try
+                    {
+                        while (true)
+                        {
+                            var packet = socket.Receive(ref from);
+                            lock (addresses)
+                                addresses.Add(Encoding.ASCII.GetString(packet, 0, Array.IndexOf(packet, (byte)0)));
+                        }
+                    }
+                    catch (SocketException) { }
+                    catch (ObjectDisposedException) { }
+                }) { IsBackground = true };
+                thread.Start();
+            }
+
+            public bool Heard(params string[] wanted)
+            {
+                lock (addresses)
+                    return Array.TrueForAll(wanted, addresses.Contains);
+            }
+
+            public void Dispose() => socket.Close();
+        }
+
+        /// <summary>Runs the program as Program.cs does, on the UI thread; after <paramref name="frameCount"/> frames (or once <paramref name="done"/>) the user closes its windows.</summary>
+        static Exception RunProgram(int frameCount, Func<bool> done = null)
         {
             Exception failure = null;
             var frames = 0;
-            var done = UiThread.Post(() =>
+            var run = UiThread.Post(() =>
             {
                 try
                 {
                     using (var host = new VL.App.WindowsForms.WindowsFormsAppHost(context => App.Create(context), s =>
                     {
                         var next = ((App)s).Update();
-                        if (++frames == frameCount)
+                        if (++frames == frameCount || (done != null && done()))
                             foreach (var form in new List<System.Windows.Forms.Form>(EnumerateForms()))
                                 form.Close();
                         return next;
@@ -51,7 +86,7 @@ namespace STCreator.Tests
                 }
                 catch (Exception e) { failure = e; }
             });
-            if (!done.Wait(TimeSpan.FromSeconds(30)))
+            if (!run.Wait(TimeSpan.FromSeconds(30)))
                 return new TimeoutException($"the message loop still runs after {frames} frames");
             return failure;
         }
@@ -95,25 +130,6 @@ namespace STCreator.Tests
             foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
                 if (!form.InvokeRequired)
                     yield return form;
-        }
-
-        static HashSet<string> Addresses(UdpClient socket)
-        {
-            var result = new HashSet<string>();
-            socket.Client.ReceiveTimeout = 2000;
-            var from = new IPEndPoint(IPAddress.Any, 0);
-            try
-            {
-                while (result.Count < 16)
-                {
-                    var packet = socket.Receive(ref from);
-                    result.Add(Encoding.ASCII.GetString(packet, 0, Array.IndexOf(packet, (byte)0)));
-                    if (socket.Available == 0)
-                        break;
-                }
-            }
-            catch (SocketException) { }
-            return result;
         }
     }
 }
