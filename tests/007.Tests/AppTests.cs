@@ -64,12 +64,16 @@ namespace _007.Tests
             {
                 for (int i = 0; i < 5; i++)
                     app = app.Update();
-                Send(4498, OscTests.Message("/A4TCBang2", 1));
-                Send(4491, OscTests.Message("/A4TCTexture3", 5));
                 var deadline = DateTime.UtcNow.AddSeconds(5);
                 bool beat = false, program = false;
-                while (DateTime.UtcNow < deadline && !(beat && program))
+                for (int frame = 0; DateTime.UtcNow < deadline && !(beat && program); frame++)
                 {
+                    // UDP: sent again now and then, as the receivers rebind when the IP fields come in
+                    if (frame % 25 == 0)
+                    {
+                        Send(4498, OscTests.Message("/A4TCBang2", 1));
+                        Send(4491, OscTests.Message("/A4TCTexture3", 5));
+                    }
                     Thread.Sleep(20);
                     app = app.Update();
                     var bangs = app.__p_RZW0uozCRWRMtmahdc2M3W.OSCBangs;
@@ -77,7 +81,10 @@ namespace _007.Tests
                     program |= app.STTCPaternSpread != null && app.STTCPaternSpread.Count > 2 && app.STTCPaternSpread[2] == 5;
                 }
                 Assert.True(beat, "beat");
-                Assert.True(program, "program change");
+                string bound;
+                try { using (new UdpClient(new System.Net.IPEndPoint(System.Net.IPAddress.Loopback, 4491))) bound = "4491 free"; }
+                catch (Exception e) { bound = "4491 busy " + e.Message; }
+                Assert.True(program, "program change; STIP " + app.STIP + "; " + bound + "; received " + app.__p_AeuFbjwUwJWL737VlZE76H.programchanges?.A4TCTexture3);
             }
             finally
             {

@@ -46,16 +46,24 @@ namespace _007.Tests
         }
     }
 
+    /// <summary>The home folder the program sees: test.runsettings sets it for the whole run; it starts empty.</summary>
     static class TestHome
     {
         public static readonly string Folder = Create();
 
         static string Create()
         {
-            var d = Path.Combine(Path.GetTempPath(), "h007-home-" + Path.GetRandomFileName());
-            Directory.CreateDirectory(d);
-            Environment.SetEnvironmentVariable("HOME", d);
-            return d;
+            var home = Environment.GetEnvironmentVariable("HOME");
+            if (string.IsNullOrEmpty(home) || !home.StartsWith(Path.GetTempPath()))
+            {
+                // run without the settings: a folder of its own
+                home = Path.Combine(Path.GetTempPath(), "tc-creator-tests-" + Guid.NewGuid().ToString("N"));
+                Environment.SetEnvironmentVariable("HOME", home);
+            }
+            else if (Directory.Exists(home))
+                Directory.Delete(home, true);
+            Directory.CreateDirectory(home);
+            return home;
         }
     }
 }
