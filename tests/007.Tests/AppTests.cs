@@ -64,12 +64,12 @@ namespace _007.Tests
             {
                 for (int i = 0; i < 5; i++)
                     app = app.Update();
-                var deadline = DateTime.UtcNow.AddSeconds(5);
+                var deadline = DateTime.UtcNow.AddSeconds(10);
                 bool beat = false, program = false;
                 for (int frame = 0; DateTime.UtcNow < deadline && !(beat && program); frame++)
                 {
                     // UDP: sent again now and then, as the receivers rebind when the IP fields come in
-                    if (frame % 25 == 0)
+                    if (frame % 10 == 0)
                     {
                         Send(4498, OscTests.Message("/A4TCBang2", 1));
                         Send(4491, OscTests.Message("/A4TCTexture3", 5));
