@@ -18,6 +18,7 @@ namespace _AuRe4MTCMCreatorM1_5_2_
         _CoreLibBasics_.Math.Ranges.IAdaptiveMapClamp<float>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Fuse.ShaderNode<float>>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Stride.Core.Mathematics.Vector2>,
+        _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<bool>>>,
         _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>>>,
@@ -82,6 +83,11 @@ namespace _AuRe4MTCMCreatorM1_5_2_
         public void CreateDefault(out Stride.Core.Mathematics.Vector2 Output_Out)
         {
             Output_Out = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+        }
+        
+        public void CreateDefault(out VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> Output_Out)
+        {
+            Output_Out = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
         }
         
         public void CreateDefault(out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> Output_Out)
