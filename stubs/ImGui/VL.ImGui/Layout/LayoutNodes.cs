@@ -43,11 +43,16 @@ namespace VL.ImGui.Layout
         protected override void Run(Context context) => ImGuiNET.ImGui.SetCursorPos(Units.ToPixels(In<Vector2>(1)));
     }
 
-    /// <summary>Inputs: context, offset (0: the next widget). Outputs: context.</summary>
+    /// <summary>Inputs: context, offset (0: the next widget), enabled. Outputs: context.</summary>
     [ImGuiNode("ImGui.Commands", "SetKeyboardFocusHere")]
     public sealed partial class SetKeyboardFocusHereNode : WidgetNode
     {
-        public SetKeyboardFocusHereNode(NodeContext nodeContext) : base(nodeContext, 2, 1) { }
-        protected override void Run(Context context) => ImGuiNET.ImGui.SetKeyboardFocusHere(In<int>(1));
+        public SetKeyboardFocusHereNode(NodeContext nodeContext) : base(nodeContext, 3, 1) { }
+
+        protected override void Run(Context context)
+        {
+            if (In(2, true))
+                ImGuiNET.ImGui.SetKeyboardFocusHere(In<int>(1));
+        }
     }
 }

@@ -60,12 +60,11 @@ namespace VL.ImGui.Widgets
         }
     }
 
-    /// <summary>Inputs: context, channel (bang), id, size (units), style. Outputs: context, clicked.</summary>
+    /// <summary>Inputs: context, channel (bang), id, size (units), flags (mouse buttons). Outputs: context, clicked.</summary>
     [ImGuiNode("ImGui.Widgets", "InvisibleButton")]
     public sealed partial class InvisibleButtonNode : WidgetNode
     {
         public InvisibleButtonNode(NodeContext nodeContext) : base(nodeContext, 5, 2) { }
-        protected override int StyleInput => 4;
         protected override void Idle() => Out(1, false);
 
         protected override void Run(Context context)
@@ -73,7 +72,7 @@ namespace VL.ImGui.Widgets
             var size = Units.ToPixels(In<Vector2>(3));
             // ImGui refuses empty buttons
             size = new System.Numerics.Vector2(Math.Max(1, size.X), Math.Max(1, size.Y));
-            var pressed = ImGuiNET.ImGui.InvisibleButton(ChannelHelpers.Label(In<string>(2)), size);
+            var pressed = ImGuiNET.ImGui.InvisibleButton(ChannelHelpers.Label(In<string>(2)), size, In<ImGuiButtonFlags>(4));
             Out(1, pressed);
             if (pressed)
                 ChannelHelpers.Set(In<IChannel<Unit>>(1), Unit.Default);
@@ -177,7 +176,7 @@ namespace VL.ImGui.Widgets
         }
     }
 
-    /// <summary>Inputs: context, channel, label, items, preview (empty: the value), flags, style. Outputs: context, changed, value, open.</summary>
+    /// <summary>Inputs: context, channel, label, items, preview (empty: the value), flags, style. Outputs: context, changed, value, modified (changed too).</summary>
     [ImGuiNode("ImGui.Widgets", "Combo (String)")]
     public sealed partial class ComboStringNode : WidgetNode
     {
@@ -220,7 +219,7 @@ namespace VL.ImGui.Widgets
                 ChannelHelpers.Set(channel, value);
             Out(1, changed);
             Out(2, value);
-            Out(3, open);
+            Out(3, changed);
         }
     }
 
@@ -266,19 +265,19 @@ namespace VL.ImGui.Widgets
         }
     }
 
-    /// <summary>Inputs: context, channel, label, step, fast step, format, flags, style. Outputs: context, changed, value.</summary>
+    /// <summary>Inputs: context, channel, label, step, fast step, flags, style. Outputs: context, changed, value.</summary>
     [ImGuiNode("ImGui.Widgets", "Input (Int)")]
     public sealed partial class InputIntNode : WidgetNode
     {
-        public InputIntNode(NodeContext nodeContext) : base(nodeContext, 6, 3) { }
-        protected override int StyleInput => 5;
+        public InputIntNode(NodeContext nodeContext) : base(nodeContext, 7, 3) { }
+        protected override int StyleInput => 6;
         protected override void Idle() { Out(1, false); Out(2, ChannelHelpers.Get(In<IChannel<int>>(1))); }
 
         protected override void Run(Context context)
         {
             var channel = In<IChannel<int>>(1);
             var value = ChannelHelpers.Get(channel);
-            var changed = ImGuiNET.ImGui.InputInt(ChannelHelpers.Label(In<string>(2)), ref value, In(3, 1), In(4, 100), In<ImGuiInputTextFlags>(4));
+            var changed = ImGuiNET.ImGui.InputInt(ChannelHelpers.Label(In<string>(2)), ref value, In(3, 1), In(4, 100), In<ImGuiInputTextFlags>(5));
             if (changed)
                 ChannelHelpers.Set(channel, value);
             Out(1, changed);
@@ -286,7 +285,7 @@ namespace VL.ImGui.Widgets
         }
     }
 
-    /// <summary>The drag widgets. Inputs: context, channel, label, speed, min, max, format, flags, notify while typing, style. Outputs: context, changed, value.</summary>
+    /// <summary>The drag widgets. Inputs: context, channel, label, speed, min, max, format, flags, (input 8 taken as given), style. Outputs: context, changed, value.</summary>
     public abstract partial class DragNode<T> : WidgetNode
     {
         protected DragNode(NodeContext nodeContext) : base(nodeContext, 10, 3) { }
@@ -298,8 +297,7 @@ namespace VL.ImGui.Widgets
             var channel = In<IChannel<T>>(1);
             var value = ChannelHelpers.Get(channel);
             var changed = Drag(ChannelHelpers.Label(In<string>(2)), ref value, In(3, 1f), In<ImGuiSliderFlags>(7));
-            // while typing, the value goes out only when the widget is left, unless told otherwise
-            if (changed && (!ImGuiNET.ImGui.IsItemActive() || In<bool>(8) || !ImGuiNET.ImGui.GetIO().WantTextInput))
+            if (changed)
                 ChannelHelpers.Set(channel, value);
             Out(1, changed);
             Out(2, value);
