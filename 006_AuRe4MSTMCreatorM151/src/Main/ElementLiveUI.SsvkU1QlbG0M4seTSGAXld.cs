@@ -99,7 +99,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
       bool recordRandomizerOut = RecordRamdomizer;
       Spread<Spread<int>> lightsTrackValuesOut = LightsTrackValues;
       Spread<Spread<int>> tcTrackValuesOut = TCTrackValues;
-      Spread<string> currentObjNames = ObjNames;
+      Spread<string> currentObjNames = ObjNames ?? Spread<string>.Empty; // no names before a project is read
       IElementum fixedElementA = __slot_BovNeoB1YjDM2OtVF9eFcq;
       IElementum fixedElementB = __slot_UD9Zc4cpYkxPIIDlyWupdZ;
       IElementum fixedElementC = __slot_IarMsm2l6HyLctGsiwRe4o;
@@ -220,7 +220,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
       var objGroup = __p_BNWDmp2DJITOjXkuzBOwzI.SetInput(objElements);
       objGroup = objGroup.SetHelper(false, __v_FRikcKISOSFOEB9IVf0Yu0, true);
 
-      var namesWatch = __p_RFNwfvpgVvkPdTMh1h1OGM.Update<Spread<string>>(currentObjNames, out bool namesChanged, out bool _);
+      var namesWatch = __p_RFNwfvpgVvkPdTMh1h1OGM.Update<Spread<string>>(currentObjNames, out bool namesChanged, out Spread<string> _);
       // This is the refresh input from the previous frame, because the field is overwritten only
       // when the new state is stored.
       bool lastInternalRefresh = internalrefresh;
@@ -474,10 +474,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
       layoutGroup = layoutGroup.GetElementum(out IElementum layoutElement);
 
       // Names and counts come from the project, or from the saved values when the project has none
+      // (007's project reader: display texts, address, object and light counts, then the index lists)
       var projectReader = __p_JeHcr2iQcyeNY8cxKNbwyz.Update(baseParams,
-        out Spread<string> projectObjNames, out Spread<string> _, out Spread<string> _,
-        out string _, out string _, out string _, out string _, out string _, out string _,
-        out string _, out string _, out string _, out string _, out string _,
+        out Spread<string> projectObjNames, out string _, out string _,
         out int projectObjCount, out int projectLightCount,
         out Spread<float> _, out Spread<float> _, out Spread<float> _, out Spread<float> _, out Spread<float> _);
 
