@@ -25,7 +25,7 @@ namespace VL.ImGui.Skia
         readonly Stopwatch clock = Stopwatch.StartNew();
         readonly List<INotification> frameNotifications = new List<INotification>();
         SKPicture picture;
-        CallerInfo lastCaller;
+        CallerInfo lastCaller, inputCaller;
         string fontsKey;
         bool wantsMouse, wantsKeyboard;
         double lastTime;
@@ -47,6 +47,9 @@ namespace VL.ImGui.Skia
 
         /// <summary>The caller the layer was last rendered or notified with.</summary>
         internal CallerInfo LastCaller => lastCaller;
+
+        /// <summary>The caller the layer was last notified with (the window's pixels), else the last one.</summary>
+        internal CallerInfo InputCaller => inputCaller ?? lastCaller;
 
         /// <summary>Runs one ImGui frame: input, NewFrame, the style, the body (the widgets), Render; records what to draw.</summary>
         public void RunFrame(Action body, IStyle style = null, Spread<FontConfig> fonts = null, bool fullscreenWindow = false)
@@ -275,7 +278,7 @@ namespace VL.ImGui.Skia
         /// <summary>Keeps the notification for the next frame (its position mapped into the layer's space). Mouse and keyboard notifications count as handled while ImGui wants them.</summary>
         public bool Notify(INotification notification, CallerInfo caller)
         {
-            lastCaller = caller.WithCanvas(null);
+            lastCaller = inputCaller = caller.WithCanvas(null);
             pending.Add(Notifications.InSpace(notification, ImGuiToPixels(caller)));
             if (notification is MouseNotification)
                 return wantsMouse;

@@ -90,11 +90,14 @@ namespace VL.ImGui
         /// <summary>Where the node's style comes in (-1: it has none).</summary>
         protected virtual int StyleInput => -1;
 
+        /// <summary>Whether the node needs a running frame (not only a context).</summary>
+        protected virtual bool NeedsFrame => true;
+
         public sealed override void Update()
         {
             var context = Context.Validate(In<Context>(0));
             Out(0, context);
-            if (context == null || !context.InFrame)
+            if (context == null || (NeedsFrame && !context.InFrame))
             {
                 Idle();
                 return;

@@ -89,6 +89,7 @@ namespace VL.ImGui.Commands
     public sealed partial class SaveIniSettingsToMemoryNode : WidgetNode
     {
         public SaveIniSettingsToMemoryNode(NodeContext nodeContext) : base(nodeContext, 3, 3) { }
+        protected override bool NeedsFrame => false;
         protected override void Idle() => Out(1, false);
 
         protected override void Run(Context context)
@@ -110,6 +111,7 @@ namespace VL.ImGui.Commands
     public sealed partial class LoadIniSettingsFromMemoryNode : WidgetNode
     {
         public LoadIniSettingsFromMemoryNode(NodeContext nodeContext) : base(nodeContext, 3, 3) { }
+        protected override bool NeedsFrame => false;
         protected override void Idle() => Out(1, false);
 
         protected override void Run(Context context)

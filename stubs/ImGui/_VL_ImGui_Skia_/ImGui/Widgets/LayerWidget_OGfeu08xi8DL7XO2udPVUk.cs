@@ -18,6 +18,8 @@ namespace _VL_ImGui_Skia_.ImGui.Widgets
     {
         static int instanceCount;
         readonly int id = System.Threading.Interlocked.Increment(ref instanceCount);
+        // a button went down on the layer: it gets the input until the buttons are up again
+        bool capturing;
 
         LayerWidget_OGfeu08xi8DL7XO2udPVUk(NodeContext nodeContext) { NodeContext = nodeContext; }
 
@@ -49,7 +51,7 @@ namespace _VL_ImGui_Skia_.ImGui.Widgets
             var pos = ImGuiNET.ImGui.GetCursorScreenPos();
             ImGuiNET.ImGui.InvisibleButton("##layer" + id, px, ImGuiButtonFlags.MouseButtonLeft | ImGuiButtonFlags.MouseButtonRight | ImGuiButtonFlags.MouseButtonMiddle);
             var getsInput = ImGuiNET.ImGui.IsItemHovered(ImGuiHoveredFlags.AllowWhenBlockedByActiveItem) && (ImGuiNET.ImGui.IsItemActive() || !ImGuiNET.ImGui.IsAnyItemActive())
-                || ImGuiNET.ImGui.IsItemActive();
+                || ImGuiNET.ImGui.IsItemActive() || capturing;
             var drawList = ImGuiNET.ImGui.GetWindowDrawList();
             var clipMin = drawList.GetClipRectMin();
             var clipMax = drawList.GetClipRectMax();
@@ -67,19 +69,23 @@ namespace _VL_ImGui_Skia_.ImGui.Widgets
                 drawList.AddCallback(DrawDataRenderer.LayerCallback, new IntPtr(context.LayerWidgets.Count - 1));
             }
             if (getsInput && layer != null && context.Layer != null)
-                PassInput(context.Layer, entry);
+                PassInput(context.Layer, entry, ref capturing);
         }
 
         /// <summary>Hands this frame's notifications to the layer, their positions in the widget's space.</summary>
-        static void PassInput(ImGuiLayer imGuiLayer, LayerWidgetEntry entry)
+        static void PassInput(ImGuiLayer imGuiLayer, LayerWidgetEntry entry, ref bool capturing)
         {
-            var caller = imGuiLayer.LastCaller;
+            var caller = imGuiLayer.InputCaller;
             if (caller == null)
                 return;
             var toPixels = LayerWidgetSpace.ToWidget(entry, ImGuiLayer.ImGuiToPixels(caller));
             var widgetCaller = new CallerInfo(null, caller.ViewportBounds, toPixels, caller.Scaling, entry.Space);
             foreach (var n in imGuiLayer.FrameNotifications)
             {
+                if (n is VL.Lib.IO.Notifications.MouseDownNotification)
+                    capturing = true;
+                else if (n is VL.Lib.IO.Notifications.MouseUpNotification || n is VL.Lib.IO.Notifications.MouseLostNotification)
+                    capturing = false;
                 try
                 {
                     entry.Layer.Notify(Notifications.InSpace(n, toPixels), widgetCaller);
