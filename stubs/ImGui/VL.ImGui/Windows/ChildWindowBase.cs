@@ -14,13 +14,13 @@ namespace VL.ImGui.Windows
         protected ChildWindowBase(NodeContext nodeContext) : base(nodeContext) { }
 
         /// <summary>visible: the child window is shown (not clipped away).</summary>
-        protected Context UpdateChild(Context contextIn, ICustomRegion region, string label, Vector2 size, ImGuiWindowFlags flags, IStyle style, out bool visible)
+        protected Context UpdateChild(Context contextIn, ICustomRegion region, string label, Vector2 size, ImGuiWindowFlags flags, IStyle style, out bool visible, bool border = false)
         {
             var shown = false;
             var context = InFrame(contextIn, style, c =>
             {
                 var id = string.IsNullOrEmpty(label) ? "##child" + Id : label;
-                shown = ImGuiNET.ImGui.BeginChild(id, Units.ToPixels(size), false, flags);
+                shown = ImGuiNET.ImGui.BeginChild(id, Units.ToPixels(size), border, flags);
                 try
                 {
                     if (shown)

@@ -21,5 +21,12 @@ namespace _VL_ImGui_.ImGui.Widgets
             Context_Out = UpdateChild(Context_In, Region, Label, Size, Flags, Style, out Visible_Out);
             return this;
         }
+
+        /// <summary>The form of the wizard's hash-named version: a border instead of child flags, the style before the flags.</summary>
+        public ChildWindow_EFS5Ap5TX0ANFPft4JhnN3 Update(Context Context_In, ICustomRegion Region, string Label, bool Border, Vector2 Size, IStyle Style, ImGuiWindowFlags Flags, out Context Context_Out, out bool Visible_Out)
+        {
+            Context_Out = UpdateChild(Context_In, Region, Label, Size, Flags, Style, out Visible_Out, Border);
+            return this;
+        }
     }
 }
