@@ -31,8 +31,6 @@ namespace VL.ImGui.Skia
         double lastTime;
         Vector2 mousePosition = new Vector2(-float.MaxValue, -float.MaxValue);
 
-        static ImGuiLayer() => ImGuiNode.RegisterAll();
-
         public ImGuiLayer()
         {
             context = new Context { Layer = this };

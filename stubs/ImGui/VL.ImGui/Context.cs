@@ -17,6 +17,9 @@ namespace VL.ImGui
         readonly List<LayerWidgetEntry> layerWidgets = new List<LayerWidgetEntry>();
         bool disposed;
 
+        // the library's nodes are known by name from the first context on (mono runs no module initializers)
+        static Context() => ImGuiNode.RegisterAll();
+
         public Context()
         {
             var previous = ImGuiNET.ImGui.GetCurrentContext();

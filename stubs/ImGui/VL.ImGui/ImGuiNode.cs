@@ -21,6 +21,7 @@ namespace VL.ImGui
     public abstract partial class ImGuiNode : IVLNode
     {
         static int instanceCount;
+        static bool registered;
 
         sealed class Pin : IVLPin
         {
@@ -62,11 +63,15 @@ namespace VL.ImGui
 
         public virtual void Dispose() { }
 
-        /// <summary>Registers every node class of this library in CompilationHelper.NodeFactories (once).</summary>
+        /// <summary>Registers every node class of this library in CompilationHelper.NodeFactories (once). The first context
+        /// and the first region widget do it; a host that makes nodes by name before either exists calls it first.</summary>
         public static void RegisterAll()
         {
             lock (typeof(ImGuiNode))
             {
+                if (registered)
+                    return;
+                registered = true;
                 foreach (var type in typeof(ImGuiNode).Assembly.GetTypes())
                 {
                     foreach (var a in type.GetCustomAttributes<ImGuiNodeAttribute>())
@@ -123,17 +128,4 @@ namespace VL.ImGui
         /// <summary>Sets the outputs when there is no frame to run in.</summary>
         protected virtual void Idle() { }
     }
-
-    /// <summary>Registers the nodes when the library loads.</summary>
-    internal static partial class ModuleSetup
-    {
-        [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void Initialize() => ImGuiNode.RegisterAll();
-    }
-}
-
-namespace System.Runtime.CompilerServices
-{
-    [AttributeUsage(AttributeTargets.Method, Inherited = false)]
-    internal sealed class ModuleInitializerAttribute : Attribute { }
 }

@@ -12,6 +12,8 @@ namespace VL.ImGui.Widgets
         static int instanceCount;
         ICustomRegion lastRegion;
 
+        static RegionWidget() => ImGuiNode.RegisterAll();
+
         protected RegionWidget(NodeContext nodeContext)
         {
             NodeContext = nodeContext;
