@@ -211,6 +211,10 @@ namespace VL.AppServices
             {
                 var fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance);
                 var numbers = value.Length == 0 ? new string[0] : value.Split(',');
+                // a struct that keeps its numbers private (System.Drawing's rectangle, point, size): its constructor of as many numbers
+                var byConstructor = fields.Length == 0 ? type.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == numbers.Length && c.GetParameters().All(p => p.ParameterType.IsPrimitive)) : null;
+                if (byConstructor != null)
+                    return byConstructor.Invoke(byConstructor.GetParameters().Select((p, i) => Convert.ChangeType(numbers[i].Trim(), p.ParameterType, inv)).ToArray());
                 object boxed = Activator.CreateInstance(type);
                 for (int i = 0; i < fields.Length && i < numbers.Length; i++)
                     fields[i].SetValue(boxed, Convert.ChangeType(numbers[i].Trim(), fields[i].FieldType, inv));
