@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using VL.Lib.Collections;
 using App = _AuRe4MSTMCreatorM1_5_1_.__auto.AuRe4MSTMCreatorM1_5_1Application_OPSC89d9fCENJORkvWfwFm;
 using Xunit;
 
@@ -25,6 +27,62 @@ namespace STCreator.Tests
                 Assert.True(textures.Heard("/A4TCTexture1", "/A4TCTexture8"));
                 Assert.False(objectsAndLights.Heard("/A4TCTexture1"));
             }
+        }
+
+        [Theory]
+        [InlineData(0, true, false)] // randomizer: its eight texture clips, no global track
+        [InlineData(1, true, true)]  // timeline: the nine timecode tracks, the global one too
+        [InlineData(2, false, false)] // live: no clip is triggered yet, so no timecode
+        public void The_play_mode_of_the_project_chooses_what_goes_out(int playMode, bool textures, bool global)
+        {
+            // the program opens Default.xml at start; the project's first live value is the play-mode radio's
+            var file = SaveDefaultProject(playMode);
+            try
+            {
+                using (var objectsAndLights = new Listener(4490))
+                using (var timecode = new Listener(4491))
+                {
+                    // what the first frames send, before the project is read, is the default mode's (the randomizer's)
+                    var frames = 0;
+                    Assert.Null(RunProgram(150, () =>
+                    {
+                        if (++frames == 75)
+                        {
+                            objectsAndLights.Clear();
+                            timecode.Clear();
+                        }
+                        return false;
+                    }));
+                    Assert.True(objectsAndLights.Heard("/AuRe4RSOBJ", "/AuRe4RSLIGHT"));
+                    Assert.Equal(textures, timecode.Heard("/A4TCTexture1", "/A4TCTexture8"));
+                    Assert.Equal(global, timecode.Heard("/A4TCGlobal"));
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        /// <summary>Saves Default.xml as the main window's project saver does: nine timecode tracks of one key, the play mode, 60 seconds, 120 BPM.</summary>
+        static string SaveDefaultProject(int playMode)
+        {
+            using (var app = new TestApp())
+            {
+                var key = Spread.Create(Spread.Create(0f, 0f), Spread.Create(1f));
+                var tcTracks = Spread.Create(Enumerable.Repeat(Spread.Create(key), 9).ToArray());
+                var none = Spread<Spread<Spread<Spread<float>>>>.Empty;
+                var liveFloats = Spread.Create(new float[24]).SetItem(0, playMode).SetItem(1, 60).SetItem(2, 120);
+                var project = Tuple.Create(Spread.Create(none, none, tcTracks), Spread<Spread<Spread<int>>>.Empty, liveFloats, Spread<string>.Empty, "");
+                var saver = _AuRe4MSTMCreatorM1_5_1_.Main.ProjectSaver_LvraWTO1aCPP3pZ1Cx2sBz.Create(app.Context);
+                saver = saver.Update("", false, project, false, "Default", out _, out _, out _);
+                saver = saver.Newproject();
+                saver = saver.Update("", true, project, false, "Default", out _, out _, out _);
+                saver = saver.Update("", false, project, false, "Default", out _, out _, out _);
+            }
+            var file = System.IO.Path.Combine(TestApp.Home, "BelneVo4", "ST", "Default.xml");
+            Assert.True(System.IO.File.Exists(file));
+            return file;
         }
 
         /// <summary>The OSC addresses received on a port of this machine (shared, as the program's own OSC sockets are).</summary>
@@ -60,6 +118,12 @@ namespace STCreator.Tests
             {
                 lock (addresses)
                     return Array.TrueForAll(wanted, addresses.Contains);
+            }
+
+            public void Clear()
+            {
+                lock (addresses)
+                    addresses.Clear();
             }
 
             public void Dispose() => socket.Close();
