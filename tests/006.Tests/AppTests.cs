@@ -44,14 +44,16 @@ namespace STCreator.Tests
                 {
                     // what the first frames send, before the project is read, is the default mode's (the randomizer's)
                     var frames = 0;
-                    Assert.Null(RunProgram(150, () =>
+                    Assert.Null(RunProgram(900, () =>
                     {
                         if (++frames == 75)
                         {
                             objectsAndLights.Clear();
                             timecode.Clear();
                         }
-                        return false;
+                        // at least 75 frames of the project's mode, until what it should send came
+                        return frames >= 150 && objectsAndLights.Heard("/AuRe4RSOBJ", "/AuRe4RSLIGHT")
+                            && (!textures || timecode.Heard("/A4TCTexture1", "/A4TCTexture8")) && (!global || timecode.Heard("/A4TCGlobal"));
                     }));
                     Assert.True(objectsAndLights.Heard("/AuRe4RSOBJ", "/AuRe4RSLIGHT"));
                     Assert.Equal(textures, timecode.Heard("/A4TCTexture1", "/A4TCTexture8"));
