@@ -40,7 +40,8 @@ namespace VLTouchy.Example
 
                 // A button: fires (its value turns true) when clicked.
                 var button = Button_C.Create(context);
-                var buttonPosition = new Vector2(-0.6f, -0.4f);
+                // its top left corner (the default anchor): the centre is at (-0.6, -0.4)
+                var buttonPosition = new Vector2(-0.85f, -0.525f);
                 var buttonSize = new Vector2(0.5f, 0.25f);
                 var buttonColor = new Color4(0.2f, 0.5f, 0.9f, 1f);
                 button.Update(buttonPosition, buttonSize, false, buttonColor);

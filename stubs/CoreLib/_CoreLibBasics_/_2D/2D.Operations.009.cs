@@ -60,7 +60,7 @@ namespace _CoreLibBasics_._2D.RectangleAnchor
 {
     public static partial class _Operations_
     {
-        public static global::VL.Lib.Mathematics.RectangleAnchor CreateDefault() => global::VL.Lib.Mathematics.RectangleAnchor.Center;
+        public static global::VL.Lib.Mathematics.RectangleAnchor CreateDefault() => global::VL.Lib.Mathematics.RectangleAnchor.TopLeft;
     }
 }
 
