@@ -56,11 +56,33 @@ namespace _CoreLibBasics_.Math.Ranges.Generic
             m.OperatorPlus(Output_Minimum_In, scaled, out Output_Out);
         }
 
-        public static void MapClamp<T, AdM>(T Input_In, T Input_Minimum_In, T Input_Maximum_In, T Output_Minimum_In, T Output_Maximum_In, out T Output_Out) where AdM : struct, global::_CoreLibBasics_.Math.Ranges.IAdaptiveMapClamp<T>
-            => default(AdM).MapClamp(Input_In, Input_Minimum_In, Input_Maximum_In, Output_Minimum_In, Output_Maximum_In, out Output_Out);
+        /// <summary>Maps from the input range to the output range, clamping to the output range (through Clamp (UnitRange)).</summary>
+        public static void MapClamp<T, AdM>(T Input_In, T Input_Minimum_In, T Input_Maximum_In, T Output_Minimum_In, T Output_Maximum_In, out T Output_Out)
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorMultiply<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorDivide<T>, global::_CoreLibBasics_.Math.Ranges.IAdaptiveClamp_UnitRange<T>
+        {
+            var m = default(AdM);
+            m.OperatorMinus(Input_In, Input_Minimum_In, out var offset);
+            m.OperatorMinus(Input_Maximum_In, Input_Minimum_In, out var inRange);
+            m.OperatorDivide(offset, inRange, out var unit);
+            m.Clamp_UnitRange(unit, out var clamped);
+            m.OperatorMinus(Output_Maximum_In, Output_Minimum_In, out var outRange);
+            m.OperatorMultiply(clamped, outRange, out var scaled);
+            m.OperatorPlus(Output_Minimum_In, scaled, out Output_Out);
+        }
 
-        public static void MapMirror<T, AdM>(T Input_In, T Input_Minimum_In, T Input_Maximum_In, T Output_Minimum_In, T Output_Maximum_In, out T Output_Out) where AdM : struct, global::_CoreLibBasics_.Math.Ranges.IAdaptiveMapMirror<T>
-            => default(AdM).MapMirror(Input_In, Input_Minimum_In, Input_Maximum_In, Output_Minimum_In, Output_Maximum_In, out Output_Out);
+        /// <summary>Maps from the input range to the output range, mirroring what lies outside back in (through Mirror (UnitRange)).</summary>
+        public static void MapMirror<T, AdM>(T Input_In, T Input_Minimum_In, T Input_Maximum_In, T Output_Minimum_In, T Output_Maximum_In, out T Output_Out)
+            where AdM : struct, global::_CoreLibBasics_.Math.IAdaptiveOperatorMinus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorPlus<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorMultiply<T>, global::_CoreLibBasics_.Math.IAdaptiveOperatorDivide<T>, global::_CoreLibBasics_.Math.Ranges.IAdaptiveMirror_UnitRange<T>
+        {
+            var m = default(AdM);
+            m.OperatorMinus(Input_In, Input_Minimum_In, out var offset);
+            m.OperatorMinus(Input_Maximum_In, Input_Minimum_In, out var inRange);
+            m.OperatorDivide(offset, inRange, out var unit);
+            m.Mirror_UnitRange(unit, out var mirrored);
+            m.OperatorMinus(Output_Maximum_In, Output_Minimum_In, out var outRange);
+            m.OperatorMultiply(mirrored, outRange, out var scaled);
+            m.OperatorPlus(Output_Minimum_In, scaled, out Output_Out);
+        }
 
         /// <summary>Maps the input linearly from the input range to the output range (no clamping).</summary>
         public static void Map<T, AdM>(T Input_In, T Input_Minimum_In, T Input_Maximum_In, T Output_Minimum_In, T Output_Maximum_In, out T Output_Out)
