@@ -241,7 +241,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                               var ez = er;
                               var fa = es;
                               {
-                                  eq = fi.Update(et, ez, fa, out var eu, out var ev, out var ew, out var ex);
+                                  eq = fi.Update(et, ez, fa, out var eu, out var ev, out var ew, out global::System.Exception ex);
                               }
                               if (__GetContext__().IsImmutable) {
                                   __Q5P8dshaHuCNFaX0QAY85V fj;

@@ -19,6 +19,7 @@ namespace VL.App.WindowsForms
         private Timer timer;
         private readonly Stopwatch clock = new Stopwatch();
         private long frame;
+        private double lastTime;
         private bool hadWindows;
         private bool disposed;
 
@@ -65,6 +66,9 @@ namespace VL.App.WindowsForms
                     return;
             }
             frame++;
+            var now = clock.Elapsed.TotalSeconds;
+            appHost.FrameClock.Advance(now - lastTime);
+            lastTime = now;
             try
             {
                 instance = update(instance);
@@ -73,7 +77,11 @@ namespace VL.App.WindowsForms
             {
                 Console.Error.WriteLine(exception);
             }
-            var openWindows = Application.OpenForms.Count;
+            // the application's windows: the visible ones of this (the UI) thread
+            var openWindows = 0;
+            foreach (Form form in Application.OpenForms)
+                if (!form.InvokeRequired && form.Visible)
+                    openWindows++;
             if (openWindows > 0)
                 hadWindows = true;
             else if (hadWindows)

@@ -8,14 +8,10 @@ using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Commands;
 using VL.Model;
-using VL.Core.Import;
 using VL.Core.Reactive;
 using VL.AppServices.CompilerServices;
-using VL.AppServices.Hosting;
 using VL.Lang.PublicAPI;
-using VL.Lang.Symbols;
 using VL.Lang;
-using VL.Lang.Model;
 
 #pragma warning disable
 

@@ -1,6 +1,5 @@
 #pragma warning disable 0105, 0108, 0162, 0219, 0414, 1591
 using VL.Core;
-using VL.Core.Validation;
 using VL.Core.Diagnostics;
 using System;
 using System.Runtime.CompilerServices;
@@ -11,7 +10,6 @@ using VL.Lib.Basics.Resources;
 using VL.Core.CompilerServices;
 using VL.Model;
 using VL.Core.PublicAPI;
-using Resources = VL.TimelineUI.Resources.Resources;
 using VL.Skia;
 	#line 1 "PATH.Kairos.TimelineUI.CommonAssets.Kairos.TimelineUI.KeyframeUI.ConstantValueKeyframeDrawing~1.vl"
 	/// <summary>

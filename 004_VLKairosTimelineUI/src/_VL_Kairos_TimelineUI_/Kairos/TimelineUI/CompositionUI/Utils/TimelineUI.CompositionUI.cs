@@ -8,21 +8,23 @@ using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Lib.Animation;
-using VL.Lib.Basics.Asynchronous;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
-using VL.Lib.Basics.Runtime;
 using VL.Lib.Basics.Video;
 using VL.Lib.Collections;
 using VL.Lib.Control;
 using VL.Lib.Reactive;
 using _CoreLibBasics_;
+using _2D = _CoreLibBasics_._2D;
+using Control = _CoreLibBasics_.Control;
+using Primitive = _CoreLibBasics_.Primitive;
+using KairosUITheme = _VL_Kairos_Common_.Kairos.Common.Skia.KairosUITheme;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI;
 using _VL_Kairos_Common_.Kairos.Common.Skia;
 
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
 {
-    [VL.Core.CompilerServices.ProcessNode]
+    [VL.Core.Import.ProcessNode]
     public class TrackRectangles : IDisposable
     {
         public void Dispose()
@@ -36,7 +38,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
             , bool Is_Fold_In
             , float Unfolded_Height_In
             , float Folded_Height_In
-            , [Default("0.02")] float Margin_In
+            , [VL.Core.Import.Default("0.02")] float Margin_In
             , out RectangleF Track_rect_Out
             , out RectangleF Header_Rect_Out
             , out RectangleF Header_Text_Rect_Out
@@ -161,7 +163,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
 
 namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
 {
-    [VL.Core.CompilerServices.ProcessNode]
+    [VL.Core.Import.ProcessNode]
     public class EvaluateTrackHeight : IDisposable
     {
         //parameter
