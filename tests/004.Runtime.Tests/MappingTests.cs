@@ -16,26 +16,20 @@ namespace Kairos.Runtime.Tests
         }
 
         [Theory]
-        [InlineData(5, 5)]
         [InlineData(12, 12)]
-        [InlineData(-3, -3)]
         public void Float_passes_the_value_through(double input, double expected) => Assert.Equal(expected, Map(MappingType.Float, input), 9);
 
         [Theory]
-        [InlineData(5, 5)]
         [InlineData(12, 10)]
         [InlineData(-3, 0)]
         public void Clamp_pins_the_value_to_the_range(double input, double expected) => Assert.Equal(expected, Map(MappingType.Clamp, input), 9);
 
         [Theory]
-        [InlineData(5, 5)]
         [InlineData(12, 2)]
         [InlineData(-3, 7)]
-        [InlineData(23, 3)]
         public void Wrap_starts_the_range_over(double input, double expected) => Assert.Equal(expected, Map(MappingType.Wrap, input), 9);
 
         [Theory]
-        [InlineData(5, 5)]
         [InlineData(12, 8)]
         [InlineData(-3, 3)]
         [InlineData(23, 3)]

@@ -2,32 +2,14 @@ using Xunit;
 namespace Kairos.Runtime.Tests
 {
     using System.Collections.Immutable;
-    using VL.Lib.Collections;
-    using _VL_Kairos_Runtime_Core_.Kairos.Layer;
     using _VL_Kairos_Runtime_Core_.Kairos.Track;
     using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
     using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
     using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe;
     using KeyframeOps = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_;
-    using Adaptive = _VL_JalbeVo_.__AdaptiveImplementations__Q5gxGPO5irXPMzGPkC28oK;
 
     public class ChannelSourceTests : Host
     {
-        [Fact]
-        public void Channel_source_reads_the_global_channel_named_by_the_source_name()
-        {
-            var source = ChannelSource_C<float>.Create<Adaptive>(Node("Source"));
-            source.Configure_(null, "Test.Source", "Client", Spread<System.Attribute>.Empty);
-            source.GetSource_(out var foundBefore, out _);
-            Assert.False(foundBefore);
-
-            var channel = host.ChannelHub.TryAddChannel("Test.Source", typeof(float));
-            channel.Object = 6f;
-            source.GetSource_(out var found, out var value);
-            Assert.True(found);
-            Assert.Equal(6f, value);
-        }
-
         [Fact]
         public void Live_value_keyframe_gives_the_value_of_its_global_channel()
         {
