@@ -6,6 +6,10 @@ using VL.Core;
 using VL.Lang.PublicAPI;
 using _VL_Kairos_Runtime_Core_.Kairos.Composition;
 using _VL_Kairos_Runtime_Core_.Kairos.Sampling;
+using _VL_Kairos_Runtime_Core_.Kairos.Track;
+using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
+using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
+using KeyframeOps = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_;
 using Adaptive = _VL_Kairos_Runtime_Core_.__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x;
 using ReflectionNodeContext = _System_Reflection_.System.Reflection.NodeContext._Operations_;
 using ReflectionNodePath = _System_Reflection_.System.Reflection.NodePath._Operations_;
@@ -47,6 +51,25 @@ namespace Kairos.Runtime.Tests
             restored.GetSpeed(out var restoredSpeed).GetLoop(out var rIn, out var rOut, out var rEnabled);
             Assert.Equal(2f, restoredSpeed);
             Assert.Equal((1.0, 4.0, true), (rIn, rOut, rEnabled));
+        }
+
+        [Fact]
+        public void Timeline_saves_its_model_to_its_pin_on_exit_and_a_new_timeline_plays_it_back()
+        {
+            var ctx = Node("SavedTimeline");
+            KeyframeOps.CreateConstantValueKeyframe_Timeline("Test", 0f, 0, out var first);
+            KeyframeOps.CreateConstantValueKeyframe_Timeline("Test", 8f, 2, out var second);
+            var track = TrackModel_Timeline_R.Create(ctx, FloatParameter(ctx, "Value"), "Test").AddItem(first).AddItem(second);
+            track.GetID_(out var id);
+            var timeline = Timeline_C.Create(ctx, TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(id, track)), "Test");
+            timeline.Update(NoPins);
+            ((IDisposable)timeline).Dispose();
+
+            Assert.True(TryGetSaved(ctx, "Model", out var saved));
+            var model = Assert.IsType<TimelineModel_R>(saved);
+            var restored = Timeline_C.Create(Node("RestoredTimeline"), model, "Test");
+            restored.Update(NoPins);
+            Assert.Equal(4f, Sample(restored, id, 1), 4);
         }
 
         [Fact]
