@@ -69,6 +69,29 @@ namespace Kairos.Runtime.Tests
         }
 
         [Fact]
+        public void Clock_with_the_loop_off_runs_past_the_loops_end()
+        {
+            var clock = NewClock();
+            clock.SetLoopIn(1).SetLoopOut(3).SetLoopEnabled(false);
+            Frame(clock, 0);
+            clock.Seek(2.5);
+            clock.Play();
+            Assert.Equal(3.5, Frame(clock, 1), 6);
+        }
+
+        [Fact]
+        public void Reset_goes_back_to_zero_and_stops()
+        {
+            var clock = NewClock(playing: true);
+            Frame(clock, 0);
+            Frame(clock, 2);
+            clock.Reset();
+            Assert.Equal(0, Frame(clock, 1), 6);
+            clock.GetPlaying(out var playing);
+            Assert.False(playing);
+        }
+
+        [Fact]
         public void Speed_scales_the_steps()
         {
             var clock = NewClock(playing: true);
