@@ -70,6 +70,32 @@ namespace Kairos.Runtime.Tests
         }
 
         [Fact]
+        public void Launching_a_scene_without_a_clip_on_the_track_falls_back_to_the_background()
+        {
+            var ctx = Node("Launcher");
+            var full = SceneModel_Launcher1D_R.Create(Node("Full"));
+            var empty = SceneModel_Launcher1D_R.Create(Node("Empty"));
+            full.GetID_(out var fullId);
+            var clip = ConstantValueClipModel_Launcher1D_R.Create(Node("A"), "Test").SetValue(9f)
+                .SetSettings_(Settings_Launcher1D_R.Create(Node("ASettings")).SetSceneID(fullId));
+            var track = TrackModel_Launcher1D_R.Create(ctx, FloatParameter(ctx, "Level"), "Test").AddItem(clip);
+            track.GetID_(out var id);
+            var model = Launcher1DModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(id, track)).SetScenes(Spread.Create(full, empty));
+            var launcher = Launcher1D_C.Create(ctx, model, "Test");
+            var launch = LaunchScene_Ij99AfU2WkNNF3owI3oubS.Create(Node("Launch"));
+            launcher.GetClock(out var clock);
+
+            launch.Update(launcher, 0, true);
+            launcher.Update(NoPins);
+            clock.GetSeconds(out var seconds);
+            Assert.Equal(9f, Sample(launcher, id, seconds), 4);
+
+            launch.Update(launcher, 1, true);
+            launcher.Update(NoPins);
+            Assert.Equal(0f, Sample(launcher, id, seconds), 4);
+        }
+
+        [Fact]
         public void Compositor_clip_gives_its_value_inside_its_span_and_the_background_outside()
         {
             var ctx = Node("Compositor");
