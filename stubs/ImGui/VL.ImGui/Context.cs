@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using ImGuiNET;
 using Stride.Core.Mathematics;
-using VL.Skia;
 
 namespace VL.ImGui
 {
@@ -109,18 +108,5 @@ namespace VL.ImGui
                 action = null;
             }
         }
-    }
-
-    /// <summary>A Skia layer placed in an ImGui window by the layer widget: where it is and what it shows.</summary>
-    internal sealed class LayerWidgetEntry
-    {
-        public ILayer Layer;
-        /// <summary>Top left corner and size of the widget in the ImGui layer's space.</summary>
-        public RectangleF Bounds;
-        /// <summary>The window's clip rectangle when the widget was placed.</summary>
-        public RectangleF Clip;
-        public CommonSpace Space;
-        /// <summary>Whether the widget takes the input (hovered or held).</summary>
-        public bool GetsInput;
     }
 }

@@ -30,10 +30,4 @@ namespace VL.ImGui
         public override int GetHashCode() => ToString().GetHashCode();
         public override string ToString() => string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3} {4}", FamilyName, FontStyle, Size, Name, GlyphRange);
     }
-
-    /// <summary>Which glyphs a font gets.</summary>
-    public enum GlyphRange
-    {
-        Default,
-    }
 }

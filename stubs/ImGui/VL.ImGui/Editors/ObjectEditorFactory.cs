@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using ImGuiNET;
 using Stride.Core.Mathematics;
 using VL.Lib.Reactive;
 

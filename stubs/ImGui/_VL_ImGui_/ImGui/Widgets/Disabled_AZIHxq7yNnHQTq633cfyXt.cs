@@ -1,7 +1,5 @@
 // Stand-in for the Disabled region of the ImGui library (_VL_ImGui_.ImGui.Widgets): the widgets of the patch inside are
 // shown greyed out and take no input while Disabled is true.
-using ImGuiNET;
-using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.PublicAPI;
 using VL.ImGui;

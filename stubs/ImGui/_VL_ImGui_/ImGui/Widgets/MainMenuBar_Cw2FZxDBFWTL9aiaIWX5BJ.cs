@@ -1,7 +1,5 @@
 // Stand-in for the MainMenuBar region of the ImGui library (_VL_ImGui_.ImGui.Widgets): the menu bar along the top
 // of the ImGui layer, showing the patch inside (its menus).
-using ImGuiNET;
-using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.PublicAPI;
 using VL.ImGui;

@@ -1,7 +1,5 @@
 // Stand-in for the Menu region of the ImGui library (_VL_ImGui_.ImGui.Widgets): a menu in a menu bar (or a sub menu)
 // showing the patch inside (its items) while it is open.
-using ImGuiNET;
-using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.PublicAPI;
 using VL.ImGui;

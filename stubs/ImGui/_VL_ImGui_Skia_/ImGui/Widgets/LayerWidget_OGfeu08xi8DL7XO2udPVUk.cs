@@ -4,7 +4,6 @@
 // space) while the item has the focus (hovered, or held since a button went down on it).
 using System;
 using ImGuiNET;
-using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.ImGui;

@@ -1,6 +1,5 @@
-// Stand-in for the drawing nodes of the ImGui library that the patches create by name (category ImGui.Primitives):
-// they draw into the current window (see SetDrawList). Points and thickness are in units of 100 device independent pixels.
-using ImGuiNET;
+// Stand-in for the "Triangle" node of the ImGui library (made by name, category ImGui.Primitives). Inputs: context,
+// three points (units), color, filled, thickness (units), style. Outputs: context.
 using Stride.Core.Mathematics;
 using VL.Core;
 
