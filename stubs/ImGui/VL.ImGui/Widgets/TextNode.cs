@@ -14,10 +14,13 @@ namespace VL.ImGui.Widgets
         protected override void Run(Context context)
         {
             var text = In<string>(1) ?? "";
-            if (In<bool>(2))
-                ImGuiNET.ImGui.TextDisabled(text);
-            else
-                ImGuiNET.ImGui.TextUnformatted(text);
+            // the text is shown as it is (ImGui's Text would read '%' as a format)
+            var disabled = In<bool>(2);
+            if (disabled)
+                ImGuiNET.ImGui.PushStyleColor(ImGuiNET.ImGuiCol.Text, ImGuiNET.ImGui.GetStyle().Colors[(int)ImGuiNET.ImGuiCol.TextDisabled]);
+            ImGuiNET.ImGui.TextUnformatted(text);
+            if (disabled)
+                ImGuiNET.ImGui.PopStyleColor();
         }
     }
 }
