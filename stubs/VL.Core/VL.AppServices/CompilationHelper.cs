@@ -203,6 +203,12 @@ namespace VL.AppServices
                 var parts = value.Length == 0 ? new string[0] : SplitTop(value);
                 return CreateSpread(spreadItem, parts.Select(p => FromString(spreadItem, p.Trim())).ToArray());
             }
+            // a channel: a new channel holding the value
+            if (type.IsGenericType && (type.GetGenericTypeDefinition() == typeof(VL.Lib.Reactive.IChannel<>) || type.GetGenericTypeDefinition() == typeof(VL.Lib.Reactive.Channel<>)))
+            {
+                var valueType = type.GetGenericArguments()[0];
+                return Activator.CreateInstance(typeof(VL.Lib.Reactive.Channel<>).MakeGenericType(valueType), FromString(valueType, value));
+            }
             // a type that parses itself (Optional<T>, paths, font names, ...)
             var parse = type.GetMethod("Parse", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string) }, null);
             if (parse != null) return parse.Invoke(null, new object[] { value });
