@@ -128,6 +128,8 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
 
         public KairosNodeUIWindow_C Update_(VL.ImGui.Context Context_In, out VL.ImGui.Context Context_Out, out bool Close_Me_Out, out bool Focused_Out)
         {
+            // no context given means the current one
+            Context_In = VL.ImGui.Context.Validate(Context_In);
             Context_Out = Context_In;
             Close_Me_Out = false;
             Focused_Out = false;
