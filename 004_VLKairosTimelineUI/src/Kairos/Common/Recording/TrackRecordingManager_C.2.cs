@@ -18,6 +18,11 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
     {
         private sealed partial class ia
         {
+            // The delegates each region gets, made once and kept (updator, disposer, creator).
+            internal VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator aru, arx, asa, asd, asg, asj, asm;
+            internal VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer arv, ary, asb, ase, ash, ask, asn;
+            internal VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator arw, arz, asc, asf, asi, asl, aso;
+
             internal void asq(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
             {
                 using (__fallback___80.MakeCurrentIfNone())
