@@ -11,15 +11,20 @@ using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
 using KeyframeOps = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_;
+using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D;
+using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip;
+using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track;
+using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Utils;
 using KairosEditor_C = _VL_Kairos_.Kairos.KairosEditor_C;
 
 namespace Kairos.Example
 {
     /// <summary>
-    /// Usage: 004-Editor [frames]  (default: run until the window is closed)
-    /// Does the host's part for the Kairos editor: builds a Timeline composition with two tracks (Brightness and
-    /// Size, two keyframes each), creates the editor window on an empty application model, opens a node editor
-    /// window on the timeline and runs the frames: the timeline, then the editor.
+    /// Usage: 004-Editor [frames] [timeline|launcher]  (default: run until the window is closed, launcher)
+    /// Does the host's part for the Kairos editor: builds a composition — a Timeline with two tracks (Brightness and
+    /// Size, two keyframes each) or a Launcher with one track and two scenes (Calm, Storm) — creates the editor window
+    /// on an empty application model, opens a node editor window on the composition and runs the frames: the
+    /// composition, then the editor.
     /// </summary>
     static class Program
     {
@@ -27,11 +32,13 @@ namespace Kairos.Example
         static int Main(string[] args)
         {
             int frames = -1;
-            if (args.Length > 0 && !int.TryParse(args[0], NumberStyles.Integer, CultureInfo.InvariantCulture, out frames))
+            if ((args.Length > 0 && !int.TryParse(args[0], NumberStyles.Integer, CultureInfo.InvariantCulture, out frames))
+                || (args.Length > 1 && args[1] != "timeline" && args[1] != "launcher"))
             {
-                Console.Error.WriteLine("usage: 004-Editor [frames]");
+                Console.Error.WriteLine("usage: 004-Editor [frames] [timeline|launcher]");
                 return 1;
             }
+            var useTimeline = args.Length > 1 && args[1] == "timeline";
 
             var host = new AppHost();
             using (host.MakeCurrent())
@@ -39,27 +46,40 @@ namespace Kairos.Example
                 Q5gxGPO5irXPMzGPkC28oKInitializer.Default.Init(host);
                 var ctx = host.RootContext.CreateSubContext("Example", "Timeline");
 
-                var brightness = Track(ctx, "Brightness", (0.0, 0f), (2.0, 10f), out var brightnessId);
-                var size = Track(ctx, "Size", (1.0, 100f), (3.0, 50f), out var sizeId);
-                var model = TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty
-                    .Add(brightnessId, brightness).Add(sizeId, size));
-                var timeline = Timeline_C.Create(ctx, model, "Example");
+                _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosEditableNode_I composition;
+                Action updateComposition;
+                if (useTimeline)
+                {
+                    var brightness = Track(ctx, "Brightness", (0.0, 0f), (2.0, 10f), out var brightnessId);
+                    var size = Track(ctx, "Size", (1.0, 100f), (3.0, 50f), out var sizeId);
+                    var model = TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty
+                        .Add(brightnessId, brightness).Add(sizeId, size));
+                    var timeline = Timeline_C.Create(ctx, model, "Example");
+                    composition = timeline;
+                    updateComposition = () => timeline.Update(ImmutableDictionary<string, object>.Empty);
+                    Console.WriteLine("Kairos Editor: Timeline, Brightness 0 at 0s -> 10 at 2s, Size 100 at 1s -> 50 at 3s");
+                }
+                else
+                {
+                    var launcher = Launcher(host.RootContext.CreateSubContext("Example", "Launcher"));
+                    composition = launcher;
+                    updateComposition = () => launcher.Update(ImmutableDictionary<string, object>.Empty);
+                    Console.WriteLine("Kairos Editor: Launcher, Level 1 in scene Calm, 9 in scene Storm");
+                }
 
-                // An empty application model channel: the editor fills it with its own model.
-                var applicationModel = VL.Lib.Reactive.Channel.CreateDefault<IApplicationModel_I>();
-                var editor = KairosEditor_C.Create(applicationModel, new System.Drawing.Rectangle(80, 60, 1200, 800), false,
+                // No application model channel (an unconnected pin): the editor makes one holding its own model.
+                var editor = KairosEditor_C.Create(null, new System.Drawing.Rectangle(80, 60, 1200, 800), false,
                     host.RootContext.CreateSubContext("Example", "Editor"));
 
-                // A node editor window on the timeline.
-                _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(timeline, out var timelineUIModel);
-                var window = KairosNodeUIWindowModel_R.Create(host.RootContext.CreateSubContext("Example", "TimelineWindow")).SetContentModel(timelineUIModel);
+                // A node editor window on the composition.
+                _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(composition, out var compositionUIModel);
+                var window = KairosNodeUIWindowModel_R.Create(host.RootContext.CreateSubContext("Example", "CompositionWindow")).SetContentModel(compositionUIModel);
                 _VL_Kairos_Common_.Kairos.Common._Operations_.CreateWindowModel(editor, window);
 
-                Console.WriteLine("Kairos Editor: Brightness 0 at 0s -> 10 at 2s, Size 100 at 1s -> 50 at 3s");
                 for (int frame = 0; frames < 0 || frame < frames; frame++)
                 {
                     host.FrameClock.Advance(frame == 0 ? 0 : 1 / 60.0);
-                    timeline.Update(ImmutableDictionary<string, object>.Empty);
+                    updateComposition();
                     editor = editor.Update_(out _);
                     System.Windows.Forms.Application.DoEvents();
                     // The editor's window was closed.
@@ -68,9 +88,25 @@ namespace Kairos.Example
                     Thread.Sleep(16);
                 }
                 editor.Dispose();
-                ((IDisposable)timeline).Dispose();
+                ((IDisposable)composition).Dispose();
             }
             return 0;
+        }
+
+        static Launcher1D_C Launcher(NodeContext ctx)
+        {
+            var calm = SceneModel_Launcher1D_R.Create(ctx.CreateSubContext("Example", "Calm"));
+            var storm = SceneModel_Launcher1D_R.Create(ctx.CreateSubContext("Example", "Storm"));
+            calm.GetID_(out var calmId);
+            storm.GetID_(out var stormId);
+            IClipModel_Launcher1D_I Clip(string sceneId, float value, string name)
+                => ConstantValueClipModel_Launcher1D_R.Create(ctx.CreateSubContext("Example", name), "Example").SetValue(value)
+                    .SetSettings_(Settings_Launcher1D_R.Create(ctx.CreateSubContext("Example", name + "Settings")).SetSceneID(sceneId));
+            var parameter = Parameter_R.Create(ctx, "Level", "Float32 [Primitive]", Spread<Attribute>.Empty);
+            var track = TrackModel_Launcher1D_R.Create(ctx, parameter, "Example").AddItem(Clip(calmId, 1f, "A")).AddItem(Clip(stormId, 9f, "B"));
+            track.GetID_(out var id);
+            var model = Launcher1DModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(id, track)).SetScenes(Spread.Create(calm, storm));
+            return Launcher1D_C.Create(ctx, model, "Example");
         }
 
         static TrackModel_Timeline_R Track(NodeContext ctx, string name, (double Position, float Value) first, (double Position, float Value) second, out string id)
