@@ -73,9 +73,10 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
                 region.SetInputValues(System.Array.Empty<object>());
                 region.SetIncomingLinkValues(new object[]{self, Attached_Channel_In, (object)linkedSize});
                 region.EndChanges();
-                region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(this.@__PatchUpdator__);
-                region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(this.@__PatchDisposer__);
-                region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(this.@__PatchCreator__);
+                var windowRegions = new TransportWindowClosure { fallbackAppHost = VL.Core.AppHost.Current, nodeContext = __context__ };
+                region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(windowRegions.UpdateChildWindow);
+                region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(windowRegions.DisposeChildWindow);
+                region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(windowRegions.CreateChildWindow);
                 _VL_ImGui_.ImGui.Widgets.ChildWindow_EFS5Ap5TX0ANFPft4JhnN3 previousChildWindow = childWindow;
                 VL.ImGui.Context contextIn = Context_In;
                 VL.ImGui.Context childContext;
@@ -333,9 +334,10 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
                     menuRegion.SetInputValues(System.Array.Empty<object>());
                     menuRegion.SetIncomingLinkValues(new object[]{mainMenu});
                     menuRegion.EndChanges();
-                    menuRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(this.@__PatchUpdator__);
-                    menuRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(this.@__PatchDisposer__);
-                    menuRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(this.@__PatchCreator__);
+                    var menuRegions = new TransportWindowClosure { fallbackAppHost = VL.Core.AppHost.Current, nodeContext = __context__ };
+                    menuRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(menuRegions.UpdateMainMenu);
+                    menuRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(menuRegions.DisposeMainMenu);
+                    menuRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(menuRegions.CreateMainMenu);
                     // The menu region links mainMenu as its only incoming value, so the body of
                     // the menu sees the TimelineMainMenu instance.
                     menuBar = menuBar.Update(menuContext, menuStyle, (VL.Core.PublicAPI.ICustomRegion)menuRegion, out menuContextOut);
