@@ -20,7 +20,7 @@ using KairosEditor_C = _VL_Kairos_.Kairos.KairosEditor_C;
 namespace Kairos.Example
 {
     /// <summary>
-    /// Usage: 004-Editor [frames] [timeline|launcher]  (default: run until the window is closed, launcher)
+    /// Usage: 004-Editor [frames] [timeline|launcher]  (default: run until the window is closed, timeline)
     /// Does the host's part for the Kairos editor: builds a composition — a Timeline with two tracks (Brightness and
     /// Size, two keyframes each) or a Launcher with one track and two scenes (Calm, Storm) — creates the editor window
     /// on an empty application model, opens a node editor window on the composition and runs the frames: the
@@ -38,7 +38,7 @@ namespace Kairos.Example
                 Console.Error.WriteLine("usage: 004-Editor [frames] [timeline|launcher]");
                 return 1;
             }
-            var useTimeline = args.Length > 1 && args[1] == "timeline";
+            var useTimeline = args.Length < 2 || args[1] == "timeline";
 
             var host = new AppHost();
             using (host.MakeCurrent())
