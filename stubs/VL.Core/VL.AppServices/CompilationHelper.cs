@@ -203,6 +203,13 @@ namespace VL.AppServices
                 var parts = value.Length == 0 ? new string[0] : SplitTop(value);
                 return CreateSpread(spreadItem, parts.Select(p => FromString(spreadItem, p.Trim())).ToArray());
             }
+            // a channel holding the value (a channel pin with a value typed in)
+            if (type.IsGenericType && (type.GetGenericTypeDefinition() == typeof(VL.Lib.Reactive.IChannel<>) || type.GetGenericTypeDefinition() == typeof(VL.Lib.Reactive.Channel<>)))
+            {
+                var valueType = type.GetGenericArguments()[0];
+                var create = typeof(VL.Lib.Reactive.Channel).GetMethods(BindingFlags.Public | BindingFlags.Static).First(m => m.Name == "Create" && m.GetParameters().Length == 1);
+                return create.MakeGenericMethod(valueType).Invoke(null, new[] { FromString(valueType, value) });
+            }
             // a type that parses itself (Optional<T>, paths, font names, ...)
             var parse = type.GetMethod("Parse", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string) }, null);
             if (parse != null) return parse.Invoke(null, new object[] { value });
