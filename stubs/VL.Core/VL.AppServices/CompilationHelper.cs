@@ -160,9 +160,30 @@ namespace VL.AppServices
                 var items = element.Elements().Where(e => e.Name.LocalName == "Item").Select(e => FromXml(spreadItem, e)).ToArray();
                 return CreateSpread(spreadItem, items);
             }
+            if (!element.HasElements && element.Attributes().Any(at => !at.IsNamespaceDeclaration) && !type.IsValueType && type != typeof(string))
+                return RecordFromAttributes(type, element);
             if (!element.HasElements)
                 return FromString(type, element.Value);
             return FromString(type, element.Value);
+        }
+
+        /// <summary>A record written as attributes (field name = value): its default with those fields set, on a copy.</summary>
+        static object RecordFromAttributes(Type type, XElement element)
+        {
+            var createDefault = type.GetMethod("CreateDefault", BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null);
+            var copy = type.GetConstructor(new[] { type });
+            object record = createDefault != null ? createDefault.Invoke(null, null) : Activator.CreateInstance(type);
+            if (record != null && copy != null)
+                record = copy.Invoke(new[] { record });
+            if (record == null)
+                return null;
+            foreach (var attribute in element.Attributes().Where(at => !at.IsNamespaceDeclaration))
+            {
+                var field = type.GetField(attribute.Name.LocalName, BindingFlags.Public | BindingFlags.Instance);
+                if (field != null)
+                    field.SetValue(record, FromString(field.FieldType, attribute.Value));
+            }
+            return record;
         }
 
         static Type SpreadItemType(Type type)

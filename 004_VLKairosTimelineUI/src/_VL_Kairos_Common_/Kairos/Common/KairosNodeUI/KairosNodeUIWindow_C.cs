@@ -131,9 +131,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
             Context_Out = Context_In;
             Close_Me_Out = false;
             Focused_Out = false;
-            if (Context_In == null)
-                return this;
-
+            // A null context is the one the ImGui layer is drawing (the widgets draw into the current context).
             var content = Content_Model_Stream.Value;
             string name = "";
             Node_UI?.GetName(out name);
