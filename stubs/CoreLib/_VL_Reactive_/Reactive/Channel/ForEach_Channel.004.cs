@@ -6,7 +6,7 @@ namespace _VL_Reactive_.Reactive.Channel
 {
     public sealed partial class ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo
     {
-        public ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo Update(VL.Core.PublicAPI.ICustomRegion region, bool enabled, bool requireEvaluationInDesignTime)
-            => Update((CustomRegion)region, enabled, requireEvaluationInDesignTime);
+        public ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo Update(VL.Core.PublicAPI.ICustomRegion region, bool updateChannel, bool distribute)
+            => Update((CustomRegion)region, updateChannel, distribute);
     }
 }
