@@ -188,6 +188,7 @@ namespace VL.AppServices
                 var parts = value.Length == 0 ? new string[0] : SplitTop(value);
                 return CreateSpread(spreadItem, parts.Select(p => FromString(spreadItem, p.Trim())).ToArray());
             }
+            if (TryChannelFromString(type, value, out var channel)) return channel;
             // a type that parses itself (Optional<T>, paths, font names, ...)
             var parse = type.GetMethod("Parse", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string) }, null);
             if (parse != null) return parse.Invoke(null, new object[] { value });

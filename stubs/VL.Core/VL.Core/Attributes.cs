@@ -4,8 +4,8 @@ using System;
 
 namespace VL.Model
 {
-    public enum PinVisibility { Visible, Optional, Hidden }
-    public enum PinGroupKind { None, Collection, Dictionary }
+    public enum PinVisibility { Visible, Optional, Hidden, Show, Shown, OnlyInspector, OnlyInTooltip, Omit }
+    public enum PinGroupKind { None, Collection, Dictionary, Normal }
 }
 
 namespace VL.Core
@@ -71,7 +71,7 @@ namespace VL.Core.Import
         public PinAttribute(string name) { Name = name; }
         public string Name { get; set; }
         public bool IsState { get; set; }
-        public bool Visibility { get; set; }
+        public VL.Model.PinVisibility Visibility { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

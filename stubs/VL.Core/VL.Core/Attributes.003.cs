@@ -1,0 +1,9 @@
+// Stand-in for the host runtime's element attribute (VL.AppServices.CompilerServices.ElementAttribute), piece added
+// for part 003: the form with the tracing id given first and the rest named.
+namespace VL.AppServices.CompilerServices
+{
+    public sealed partial class ElementAttribute
+    {
+        public ElementAttribute(uint tracingId) { TracingId = tracingId; }
+    }
+}
