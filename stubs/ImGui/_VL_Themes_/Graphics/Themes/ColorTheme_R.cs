@@ -1,4 +1,4 @@
-// Stand-in for the theme library's color theme (_VL_Themes_.Graphics.Themes.ColorTheme): the colors a window is drawn in.
+// Stand-in (kept with the ImGui stand-in, whose default style reads it) for the theme library's color theme (_VL_Themes_.Graphics.Themes.ColorTheme): the colors a window is drawn in.
 using Stride.Core.Mathematics;
 
 namespace _VL_Themes_.Graphics.Themes
