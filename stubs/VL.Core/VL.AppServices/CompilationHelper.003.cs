@@ -20,3 +20,20 @@ namespace VL.AppServices
         }
     }
 }
+
+namespace VL.AppServices
+{
+    public static partial class CompilationHelper
+    {
+        /// <summary>Copies the value of the source (a channel of the pin's default) into the instance's own monadic value and returns that.</summary>
+        public static TMonad CopyAndReturn<TMonad, T>(TMonad source, TMonad target)
+        {
+            var value = source is VL.Lib.Reactive.IChannel<T> channel ? channel.Value : default;
+            return SetAndReturn(target, value);
+        }
+
+        /// <summary>The value under the name when the dictionary has one, else the existing value.</summary>
+        public static T GetValueOrExisting<T>(System.Collections.Generic.IReadOnlyDictionary<string, object> values, string name, T existing)
+            => values != null && values.TryGetValue(name, out var value) && value is T t ? t : existing;
+    }
+}

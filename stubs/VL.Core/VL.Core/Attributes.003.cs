@@ -7,3 +7,14 @@ namespace VL.AppServices.CompilerServices
         public ElementAttribute(uint tracingId) { TracingId = tracingId; }
     }
 }
+
+namespace VL.Core.Import
+{
+    /// <summary>The category an imported type shows under.</summary>
+    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public sealed partial class CategoryAttribute : System.Attribute
+    {
+        public CategoryAttribute(string category) { Category = category; }
+        public string Category { get; }
+    }
+}

@@ -126,7 +126,7 @@ namespace _VL_UI_NewShader_HDE_.NewShader
             
             // Items holds one spread per match. The first FirstOrDefault picks the first match,
             // falling back to an empty spread when the body has no shader line.
-            global::_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault(_Items_Out, __v_HOcVrYJLvY8PIpM7VfsAtK, out var _FirstOrDefault_seq_Out, out var _Sequence_Out);
+            global::_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault(_Items_Out, __v_HOcVrYJLvY8PIpM7VfsAtK, out global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<string>> _FirstOrDefault_seq_Out, out var _Sequence_Out);
             
             #pragma warning restore 162
             
@@ -136,7 +136,7 @@ namespace _VL_UI_NewShader_HDE_.NewShader
             
             // The second FirstOrDefault takes the first item of that match, falling back to an
             // empty string when there is none.
-            global::_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault(_Sequence_Out, __v_FirstOrDefault_default__1_Out, out var _Sequence_Out2, out var _FirstOrDefault_Out);
+            global::_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault(_Sequence_Out, __v_FirstOrDefault_default__1_Out, out global::VL.Lib.Collections.Spread<string> _Sequence_Out2, out var _FirstOrDefault_Out);
             
             #pragma warning restore 162
             

@@ -759,7 +759,7 @@ namespace _VL_UI_NewShader_HDE_.NewShader
                     var updated = collect0.Commit();
                     // Wraps the one-element spread of font configs as the region output. The
                     // font-size ForEach reads this output through a channel.
-                    _VL_Collections_.Collections.Spread._Operations_.FromValue<VL.ImGui.FontConfig>(updated, out VL.Lib.Collections.Spread<VL.ImGui.FontConfig> f_);
+                    _VL_Collections_.Collections.Spread._Operations_.FromValue<VL.ImGui.FontConfig>(output1, out VL.Lib.Collections.Spread<VL.ImGui.FontConfig> f_);
                     if (__GetContext__().IsImmutable)
                     {
                         __CI5syMGgm7EL7VdSAqASF6 newState;
