@@ -15,66 +15,29 @@ using VL.Core.Diagnostics;
 using VL.Core.Import;
 using VL.Lib.Basics.Video;
 
-using ExCSS;
 
 using SkiaSharp;
-using SkiaSharp.Extended.Svg;
 using VL.Skia;
-using VL.Elementa;
 using _VL_Elementa_Component_Style_;
 using _VL_Elementa_Core_;
-using _VL_Elementa_KeyValueOp_;
-using _VL_Elementa_Layout_BoxFit_;
-using _VL_Elementa_Layout_Center_;
 using _VL_Elementa_Layout_Group_;
-using _VL_Elementa_Layout_LayoutControlRoot_Spectral_;
-using _VL_Elementa_Layout_Part_;
-using _VL_Elementa_Layout_StaticCellSize_;
 using _VL_Elementa_Query_;
-using _VL_Elementa_StyleResolver_;
-using _VL_Elementa_Text_;
-using _VL_Elementa_Widget_BaseRectangle_;
-using _VL_Elementa_Widget_Button_;
-using _VL_Elementa_Widget_CircleKnob_;
-using _VL_Elementa_Widget_ComboBox_;
-using _VL_Elementa_Widget_FileSelector_;
 using _VL_Elementa_Widget_IntegerUpDown_;
-using _VL_Elementa_Widget_KeyValueOp_;
 using _VL_Elementa_Widget_LayerElementum_;
-using _VL_Elementa_Widget_ListView_;
-using _VL_Elementa_Widget_Log_;
-using _VL_Elementa_Widget_PropertyDisplay_;
-using _VL_Elementa_Widget_PropertySetter_;
-using _VL_Elementa_Widget_Red_;
-using _VL_Elementa_Widget_ScreenElementum_;
-using _VL_Elementa_Widget_ScrollBar_;
-using _VL_Elementa_Widget_SlideElementum_;
-using _VL_Elementa_Widget_Spacer_;
 using _VL_Elementa_Widget_Toggle_;
 using _VL_Elementa_Widget_Value_;
-using _VL_Elementa_Widget_Window_;
-using _VL_Elementa_Skia_Inspire_ElementaSyntax_;
 
 using _VL_Animation_.Animation;
 using _VL_Collections_.Collections;
-using _VL_Flag_.Flag;
 using _CoreLibBasics_.Control;
 using _VL_Elementa_Component_Hoverable_.Elementa.Component;
-using _VL_Elementa_Layout_FlowLayout_.Elementa.Layout;
-using _VL_Elementa_Query_.Elementa.Query.Bool;
-using _VL_Elementa_Query_.Elementa.Query.ScreenExtension;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
-using _VL_Elementa_Query_.Elementa.Query.Vector2;
 using _VL_Elementa_Widget_Toggle_.Elementa.Widget;
 using _CoreLibBasics_;
 using _CoreLibBasics_.Primitive;
 using _CoreLibBasics_._2D;
 using _CoreLibBasics_.Primitive.Object;
-using _VL_Elementa_Component_BasicComponents_.Elementa.Component;
-using _VL_Elementa_Component_SplineMeasure_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component.Utils;
-using _VL_Elementa_Component_Style_.Elementa.Component.Value;
-using _VL_Elementa_Layout_Alignment_.Elementa.Layout;
 
 using Vec2 = Stride.Core.Mathematics.Vector2;
 using Vec2Ops = _CoreLibBasics_._2D.Vector2._Operations_;
@@ -351,7 +314,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 boxesInputsBuilder.Add(outerBoxElement);
                 var boxesInputs = boxesInputsBuilder.Commit();
                 // Cons wraps the three-item list as the group's single input spread.
-                SpreadOps.Cons(boxesInputs, out var boxesInput);
+                var boxesInput = boxesInputs; // Cons of one spread: that spread itself
                 var boxesGroup = header.__p_DxQpC7ZpfouNG7Tdxn1I5w;
                 boxesGroup = boxesGroup.SetInput(boxesInput);
                 boxesGroup = boxesGroup.GetElementum(out var boxesElement);
@@ -477,7 +440,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 panelInputsBuilder.Add(timePoseElement);
                 panelInputsBuilder.Add(valueBoxElement);
                 var panelInputs = panelInputsBuilder.Commit();
-                SpreadOps.Cons(panelInputs, out var panelInput);
+                var panelInput = panelInputs; // Cons of one spread: that spread itself
                 var panelGroup = header.__p_FAewE1x8RSaOgWZwaIf3L4;
                 panelGroup = panelGroup.SetInput(panelInput);
                 panelGroup = panelGroup.GetElementum(out var panelElement);
@@ -755,7 +718,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             layerInputsBuilder.Add(keySelectorElement);
             layerInputsBuilder.Add(valueEditorElement);
             var layerInputs = layerInputsBuilder.Commit();
-            SpreadOps.Cons(layerInputs, out var layerInput);
+            var layerInput = layerInputs; // Cons of one spread: that spread itself
             var layerGroup = __p_Fqb5m61H8SdOYAzL6PvX7O;
             layerGroup = layerGroup.SetInput(layerInput);
             layerGroup = layerGroup.GetElementum(out var layer);
@@ -780,14 +743,14 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             valueRowBuilder.Add(outputValue);
             valueRowBuilder.Add(selectedKeyValue);
             var valueRow = valueRowBuilder.Commit();
-            SpreadOps.Cons(valueRow, out var valueRowOutput);
+            var valueRowOutput = valueRow; // Cons of one spread: that spread itself
             // The result is two rows: the new [value, key] row first, followed by the stored other
             // values.
             var rowsBuilder = Builders.GetBuilder(__pin_group_Input_In_RgTM7TvZfeFP2sMuvXFILx, 2);
             rowsBuilder.Add(valueRowOutput);
             rowsBuilder.Add(otherValues);
             var rows = rowsBuilder.Commit();
-            SpreadOps.Cons(rows, out var modifiedValues);
+            var modifiedValues = rows; // Cons of one spread: that spread itself
 
             ElementaLayer_Out = layer;
             ModifiedOBJValues_Out = modifiedValues;

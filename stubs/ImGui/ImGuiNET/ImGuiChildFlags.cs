@@ -1,20 +1,10 @@
-// Stand-in for ImGui.NET's child window flags (ImGuiNET.ImGuiChildFlags), which the served version (1.89.1) does not
-// have yet: how a child window sizes and frames itself.
-using System;
-
+// Stand-in for ImGuiNET.ImGuiChildFlags: the child window options of a later version of the widget library than the
+// ImGui.NET served (1.89.1 has none); the child windows take them and pass a plain child window on.
 namespace ImGuiNET
 {
-    [Flags]
+    [System.Flags]
     public enum ImGuiChildFlags
     {
         None = 0,
-        Border = 1 << 0,
-        AlwaysUseWindowPadding = 1 << 1,
-        ResizeX = 1 << 2,
-        ResizeY = 1 << 3,
-        AutoResizeX = 1 << 4,
-        AutoResizeY = 1 << 5,
-        AlwaysAutoResize = 1 << 6,
-        FrameStyle = 1 << 7,
     }
 }

@@ -1,119 +1,112 @@
-// Stand-in for the ImGui integration's context (VL.ImGui.Context): one ImGui context (ImGui.NET) with its font atlas.
-// The widget nodes draw into the context whose frame is running (immediate mode); the Context value they take and hand
-// on only orders them. Sizes the nodes take are in units of 100 device independent pixels.
+// Stand-in for VL.ImGui.Context: one immediate-mode UI context (an ImGui.NET context with its font atlas).
+// The ImGui layer makes it current while it runs its frame; every widget, command, query and style node
+// takes a Context (null: the current one) and hands it on.
 using System;
-using System.Numerics;
+using System.Collections.Generic;
 using ImGuiNET;
-using SkiaSharp;
+using Stride.Core.Mathematics;
 
 namespace VL.ImGui
 {
     public partial class Context : IDisposable
     {
-        /// <summary>Pixels per unit of the sizes the nodes take.</summary>
-        public const float UnitToPixels = 100f;
+        [ThreadStatic]
+        static Context current;
 
-        [ThreadStatic] static Context current;
-        float fontSize = 13f;
+        readonly List<LayerWidgetEntry> layerWidgets = new List<LayerWidgetEntry>();
+        bool disposed;
+
+        // the library's nodes are known by name from the first context on (mono runs no module initializers)
+        static Context() => ImGuiNode.RegisterAll();
 
         public Context()
         {
-            Native = ImGuiNET.ImGui.CreateContext();
-            using (MakeCurrent())
+            var previous = ImGuiNET.ImGui.GetCurrentContext();
+            NativeContext = ImGuiNET.ImGui.CreateContext();
+            ImGuiNET.ImGui.SetCurrentContext(NativeContext);
+            unsafe
             {
-                var io = ImGuiNET.ImGui.GetIO();
-                unsafe { io.NativePtr->IniFilename = null; }
-                io.ConfigFlags |= ImGuiConfigFlags.NavEnableKeyboard;
-                BuildFontAtlas();
+                // no imgui.ini beside the program: the layout is saved through SaveIniSettingsToMemory by the callers
+                ImGuiNET.ImGui.GetIO().NativePtr->IniFilename = null;
             }
+            var io = ImGuiNET.ImGui.GetIO();
+            io.ConfigFlags |= ImGuiConfigFlags.NavEnableKeyboard;
+            io.BackendFlags |= ImGuiBackendFlags.HasMouseCursors;
+            ImGuiNET.ImGui.StyleColorsDark();
+            ImGuiNET.ImGui.SetCurrentContext(previous);
         }
 
-        /// <summary>The context whose frame runs on this thread now (null outside of a frame).</summary>
+        /// <summary>The context whose frame is running, or null.</summary>
         public static Context Current => current;
 
-        public IntPtr Native { get; private set; }
+        /// <summary>The given context, or the current one when none is given.</summary>
+        public static Context Validate(Context context) => context ?? current;
 
-        /// <summary>The font atlas (white glyphs on transparent) the draw lists sample.</summary>
-        public SKBitmap FontAtlas { get; private set; }
+        /// <summary>The ImGui.NET context.</summary>
+        public IntPtr NativeContext { get; }
 
-        public bool InFrame { get; private set; }
+        /// <summary>True between NewFrame and Render of this context.</summary>
+        public bool InFrame { get; internal set; }
 
-        /// <summary>Size of the default font in pixels (from the font configs the layer gets).</summary>
-        public float FontSize
-        {
-            get => fontSize;
-            set => fontSize = value > 1 ? value : 13f;
-        }
+        /// <summary>The draw list that the drawing nodes (primitives) draw into (see SetDrawList).</summary>
+        public DrawList DrawList { get; set; }
 
-        /// <summary>Makes the ImGui context current until the returned frame is disposed.</summary>
+        /// <summary>The screen position that drawing at the cursor is relative to (taken when SetDrawList chose AtCursor).</summary>
+        public Vector2 DrawListOffset { get; set; }
+
+        /// <summary>The ImGui layer that owns the context and runs its frames.</summary>
+        public VL.ImGui.Skia.ImGuiLayer Layer { get; internal set; }
+
+        /// <summary>The layer widgets placed in the last frame, in the order they were drawn.</summary>
+        internal List<LayerWidgetEntry> LayerWidgets => layerWidgets;
+
+        /// <summary>Makes this the current context (ImGui.NET's too) until the returned handle is disposed.</summary>
         public IDisposable MakeCurrent()
         {
-            var previous = ImGuiNET.ImGui.GetCurrentContext();
-            ImGuiNET.ImGui.SetCurrentContext(Native);
-            return new Restore(() => ImGuiNET.ImGui.SetCurrentContext(previous));
-        }
-
-        unsafe void BuildFontAtlas()
-        {
-            var io = ImGuiNET.ImGui.GetIO();
-            io.Fonts.AddFontDefault();
-            io.Fonts.GetTexDataAsRGBA32(out IntPtr pixels, out int width, out int height, out int bytesPerPixel);
-            var bitmap = new SKBitmap(new SKImageInfo(width, height, SKColorType.Rgba8888, SKAlphaType.Unpremul));
-            Buffer.MemoryCopy((void*)pixels, (void*)bitmap.GetPixels(), (long)width * height * 4, (long)width * height * 4);
-            io.Fonts.SetTexID((IntPtr)1);
-            io.Fonts.ClearTexData();
-            FontAtlas = bitmap;
-        }
-
-        /// <summary>Starts a frame of the given size (in device independent pixels); the widget nodes draw into it until EndFrame.</summary>
-        public void BeginFrame(Vector2 displaySize, float deltaTime)
-        {
-            ImGuiNET.ImGui.SetCurrentContext(Native);
-            var io = ImGuiNET.ImGui.GetIO();
-            io.DisplaySize = new Vector2(Math.Max(1, displaySize.X), Math.Max(1, displaySize.Y));
-            io.DeltaTime = deltaTime > 0 ? deltaTime : 1f / 60f;
-            io.FontGlobalScale = FontSize / 13f;
-            ImGuiNET.ImGui.NewFrame();
-            InFrame = true;
+            var previous = current;
+            var previousNative = ImGuiNET.ImGui.GetCurrentContext();
             current = this;
+            ImGuiNET.ImGui.SetCurrentContext(NativeContext);
+            return new Restore(() =>
+            {
+                current = previous;
+                ImGuiNET.ImGui.SetCurrentContext(previous != null ? previous.NativeContext : previousNative);
+            });
         }
 
-        /// <summary>Ends the frame; its draw lists are kept for drawing until the next frame starts.</summary>
-        public void EndFrame()
+        /// <summary>Makes this context current only when no context is.</summary>
+        public IDisposable MakeCurrentIfNone() => current == null ? MakeCurrent() : new Restore(null);
+
+        /// <summary>Applies a style (null: none) until the returned handle is disposed.</summary>
+        public IDisposable ApplyStyle(IStyle style)
         {
-            if (!InFrame)
-                return;
-            InFrame = false;
-            if (current == this)
-                current = null;
-            ImGuiNET.ImGui.SetCurrentContext(Native);
-            ImGuiNET.ImGui.Render();
+            if (style == null)
+                return new Restore(null);
+            style.Set(this);
+            return new Restore(() => style.Reset(this));
         }
 
         public void Dispose()
         {
-            if (Native != IntPtr.Zero)
-            {
-                ImGuiNET.ImGui.DestroyContext(Native);
-                Native = IntPtr.Zero;
-            }
-            FontAtlas?.Dispose();
-            FontAtlas = null;
+            if (disposed)
+                return;
+            disposed = true;
+            if (current == this)
+                current = null;
+            if (ImGuiNET.ImGui.GetCurrentContext() == NativeContext)
+                ImGuiNET.ImGui.SetCurrentContext(IntPtr.Zero);
+            ImGuiNET.ImGui.DestroyContext(NativeContext);
         }
 
         sealed class Restore : IDisposable
         {
             Action action;
             public Restore(Action action) { this.action = action; }
-            public void Dispose() { action?.Invoke(); action = null; }
+            public void Dispose()
+            {
+                action?.Invoke();
+                action = null;
+            }
         }
-    }
-
-    /// <summary>Runs an ImGui call only while a frame is running (the widget nodes do nothing outside of one).</summary>
-    public static partial class ImGuiFrame
-    {
-        public static bool InFrame => Context.Current != null && Context.Current.InFrame;
-
-        public static Vector2 ToPixels(Stride.Core.Mathematics.Vector2 units) => new Vector2(units.X * Context.UnitToPixels, units.Y * Context.UnitToPixels);
     }
 }

@@ -71,7 +71,7 @@ namespace VL.HDE
             }
             catch (Exception e)
             {
-                Console.Error.WriteLine($"SkiaWindow: no window could be opened ({e.GetType().Name}: {e.Message}); drawing only on Snapshot.");
+                System.Console.Error.WriteLine($"SkiaWindow: no window could be opened ({e.GetType().Name}: {e.Message}); drawing only on Snapshot.");
                 Renderer = null;
             }
         }

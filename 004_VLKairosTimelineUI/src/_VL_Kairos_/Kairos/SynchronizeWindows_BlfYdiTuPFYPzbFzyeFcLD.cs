@@ -8,7 +8,6 @@ using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
-using VL.Core.Import;
 using _VL_Kairos_Common_.Kairos.Common;
 
 #pragma warning disable CS0168, CS1916, CS1917, CS1968
@@ -107,7 +106,7 @@ namespace _VL_Kairos_.Kairos
                     // The key sequence is diffed against the previous call; dirty is true only
                     // when the set or order of window keys changed, so value changes inside an
                     // existing window model alone do not rerun the sync below.
-                    value_20 = value_20.Update<IEnumerable<string>>(value_19, out dirty, out added);
+                    value_20 = value_20.Update<IEnumerable<string>>(value_19, out dirty, out _);
                     var __flag__ = false;
                     var __cachedPatch__ = state.__cache_HWDFRowvvqXOlpCYHrPiOx;
                     if (__cachedPatch__ is null)

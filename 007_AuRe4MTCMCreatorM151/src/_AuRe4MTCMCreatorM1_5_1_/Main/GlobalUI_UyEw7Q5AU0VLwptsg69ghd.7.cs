@@ -2,20 +2,16 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 {
     using VL.Core;
     using VL.Core.CompilerServices;
-    using VL.Core.Commands.StaticModule;
     using System;
-    using VL.Lib.Basics.Timing;
     using System.Reactive.Linq;
     using System.Runtime.CompilerServices;
     using VL.Core.Diagnostics;
     using VL.Lib.Basics.Imaging;
-    using VL.Lib.Basics.Memory;
     using VL.Lib.Basics.Resources;
     
     
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId=6, DocumentId="JlpPWjmi3SdOxvTjetMJ84", PersistentId="UyEw7Q5AU0VLwptsg69ghd", Name="GlobalUI")]
-    [VL.Core.CompilerServices.NameAttribute(Name="GlobalUI")]
-    [VL.Core.CompilerServices.SmellAttribute(Smell=VL.Core.SymbolSmell.Module)]
+    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Module)]
     [Serializable()]
     public sealed partial class GlobalUI_UyEw7Q5AU0VLwptsg69ghd : VL.Core.PatchedObject<GlobalUI_UyEw7Q5AU0VLwptsg69ghd>, IDisposable
     {

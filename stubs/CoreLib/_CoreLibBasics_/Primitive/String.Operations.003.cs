@@ -17,8 +17,6 @@ namespace _CoreLibBasics_.Primitive.String
 
         public static void NewLine(out string Output_Out) => Output_Out = Environment.NewLine;
 
-        public static void Split_String(string Input_In, string Separator_In, StringSplitOptions Options_In, out Spread<string> Output_Out)
-            => Output_Out = Spread.Create((Input_In ?? "").Split(new[] { Separator_In ?? "" }, Options_In));
     }
 }
 

@@ -17,7 +17,7 @@ namespace _VL_CoreLib_IO_.IO
             {
                 var path = File_Path_In?.ToString() ?? "";
                 text = global::System.IO.File.Exists(path)
-                    ? global::System.IO.File.ReadAllText(path, (Encoding_In ?? VL.Lib.Text.Encodings.Default).Encoding)
+                    ? global::System.IO.File.ReadAllText(path, (Encoding_In ?? VL.Lib.Text.Encodings.Default).GetEncoding())
                     : "";
             }
             Data_Out = text;

@@ -14,6 +14,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
     static class Ids
     {
         static int s_count;
+        public static bool InFrame => Context.Current != null && Context.Current.InFrame;
         public static string Next() => "##wizard" + System.Threading.Interlocked.Increment(ref s_count);
         public static readonly System.Numerics.Vector4 WarningColor = new System.Numerics.Vector4(0.95f, 0.65f, 0.2f, 1f);
     }
@@ -29,7 +30,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         public TemplatesList_P Update(string Caption_In, Spread<KeyValuePair<string, SingleItemModel_R>> Templates_In, IChannel<string> Selected_In, out Context Context_Out)
         {
             Context_Out = Context.Current;
-            if (!ImGuiFrame.InFrame)
+            if (!Ids.InFrame)
                 return this;
             ImGuiNET.ImGui.TextUnformatted(Caption_In ?? "");
             var selected = Selected_In?.Value;
@@ -57,7 +58,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         public NameField_P Update(Context Context_In, string Label_In, IChannel<string> Name_In, string Hint_In, string Warning_In, out Context Context_Out)
         {
             Context_Out = Context_In;
-            if (!ImGuiFrame.InFrame)
+            if (!Ids.InFrame)
                 return this;
             var text = Name_In?.Value ?? "";
             var changed = string.IsNullOrEmpty(Hint_In)
@@ -86,7 +87,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         public OpenOnCreate_P Update(Context Context_In, IChannel<string> Channel_In, IEnumerable<string> Options_In, out Context Context_Out)
         {
             Context_Out = Context_In;
-            if (!ImGuiFrame.InFrame)
+            if (!Ids.InFrame)
                 return this;
             var current = Channel_In?.Value ?? "";
             ImGuiNET.ImGui.TextUnformatted("Open on create");
@@ -113,7 +114,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         {
             Context_Out = Context_In;
             Pressed_Out = false;
-            if (!ImGuiFrame.InFrame)
+            if (!Ids.InFrame)
                 return this;
             if (!Enabled_In)
                 ImGuiNET.ImGui.BeginDisabled();
@@ -136,7 +137,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         {
             Context_Out = Context_In;
             Pressed_Out = false;
-            if (!ImGuiFrame.InFrame)
+            if (!Ids.InFrame)
                 return this;
             ImGuiNET.ImGui.PushStyleColor(ImGuiNET.ImGuiCol.Button, new System.Numerics.Vector4(0.3f, 0.3f, 0.3f, 1f));
             Pressed_Out = ImGuiNET.ImGui.Button((Label_In ?? "") + id);
@@ -156,7 +157,7 @@ namespace _VL_UI_NewWizardMLib_.NewWizard
         public ErrorModal_P Update(Context Context_In, IChannel<string> Error_In, out Context Context_Out)
         {
             Context_Out = Context_In;
-            if (!ImGuiFrame.InFrame)
+            if (!Ids.InFrame)
                 return this;
             var error = Error_In?.Value;
             if (!string.IsNullOrEmpty(error) && !ImGuiNET.ImGui.IsPopupOpen(id))

@@ -1,11 +1,10 @@
-// Stand-in for the host runtime's font styles (VL.Lib.Text.FontStyle).
+// Stand-in for VL.Lib.Text.FontStyle: the style of a font (ImGui font configurations take it).
 namespace VL.Lib.Text
 {
     public enum FontStyle
     {
-        Normal,
+        Regular,
         Bold,
         Italic,
-        BoldItalic,
     }
 }

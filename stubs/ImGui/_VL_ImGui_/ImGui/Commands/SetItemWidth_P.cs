@@ -1,33 +1,33 @@
-// Stand-in for the ImGui integration's SetItemWidth node (_VL_ImGui_.ImGui.Commands): the items the region draws get the
-// width (a negative width: all the space left but that much).
+// Stand-in for the SetItemWidth region of the ImGui library (_VL_ImGui_.ImGui.Commands): the widgets of the patch
+// inside get the given width (units of 100 device independent pixels; negative: up to that far from the right edge).
 using VL.Core;
 using VL.Core.PublicAPI;
 using VL.ImGui;
 
 namespace _VL_ImGui_.ImGui.Commands
 {
-    public sealed partial class SetItemWidth_P
+    public sealed partial class SetItemWidth_P : VL.ImGui.Widgets.RegionWidget
     {
-        public static SetItemWidth_P Create(NodeContext context) => new SetItemWidth_P();
-        public static SetItemWidth_P CreateDefault() => new SetItemWidth_P();
+        SetItemWidth_P(NodeContext nodeContext) : base(nodeContext) { }
 
-        public SetItemWidth_P Update(Context Context_In, ICustomRegion Content_In, float Width_In, out Context Context_Out)
+        public static SetItemWidth_P Create(NodeContext Node_Context) => new SetItemWidth_P(Node_Context);
+
+        public static SetItemWidth_P CreateDefault() => new SetItemWidth_P(NodeContext.CurrentRoot);
+
+        public SetItemWidth_P Update(Context Context_In, ICustomRegion Region, float Width, out Context Context_Out)
         {
-            Context_Out = Context_In;
-            if (Content_In is VL.AppServices.CompilerServices.CustomRegion.CustomRegion region && region.Inputs.Count > 0)
-                region.SetInputValues(Context_In);
-            if (!ImGuiFrame.InFrame)
-                return this;
-            var width = Width_In * Context.UnitToPixels;
-            ImGuiNET.ImGui.PushItemWidth(width < 0 ? System.Math.Min(width, -1f) : width);
-            try
+            Context_Out = InFrame(Context_In, null, context =>
             {
-                Content_In?.Run();
-            }
-            finally
-            {
-                ImGuiNET.ImGui.PopItemWidth();
-            }
+                ImGuiNET.ImGui.PushItemWidth(Units.ToPixels(Width));
+                try
+                {
+                    RunRegion(Region);
+                }
+                finally
+                {
+                    ImGuiNET.ImGui.PopItemWidth();
+                }
+            });
             return this;
         }
     }

@@ -1,6 +1,5 @@
-// Stand-in for the ImGui integration's SetNextWindowFullscreen node (_VL_ImGui_.ImGui.Commands): the next window covers the whole display.
-using System.Numerics;
-using ImGuiNET;
+// Stand-in for the SetNextWindowFullscreen command of the ImGui library (_VL_ImGui_.ImGui.Commands): the next window
+// covers the whole ImGui layer.
 using VL.Core;
 using VL.ImGui;
 
@@ -8,16 +7,25 @@ namespace _VL_ImGui_.ImGui.Commands
 {
     public sealed partial class SetNextWindowFullscreen_P
     {
-        public static SetNextWindowFullscreen_P Create(NodeContext context) => new SetNextWindowFullscreen_P();
-        public static SetNextWindowFullscreen_P CreateDefault() => new SetNextWindowFullscreen_P();
+        SetNextWindowFullscreen_P(NodeContext nodeContext) { NodeContext = nodeContext; }
 
-        public SetNextWindowFullscreen_P Update(Context Context_In, bool Enabled_In, out Context Context_Out)
+        public NodeContext NodeContext { get; }
+
+        public static SetNextWindowFullscreen_P Create(NodeContext Node_Context) => new SetNextWindowFullscreen_P(Node_Context);
+
+        public static SetNextWindowFullscreen_P CreateDefault() => new SetNextWindowFullscreen_P(NodeContext.CurrentRoot);
+
+        public SetNextWindowFullscreen_P Update(Context Context_In, bool Enabled, out Context Context_Out)
         {
-            Context_Out = Context_In;
-            if (Enabled_In && ImGuiFrame.InFrame)
+            var context = Context.Validate(Context_In);
+            Context_Out = context;
+            if (!Enabled || context == null || !context.InFrame)
+                return this;
+            using (context == Context.Current ? null : context.MakeCurrent())
             {
-                ImGuiNET.ImGui.SetNextWindowPos(Vector2.Zero);
-                ImGuiNET.ImGui.SetNextWindowSize(ImGuiNET.ImGui.GetIO().DisplaySize);
+                var viewport = ImGuiNET.ImGui.GetMainViewport();
+                ImGuiNET.ImGui.SetNextWindowPos(viewport.WorkPos);
+                ImGuiNET.ImGui.SetNextWindowSize(viewport.WorkSize);
             }
             return this;
         }

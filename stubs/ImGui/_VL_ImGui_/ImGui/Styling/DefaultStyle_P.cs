@@ -1,51 +1,35 @@
-// Stand-in for the ImGui integration's DefaultStyle node (_VL_ImGui_.ImGui.Styling.DefaultStyle): a style with the colors of a color theme.
+// Stand-in for the DefaultStyle node of the ImGui library (_VL_ImGui_.ImGui.Styling): the style of the editor's
+// windows taken from a color theme (windows, child windows and popups get the theme's background).
 using ImGuiNET;
+using Stride.Core.Mathematics;
 using VL.Core;
 using VL.ImGui;
-using _VL_Themes_.Graphics.Themes;
+using VL.ImGui.Styling;
 
 namespace _VL_ImGui_.ImGui.Styling
 {
     public sealed partial class DefaultStyle_P
     {
-        public static DefaultStyle_P Create(NodeContext context) => new DefaultStyle_P();
-        public static DefaultStyle_P CreateDefault() => new DefaultStyle_P();
+        DefaultStyle_P(NodeContext nodeContext) { NodeContext = nodeContext; }
 
-        public DefaultStyle_P Update(ColorTheme_R Theme_In, out IStyle Style_Out)
+        public NodeContext NodeContext { get; }
+
+        public static DefaultStyle_P Create(NodeContext Node_Context) => new DefaultStyle_P(Node_Context);
+
+        public static DefaultStyle_P CreateDefault() => new DefaultStyle_P(NodeContext.CurrentRoot);
+
+        public DefaultStyle_P Update(_VL_Themes_.Graphics.Themes.ColorTheme_R Theme, out IStyle Output_Out)
         {
-            Style_Out = new ThemeStyle(Theme_In ?? ColorTheme_R.Dark);
+            var style = new StyleBase();
+            if (Theme != null)
+            {
+                Theme.Background_(out Color4 background);
+                style.Color(ImGuiCol.WindowBg, background);
+                style.Color(ImGuiCol.ChildBg, background);
+                style.Color(ImGuiCol.PopupBg, background);
+            }
+            Output_Out = style;
             return this;
-        }
-
-        sealed class ThemeStyle : IStyle
-        {
-            readonly (ImGuiCol, System.Numerics.Vector4)[] colors;
-
-            public ThemeStyle(ColorTheme_R theme)
-            {
-                var accent = StyleHelpers.ToVector4(theme.Accent);
-                var hovered = accent * 1.2f; hovered.W = 1f;
-                colors = new[]
-                {
-                    (ImGuiCol.WindowBg, StyleHelpers.ToVector4(theme.Background)),
-                    (ImGuiCol.ChildBg, StyleHelpers.ToVector4(theme.Panel)),
-                    (ImGuiCol.PopupBg, StyleHelpers.ToVector4(theme.Panel)),
-                    (ImGuiCol.FrameBg, StyleHelpers.ToVector4(theme.Panel) * 1.3f),
-                    (ImGuiCol.Text, StyleHelpers.ToVector4(theme.Foreground)),
-                    (ImGuiCol.Button, accent),
-                    (ImGuiCol.ButtonHovered, hovered),
-                    (ImGuiCol.Header, accent),
-                    (ImGuiCol.HeaderHovered, hovered),
-                };
-            }
-
-            public void Set(Context context)
-            {
-                foreach (var (col, value) in colors)
-                    ImGuiNET.ImGui.PushStyleColor(col, value);
-            }
-
-            public void Reset(Context context) => ImGuiNET.ImGui.PopStyleColor(colors.Length);
         }
     }
 }

@@ -1,25 +1,27 @@
-// Stand-in for the ImGui integration's FontConfig node (_VL_ImGui_.ImGui.Styling.FontConfig): a font the ImGui layer uses.
+// Stand-in for the FontConfig node of the ImGui library (_VL_ImGui_.ImGui.Styling): makes the font configuration the
+// ImGui layer loads (family, style, size in units of 100 device independent pixels, name, glyph ranges).
 using VL.Core;
 using VL.ImGui;
 using VL.Lib.Collections;
+using VL.Lib.Mathematics;
+using VL.Lib.Text;
 
 namespace _VL_ImGui_.ImGui.Styling
 {
     public sealed partial class FontConfig_P
     {
-        FontConfig last;
+        FontConfig_P(NodeContext nodeContext) { NodeContext = nodeContext; }
 
-        public static FontConfig_P Create(NodeContext context) => new FontConfig_P();
-        public static FontConfig_P CreateDefault() => new FontConfig_P();
+        public NodeContext NodeContext { get; }
 
-        /// <summary>The font (the same object while the inputs stay the same).</summary>
-        public FontConfig_P Update(VL.Lib.Text.FontList Family_Name_In, VL.Lib.Text.FontStyle Font_Style_In, float Size_In, string Name_In, GlyphRange Glyph_Range_In,
-            Spread<VL.Lib.Mathematics.Range<int>> Custom_Glyph_Range_In, out FontConfig Output_Out)
+        public static FontConfig_P Create(NodeContext Node_Context) => new FontConfig_P(Node_Context);
+
+        public static FontConfig_P CreateDefault() => new FontConfig_P(NodeContext.CurrentRoot);
+
+        /// <summary>The custom glyph ranges are taken as given: the fonts are loaded with ImGui's default glyphs.</summary>
+        public FontConfig_P Update(FontList Family, FontStyle Font_Style, float Size, string Name, GlyphRange Glyph_Range, Spread<Range<int>> Custom_Glyph_Ranges, out FontConfig Output_Out)
         {
-            var config = new FontConfig(Family_Name_In?.Value, Font_Style_In, Size_In, Name_In, Glyph_Range_In);
-            if (!config.Equals(last))
-                last = config;
-            Output_Out = last;
+            Output_Out = new FontConfig(Family?.Value, Font_Style, Size, Name, Glyph_Range);
             return this;
         }
     }

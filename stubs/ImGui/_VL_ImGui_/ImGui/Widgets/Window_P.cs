@@ -1,60 +1,28 @@
-// Stand-in for the ImGui integration's Window node (_VL_ImGui_.ImGui.Widgets.Window): a top level ImGui window whose
-// region draws the window's content.
+// Stand-in for the Window region of the ImGui library (_VL_ImGui_.ImGui.Widgets), the version whose Closing channel
+// is optional: an ImGui window showing the patch inside (see VL.ImGui.Windows.WindowBase).
 using System.Reactive;
 using ImGuiNET;
+using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Core.PublicAPI;
 using VL.ImGui;
+using VL.Lib.Primitive;
 using VL.Lib.Reactive;
 
 namespace _VL_ImGui_.ImGui.Widgets
 {
-    public sealed partial class Window_P
+    public sealed partial class Window_P : VL.ImGui.Windows.WindowBase
     {
-        public static Window_P Create(NodeContext context) => new Window_P();
-        public static Window_P CreateDefault() => new Window_P();
+        Window_P(NodeContext nodeContext) : base(nodeContext) { }
 
-        /// <summary>Draws the window while Visible holds true; its content is the region. Open is false once the user closed it.</summary>
-        public Window_P Update(Context Context_In, ICustomRegion Content_In, string Name_In, IChannel<bool> Visible_In, IChannel<bool> Collapsed_In,
-            Optional<IChannel<Unit>> Hidden_In, IChannel<Stride.Core.Mathematics.RectangleF> Bounds_In, IStyle Style_In, ImGuiWindowFlags Flags_In,
-            VL.Lib.Primitive.ProcessLifespan Lifespan_In, out Context Context_Out, out bool Open_Out, out bool Only_Preroll_Out)
+        public static Window_P Create(NodeContext Node_Context) => new Window_P(Node_Context);
+
+        public static Window_P CreateDefault() => new Window_P(NodeContext.CurrentRoot);
+
+        /// <summary>Close_Me is true in the frame the close button was pressed; Focused while the window or a child of it has the focus.</summary>
+        public Window_P Update(Context Context_In, ICustomRegion Region, string Title, IChannel<bool> Visible, IChannel<bool> Collapsed, VL.Core.Optional<IChannel<Unit>> Closing, IChannel<RectangleF> Bounds, IStyle Style, ImGuiWindowFlags Flags, ProcessLifespan Lifespan, out Context Context_Out, out bool Close_Me_Out, out bool Focused_Out)
         {
-            Context_Out = Context_In;
-            Only_Preroll_Out = false;
-            Open_Out = Visible_In == null || Visible_In.Value;
-            if (!ImGuiFrame.InFrame || !Open_Out)
-                return this;
-            var context = Context.Current;
-            Style_In?.Set(context);
-            try
-            {
-                var open = true;
-                var drawn = ImGuiNET.ImGui.Begin(string.IsNullOrEmpty(Name_In) ? "##Window" : Name_In, ref open, Flags_In);
-                try
-                {
-                    if (drawn)
-                        Content_In?.Run();
-                    if (Bounds_In != null)
-                    {
-                        var pos = ImGuiNET.ImGui.GetWindowPos();
-                        var size = ImGuiNET.ImGui.GetWindowSize();
-                        Bounds_In.Value = new Stride.Core.Mathematics.RectangleF(pos.X / Context.UnitToPixels, pos.Y / Context.UnitToPixels, size.X / Context.UnitToPixels, size.Y / Context.UnitToPixels);
-                    }
-                    if (Collapsed_In != null && Collapsed_In.Value != ImGuiNET.ImGui.IsWindowCollapsed())
-                        Collapsed_In.Value = ImGuiNET.ImGui.IsWindowCollapsed();
-                }
-                finally
-                {
-                    ImGuiNET.ImGui.End();
-                }
-                if (!open && Visible_In != null)
-                    Visible_In.Value = false;
-                Open_Out = open;
-            }
-            finally
-            {
-                Style_In?.Reset(context);
-            }
+            Context_Out = UpdateWindow(Context_In, Region, Title, Visible, Collapsed, Closing.HasValue ? Closing.Value : null, Bounds, Style, Flags, out Close_Me_Out, out Focused_Out);
             return this;
         }
     }

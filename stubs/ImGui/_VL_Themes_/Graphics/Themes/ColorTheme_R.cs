@@ -1,33 +1,23 @@
-// Stand-in (kept with the ImGui stand-in, whose default style reads it) for the theme library's color theme (_VL_Themes_.Graphics.Themes.ColorTheme): the colors a window is drawn in.
+// Stand-in for the color theme record of the themes library (_VL_Themes_.Graphics.Themes.ColorTheme_R): the colors of
+// the editor's theme that a window and the default ImGui style take.
 using Stride.Core.Mathematics;
 
 namespace _VL_Themes_.Graphics.Themes
 {
-    public sealed partial class ColorTheme_R
+    public partial class ColorTheme_R
     {
-        public ColorTheme_R(Color4 background, Color4 panel, Color4 foreground, Color4 accent, Color4 warning)
+        readonly Color4 background;
+
+        public ColorTheme_R(Color4 background)
         {
-            Background = background;
-            Panel = panel;
-            Foreground = foreground;
-            Accent = accent;
-            Warning = warning;
+            this.background = background;
         }
 
-        public Color4 Background { get; }
-        public Color4 Panel { get; }
-        public Color4 Foreground { get; }
-        public Color4 Accent { get; }
-        public Color4 Warning { get; }
-
-        /// <summary>The editor's dark theme.</summary>
-        public static readonly ColorTheme_R Dark = new ColorTheme_R(
-            new Color4(0.15f, 0.15f, 0.15f, 1f), new Color4(0.2f, 0.2f, 0.2f, 1f), new Color4(0.85f, 0.85f, 0.85f, 1f),
-            new Color4(0.26f, 0.45f, 0.72f, 1f), new Color4(0.9f, 0.6f, 0.2f, 1f));
+        public static ColorTheme_R CreateDefault() => new ColorTheme_R(new Color4(0.16f, 0.16f, 0.16f, 1f));
 
         public ColorTheme_R Background_(out Color4 Background_Out)
         {
-            Background_Out = Background;
+            Background_Out = background;
             return this;
         }
     }

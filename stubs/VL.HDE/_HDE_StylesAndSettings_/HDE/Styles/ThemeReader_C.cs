@@ -7,7 +7,7 @@ namespace _HDE_StylesAndSettings_.HDE.Styles
     public sealed partial class ThemeReader_C
     {
         /// <summary>The editor's current theme (the host sets it).</summary>
-        public static ColorTheme_R Current { get; set; } = ColorTheme_R.Dark;
+        public static ColorTheme_R Current { get; set; } = ColorTheme_R.CreateDefault();
 
         public static ThemeReader_C Create(NodeContext context) => new ThemeReader_C();
         public static ThemeReader_C CreateDefault() => new ThemeReader_C();

@@ -1,5 +1,5 @@
 /* ReSharper disable PartialTypeWithSinglePart */
-#if WEB || AVALONIA || STRIDE || IOS || ANDROID || NET || CSHARP || XENKO || EVALUATE
+#if WEB || AVALONIA || STRIDE || IOS || ANDROID || NET || CSHARP || XENKO || EVALUATE || NETFRAMEWORK
 #pragma warning disable 1591
 namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui
 {
@@ -11,7 +11,6 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui
   using global::System.Reflection;
   using stride_color = global::Stride.Core.Mathematics.Color;
   using VL.Core.Commands;
-  using VL.Core.Evaluation;
   using VL.Core;
   using VL.Core.Diagnostics;
   using VL.Core.Utils;
@@ -196,7 +195,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui
                 }
               }
               ;
-              newState_0 = apply_if_GZ8cFcERlyeNje4qvlv6vm_state.__p_VO10IXqTxWHNPGnmIqIAta.Update(__customRegion__0, continueCreation: true, finishCreation: false);
+              newState_0 = apply_if_GZ8cFcERlyeNje4qvlv6vm_state.__p_VO10IXqTxWHNPGnmIqIAta.Update(__customRegion__0, true, false);
               if (this.__GetContext__().IsImmutable)
               {
                 if (global::System.Collections.Generic.EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(__customRegion__0, apply_if_GZ8cFcERlyeNje4qvlv6vm_state.__customRegion_VO10IXqTxWHNPGnmIqIAta) && global::System.Collections.Generic.EqualityComparer<_VL_Reactive_.Reactive.Channel.ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo>.Default.Equals(newState_0, apply_if_GZ8cFcERlyeNje4qvlv6vm_state.__p_VO10IXqTxWHNPGnmIqIAta))

@@ -7,28 +7,15 @@ using Stride.Core.Mathematics;
 
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.Import;
 using VL.AppServices.CompilerServices;
-using VL.Lib.Animations;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using VL.Lib.Colors;
-using VL.Lib.Commands;
 using VL.Lib.Control;
-using VL.Lib.Devices;
 using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
-using VL.Lib.IO.Utils;
 using VL.Lib.Mathematics;
-using VL.Lib.Platform;
-using VL.Lib.Primitive.Binding;
 using VL.Lib.Reactive;
-using VL.Lib.Reactive.Adaptive;
-using VL.Lib.Reflection;
-using VL.Lib.Serialization;
-using VL.Lib.Skia;
-using VL.Lib.Skia.Image;
 using VL.Lib.Text;
 using _CompilationHelper = VL.AppServices.CompilationHelper;
 

@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using App = _AuRe4MSTMCreatorM1_5_1_.__auto.AuRe4MSTMCreatorM1_5_1Application_OPSC89d9fCENJORkvWfwFm;
+using Xunit;
+
+namespace STCreator.Tests
+{
+    /// <summary>The whole application, as Program.cs starts it (its windows need a display: run under xvfb-run).</summary>
+    public class AppTests
+    {
+        [Fact]
+        public void Its_frames_send_objects_and_lights_to_one_port_and_textures_to_the_other()
+        {
+            // the project panel's IP fields are empty without a project: the senders go to this machine
+            using (var objectsAndLights = new Listener(4490))
+            using (var textures = new Listener(4491))
+            {
+                // frames run until both ports heard what they wait for (007's program may hold 4491 a moment)
+                Assert.Null(RunProgram(600, () => objectsAndLights.Heard("/AuRe4RSOBJ", "/AuRe4RSLIGHT") && textures.Heard("/A4TCTexture1", "/A4TCTexture8")));
+                Assert.True(objectsAndLights.Heard("/AuRe4RSOBJ", "/AuRe4RSLIGHT"));
+                Assert.True(textures.Heard("/A4TCTexture1", "/A4TCTexture8"));
+                Assert.False(objectsAndLights.Heard("/A4TCTexture1"));
+            }
+        }
+
+        /// <summary>The OSC addresses received on a port of this machine (shared, as the program's own OSC sockets are).</summary>
+        sealed class Listener : IDisposable
+        {
+            readonly UdpClient socket = new UdpClient(AddressFamily.InterNetwork);
+            readonly HashSet<string> addresses = new HashSet<string>();
+            readonly Thread thread;
+
+            public Listener(int port)
+            {
+                socket.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                socket.Client.Bind(new IPEndPoint(IPAddress.Loopback, port));
+                thread = new Thread(() =>
+                {
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    try
+                    {
+                        while (true)
+                        {
+                            var packet = socket.Receive(ref from);
+                            lock (addresses)
+                                addresses.Add(Encoding.ASCII.GetString(packet, 0, Array.IndexOf(packet, (byte)0)));
+                        }
+                    }
+                    catch (SocketException) { }
+                    catch (ObjectDisposedException) { }
+                }) { IsBackground = true };
+                thread.Start();
+            }
+
+            public bool Heard(params string[] wanted)
+            {
+                lock (addresses)
+                    return Array.TrueForAll(wanted, addresses.Contains);
+            }
+
+            public void Dispose() => socket.Close();
+        }
+
+        /// <summary>Runs the program as Program.cs does, on the UI thread; after <paramref name="frameCount"/> frames (or once <paramref name="done"/>) the user closes its windows.</summary>
+        static Exception RunProgram(int frameCount, Func<bool> done = null)
+        {
+            Exception failure = null;
+            var frames = 0;
+            var run = UiThread.Post(() =>
+            {
+                try
+                {
+                    using (var host = new VL.App.WindowsForms.WindowsFormsAppHost(context => App.Create(context), s =>
+                    {
+                        var next = ((App)s).Update();
+                        if (++frames == frameCount || (done != null && done()))
+                            foreach (var form in new List<System.Windows.Forms.Form>(EnumerateForms()))
+                                form.Close();
+                        return next;
+                    }))
+                        host.Run();
+                }
+                catch (Exception e) { failure = e; }
+            });
+            if (!run.Wait(TimeSpan.FromSeconds(30)))
+                return new TimeoutException($"the message loop still runs after {frames} frames");
+            return failure;
+        }
+
+        /// <summary>One UI thread for all runs (Mono's Windows Forms keeps to the thread that first showed a window).</summary>
+        static class UiThread
+        {
+            static readonly System.Collections.Concurrent.BlockingCollection<(Action, System.Threading.Tasks.TaskCompletionSource<bool>)> work =
+                new System.Collections.Concurrent.BlockingCollection<(Action, System.Threading.Tasks.TaskCompletionSource<bool>)>();
+
+            static UiThread()
+            {
+                var thread = new Thread(() =>
+                {
+                    foreach (var (action, done) in work.GetConsumingEnumerable())
+                    {
+                        action();
+                        done.SetResult(true);
+                    }
+                }) { IsBackground = true };
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+            }
+
+            public static System.Threading.Tasks.Task Post(Action action)
+            {
+                var done = new System.Threading.Tasks.TaskCompletionSource<bool>();
+                work.Add((action, done));
+                return done.Task;
+            }
+        }
+
+        [Fact]
+        public void The_program_ends_when_its_windows_are_closed()
+        {
+            Assert.Null(RunProgram(30));
+        }
+
+        static IEnumerable<System.Windows.Forms.Form> EnumerateForms()
+        {
+            foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                if (!form.InvokeRequired)
+                    yield return form;
+        }
+    }
+}
