@@ -9,10 +9,12 @@ namespace _VL_Stride_Engine_.Stride
     public partial class SceneWindow_Hcvhp04ldd6NeZxLwOrv9k
     {
         global::Stride.Core.Mathematics.RectangleF? initialBounds;
-        bool initiallyVisible = true;
+        bool closedByUser;
         global::VL.Skia.SkiaRenderer form;
         readonly SceneLayers layers = new SceneLayers();
         readonly global::Stride.Games.GameWindow gameWindow = new global::Stride.Games.GameWindow();
+        static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::VL.Core.AppHost, object> closedIn = new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::VL.Core.AppHost, object>();
+        static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::VL.Core.AppHost, object> hadFormsIn = new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::VL.Core.AppHost, object>();
 
         public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k ClientBounds(out global::Stride.Core.Mathematics.RectangleF clientBounds)
         {
@@ -30,21 +32,37 @@ namespace _VL_Stride_Engine_.Stride
 
         public SceneWindow_Hcvhp04ldd6NeZxLwOrv9k Update(global::Stride.Engine.SceneInstance sceneInstance, global::Stride.Engine.Entity previewCamera, bool p2, string p3, global::Stride.Core.Mathematics.Color4 p4, bool p5, global::Stride.Rendering.Images.IPostProcessingEffects p6, bool p7, global::Stride.Rendering.RenderGroupMask p8, object p9, bool p10, string p11, global::VL.Lib.Collections.Spread<global::_VL_Stride_Engine_.Stride.Rendering.IAdditionalSceneRenderer_I> p12, bool p13, out global::Stride.Games.GameWindow gameWindow) 
         {
-            if (form == null || form.IsDisposed)
+            var host = global::VL.Core.AppHost.Current;
+            // the program ends when the user closed its windows: a scene window of it closed by the user, or no window
+            // left open after there were some
+            var openForms = global::System.Windows.Forms.Application.OpenForms.Count;
+            if (host != null && openForms > 0)
+                hadFormsIn.GetValue(host, _ => new object());
+            var programEnding = host != null && (closedIn.TryGetValue(host, out _) || (openForms == 0 && hadFormsIn.TryGetValue(host, out _)));
+            if ((form == null || form.IsDisposed) && !this.gameWindow.Hidden && !closedByUser && !programEnding)
             {
-                form = new global::VL.Skia.SkiaRenderer { Text = p3 ?? "", Layer = layers, ClearColor = global::SkiaSharp.SKColors.Black };
+                // a window the user closed stays closed, and after that no scene window of the program opens again
+                var window = new global::VL.Skia.SkiaRenderer { Text = p3 ?? "", Layer = layers, ClearColor = global::SkiaSharp.SKColors.Black };
                 if (initialBounds is global::Stride.Core.Mathematics.RectangleF b && b.Width > 0 && b.Height > 0)
                 {
-                    form.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
-                    form.Location = new global::System.Drawing.Point((int)b.X, (int)b.Y);
-                    form.ClientSize = new global::System.Drawing.Size((int)b.Width, (int)b.Height);
+                    window.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
+                    window.Location = new global::System.Drawing.Point((int)b.X, (int)b.Y);
+                    window.ClientSize = new global::System.Drawing.Size((int)b.Width, (int)b.Height);
                 }
-                if (initiallyVisible)
-                    form.Show();
-                this.gameWindow.NativeWindow = form;
+                window.FormClosed += (sender, e) =>
+                {
+                    if (this.gameWindow.ClosingByProgram)
+                        return;
+                    closedByUser = true;
+                    if (host != null)
+                        closedIn.GetValue(host, _ => new object());
+                };
+                form = window;
+                form.Show();
             }
+            this.gameWindow.NativeWindow = form != null && !form.IsDisposed ? form : null;
             layers.Collect(sceneInstance?.RootEntity);
-            if (form.Visible)
+            if (form != null && !form.IsDisposed && form.Visible)
                 form.RunFrame();
             gameWindow = this.gameWindow;
             return this;

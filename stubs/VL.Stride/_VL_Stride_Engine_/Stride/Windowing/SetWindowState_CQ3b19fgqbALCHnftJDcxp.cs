@@ -1,5 +1,5 @@
 // Stand-in for the renderer library's SetWindowState node (_VL_Stride_Engine_.Stride.Windowing): sets the title of a
-// scene window, moves it when the position changed, sizes it, shows it on Open and hides it on Close.
+// scene window, moves it when the position changed and sizes it; Close hides it (its form is closed) until Open.
 namespace _VL_Stride_Engine_.Stride.Windowing
 {
     public partial class SetWindowState_CQ3b19fgqbALCHnftJDcxp
@@ -11,8 +11,23 @@ namespace _VL_Stride_Engine_.Stride.Windowing
         public SetWindowState_CQ3b19fgqbALCHnftJDcxp Update(global::Stride.Games.GameWindow gameWindow, bool p1, bool p2, string windowTitle, bool p4, global::Stride.Core.Mathematics.Vector2 previewWindowPosition, bool windowPositionChanged, global::Stride.Core.Mathematics.Vector2 p7, bool p8, bool open, bool closed, out global::Stride.Games.GameWindow p11) 
         {
             p11 = gameWindow;
-            if (!(gameWindow?.NativeWindow is global::System.Windows.Forms.Form form) || form.IsDisposed)
+            if (gameWindow == null)
                 return this;
+            // hidden: the window has no form until it opens again (the scene window makes a new one)
+            if (open)
+                gameWindow.Hidden = false;
+            if (closed)
+                gameWindow.Hidden = true;
+            if (!(gameWindow.NativeWindow is global::System.Windows.Forms.Form form) || form.IsDisposed)
+                return this;
+            if (gameWindow.Hidden)
+            {
+                gameWindow.ClosingByProgram = true;
+                form.Close();
+                gameWindow.ClosingByProgram = false;
+                gameWindow.NativeWindow = null;
+                return this;
+            }
             if (windowTitle != null && form.Text != windowTitle)
                 form.Text = windowTitle;
             if (windowPositionChanged)
@@ -25,10 +40,6 @@ namespace _VL_Stride_Engine_.Stride.Windowing
                 form.ClientSize = new global::System.Drawing.Size((int)p7.X, (int)p7.Y);
                 sized = true;
             }
-            if (open && !form.Visible)
-                form.Show();
-            if (closed && form.Visible)
-                form.Hide();
             return this;
         }
     }
