@@ -42,6 +42,8 @@ namespace VL.HDE
         UpdateHandler update;
         WindowContext windowContext;
         object state;
+        bool updating;
+        bool closeRequested;
 
         public WindowFactory(NodeContext nodeContext) { this.nodeContext = nodeContext; }
 
@@ -60,8 +62,19 @@ namespace VL.HDE
             update = updateHandler;
             if (windowContext != null && update != null)
             {
-                update(state, out state, out var window);
-                Window = window;
+                updating = true;
+                try
+                {
+                    update(state, out state, out var window);
+                    Window = window;
+                }
+                finally
+                {
+                    updating = false;
+                }
+                // a window closed while it updated (by its own content) goes once its update is done
+                if (closeRequested)
+                    Close();
             }
             result = IsOpen ? 1 : 0;
             return this;
@@ -82,6 +95,14 @@ namespace VL.HDE
         {
             if (!ReferenceEquals(context, windowContext))
                 return;
+            closeRequested = true;
+            if (!updating)
+                Close();
+        }
+
+        void Close()
+        {
+            closeRequested = false;
             windowContext = null;
             (Window as IDisposable)?.Dispose();
             Window = null;
