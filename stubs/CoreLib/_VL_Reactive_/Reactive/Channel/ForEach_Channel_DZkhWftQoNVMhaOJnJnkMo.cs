@@ -27,10 +27,10 @@ namespace _VL_Reactive_.Reactive.Channel
         public static ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo CreateDefault() => new ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo();
 
         /// <summary>
-        /// Subscribes to the region's input channels (again when they or the body changed); while
-        /// disabled nothing runs.
+        /// Subscribes to the region's input channels (again when they or the body changed). The two flags
+        /// (Update Channel, Distribute) don't change how the body runs here.
         /// </summary>
-        public ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo Update(CustomRegion region, bool enabled, bool requireEvaluationInDesignTime)
+        public ForEach_Channel_DZkhWftQoNVMhaOJnJnkMo Update(CustomRegion region, bool updateChannel, bool distribute)
         {
             this.region = region;
             var newInputs = region.InputValues;
@@ -40,11 +40,6 @@ namespace _VL_Reactive_.Reactive.Channel
             region.OutputValues = outputs;
 
             var changed = !created || patchSymbol != region.newPatchSymbol || newInputs.Count != inputs.Count || newInputs.Where((v, i) => !ReferenceEquals(v, inputs[i])).Any();
-            if (!enabled)
-            {
-                Stop();
-                return this;
-            }
             if (!changed)
                 return this;
 
