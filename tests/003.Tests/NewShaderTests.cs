@@ -169,6 +169,23 @@ namespace NewShader.Tests
         }
 
         [Fact]
+        public void AShaderFolderThatCantBeMadeIsReportedAndNothingIsWritten()
+        {
+            using (var session = new Session())
+            {
+                File.WriteAllText(session.Shaders, "a file where the shaders folder would be");
+                var controller = Controller_C.Create(Session.Context, Session.ReadTemplates());
+                controller.Error_(out var error);
+                Assert.Equal("", error.Value);
+
+                controller.CreateFile();
+                Assert.Equal("Can't create Directory.", error.Value);
+                Assert.False(Directory.Exists(Path.Combine(session.Folder, "EditShaders")));
+                Assert.False(session.Document.PackageDependencies.ContainsKey("VL.Stride"));
+            }
+        }
+
+        [Fact]
         public void TheApplicationRegistersTheCommandThatOpensTheWizard()
         {
             using (var session = new Session())
