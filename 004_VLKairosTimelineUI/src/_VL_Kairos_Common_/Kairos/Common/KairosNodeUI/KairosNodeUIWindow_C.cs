@@ -128,12 +128,12 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
 
         public KairosNodeUIWindow_C Update_(VL.ImGui.Context Context_In, out VL.ImGui.Context Context_Out, out bool Close_Me_Out, out bool Focused_Out)
         {
+            // no context given means the current one
+            Context_In = VL.ImGui.Context.Validate(Context_In);
             Context_Out = Context_In;
             Close_Me_Out = false;
             Focused_Out = false;
-            if (Context_In == null)
-                return this;
-
+            // A null context is the one the ImGui layer is drawing (the widgets draw into the current context).
             var content = Content_Model_Stream.Value;
             string name = "";
             Node_UI?.GetName(out name);
