@@ -158,9 +158,8 @@ namespace _AuRe4MTCMCreatorM1_5_2_.__auto
             var texturePreviewUI = this.__p_Bsc8U0atCnOLtrNS3uwoDk;
             texturePreviewUI = texturePreviewUI.Update(GradientColors, EditModeOn, ClientBounds, LocalStyleRules, TexturesSpread, GeneralPaternParams, GeneralPatSelectedChange, MainControls, texturesToSend, MidiActivator, out var selectedTrackOut, out var globalParametersResult, out var busParametersResult);
 
-            // The path is split at backslashes only. A path written with forward slashes stays in
-            // one piece, and the whole path becomes Last.
-            var PathSplit = VL.AppServices.CompilationHelper.Deserialize<global::System.String[]>("<DefaultValue xmlns=\"property\">\r\n  <Item xmlns=\"\">\\</Item>\r\n</DefaultValue>", true, "JlpPWjmi3SdOxvTjetMJ84", "QcYzbw0DwdaLD9o3WY8vfs");
+            // The path is split at backslashes and at slashes (the separator where Windows' is not).
+            var PathSplit = VL.AppServices.CompilationHelper.Deserialize<global::System.String[]>("<DefaultValue xmlns=\"property\">\r\n  <Item xmlns=\"\">\\</Item>\r\n  <Item xmlns=\"\">/</Item>\r\n</DefaultValue>", true, "JlpPWjmi3SdOxvTjetMJ84", "QcYzbw0DwdaLD9o3WY8vfs");
             var options = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.__v_K3j4ooCUeFUOkPHuFl0C96;
             global::_CoreLibBasics_.Primitive.String._Operations_.Split(Projdefaultpath, PathSplit, options, out var pathParts);
             // Last is the final path segment, or "" when there are no parts. For example,
