@@ -53,6 +53,32 @@ namespace _007.Tests
             }
         }
 
+        // SAVE with a project path as the main window gives it (the system's separators) writes the project's value
+        // files into the project's folder under the save folder (HOME/AuRea4/TC/<name>).
+        [Fact]
+        public void ProjectSaveWritesTheValueFilesIntoTheProjectFolder()
+        {
+            var saveDir = System.IO.Path.Combine(TestHome.Folder, "AuRea4", "TC");
+            var file = System.IO.Path.Combine(saveDir, "Saved", "TextValues.xml");
+            var app = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.Create(Root);
+            try
+            {
+                for (int i = 0; i < 3; i++)
+                    app = app.Update();
+                for (int i = 0; i < 10 && !System.IO.File.Exists(file); i++)
+                {
+                    app.Projectpath = System.IO.Path.Combine(saveDir, "Saved.xml");
+                    app.SaveProjectBang = true;
+                    app = app.Update();
+                }
+                Assert.True(System.IO.File.Exists(file), file);
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
         // An OSC beat to port 4498 and a program change to port 4491, sent from a UDP socket on 127.0.0.1, reach
         // the application (its IP fields default to this machine).
         [Fact]
