@@ -1,16 +1,21 @@
 // Stand-in for the renderer library's SetWindowState node (_VL_Stride_Engine_.Stride.Windowing): sets the title of a
-// scene window, moves it when the position changed and sizes it; Close hides it (its form is closed) until Open.
+// scene window, moves it when the position changed (a window opened later, or again, opens at the last position given)
+// and sizes it; Close hides it (its form is closed) until Open.
 namespace _VL_Stride_Engine_.Stride.Windowing
 {
     public partial class SetWindowState_CQ3b19fgqbALCHnftJDcxp
     {
         bool sized;
+        global::System.Drawing.Point? position;
+        global::System.Windows.Forms.Form placed;
 
         public static SetWindowState_CQ3b19fgqbALCHnftJDcxp Create(global::VL.Core.NodeContext p0) { return new SetWindowState_CQ3b19fgqbALCHnftJDcxp(); }
         public static SetWindowState_CQ3b19fgqbALCHnftJDcxp CreateDefault() { return new SetWindowState_CQ3b19fgqbALCHnftJDcxp(); }
         public SetWindowState_CQ3b19fgqbALCHnftJDcxp Update(global::Stride.Games.GameWindow gameWindow, bool p1, bool p2, string windowTitle, bool p4, global::Stride.Core.Mathematics.Vector2 previewWindowPosition, bool windowPositionChanged, global::Stride.Core.Mathematics.Vector2 p7, bool p8, bool open, bool closed, out global::Stride.Games.GameWindow p11) 
         {
             p11 = gameWindow;
+            if (windowPositionChanged)
+                position = new global::System.Drawing.Point((int)previewWindowPosition.X, (int)previewWindowPosition.Y);
             if (gameWindow == null)
                 return this;
             // hidden: the window has no form until it opens again (the scene window makes a new one)
@@ -30,10 +35,11 @@ namespace _VL_Stride_Engine_.Stride.Windowing
             }
             if (windowTitle != null && form.Text != windowTitle)
                 form.Text = windowTitle;
-            if (windowPositionChanged)
+            if (position.HasValue && (windowPositionChanged || form != placed))
             {
                 form.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
-                form.Location = new global::System.Drawing.Point((int)previewWindowPosition.X, (int)previewWindowPosition.Y);
+                form.Location = position.Value;
+                placed = form;
             }
             if (p8 && !sized && p7.X > 0 && p7.Y > 0)
             {
