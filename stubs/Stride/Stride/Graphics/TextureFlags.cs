@@ -1,9 +1,13 @@
-// Stand-in for Stride.Graphics.TextureFlags (Stride library): a plain stand-in, written from the calls the program makes, that lets it run without the GPU or device behind it.
-#pragma warning disable CS0067, CS0169, CS0649
+// Stand-in for Stride.Graphics.TextureFlags (Stride library): the flags a texture is made with (combined with |, stored by name).
 namespace Stride.Graphics
 {
-    public partial class TextureFlags
+    [System.Flags]
+    public enum TextureFlags
     {
-        public static global::Stride.Graphics.TextureFlags None { get; set; }
+        None = 0,
+        ShaderResource = 1,
+        RenderTarget = 2,
+        UnorderedAccess = 4,
+        DepthStencil = 8,
     }
 }

@@ -1,0 +1,16 @@
+using VL.Core;
+using VL.UI;
+
+namespace _VL_Stride_HDE_.Stride.HDE
+{
+    public static partial class _Operations_
+    {
+        /// <summary>
+        /// Registers the tooltip viewers of the renderer's types on the factory.
+        /// </summary>
+        public static void RegisterServices_H(IVLFactory factory)
+        {
+            factory.RegisterViewer<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>>(context => GPURGBAViewer_C.Create(context));
+        }
+    }
+}
