@@ -24,6 +24,12 @@ namespace NewShader.Tests
             Assert.IsType<EmptyWidget_R>(first);
             viewer.Update(color, new ViewerContext(), out var next);
             Assert.Equal(3f, Assert.IsType<SKImageWidget_R>(next).Size);
+
+            var bufferViewer = factory.CreateViewer<Stride.Graphics.Buffer>(NodeContext.CurrentRoot);
+            Assert.IsType<_VL_Stride_HDE_.Stride.HDE.BufferViewer_C>(bufferViewer);
+            bufferViewer.Update(new Stride.Graphics.Buffer { SizeInBytes = 64, StructureByteStride = 16 }, new ViewerContext(), out var panel);
+            var column = Assert.IsType<Column_R>(Assert.IsType<PanelWidget_R>(panel).Child);
+            Assert.Contains(column.Children, w => w is TextWidget_SingleLine_R t && t.Text == "Bytes: 64");
         }
     }
 }

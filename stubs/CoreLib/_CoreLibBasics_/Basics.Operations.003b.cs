@@ -55,3 +55,12 @@ namespace _VL_Collections_.Collections.Mutable.MutableList
         public static List<T> CreateDefault<T>() => new List<T>();
     }
 }
+
+namespace _CoreLibBasics_.Primitive.String
+{
+    public static partial class _Operations_
+    {
+        /// <summary>Whether the text is null, empty or only white space.</summary>
+        public static void IsNullOrWhiteSpace(string Input_In, out bool Result_Out) => Result_Out = string.IsNullOrWhiteSpace(Input_In);
+    }
+}

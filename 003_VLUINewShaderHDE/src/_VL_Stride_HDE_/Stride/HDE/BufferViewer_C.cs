@@ -12,6 +12,7 @@ using _HDE_WidgetsAndViewers_.HDE.TooltipWidgets;
 using _VL_Skia_.Graphics.Skia;
 using _VL_Skia_.Graphics.Skia.Paint;
 using ElementAttribute = VL.AppServices.CompilerServices.ElementAttribute;
+using Pin = VL.Core.Import.PinAttribute;
 
 namespace _VL_Stride_HDE_.Stride.HDE
 {
@@ -241,7 +242,7 @@ namespace _VL_Stride_HDE_.Stride.HDE
 
             // The paint node fills these locals by ref; only the text paint is used here, and it
             // must be read after this call, not before.
-            __p_QzVnTAVTDiJPFznXsoAZYB = tooltipPaint.Update(ref tooltipPaints, ref Paint__Background_In, ref BackgroundColor__Index0__Color, ref BackgroundColor__Index1__Color, ref BackgroundColor__Index2__Color, ref BackgroundColor__Index3__Color, ref Paint__Header_In, ref Paint__Text_In, ref Paint__Frame_In, ref Paint__Icon_In);
+            __p_QzVnTAVTDiJPFznXsoAZYB = tooltipPaint.Update(out tooltipPaints, out Paint__Background_In, out BackgroundColor__Index0__Color, out BackgroundColor__Index1__Color, out BackgroundColor__Index2__Color, out BackgroundColor__Index3__Color, out Paint__Header_In, out Paint__Text_In, out Paint__Frame_In, out Paint__Icon_In);
             var viewWidget = __p_OCbNB50r0k9L3k8HuTgyiu;
 
             // Every text widget is updated on every call, even when its line is left out below, so
@@ -414,7 +415,7 @@ namespace _VL_Stride_HDE_.Stride.HDE
             float Alpha_In = 1f;
             global::_VL_Skia_.Graphics.Skia.SkiaPaint_R Output = default(global::_VL_Skia_.Graphics.Skia.SkiaPaint_R);
 
-            __p_JHALSU8DsWeLnxHm4uBqga = setAlpha.Update(Paint_In, Alpha_In, ref Output);
+            __p_JHALSU8DsWeLnxHm4uBqga = setAlpha.Update(Paint_In, Alpha_In, out Output);
             var panel = __p_VXF0AlHLvIlNZrqCTO6Aki;
 
             // The margin and stroke paint are static defaults shared by every instance of this

@@ -10,6 +10,7 @@ namespace _VL_Stride_HDE_.Stride.HDE
         /// </summary>
         public static void RegisterServices_H(IVLFactory factory)
         {
+            factory.RegisterViewer<global::Stride.Graphics.Buffer>(context => BufferViewer_C.Create(context));
             factory.RegisterViewer<global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Color4>>(context => GPURGBAViewer_C.Create(context));
         }
     }
