@@ -54,7 +54,7 @@ namespace _VL_Stride_HDE_
         /// <summary>
         /// Result is true when Input_In is strictly below Input_2_In; equal inputs give false.
         /// </summary>
-        public static void OperatorLess(float Input_In, float Input_2_In, out bool Result_Out)
+        public void OperatorLess(float Input_In, float Input_2_In, out bool Result_Out)
         {
             var left = Input_In;
             var right = Input_2_In;
@@ -66,12 +66,12 @@ namespace _VL_Stride_HDE_
         /// Uses the string primitive's default, so callers get the same value as the core library's
         /// string CreateDefault.
         /// </summary>
-        public static void CreateDefault(out string Output_Out)
+        public void CreateDefault(out string Output_Out)
         {
             var value = _CoreLibBasics_.Primitive.String._Operations_.CreateDefault();
             Output_Out = value;
         }
-        public static void CreateDefault(out Stride.HDE.RawEnitityViewer__C Output_Out)
+        public void CreateDefault(out Stride.HDE.RawEnitityViewer__C Output_Out)
         {
             var viewer = Stride.HDE.RawEnitityViewer__C.CreateDefault();
             Output_Out = viewer;
@@ -80,7 +80,7 @@ namespace _VL_Stride_HDE_
         /// Result is true only when Input_In is strictly above Input_2_In, so equal values yield
         /// false here as in OperatorLess.
         /// </summary>
-        public static void OperatorGreater(float Input_In, float Input_2_In, out bool Result_Out)
+        public void OperatorGreater(float Input_In, float Input_2_In, out bool Result_Out)
         {
             var left = Input_In;
             var right = Input_2_In;
@@ -136,15 +136,6 @@ namespace _VL_Stride_HDE_
         public static void CreateDefault(out Stride.HDE.GPURGBAViewer_C Output_Out)
         {
             var viewer = Stride.HDE.GPURGBAViewer_C.CreateDefault();
-            Output_Out = viewer;
-        }
-        /// <summary>
-        /// RawEnitityViewer_C and RawEnitityViewer__C are distinct types with separate overloads;
-        /// keep both if either name changes.
-        /// </summary>
-        public static void CreateDefault(out Stride.HDE.RawEnitityViewer_C Output_Out)
-        {
-            var viewer = Stride.HDE.RawEnitityViewer_C.CreateDefault();
             Output_Out = viewer;
         }
         /// <summary>
