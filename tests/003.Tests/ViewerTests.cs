@@ -1,33 +1,51 @@
+using System;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Stride.Shaders.ShaderFX;
 using VL.UI;
 using Xunit;
 using _HDE_WidgetsAndViewers_.HDE.TooltipWidgets;
+using _VL_Stride_HDE_.Stride.HDE;
 
 namespace NewShader.Tests
 {
     public class ViewerTests
     {
-        [Fact]
-        public void TheViewersAreRegisteredForTheirTypesAndShowTheValue()
+        static IWidget Show<T>(IVLFactory factory, T value, Type viewerType, int frames = 1)
         {
-            var factory = AppHost.Current.Factory;
-            _VL_Stride_HDE_.Stride.HDE._Operations_.RegisterServices_H(factory);
+            var viewer = factory.CreateViewer<T>(NodeContext.CurrentRoot);
+            Assert.IsType(viewerType, viewer);
+            IWidget widget = null;
+            for (int i = 0; i < frames; i++)
+                viewer.Update(value, new ViewerContext(), out widget);
+            Assert.NotNull(widget);
+            return widget;
+        }
 
-            var viewer = factory.CreateViewer<SetVar<Color4>>(NodeContext.CurrentRoot);
-            Assert.IsType<_VL_Stride_HDE_.Stride.HDE.GPURGBAViewer_C>(viewer);
+        [Fact]
+        public void TheLibraryRegistersAViewerForEachOfItsTypes()
+        {
+            // the editor runs the library's initializer, which registers the viewers on its factory
+            var appHost = AppHost.Current;
+            _VL_Stride_HDE_.VDq9TVGGhYiNegoTop6MqhInitializer.Default.Init(appHost);
+            var factory = appHost.Factory;
 
+            var texture = new Stride.Graphics.Texture(256, 128);
+            Show(factory, texture, typeof(TextureViewer_C));
+            var mesh = new Stride.Rendering.Mesh { BoundingBox = new BoundingBox(-Vector3.One, Vector3.One) };
+            Show(factory, mesh, typeof(MeshViewer_C));
+            var model = new Stride.Rendering.Model();
+            model.Meshes.Add(mesh);
+            Show(factory, model, typeof(ModelViewer_C));
+            Show(factory, new Stride.Rendering.Material(), typeof(MaterialViewer_C));
+            Show(factory, new Stride.Engine.Entity(), typeof(EntityViewer_C));
+
+            // a color shows as a texture once it is rendered (an empty space on the first frame)
             var color = new SetVar<Color4> { Value = new Color4(1, 0, 0, 1) };
-            // the first frame shows an empty space while the texture is rendered; then the texture, at widget size 3
-            viewer.Update(color, new ViewerContext(), out var first);
-            Assert.IsType<EmptyWidget_R>(first);
-            viewer.Update(color, new ViewerContext(), out var next);
-            Assert.Equal(3f, Assert.IsType<SKImageWidget_R>(next).Size);
+            Assert.Equal(3f, Assert.IsType<SKImageWidget_R>(Show(factory, color, typeof(GPURGBAViewer_C), frames: 2)).Size);
 
-            var bufferViewer = factory.CreateViewer<Stride.Graphics.Buffer>(NodeContext.CurrentRoot);
-            Assert.IsType<_VL_Stride_HDE_.Stride.HDE.BufferViewer_C>(bufferViewer);
-            bufferViewer.Update(new Stride.Graphics.Buffer { SizeInBytes = 64, StructureByteStride = 16 }, new ViewerContext(), out var panel);
+            // a buffer shows its numbers in a column on a panel
+            var panel = Show(factory, new Stride.Graphics.Buffer { SizeInBytes = 64, StructureByteStride = 16 }, typeof(BufferViewer_C));
             var column = Assert.IsType<Column_R>(Assert.IsType<PanelWidget_R>(panel).Child);
             Assert.Contains(column.Children, w => w is TextWidget_SingleLine_R t && t.Text == "Bytes: 64");
         }

@@ -139,6 +139,15 @@ namespace _VL_Stride_HDE_
             Output_Out = viewer;
         }
         /// <summary>
+        /// RawEnitityViewer_C and RawEnitityViewer__C are distinct types with separate overloads;
+        /// keep both if either name changes.
+        /// </summary>
+        public static void CreateDefault(out Stride.HDE.RawEnitityViewer_C Output_Out)
+        {
+            var viewer = Stride.HDE.RawEnitityViewer_C.CreateDefault();
+            Output_Out = viewer;
+        }
+        /// <summary>
         /// Generic overload: one default-creation path serves Pool_C for any element type T.
         /// </summary>
         public static void CreateDefault<T>(out Stride.HDE.Pooled.Pool_C<T> Output_Out)

@@ -64,3 +64,20 @@ namespace _CoreLibBasics_.Primitive.String
         public static void IsNullOrWhiteSpace(string Input_In, out bool Result_Out) => Result_Out = string.IsNullOrWhiteSpace(Input_In);
     }
 }
+
+namespace _CoreLibBasics_.Primitive.String
+{
+    public static partial class _Operations_
+    {
+        /// <summary>The texts one after the other with the separator between them.</summary>
+        public static void Join(string Separator_In, IEnumerable<string> Input_In, out string Output_Out) => Output_Out = string.Join(Separator_In ?? "", Input_In ?? Enumerable.Empty<string>());
+    }
+}
+
+namespace _VL_Collections_.Collections.Mutable.MutableArray
+{
+    public static partial class _Operations_
+    {
+        public static T[] CreateDefault<T>() => new T[0];
+    }
+}

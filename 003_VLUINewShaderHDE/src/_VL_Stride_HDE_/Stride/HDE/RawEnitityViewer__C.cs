@@ -162,7 +162,7 @@ namespace _VL_Stride_HDE_.Stride.HDE
             _VL_Skia_.Graphics.Skia.SkiaPaint_R paint2 = default, paint3 = default, paint4 = default, paint5 = default;
             // The tooltip theme fills five paints and four colors by reference. Only the first and
             // fourth paints are read below, for the primary and secondary colors.
-            tooltipPaints = tooltipPaints.Update(ref paint1, ref color1, ref color2, ref color3, ref color4, ref paint2, ref paint3, ref paint4, ref paint5);
+            tooltipPaints = tooltipPaints.Update(out paint1, out color1, out color2, out color3, out color4, out paint2, out paint3, out paint4, out paint5);
             __p_MeziE1xx3reL4BHgHgg9Tz = tooltipPaints;
             _VL_Skia_.Graphics.Skia.Paint._Operations_.Color(paint1, out var primaryColor);
             _VL_Skia_.Graphics.Skia.Paint._Operations_.Color(paint4, out var secondaryColor);

@@ -4,6 +4,7 @@ namespace Stride.Engine.Processors
 {
     public enum CameraProjectionMode
     {
-        Orthographic
+        Orthographic,
+        Perspective
     }
 }

@@ -6,6 +6,7 @@ namespace VL.Stride.Rendering
     {
         AfterScene,
         Opaque,
-        Transparent
+        Transparent,
+        BeforeScene
     }
 }
