@@ -77,6 +77,12 @@ namespace _VL_Reactive_.Reactive.Channel
 
             object Read(object o, int i)
             {
+                // A path the reflection nodes found (TryGetPath) names fields, dictionary keys and indices separated by '/'.
+                if (Path.IndexOf('/') >= 0)
+                {
+                    _System_Reflection_.System.Reflection.IVLObject._Operations_.TryGetValueByPath<object>(o, Path, null, out var v, out _, out _);
+                    return v;
+                }
                 if (i == keys.Length || o == null)
                     return o;
                 return Read(Get(o, keys[i]), i + 1);
@@ -87,6 +93,11 @@ namespace _VL_Reactive_.Reactive.Channel
                 result = o;
                 if (o == null)
                     return false;
+                if (Path.IndexOf('/') >= 0)
+                {
+                    _System_Reflection_.System.Reflection.IVLObject._Operations_.WithValueByPath<object, T>(o, Path, value, out result);
+                    return !ReferenceEquals(result, o);
+                }
                 if (i == keys.Length)
                 {
                     result = value;
