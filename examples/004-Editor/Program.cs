@@ -104,7 +104,7 @@ namespace Kairos.Example
                     .SetSettings_(Settings_Launcher1D_R.Create(ctx.CreateSubContext("Example", name + "Settings")).SetSceneID(sceneId));
             var parameter = Parameter_R.Create(ctx, "Level", "Float32 [Primitive]", Spread<Attribute>.Empty);
             var track = TrackModel_Launcher1D_R.Create(ctx, parameter, "Example").AddItem(Clip(calmId, 1f, "A")).AddItem(Clip(stormId, 9f, "B"));
-            track.GetID_(out var id);
+            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var id);
             var model = Launcher1DModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(id, track)).SetScenes(Spread.Create(calm, storm));
             return Launcher1D_C.Create(ctx, model, "Example");
         }
@@ -115,7 +115,8 @@ namespace Kairos.Example
             KeyframeOps.CreateConstantValueKeyframe_Timeline("Example", first.Value, first.Position, out var k1);
             KeyframeOps.CreateConstantValueKeyframe_Timeline("Example", second.Value, second.Position, out var k2);
             var track = TrackModel_Timeline_R.Create(ctx, parameter, "Example").AddItem(k1).AddItem(k2);
-            track.GetID_(out id);
+            // A composition keys its tracks by their parameter path (as AddTrack does): the editor finds them so.
+            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out id);
             return track;
         }
     }

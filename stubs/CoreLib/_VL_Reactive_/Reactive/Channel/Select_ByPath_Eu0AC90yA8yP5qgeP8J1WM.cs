@@ -107,10 +107,11 @@ namespace _VL_Reactive_.Reactive.Channel
                     return false;
                 if (o is IVLObject vl)
                 {
-                    result = vl.With(new Dictionary<string, object> { { keys[i], inner } });
+                    // A pin's name ("Rec Source") stands for the field of that name with '_' for the blanks.
+                    result = vl.With(new Dictionary<string, object> { { keys[i], inner }, { FieldName(keys[i]), inner } });
                     return true;
                 }
-                var f = o.GetType().GetField(keys[i], BindingFlags.Public | BindingFlags.Instance);
+                var f = o.GetType().GetField(FieldName(keys[i]), BindingFlags.Public | BindingFlags.Instance);
                 if (f == null)
                     return false;
                 f.SetValue(o, inner);
@@ -122,11 +123,13 @@ namespace _VL_Reactive_.Reactive.Channel
                 if (o is IVLObject vl && vl.ReadProperty(key) is object v)
                     return v;
                 var t = o.GetType();
-                var f = t.GetField(key, BindingFlags.Public | BindingFlags.Instance);
+                var f = t.GetField(key, BindingFlags.Public | BindingFlags.Instance) ?? t.GetField(FieldName(key), BindingFlags.Public | BindingFlags.Instance);
                 if (f != null)
                     return f.GetValue(o);
                 return t.GetProperty(key, BindingFlags.Public | BindingFlags.Instance)?.GetValue(o);
             }
+
+            static string FieldName(string key) => key.Replace(' ', '_');
         }
     }
 }
