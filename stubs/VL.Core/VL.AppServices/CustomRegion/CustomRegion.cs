@@ -59,7 +59,25 @@ namespace VL.AppServices.CompilerServices.CustomRegion
         public IReadOnlyList<object> IncomingLinkValues { get; private set; } = Array.Empty<object>();
 
         /// <summary>The inner patch's outputs (after Run), or what the region node hands out.</summary>
-        public IReadOnlyList<object> OutputValues { get; set; } = Array.Empty<object>();
+        /// A region whose body has not run yet (a closed menu) hands out the outputs its creator starts with.
+        public IReadOnlyList<object> OutputValues
+        {
+            get
+            {
+                if (!created && PatchCreator != null && outputValues.Count < outputs.Count)
+                    Create();
+                return outputValues;
+            }
+            set => outputValues = value;
+        }
+        IReadOnlyList<object> outputValues = Array.Empty<object>();
+
+        void Create()
+        {
+            created = true;
+            PatchCreator(InputValues, out state, out var initial);
+            OutputValues = (IReadOnlyList<object>)initial ?? Array.Empty<object>();
+        }
 
         /// <summary>The pins are declared anew between BeginChanges and EndChanges.</summary>
         public void BeginChanges()
@@ -80,15 +98,9 @@ namespace VL.AppServices.CompilerServices.CustomRegion
 
         public void Run()
         {
-            if (!created)
-            {
-                created = true;
-                if (PatchCreator != null)
-                {
-                    PatchCreator(InputValues, out state, out var initial);
-                    OutputValues = (IReadOnlyList<object>)initial ?? Array.Empty<object>();
-                }
-            }
+            if (!created && PatchCreator != null)
+                Create();
+            created = true;
             if (PatchUpdator != null)
             {
                 PatchUpdator(state, InputValues, IncomingLinkValues, out state, out var o);
