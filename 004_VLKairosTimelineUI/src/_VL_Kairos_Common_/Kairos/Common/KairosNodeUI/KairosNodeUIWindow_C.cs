@@ -100,6 +100,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
                 model.GetContentModel(out content);
             }
             ID = id;
+Console.Error.WriteLine("DBG create window "+(Model_Stream_In?.Value?.GetType().Name ?? "null")+" content="+(content?.GetType().Name??"null"));
             Attached_Channel = VL.Lib.Reactive.Channel.Create(attached);
             Content_Model_Stream = VL.Lib.Reactive.Channel.Create(content);
             __p_Search = SearchForVLNodeInstance_AyjyRA9h4FlOir98kUlUhN.Create(Node_Context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "AyjyRA9h4FlOir98kUlUhN"));
@@ -138,6 +139,8 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
             string name = "";
             Node_UI?.GetName(out name);
             bool open = true;
+            // A new window (none in the saved layout) opens big enough for a node editor.
+            ImGuiNET.ImGui.SetNextWindowSize(new System.Numerics.Vector2(1000, 600), ImGuiNET.ImGuiCond.FirstUseEver);
             bool visible = ImGuiNET.ImGui.Begin(__slot_Title + name + "###" + ID, ref open);
             try
             {
