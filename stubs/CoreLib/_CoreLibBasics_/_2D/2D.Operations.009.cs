@@ -60,7 +60,8 @@ namespace _CoreLibBasics_._2D.RectangleAnchor
 {
     public static partial class _Operations_
     {
-        public static global::VL.Lib.Mathematics.RectangleAnchor CreateDefault() => global::VL.Lib.Mathematics.RectangleAnchor.Center;
+        // An anchor pin left unset is the first one (TopLeft): the editor lays its DIPTopLeft panel out from (0, 0) so.
+        public static global::VL.Lib.Mathematics.RectangleAnchor CreateDefault() => global::VL.Lib.Mathematics.RectangleAnchor.TopLeft;
     }
 }
 
