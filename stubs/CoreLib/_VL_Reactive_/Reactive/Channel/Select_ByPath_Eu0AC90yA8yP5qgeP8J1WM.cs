@@ -108,7 +108,7 @@ namespace _VL_Reactive_.Reactive.Channel
                 if (o is IVLObject vl)
                 {
                     // A pin's name ("Rec Source") stands for the field of that name with '_' for the blanks.
-                    result = vl.With(new Dictionary<string, object> { { keys[i], inner }, { FieldName(keys[i]), inner } });
+                    result = vl.With(new Dictionary<string, object> { [keys[i]] = inner, [FieldName(keys[i])] = inner });
                     return true;
                 }
                 var f = o.GetType().GetField(FieldName(keys[i]), BindingFlags.Public | BindingFlags.Instance);
