@@ -35,6 +35,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
         public SearchForVLNodeInstance_AyjyRA9h4FlOir98kUlUhN __p_Search;
         IDisposable __contentSubscription;
         IDisposable __attachedSubscription;
+        Runtime.Common.IKairosEditableNode_I __node;
 
         /// <summary>
         /// The window title is this prefix, then the node editor's name, then "###" and the ID, so
@@ -100,7 +101,6 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
                 model.GetContentModel(out content);
             }
             ID = id;
-Console.Error.WriteLine("DBG create window "+(Model_Stream_In?.Value?.GetType().Name ?? "null")+" content="+(content?.GetType().Name??"null"));
             Attached_Channel = VL.Lib.Reactive.Channel.Create(attached);
             Content_Model_Stream = VL.Lib.Reactive.Channel.Create(content);
             __p_Search = SearchForVLNodeInstance_AyjyRA9h4FlOir98kUlUhN.Create(Node_Context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "AyjyRA9h4FlOir98kUlUhN"));
@@ -200,14 +200,15 @@ Console.Error.WriteLine("DBG create window "+(Model_Stream_In?.Value?.GetType().
                 DisposeNodeUI();
                 return;
             }
+            // The node the editor was built for (a node editor's own GetNode may not tell it).
             if (Node_UI != null)
             {
-                Node_UI.GetNode(out var current);
-                if (ReferenceEquals(current, node))
+                if (ReferenceEquals(__node, node))
                     return;
                 DisposeNodeUI();
             }
             content.CreateRuntime(this, node, Content_Model_Stream, out Node_UI);
+            __node = node;
         }
 
         void DisposeNodeUI()
