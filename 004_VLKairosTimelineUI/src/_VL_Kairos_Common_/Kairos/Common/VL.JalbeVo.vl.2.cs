@@ -229,8 +229,8 @@ namespace _VL_Kairos_Common_.Kairos.Common
             // the user-set BPMMin/BPMMax used by the drag field and the clamp.
             float bpmLowerLimit = __slot_ANTp8MbjmAdM9GNB9ZOB7C;
             float bpmUpperLimit = __slot_NHpmnKA7IzlLBez56y7f9r;
-            // The clamp bounds sent into the region are BPMMin and BPMMax. If either is left at 0
-            // by Create or CreateDefault, every written tempo clamps to 0.
+            // The clamp bounds sent into the region are BPMMin and BPMMax (from Create on, the
+            // limits 1 to 800).
             float clampMin = BPMMin;
             float clampMax = BPMMax;
             
@@ -651,8 +651,8 @@ namespace _VL_Kairos_Common_.Kairos.Common
             this.__p_I5PiRlhfhZFNrkK9sYMqrI = __p_I5PiRlhfhZFNrkK9sYMqrI;
             __slot_JMLUDt41rCkO4fk0xsZhFe = 0;
             __slot_N9X9qVoAHmVPpCFXUdk2V2 = false;
-            BPMMin = 0;
-            BPMMax = 0;
+            BPMMin = __slot_ANTp8MbjmAdM9GNB9ZOB7C;
+            BPMMax = __slot_NHpmnKA7IzlLBez56y7f9r;
             // A null region makes the first Update build a new CustomRegion.
             __customRegion_I5PiRlhfhZFNrkK9sYMqrI = null;
 
