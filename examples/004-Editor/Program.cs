@@ -50,14 +50,15 @@ namespace Kairos.Example
                 Action updateComposition;
                 if (useTimeline)
                 {
-                    var brightness = Track(ctx, "Brightness", (0.0, 0f), (2.0, 10f), out var brightnessId);
-                    var size = Track(ctx, "Size", (1.0, 100f), (3.0, 50f), out var sizeId);
+                    // Times and values within a new editor's view (from about 1s; values 0 to 1).
+                    var brightness = Track(ctx, "Brightness", (2.0, 0.2f), (4.0, 0.9f), out var brightnessId);
+                    var size = Track(ctx, "Size", (3.0, 0.8f), (5.0, 0.3f), out var sizeId);
                     var model = TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty
                         .Add(brightnessId, brightness).Add(sizeId, size));
                     var timeline = Timeline_C.Create(ctx, model, "Example");
                     composition = timeline;
                     updateComposition = () => timeline.Update(ImmutableDictionary<string, object>.Empty);
-                    Console.WriteLine("Kairos Editor: Timeline, Brightness 0 at 0s -> 10 at 2s, Size 100 at 1s -> 50 at 3s");
+                    Console.WriteLine("Kairos Editor: Timeline, Brightness 0.2 at 2s -> 0.9 at 4s, Size 0.8 at 3s -> 0.3 at 5s");
                 }
                 else
                 {

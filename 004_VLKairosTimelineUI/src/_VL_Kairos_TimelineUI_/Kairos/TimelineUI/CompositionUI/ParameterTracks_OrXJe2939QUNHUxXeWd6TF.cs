@@ -518,7 +518,6 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
                 cameraCache.Update(cameraCacheInputs, @__context__.IsImmutable, false);
             }
             var bodyCamera = cameraCacheOutputs.Item1;
-if (System.Environment.TickCount % 50 < 17) System.Console.Error.WriteLine($"DBG PT tracks={tracks.Count} ordered={orderedTracks.Count} tb={tracksBounds} rects={string.Join(";", stackedTrackRects)} body={bodyBounds} view={viewBounds}");
 
             timelineUI.GetModel(out TimelineUIModel_R compositionModel);
             ((_VL_Kairos_Common_.Kairos.Common.ICompositionUIModel_I)compositionModel).GetRecordingEnabled(out bool recordingEnabled);

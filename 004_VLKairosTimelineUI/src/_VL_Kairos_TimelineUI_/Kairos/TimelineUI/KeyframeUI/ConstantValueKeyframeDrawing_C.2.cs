@@ -137,7 +137,6 @@ internal sealed class ConstantValueKeyframeDrawing_C<T, AdC> : ConstantValueKeyf
             ?? new CacheManager<(Spread<float>, float, float, float, float), ValueTuple<Spread<float>>>(
                 ValueTuple.Create(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>()));
         var mapInputs = (source_Value_Components, valueMin, valueMax, screenMin, screenMax);
-if (System.Environment.TickCount % 50 < 17) System.Console.Error.WriteLine($"DBG kfdraw pos={position} w={width} comps={source_Value_Components.Count} v={valueMin}..{valueMax} s={screenMin}..{screenMax}");
         var mapOutputs = mapCache.Outputs;
         // The mapping is only redone when the components or any of the four bounds change.
         // Otherwise the previous mapped spread is reused, so panning or zooming the track's value

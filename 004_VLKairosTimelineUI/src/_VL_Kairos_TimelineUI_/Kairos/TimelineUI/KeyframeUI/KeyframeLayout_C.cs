@@ -13,8 +13,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
     /// <summary>
     /// Layout of one timeline keyframe, the keyframe counterpart of ClipLayout. SetModel takes the
     /// keyframe's time span from its source model (world: time, width, end). Layout places that span
-    /// in the track's client bounds; the timeline camera draws in time units, so the view x, width
-    /// and end are the world values as floats. The keyframe is visible when its span overlaps the
+    /// in the track's client bounds: the camera maps it onto the canvas (KeyframeToViewSpace) for the
+    /// view x, width and end. The keyframe is visible when its span overlaps the
     /// time range the camera shows, or when the caller forces the layout (an active keyframe).
     /// </summary>
     [Serializable]
@@ -33,6 +33,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
         public float View_End_X;
         public double Time_In_View;
         public double Time_Out_View;
+        public Utils.KeyframeToViewSpace_H4HMF0O31GbNTutEHWQn2a? __p_ToViewSpace;
 
         #endregion
 
@@ -90,6 +91,10 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
             {
                 Camera_In.GetCanvasTimeBoundsView(out Time_In_View, out Time_Out_View);
                 Camera_In.WithinCanvasBoundsCheck(World_Time, World_End, out inView);
+                // The camera maps the keyframe's time span onto the canvas (as for a composition keyframe).
+                __p_ToViewSpace = (__p_ToViewSpace ?? Utils.KeyframeToViewSpace_H4HMF0O31GbNTutEHWQn2a.Create(__GetContext__().CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "KeyframeToViewSpace")))
+                    .Update(World_Time, World_Width, Camera_In, Client_Bounds_In, out _, out View_X, out View_Width, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+                View_End_X = View_X + View_Width;
             }
             Is_Visible = Force_Layout_Evaluation_In || inView;
             Is_Visible_Out = Is_Visible;
@@ -113,14 +118,15 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
         }
 
         /// <summary>
-        /// Edges of the client bounds given to the last Layout, and the time range the camera showed.
+        /// Edges of the client bounds given to the last Layout (bottom, where a value view's minimum
+        /// lies, before top, as the point interaction reads them), and the time range the camera showed.
         /// </summary>
-        public KeyframeLayout_C GetClientBounds(out float Left_Out, out float Right_Out, out float Top_Out, out float Bottom_Out, out Rectangle Client_Bounds_Out, out double Time_In_View_Out, out double Time_Out_View_Out)
+        public KeyframeLayout_C GetClientBounds(out float Left_Out, out float Right_Out, out float Bottom_Out, out float Top_Out, out Rectangle Client_Bounds_Out, out double Time_In_View_Out, out double Time_Out_View_Out)
         {
             Left_Out = Client_Bounds.Left;
             Right_Out = Client_Bounds.Right;
-            Top_Out = Client_Bounds.Top;
             Bottom_Out = Client_Bounds.Bottom;
+            Top_Out = Client_Bounds.Top;
             Client_Bounds_Out = Client_Bounds;
             Time_In_View_Out = Time_In_View;
             Time_Out_View_Out = Time_Out_View;

@@ -183,7 +183,6 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
 
       //--------------------------------------------------
 
-if (System.Environment.TickCount % 50 < 17) System.Console.Error.WriteLine($"DBG kfui vis={Is_Visible} drawing={Keyframe_Drawing?.GetType().Name}");
       if( Is_Visible )
       {
         Keyframe_Drawing.Draw( Draw_Context_In );

@@ -133,7 +133,6 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI
             var changed = __p_QxR4WzgH2nSOCkRI9WGSCG.Update(keyframeModels, out var keyframesChanged, out var unusedFlag);
             
             Spread<IInterpolationUI_I<T>> interpolators;
-System.Console.Error.WriteLine($"DBG sync kf={keyframeModels?.Count} changed={keyframesChanged} ui={Keyframes_In.Count} this={GetHashCode()} dict={Keyframes_In.GetHashCode()} track={Track_UI_In.GetHashCode()}\n{(keyframesChanged ? System.Environment.StackTrace : "")}");
             // The state stays null until the first change is seen, so a node whose models never
             // change never builds any sync state.
             var state = CompilationHelper.Restore<__QTchCjF4jKkQcPB5cwLbWJ>(__if_HIcgxYJqeeLLjSQqXiKM3r, nodeContext);

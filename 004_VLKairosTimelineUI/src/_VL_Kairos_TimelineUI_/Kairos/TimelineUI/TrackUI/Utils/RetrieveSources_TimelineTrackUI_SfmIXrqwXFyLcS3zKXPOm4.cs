@@ -103,7 +103,6 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.Utils
             // the cast as is.
             _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.Track_Timeline_C<T>>(track, out sourceTrack);
             Source_Track_Runtime_Out = sourceTrack;
-((_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I)timeline).GetTracks(out var dbgT); System.Console.Error.WriteLine($"DBG keys={string.Join(",", dbgT.Keys)} retrieve path={parameterPath} found={trackFound} track={track?.GetType()} T={typeof(T)} timeline={timeline!=null} mc={modelChannel?.Value} smc={sourceModelChannel?.Value}");
             Model_Channel_Out = modelChannel;
             Model_Path_Out = modelPath;
             Source_Model_Channel_Out = sourceModelChannel;
