@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Immutable;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using VL.Core;
 using VL.Lib.Collections;
@@ -88,6 +89,15 @@ namespace Kairos.Example
                         break;
                     Thread.Sleep(16);
                 }
+                // What the editor left in the composition: each track's keyframes.
+                ((_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I)composition).GetModelStream(out var modelStream);
+                modelStream.Value.GetTracks(out var tracks);
+                foreach (var track in tracks)
+                    if (track.Value is TrackModel_Timeline_R timelineTrack)
+                    {
+                        timelineTrack.GetItemsModel(out var keyframes);
+                        Console.WriteLine(track.Key + ": keyframes at " + string.Join(", ", keyframes.Values.Select(k => { k.GetBounds(out var start, out _); return start.ToString("0.###", CultureInfo.InvariantCulture) + "s"; }).OrderBy(t => t)));
+                    }
                 editor.Dispose();
                 ((IDisposable)composition).Dispose();
             }
