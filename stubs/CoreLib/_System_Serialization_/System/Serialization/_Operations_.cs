@@ -1,5 +1,6 @@
 // Stand-in for the core library's serialization nodes (_System_Serialization_.System.Serialization): values to XML and back.
-// Spreads and tuples become nested elements, numbers invariant text, records their public fields.
+// Spreads, dictionaries and tuples become nested elements, numbers invariant text, records their public fields; a value
+// of another type than the declared one (behind an interface) names its type.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -31,6 +32,9 @@ namespace _System_Serialization_.System.Serialization
             if (value == null)
                 return e;
             var t = value.GetType();
+            // A value of another type than the declared one (an interface's implementation) names its type.
+            if (t != type && Nullable.GetUnderlyingType(type) != t)
+                e.SetAttributeValue("Type", t.AssemblyQualifiedName);
             if (value is string s)
                 e.Value = s;
             else if (value is IFormattable f && (t.IsPrimitive || t.IsEnum || value is decimal))
@@ -43,6 +47,12 @@ namespace _System_Serialization_.System.Serialization
                 foreach (var item in items)
                     e.Add(ToXml("Item", item, itemType));
             }
+            else if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(KeyValuePair<,>))
+            {
+                var args = t.GetGenericArguments();
+                e.Add(ToXml("Key", t.GetProperty("Key").GetValue(value), args[0]));
+                e.Add(ToXml("Value", t.GetProperty("Value").GetValue(value), args[1]));
+            }
             else if (t.FullName.StartsWith("System.Tuple`"))
             {
                 var args = t.GetGenericArguments();
@@ -51,7 +61,8 @@ namespace _System_Serialization_.System.Serialization
             }
             else
             {
-                foreach (var field in t.GetFields(BindingFlags.Public | BindingFlags.Instance))
+                // a record's state of its own ("__" fields: caches, nodes) is not part of its value
+                foreach (var field in t.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => !f.Name.StartsWith("__")))
                     e.Add(ToXml(field.Name, field.GetValue(value), field.FieldType));
             }
             return e;
@@ -67,6 +78,10 @@ namespace _System_Serialization_.System.Serialization
 
         static object FromXml(XElement e, Type type)
         {
+            if (e.Attribute("Type") is XAttribute named && Type.GetType(named.Value) is Type namedType)
+                type = namedType;
+            else if ((type.IsInterface || type.IsAbstract) && !e.HasElements && e.Value.Length == 0)
+                return null;
             if (type == typeof(string))
                 return e.Value;
             if (type.IsEnum)
@@ -82,6 +97,33 @@ namespace _System_Serialization_.System.Serialization
                 var create = typeof(VL.Lib.Collections.Spread).GetMethods().First(m => m.Name == "Create" && m.GetParameters()[0].ParameterType.IsGenericType && m.GetParameters()[0].ParameterType.GetGenericTypeDefinition() == typeof(IEnumerable<>));
                 return create.MakeGenericMethod(itemType).Invoke(null, new object[] { list });
             }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(KeyValuePair<,>))
+            {
+                var args = type.GetGenericArguments();
+                return Activator.CreateInstance(type, e.Element("Key") is XElement k ? FromXml(k, args[0]) : Default(args[0]), e.Element("Value") is XElement v ? FromXml(v, args[1]) : Default(args[1]));
+            }
+            // Dictionaries: their items are key-value pairs.
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(global::System.Collections.Immutable.ImmutableDictionary<,>))
+            {
+                var args = type.GetGenericArguments();
+                var pairType = typeof(KeyValuePair<,>).MakeGenericType(args);
+                var pairs = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(pairType));
+                foreach (var item in e.Elements())
+                    pairs.Add(FromXml(item, pairType));
+                var createRange = typeof(global::System.Collections.Immutable.ImmutableDictionary).GetMethods().First(m => m.Name == "CreateRange" && m.GetParameters().Length == 1);
+                return createRange.MakeGenericMethod(args).Invoke(null, new object[] { pairs });
+            }
+            // The other immutable collections (hash sets, lists): from their items.
+            if (type.IsGenericType && type.Namespace == "System.Collections.Immutable" && type.GetGenericArguments().Length == 1
+                && type.Assembly.GetType("System.Collections.Immutable." + type.Name.Split('`')[0]) is Type companion)
+            {
+                var itemType = type.GetGenericArguments()[0];
+                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+                foreach (var item in e.Elements())
+                    list.Add(FromXml(item, itemType));
+                var createRange = companion.GetMethods().First(m => m.Name == "CreateRange" && m.GetParameters().Length == 1);
+                return createRange.MakeGenericMethod(itemType).Invoke(null, new object[] { list });
+            }
             if (type.FullName.StartsWith("System.Tuple`"))
             {
                 var args = type.GetGenericArguments();
@@ -89,7 +131,7 @@ namespace _System_Serialization_.System.Serialization
                 return Activator.CreateInstance(type, values);
             }
             var o = Activator.CreateInstance(type);
-            foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
+            foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => !f.Name.StartsWith("__")))
                 if (e.Element(field.Name) is XElement x)
                     field.SetValue(o, FromXml(x, field.FieldType));
             return o;

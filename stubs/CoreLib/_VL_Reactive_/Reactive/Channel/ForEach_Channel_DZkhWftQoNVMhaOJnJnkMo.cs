@@ -61,7 +61,8 @@ namespace _VL_Reactive_.Reactive.Channel
                 if (subscription != null)
                     subscriptions.Add(subscription);
             }
-            if (!ran)
+            // An input left unconnected (no channel) gives no value to run on.
+            if (!ran && !inputs.Any(input => input == null))
                 Run();
             return this;
         }
