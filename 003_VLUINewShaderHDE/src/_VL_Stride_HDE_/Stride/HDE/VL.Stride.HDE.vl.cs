@@ -387,7 +387,7 @@ namespace _VL_Stride_HDE_.Stride.HDE
                 _VL_Skia_.Graphics.Skia.SkiaPaint_R  gx = default;
                 global::Stride.Core.Mathematics.Color4  gy = default, gz = default, ha = default, hb = default;
                 _VL_Skia_.Graphics.Skia.SkiaPaint_R  hc = default, hd = default, he = default, hf = default;
-                gv = gv.Update(ref gw, ref gx, ref gy, ref gz, ref ha, ref hb, ref hc, ref hd, ref he, ref hf);
+                gv = gv.Update(out gw, out gx, out gy, out gz, out ha, out hb, out hc, out hd, out he, out hf);
                 var  hg = gb.__p_P7Az6dh7YJcOEZm7izBjix;
                 int  hh = 10;
                 bool  hi = true;
