@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Immutable;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using VL.Core;
 using VL.Lib.Collections;
@@ -50,14 +51,15 @@ namespace Kairos.Example
                 Action updateComposition;
                 if (useTimeline)
                 {
-                    var brightness = Track(ctx, "Brightness", (0.0, 0f), (2.0, 10f), out var brightnessId);
-                    var size = Track(ctx, "Size", (1.0, 100f), (3.0, 50f), out var sizeId);
+                    // Times and values within a new editor's view (from about 1s; values 0 to 1).
+                    var brightness = Track(ctx, "Brightness", (2.0, 0.2f), (4.0, 0.9f), out var brightnessId);
+                    var size = Track(ctx, "Size", (3.0, 0.8f), (5.0, 0.3f), out var sizeId);
                     var model = TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty
                         .Add(brightnessId, brightness).Add(sizeId, size));
                     var timeline = Timeline_C.Create(ctx, model, "Example");
                     composition = timeline;
                     updateComposition = () => timeline.Update(ImmutableDictionary<string, object>.Empty);
-                    Console.WriteLine("Kairos Editor: Timeline, Brightness 0 at 0s -> 10 at 2s, Size 100 at 1s -> 50 at 3s");
+                    Console.WriteLine("Kairos Editor: Timeline, Brightness 0.2 at 2s -> 0.9 at 4s, Size 0.8 at 3s -> 0.3 at 5s");
                 }
                 else
                 {
@@ -87,6 +89,15 @@ namespace Kairos.Example
                         break;
                     Thread.Sleep(16);
                 }
+                // What the editor left in the composition: each track's keyframes.
+                ((_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I)composition).GetModelStream(out var modelStream);
+                modelStream.Value.GetTracks(out var tracks);
+                foreach (var track in tracks)
+                    if (track.Value is TrackModel_Timeline_R timelineTrack)
+                    {
+                        timelineTrack.GetItemsModel(out var keyframes);
+                        Console.WriteLine(track.Key + ": keyframes at " + string.Join(", ", keyframes.Values.Select(k => { k.GetBounds(out var start, out _); return start.ToString("0.###", CultureInfo.InvariantCulture) + "s"; }).OrderBy(t => t)));
+                    }
                 editor.Dispose();
                 ((IDisposable)composition).Dispose();
             }
@@ -104,7 +115,7 @@ namespace Kairos.Example
                     .SetSettings_(Settings_Launcher1D_R.Create(ctx.CreateSubContext("Example", name + "Settings")).SetSceneID(sceneId));
             var parameter = Parameter_R.Create(ctx, "Level", "Float32 [Primitive]", Spread<Attribute>.Empty);
             var track = TrackModel_Launcher1D_R.Create(ctx, parameter, "Example").AddItem(Clip(calmId, 1f, "A")).AddItem(Clip(stormId, 9f, "B"));
-            track.GetID_(out var id);
+            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var id);
             var model = Launcher1DModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(id, track)).SetScenes(Spread.Create(calm, storm));
             return Launcher1D_C.Create(ctx, model, "Example");
         }
@@ -115,7 +126,8 @@ namespace Kairos.Example
             KeyframeOps.CreateConstantValueKeyframe_Timeline("Example", first.Value, first.Position, out var k1);
             KeyframeOps.CreateConstantValueKeyframe_Timeline("Example", second.Value, second.Position, out var k2);
             var track = TrackModel_Timeline_R.Create(ctx, parameter, "Example").AddItem(k1).AddItem(k2);
-            track.GetID_(out id);
+            // A composition keys its tracks by their parameter path (as AddTrack does): the editor finds them so.
+            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out id);
             return track;
         }
     }

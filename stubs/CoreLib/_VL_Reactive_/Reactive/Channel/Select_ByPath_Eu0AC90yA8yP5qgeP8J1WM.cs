@@ -77,6 +77,12 @@ namespace _VL_Reactive_.Reactive.Channel
 
             object Read(object o, int i)
             {
+                // A path the reflection nodes found (TryGetPath) names fields, dictionary keys and indices separated by '/'.
+                if (Path.IndexOf('/') >= 0)
+                {
+                    _System_Reflection_.System.Reflection.IVLObject._Operations_.TryGetValueByPath<object>(o, Path, null, out var v, out _, out _);
+                    return v;
+                }
                 if (i == keys.Length || o == null)
                     return o;
                 return Read(Get(o, keys[i]), i + 1);
@@ -87,6 +93,11 @@ namespace _VL_Reactive_.Reactive.Channel
                 result = o;
                 if (o == null)
                     return false;
+                if (Path.IndexOf('/') >= 0)
+                {
+                    _System_Reflection_.System.Reflection.IVLObject._Operations_.WithValueByPath<object, T>(o, Path, value, out result);
+                    return !ReferenceEquals(result, o);
+                }
                 if (i == keys.Length)
                 {
                     result = value;
@@ -96,10 +107,11 @@ namespace _VL_Reactive_.Reactive.Channel
                     return false;
                 if (o is IVLObject vl)
                 {
-                    result = vl.With(new Dictionary<string, object> { { keys[i], inner } });
+                    // A pin's name ("Rec Source") stands for the field of that name with '_' for the blanks.
+                    result = vl.With(new Dictionary<string, object> { [keys[i]] = inner, [FieldName(keys[i])] = inner });
                     return true;
                 }
-                var f = o.GetType().GetField(keys[i], BindingFlags.Public | BindingFlags.Instance);
+                var f = o.GetType().GetField(FieldName(keys[i]), BindingFlags.Public | BindingFlags.Instance);
                 if (f == null)
                     return false;
                 f.SetValue(o, inner);
@@ -111,11 +123,13 @@ namespace _VL_Reactive_.Reactive.Channel
                 if (o is IVLObject vl && vl.ReadProperty(key) is object v)
                     return v;
                 var t = o.GetType();
-                var f = t.GetField(key, BindingFlags.Public | BindingFlags.Instance);
+                var f = t.GetField(key, BindingFlags.Public | BindingFlags.Instance) ?? t.GetField(FieldName(key), BindingFlags.Public | BindingFlags.Instance);
                 if (f != null)
                     return f.GetValue(o);
                 return t.GetProperty(key, BindingFlags.Public | BindingFlags.Instance)?.GetValue(o);
             }
+
+            static string FieldName(string key) => key.Replace(' ', '_');
         }
     }
 }

@@ -35,6 +35,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
         public SearchForVLNodeInstance_AyjyRA9h4FlOir98kUlUhN __p_Search;
         IDisposable __contentSubscription;
         IDisposable __attachedSubscription;
+        Runtime.Common.IKairosEditableNode_I __node;
 
         /// <summary>
         /// The window title is this prefix, then the node editor's name, then "###" and the ID, so
@@ -138,6 +139,8 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
             string name = "";
             Node_UI?.GetName(out name);
             bool open = true;
+            // A new window (none in the saved layout) opens big enough for a node editor.
+            ImGuiNET.ImGui.SetNextWindowSize(new System.Numerics.Vector2(1000, 600), ImGuiNET.ImGuiCond.FirstUseEver);
             bool visible = ImGuiNET.ImGui.Begin(__slot_Title + name + "###" + ID, ref open);
             try
             {
@@ -197,14 +200,15 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
                 DisposeNodeUI();
                 return;
             }
+            // The node the editor was built for (a node editor's own GetNode may not tell it).
             if (Node_UI != null)
             {
-                Node_UI.GetNode(out var current);
-                if (ReferenceEquals(current, node))
+                if (ReferenceEquals(__node, node))
                     return;
                 DisposeNodeUI();
             }
             content.CreateRuntime(this, node, Content_Model_Stream, out Node_UI);
+            __node = node;
         }
 
         void DisposeNodeUI()
