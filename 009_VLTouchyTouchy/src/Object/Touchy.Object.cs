@@ -326,9 +326,6 @@ namespace _VL_Touchy_.Touchy.Object
 				int i_353 = 0;
 				foreach (var item in (Children_In_355))
 				{
-					// A child that is none (an interpolation's UI without handles hands out none) takes no gesture.
-					if (item == null)
-						continue;
 					// Each child receives whatever the previous child left unconsumed. For three
 					// children A, B, C, the order is C, then B, then A, and a gesture C consumes
 					// never reaches B or A.
