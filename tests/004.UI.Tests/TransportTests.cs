@@ -1,0 +1,49 @@
+using Stride.Core.Mathematics;
+using VL.ImGui.Skia;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
+using VL.Lib.Reactive;
+using VL.Skia;
+using Xunit;
+using _VL_Kairos_Common_.Kairos.Common;
+using _VL_Kairos_Runtime_Core_.Kairos.Sampling;
+
+namespace Kairos.UI.Tests
+{
+    /// <summary>The editor's transport bar: its play and stop buttons, clicked in the ImGui layer, start and stop the clock.</summary>
+    public class TransportTests : Host
+    {
+        [Fact]
+        public void PlayStartsTheClock_AndStopStopsIt()
+        {
+            var clock = Clock_Kairos_C.Create(KairosClockModel_R.Create(Node("ClockModel")), Node("Clock"), false, false);
+            // The layer comes first: its context makes the ImGui nodes known by name before the transport creates them.
+            var layer = new ImGuiLayer();
+            var transport = TimeTransport_ImGui_CymQWkbnoZfPPjLMTdrY61.Create(Node("Transport"));
+            var caller = CallerInfo.InViewport(600, 400, CommonSpace.PixelTopLeft);
+            void Frame() => layer.RunFrame(() => transport.Update(layer.Context, Channel.Create(60), Channel.Create(new Vector2(0, 300)), Channel.Create(300.0), Channel.Create(0.0), true, null, clock, 0, out _), fullscreenWindow: true);
+            void Click(float x, float y)
+            {
+                var p = new Vector2(x, y);
+                var area = new Vector2(600, 400);
+                layer.Notify(new MouseMoveNotification(p, area, p), caller);
+                Frame();
+                layer.Notify(new MouseDownNotification(p, area, p, MouseButtons.Left), caller);
+                Frame();
+                layer.Notify(new MouseUpNotification(p, area, p, MouseButtons.Left), caller);
+                Frame();
+            }
+            Frame();
+
+            // The buttons are 22 pixels wide from the window's padding on: play first, stop 8 pixels after it.
+            Click(19, 19);
+            clock.GetPlaying(out var playing);
+            Assert.True(playing);
+
+            Click(49, 19);
+            clock.GetPlaying(out playing);
+            Assert.False(playing);
+            layer.Dispose();
+        }
+    }
+}
