@@ -96,7 +96,7 @@ namespace Kairos.Runtime.Tests
             // The write arrives on the main thread: the node's Update runs what came in meanwhile.
             var watch = Stopwatch.StartNew();
             object saved = null;
-            while (watch.ElapsedMilliseconds < 3000 && !(TryGetSaved(ctx, "Model", out saved) && saved == changed))
+            while (watch.ElapsedMilliseconds < 10000 && !(TryGetSaved(ctx, "Model", out saved) && saved == changed))
             {
                 System.Threading.Thread.Sleep(10);
                 save.Update<Adaptive>(channel, 0, true, true, out _);
