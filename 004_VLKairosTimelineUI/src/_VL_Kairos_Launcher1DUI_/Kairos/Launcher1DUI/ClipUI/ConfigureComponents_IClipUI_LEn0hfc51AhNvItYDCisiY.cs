@@ -134,8 +134,8 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI
             var @__p_JePhLUOhzs6LO82sDVb4HX = this.__p_JePhLUOhzs6LO82sDVb4HX;
             @__p_JePhLUOhzs6LO82sDVb4HX = global::_VL_Kairos_Runtime_Core_.Kairos.Utils.BuildDescendentChannel_HFesqjGZokyLNpa788qJaC<global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI.IClipUIModel_I, global::_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>.Create(__context__.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc", "JeBmEVZuon7MS17sWNv9ZX"));
             var @____result__ = this;
-            __p_KjThWhhb0msMVyYBjA5ZLn = @__p_KjThWhhb0msMVyYBjA5ZLn;
-            __p_JePhLUOhzs6LO82sDVb4HX = @__p_JePhLUOhzs6LO82sDVb4HX;
+            this.__p_KjThWhhb0msMVyYBjA5ZLn = @__p_KjThWhhb0msMVyYBjA5ZLn;
+            this.__p_JePhLUOhzs6LO82sDVb4HX = @__p_JePhLUOhzs6LO82sDVb4HX;
             return @____result__;
         }
         
