@@ -14,7 +14,7 @@ namespace _VL_Reactive_.Reactive.ChannelHub
         public static void Channels(IChannelHub Input_In, out IDictionary<string, IChannel<object>> Channels_Out)
         {
             var hub = Input_In ?? AppHost.Current.ChannelHub;
-            Channels_Out = hub.Channels.ToDictionary(p => p.Key, p => p.Value);
+            Channels_Out = new HubChannels(hub);
         }
 
         public static void OnChannelsChanged(IChannelHub Input_In, out IChannelHub Output_Out, out IChannel<object> Channels_Changed_Out)

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Immutable;
+using VL.ImGui.Skia;
+using VL.Lib.Collections;
+using VL.Lib.Reactive;
+using Xunit;
+using _VL_Kairos_Common_.Kairos.Common;
+using _VL_Kairos_Common_.Kairos.Common.KairosNodeUI;
+using _VL_Kairos_Common_.Kairos.Common.Recording;
+using _VL_Kairos_Runtime_Core_.Kairos.Track;
+using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
+using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe;
+using KeyframeOps = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline._Operations_;
+using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
+using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI;
+using TimelineTrackUI = _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<float>;
+
+namespace Kairos.UI.Tests
+{
+    /// <summary>The editor's recording: a value written into a parameter's global channel while recording and playing becomes a keyframe of the parameter's track.</summary>
+    public class RecordingTests : Host
+    {
+        [Fact]
+        public void AValueSetWhileRecording_IsWrittenIntoTheTrackAsAKeyframe()
+        {
+            var ctx = Node("Timeline");
+            var parameter = Parameter_R.Create(ctx, "Brightness", "Float32 [Primitive]", Spread<Attribute>.Empty);
+            var track = TrackModel_Timeline_R.Create(ctx, parameter, "Test");
+            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var path);
+            var timeline = Timeline_C.Create(ctx, TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(path, track)), "Test");
+
+            // A node editor window on the composition, run in an ImGui layer.
+            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(timeline, out var uiModel);
+            IAppWindowModel_I windowModel = KairosNodeUIWindowModel_R.Create(Node("WindowModel")).SetContentModel(uiModel);
+            var window = KairosNodeUIWindow_C.Create(Node("Window"), Channel.Create(windowModel), null);
+            var layer = new ImGuiLayer();
+            void Frame()
+            {
+                host.FrameClock.Advance(1 / 60.0);
+                timeline.Update(ImmutableDictionary<string, object>.Empty);
+                layer.RunFrame(() => window.Update_(layer.Context, out _, out _, out _), fullscreenWindow: true);
+            }
+            Frame();
+            var editor = Assert.IsType<TimelineUI_C>(window.Node_UI);
+
+            // The parameter's global channel comes up while the editor is open (as the sampler or a host's slider publishes it).
+            _VL_Reactive_.Reactive.ChannelHub._Operations_.GetOrAddChannel(null, path, typeof(float), out var brightness, out _);
+
+            // Arm as the recording panels do: the master's "track source" button, the track's record toggle, the master's record toggle.
+            editor.GetRecordingMasterManager(out var master);
+            var masterManager = (RecordingMasterManager_C<TimelineUIModel_R, IKeyframeModel_Timeline_I>)master;
+            masterManager.UI_Model_Stream.SetValueAndAuthor(masterManager.Set_To_Track_Source_Func(masterManager.UI_Model_Stream.Value), masterManager.Author);
+            var trackUI = Assert.IsAssignableFrom<TimelineTrackUI>(Assert.Single(editor.UI_Tracks).Value);
+            trackUI.GetTrackRecordingManager(out var trackRecordingManager);
+            trackRecordingManager.Enabled_Channel.Value = true;
+            masterManager.Recording_Enabled.Value = true;
+
+            // Play from 1 s, set the value, stop.
+            editor.Kairos_Clock_Channel.Value.Seek(1).Play();
+            Frame();
+            brightness.SetValueAndAuthor(0.7f, "Slider");
+            Frame();
+            editor.Kairos_Clock_Channel.Value.Stop();
+            masterManager.Recording_Enabled.Value = false;
+            Frame();
+            Frame();
+
+            timeline.GetModelStream_(out var modelStream);
+            modelStream.Value.GetTracks(out var tracks);
+            ((TrackModel_Timeline_R)tracks[path]).GetItemsModel(out var keyframes);
+            var keyframe = Assert.IsType<ConstantValueKeyframeModel_Timeline_R>(Assert.Single(keyframes).Value);
+            keyframe.GetValue(out var value);
+            Assert.Equal(0.7f, value);
+            KeyframeOps.GetPositionDuration(keyframe, out var position, out _, out _);
+            Assert.InRange(position, 1.0, 1.1);
+            layer.Dispose();
+            window.Dispose();
+        }
+    }
+}
