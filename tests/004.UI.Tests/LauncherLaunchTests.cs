@@ -24,20 +24,23 @@ namespace Kairos.UI.Tests
         [Fact]
         public void APushOnAClipsButton_MakesTheCompositionPlayTheClip()
         {
-            // A launcher with one track: 1 in scene Calm, 9 in scene Storm.
+            // A launcher with one track: 1 in scene Calm, 9 in scene Storm, 5 in scene Night. The clip pushed is Storm's: it plays
+            // neither at the start (the first scene) nor once the editor's scene rows are up (they launch their scenes, the last wins).
             var ctx = Node("Launcher");
             var calm = SceneModel_Launcher1D_R.Create(Node("Calm"));
             var storm = SceneModel_Launcher1D_R.Create(Node("Storm"));
+            var night = SceneModel_Launcher1D_R.Create(Node("Night"));
             calm.GetID_(out var calmId);
             storm.GetID_(out var stormId);
+            night.GetID_(out var nightId);
             IClipModel_Launcher1D_I Clip(string sceneId, float value, string name)
                 => ConstantValueClipModel_Launcher1D_R.Create(Node(name), "Test").SetValue(value)
                     .SetSettings_(Settings_Launcher1D_R.Create(Node(name + "Settings")).SetSceneID(sceneId));
-            var calmClip = Clip(calmId, 1f, "A");
+            var stormClip = Clip(stormId, 9f, "B");
             var parameter = Parameter_R.Create(ctx, "Level", "Float32 [Primitive]", Spread<Attribute>.Empty);
-            var track = TrackModel_Launcher1D_R.Create(ctx, parameter, "Test").AddItem(calmClip).AddItem(Clip(stormId, 9f, "B"));
+            var track = TrackModel_Launcher1D_R.Create(ctx, parameter, "Test").AddItem(Clip(calmId, 1f, "A")).AddItem(stormClip).AddItem(Clip(nightId, 5f, "C"));
             _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var path);
-            var model = Launcher1DModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(path, track)).SetScenes(Spread.Create(calm, storm));
+            var model = Launcher1DModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(path, track)).SetScenes(Spread.Create(calm, storm, night));
             var launcher = Launcher1D_C.Create(ctx, model, "Test");
             float Level()
             {
@@ -64,12 +67,12 @@ namespace Kairos.UI.Tests
             var editor = Assert.IsType<Launcher1DUI_C>(window.Node_UI);
             var trackUI = Assert.IsAssignableFrom<LauncherTrackUI>(Assert.Single(editor.UI_Tracks).Value);
             trackUI.GetClips(out var clipUIs);
-            ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)calmClip).GetID(out var calmClipId);
-            Assert.NotEqual(1f, Level());
+            ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)stormClip).GetID(out var stormClipId);
+            Assert.NotEqual(9f, Level());
 
             // The clip's interactive object (as the track body takes it each frame): its interaction object, then its play button.
             // A push on the button, as the gesture engine hands it on.
-            clipUIs[calmClipId].Interact(out _, out var clipObject);
+            clipUIs[stormClipId].Interact(out _, out var clipObject);
             clipObject.GetChildren(out var parts);
             parts[1].GetBounds(out var button);
             var push = PushLeftGesture_C.Create(Node("Push"), PushLeftGesture_C.CreateDefault(), 0f, "PushLeft")
@@ -78,7 +81,7 @@ namespace Kairos.UI.Tests
             Assert.Empty(left);
             Frame();
 
-            Assert.Equal(1f, Level());
+            Assert.Equal(9f, Level());
             layer.Dispose();
             window.Dispose();
         }
