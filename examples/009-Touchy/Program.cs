@@ -63,6 +63,8 @@ namespace VLTouchy.Example
                 // Both on a canvas filling the window, where a drag on empty space draws a marquee
                 // that selects what it encloses.
                 var canvas = Canvas_C.Create(context).Update(new Vector2(-1.5f, -1f), new Vector2(3f, 2f));
+                // its children keep the window's space
+                canvas.SetView(Matrix.Translation(1.5f, 1f, 0f));
                 canvas.SetColor(new Color4(0.15f, 0.15f, 0.15f, 1f));
                 canvas.SetChildren(Spread.Create<IInteractiveObject_I>(button, rectangle));
                 canvas.SetBehaviors(Spread.Create<IObjectBehavior_I>(

@@ -58,10 +58,8 @@ namespace VLTouchy.Tests
         {
             using (var scene = new Scene())
             {
-                // A canvas at (100, 100) whose children are placed relative to its corner: the view
-                // moves the parent's space by minus the corner.
+                // A canvas at (100, 100) whose children are placed relative to its corner (the default view).
                 var canvas = Canvas_C.Create(scene.Context).Update(new Vector2(100, 100), new Vector2(300, 200));
-                canvas.SetView(Matrix.Translation(-100, -100, 0));
                 var child = AlignedRectangle_C.Create(scene.Context);
                 child.Update(new Vector2(50, 50), new Vector2(40, 40), RectangleAnchor.Center, Gray, true);
                 var moveable = MoveableBehavior_ObjectPosition_C.Create(scene.Context).Update(true, true, true);
@@ -69,7 +67,7 @@ namespace VLTouchy.Tests
                 canvas.SetChildren(Spread.Create<IInteractiveObject_I>(child));
                 scene.Group.SetChildren(Spread.Create<IInteractiveObject_I>(canvas));
 
-                scene.Drag(55, 55, 85, 55);         // where the child would be without the view: nothing
+                scene.Drag(55, 55, 85, 55);         // where the child would be in the parent's space: nothing
                 child.GetPosition_(out var position);
                 Assert.Equal(new Vector2(50, 50), position);
 
@@ -77,6 +75,14 @@ namespace VLTouchy.Tests
                 child.GetPosition_(out position);
                 Assert.Equal(80f, position.X, 3);
                 Assert.Equal(70f, position.Y, 3);
+
+                // A view moving by minus the corner (as the editors' canvases have) keeps the parent's space.
+                canvas.SetView(Matrix.Translation(-100, -100, 0));
+                child.Update(new Vector2(150, 150), new Vector2(40, 40), RectangleAnchor.Center, Gray, true);
+                scene.Drag(155, 155, 165, 165);
+                child.GetPosition_(out position);
+                Assert.Equal(160f, position.X, 3);
+                Assert.Equal(160f, position.Y, 3);
             }
         }
     }

@@ -16,11 +16,14 @@ namespace _VL_Touchy_.Touchy.Object
 {
     /// <summary>
     /// Canvas: a rectangle (position at its top left corner, size) filled with a colour that holds
-    /// child objects in a space of their own. The view maps the canvas' space (the parent's) into
-    /// the children's: children are drawn through its inverse and clipped to the rectangle, and the
-    /// gestures that start inside the rectangle reach the children projected through the view
-    /// (as clones, see FilterGesturesOutsiteCanvas). The canvas' own behaviours then get the
-    /// gestures the children left, and what they leave goes on to the objects behind.
+    /// child objects in a space of their own, seen through the rectangle as a camera sees its world:
+    /// the view maps the children's space to the rectangle's (origin at its top left corner). With
+    /// the default view the children are placed relative to that corner; a view that moves by minus
+    /// the position keeps them in the parent's space. Children are drawn through the view and
+    /// clipped to the rectangle, and the gestures that start inside the rectangle reach the
+    /// children projected back through it (as clones, see FilterGesturesOutsiteCanvas). The canvas'
+    /// own behaviours then get the gestures the children left, and what they leave goes on to the
+    /// objects behind.
     /// </summary>
     [Serializable]
     [Name("Canvas")]
@@ -99,9 +102,10 @@ namespace _VL_Touchy_.Touchy.Object
         public Canvas_C SetChildren(Spread<IInteractiveObject_I> Children_In)
         {
             var previous = Children;
-            Children = Children_In ?? Spread<IInteractiveObject_I>.Empty;
+            // Objects that offer no interaction hand out null (the fallback interpolation UIs): they are no children.
+            Children = Children_In == null ? Spread<IInteractiveObject_I>.Empty : Children_In.Contains(null) ? Spread.Create(Children_In.Where(c => c != null)) : Children_In;
             foreach (var child in Children)
-                if (child != null && !previous.Contains(child))
+                if (!previous.Contains(child))
                     child.SetParent(this).SetGestureEngine(Gesture_Engine);
             return this;
         }
@@ -180,7 +184,10 @@ namespace _VL_Touchy_.Touchy.Object
                 g.GetState(out var state);
                 return state != global::Touchy.Utils.GestureState.Finish && state != global::Touchy.Utils.GestureState.Abort;
             }));
-            __p_Filter = __p_Filter.Update(active, View, Rectangle, Gesture_Dispatch_In, out var projectedActive, out var cloning, out var within, out var outside);
+            // A point of the parent's space lies at (point - Position) in the canvas' rectangle, which shows the
+            // children's space through the view: the children get it through the inverse view.
+            var toChildren = Matrix.Translation(-Position.X, -Position.Y, 0f) * Matrix.Invert(View);
+            __p_Filter = __p_Filter.Update(active, toChildren, Rectangle, Gesture_Dispatch_In, out var projectedActive, out var cloning, out var within, out var outside);
             Children_Active_Gestures = cloning ? projectedActive : Spread<IGesture_I>.Empty;
             __p_ProcessChildren = __p_ProcessChildren.Update(Children, within.ToSpread(), out var leftByChildren);
             // What the children left goes to the canvas' behaviours as the gestures they came from.
@@ -235,7 +242,7 @@ namespace _VL_Touchy_.Touchy.Object
             return this;
         }
 
-        /// <summary>Draws the filled rectangle, then the children through the inverse view, clipped to the rectangle.</summary>
+        /// <summary>Draws the filled rectangle, then the children through the view, clipped to the rectangle.</summary>
         public Canvas_C Render(CallerInfo Caller_In)
         {
             __p_Fill = __p_Fill.Update(__v_Paint, Color, null, out var paint);
@@ -244,7 +251,7 @@ namespace _VL_Touchy_.Touchy.Object
             var canvas = Caller_In?.Canvas;
             if (canvas == null)
                 return this;
-            var toParent = Matrix.Invert(View);
+            var toParent = View * Matrix.Translation(Position.X, Position.Y, 0f);
             canvas.Save();
             try
             {

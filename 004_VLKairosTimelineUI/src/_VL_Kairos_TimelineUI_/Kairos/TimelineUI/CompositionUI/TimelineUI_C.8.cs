@@ -165,7 +165,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
         public static string __slot_LhBwdDMyBFFPaIAgW6WNPX = "TimelineUI";
         public static string __slot_F2vajQyj1sAP934fTxSssq = "Text Font Size";
         public static string __slot_Vn4MSxZ3RTzPsH7dne8ue8 = "Panel Background";
-        public static bool __slot_PB4MJxsNNCZLLfy74RoV7s = true;
+        public static bool __slot_PB4MJxsNNCZLLfy74RoV7s = false; // the layout is not vertical: the timeline's sections are the _H ones
         public static global::VL.Core.Optional<float> __v_TVYnxAplDMlLKvlguPUt6v = default(global::VL.Core.Optional<float>);
         public static global::VL.Core.Optional<float> __v_AH1mjbmY0KFLDMFvhFBnQo = default(global::VL.Core.Optional<float>);
         public static Vector2 __slot_JyHwVZvtl57M8a5JTXooIt = new Vector2(0f, 0.22f);
