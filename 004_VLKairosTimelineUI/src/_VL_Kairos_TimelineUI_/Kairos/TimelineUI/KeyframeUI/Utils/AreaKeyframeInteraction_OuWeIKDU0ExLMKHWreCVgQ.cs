@@ -272,7 +272,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils
                 System.Func<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.DragLeftGesture_C>, Stride.Core.Mathematics.Vector2> getAreaPosition = new System.Func<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.DragLeftGesture_C>, Stride.Core.Mathematics.Vector2>(closure.GetAreaPosition);
                 _VL_Touchy_.Touchy.Behavior.MoveableBehavior_C areaMoveable = areaState.__p_EfgNTNQ0R59MwYXBqiu6Qc;
                 bool areaMoveEnabled = true;
-                System.Func<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, float, float> areaWriteAction = __v_Cb8artDTukfLbHSFyzhmDn;
+                System.Func<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, float, float> areaWriteAction = (start, delta, snapping) => { closure.WriteAreaPosition(start, delta); return snapping; };
                 bool areaMoveOption1 = true;
                 bool areaMoveOption2 = true;
                 bool areaIsMoving;
@@ -386,7 +386,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils
             System.Func<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.DragLeftGesture_C>, Stride.Core.Mathematics.Vector2> getStartPosition = new System.Func<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.DragLeftGesture_C>, Stride.Core.Mathematics.Vector2>(closure.GetStartPosition);
             _VL_Touchy_.Touchy.Behavior.MoveableBehavior_C startMoveable = __p_R56XmfIZtf2L1KQTxZugEX;
             bool startMoveEnabled = true;
-            System.Func<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, float, float> startWriteAction = __v_ScH1Ig1dOuGM4YvrtUgWim;
+            System.Func<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, float, float> startWriteAction = (start, delta, snapping) => { closure.WriteStartPosition(start, delta); return snapping; };
             bool startMoveOption1 = true;
             bool startMoveOption2 = true;
             bool startMoving;
@@ -421,7 +421,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils
             System.Func<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.DragLeftGesture_C>, Stride.Core.Mathematics.Vector2> getEndPosition = new System.Func<VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.DragLeftGesture_C>, Stride.Core.Mathematics.Vector2>(closure.GetEndPosition);
             _VL_Touchy_.Touchy.Behavior.MoveableBehavior_C endMoveable = __p_RHCzncu6rkRP51dGQ2QeMt;
             bool endMoveEnabled = true;
-            System.Func<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, float, float> endWriteAction = __v_ITCYEI9IlI1PNM2eMDEeEp;
+            System.Func<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, float, float> endWriteAction = (start, delta, snapping) => { closure.WriteEndPosition(start, delta); return snapping; };
             bool endMoveOption1 = true;
             bool endMoveOption2 = true;
             bool endMoving;

@@ -112,7 +112,24 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils
             _VL_Touchy_.Touchy.Behavior.IObjectBehavior_I Output_28 = @__p_SNKbaaquUAJNvNZUbzk9Li_31;
             // The position point's move behaviour gets Vertical_Movement_In, unlike the duration
             // point.
-            _VL_Touchy_.Touchy.Behavior.MoveableBehavior_C @__p_DCgMcFOUwkvMh220Tjojd1_36 = this.__p_DCgMcFOUwkvMh220Tjojd1.Update(true, __v_S78g1mZN8bqNiQPh29Sg6k, si4121_io, true, Opaque_In, true, Vertical_Movement_In);
+            // The move behaviour writes the dragged point back into the model: its x, mapped from the bounds onto
+            // their time range and snapped, becomes the keyframe's time, and its y goes through the value mapping.
+            System.Func<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, float, float> si4121_write = delegate(Stride.Core.Mathematics.Vector2 Start_In, Stride.Core.Mathematics.Vector2 Delta_In, float Snapping_In)
+            {
+                using(__fallback___15.MakeCurrentIfNone())
+                {
+                    _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(Start_In, Delta_In, out var dragged);
+                    _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(dragged.X, Bounds_Left_In, Bounds_Right_In, Bounds_In_Time_In, Bounds_Out_Time_In, out float time);
+                    _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils._Operations_.ApplyTimeSnapping(time, TimelineUI_In, out double snappedTime);
+                    _VL_Reactive_.Reactive.Channel._Operations_.Value<TModel>(Model_Channel_In, out var channel, out var model);
+                    var keyframe = model.GetSettings(out var settings);
+                    _CoreLibBasics_.Primitive.Object._Operations_.HardCast<TModel>((object)keyframe.SetSettings(settings.SetPosition(snappedTime)), out var moved);
+                    _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.Invoke<TModel, float, TModel>(Value_Mapping_Func_In, moved, dragged.Y, out var mapped);
+                    _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<TModel>, TModel>(channel, mapped, "", true, out _);
+                    return Snapping_In;
+                };
+            };
+            _VL_Touchy_.Touchy.Behavior.MoveableBehavior_C @__p_DCgMcFOUwkvMh220Tjojd1_36 = this.__p_DCgMcFOUwkvMh220Tjojd1.Update(true, si4121_write, si4121_io, true, Opaque_In, true, Vertical_Movement_In);
             bool si4141_GetIsMoved_RESULT_38;
             Stride.Core.Mathematics.Vector2 si4141_GetIsMoved_OUT_37;
             @__p_DCgMcFOUwkvMh220Tjojd1_36 = @__p_DCgMcFOUwkvMh220Tjojd1_36.GetIsMoved(out si4141_GetIsMoved_RESULT_38, out si4141_GetIsMoved_OUT_37);
@@ -173,7 +190,24 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils
             // The vertical-movement flag passed here comes from a static slot that is false.
             // Vertical_Movement_In is never passed to it, so the duration point does not follow
             // the caller's vertical-movement setting, while the position point does.
-            _VL_Touchy_.Touchy.Behavior.MoveableBehavior_C @__p_QIBsVpFOxraMSd8bsyXYbH_126 = this.__p_QIBsVpFOxraMSd8bsyXYbH.Update(true, __v_Heg7BRvMgrxMldP0JVGybv, si4120_io, true, Opaque_In, true, Duration_Vertical_Movement_17);
+            // The duration point's move behaviour writes its x, mapped onto the time range and snapped, as the
+            // keyframe's end: the duration is that time minus the keyframe's time, never below 0.
+            System.Func<Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Vector2, float, float> si4120_write = delegate(Stride.Core.Mathematics.Vector2 Start_In, Stride.Core.Mathematics.Vector2 Delta_In, float Snapping_In)
+            {
+                using(__fallback___15.MakeCurrentIfNone())
+                {
+                    _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(Start_In, Delta_In, out var dragged);
+                    _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<float, __AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(dragged.X, Bounds_Left_In, Bounds_Right_In, Bounds_In_Time_In, Bounds_Out_Time_In, out float time);
+                    _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils._Operations_.ApplyTimeSnapping(time, TimelineUI_In, out double snappedEndTime);
+                    _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<double, __AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(snappedEndTime - Time_Position_In, 0d, out double duration);
+                    _VL_Reactive_.Reactive.Channel._Operations_.Value<TModel>(Model_Channel_In, out var channel, out var model);
+                    var keyframe = model.GetSettings(out var settings);
+                    _CoreLibBasics_.Primitive.Object._Operations_.HardCast<TModel>((object)keyframe.SetSettings(settings.SetDuration(duration)), out var lengthened);
+                    _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<TModel>, TModel>(channel, lengthened, "", true, out _);
+                    return Snapping_In;
+                };
+            };
+            _VL_Touchy_.Touchy.Behavior.MoveableBehavior_C @__p_QIBsVpFOxraMSd8bsyXYbH_126 = this.__p_QIBsVpFOxraMSd8bsyXYbH.Update(true, si4120_write, si4120_io, true, Opaque_In, true, Duration_Vertical_Movement_17);
             bool si4203_GetIsMoved_RESULT_128;
             Stride.Core.Mathematics.Vector2 si4203_GetIsMoved_OUT_127;
             @__p_QIBsVpFOxraMSd8bsyXYbH_126 = @__p_QIBsVpFOxraMSd8bsyXYbH_126.GetIsMoved(out si4203_GetIsMoved_RESULT_128, out si4203_GetIsMoved_OUT_127);
