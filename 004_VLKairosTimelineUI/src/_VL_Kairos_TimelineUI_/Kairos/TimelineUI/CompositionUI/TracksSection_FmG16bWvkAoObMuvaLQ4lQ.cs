@@ -611,8 +611,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
             canvas = canvas.SetBehaviors(behaviorsCopy);
             Stride.Core.Mathematics.Vector2 viewOffset;
             // The view offset is the negated section position. A section at (200, 40) gives an
-            // offset of (-200, -40), so the canvas children work in coordinates that start at the
-            // section's top-left corner.
+            // offset of (-200, -40), so the canvas shows its children at the coordinates they have
+            // in the section's parent.
             _CoreLibBasics_._2D.Vector2._Operations_.OperatorMinus_Negate(tracksPosition, out viewOffset);
             var viewInput = __v_GTnu8la7223Ox8MTmTaRva;
             

@@ -1158,8 +1158,8 @@ public sealed class TrackBody_C<T> : global::VL.Core.PatchedObject<TrackBody_C<T
         canvas = canvas.SetBehaviors(canvasBehaviors);
         __p_V7OFozkSs0yM9DyxGJCHVX = canvas;
 
-        // The view translates by the negated bounds position so canvas children work in
-        // coordinates relative to the track's top-left corner.
+        // The view translates by the negated bounds position, so the canvas shows the part of its
+        // children's space it covers: the children keep the coordinates of the track's parent.
         global::_CoreLibBasics_._2D.Vector2._Operations_.OperatorMinus_Negate(
             position,
             out global::Stride.Core.Mathematics.Vector2 negatedPosition
