@@ -11,8 +11,9 @@ namespace _CoreLibBasics_.System.Console
 {
     public static partial class _Operations_
     {
-        public static void WriteLine(object Input_In, bool Async_In) => global::System.Console.WriteLine(Input_In);
-        public static void Write(object Input_In, bool Async_In) => global::System.Console.Write(Input_In);
+        /// <summary>Writes only when Enabled (the callers pass a condition, e.g. a failed lookup).</summary>
+        public static void WriteLine(object Input_In, bool Enabled_In) { if (Enabled_In) global::System.Console.WriteLine(Input_In); }
+        public static void Write(object Input_In, bool Enabled_In) { if (Enabled_In) global::System.Console.Write(Input_In); }
     }
 }
 

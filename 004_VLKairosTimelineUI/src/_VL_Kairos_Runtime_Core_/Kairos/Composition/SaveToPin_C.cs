@@ -118,8 +118,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Composition
                 _CoreLibBasics_.Primitive.Object._Operations_.ToString(xmlModel_85!, out var stringified_214);
                 _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(prefix_5!, stringified_214!, out var concatenated_11);
                 _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(concatenated_11!, suffix_3!, out var concatenated_12);
-                // The console write is asynchronous, so log lines may appear after later work has
-                // started.
+                // The flag enables the console write: the log line is always written.
                 var async_125 = true;
                 _CoreLibBasics_.System.Console._Operations_.WriteLine(concatenated_12!, async_125);
             }
