@@ -1,5 +1,6 @@
 // Stand-in for the core library's untyped channel nodes (_VL_Reactive_.Reactive.Channel_Ungeneric):
-// a channel seen as holding objects, and the components (bindings, ...) attached to a channel.
+// a channel seen as holding objects (a channel of another type through a view of it), and the components (bindings, ...) attached to a channel.
+using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VL.Lib.Reactive;
@@ -24,7 +25,34 @@ namespace _VL_Reactive_.Reactive.Channel_Ungeneric
         public static void ChannelOfObject(IChannel input, out IChannel output, out IChannel<object> channelOfObject)
         {
             output = input;
-            channelOfObject = input as IChannel<object>;
+            channelOfObject = input as IChannel<object> ?? (input == null ? null : objectViews.GetValue(input, ObjectView.Of));
+        }
+
+        static readonly ConditionalWeakTable<IChannel, IChannel<object>> objectViews = new ConditionalWeakTable<IChannel, IChannel<object>>();
+
+        /// <summary>A channel of another type seen as holding objects: it reads, sets and reports the channel's values.</summary>
+        sealed class ObjectView<T> : IChannel<object>
+        {
+            readonly IChannel<T> channel;
+            public ObjectView(IChannel<T> channel) { this.channel = channel; }
+            public object Value { get => channel.Value; set => channel.Object = value; }
+            public object Object { get => channel.Object; set => channel.Object = value; }
+            public Type ClrTypeOfValues => channel.ClrTypeOfValues;
+            public bool Enabled { get => channel.Enabled; set => channel.Enabled = value; }
+            public string LatestAuthor => channel.LatestAuthor;
+            public void SetObjectAndAuthor(object value, string author) => channel.SetObjectAndAuthor(value, author);
+            public void SetValueAndAuthor(object value, string author) => channel.SetObjectAndAuthor(value, author);
+            public IDisposable Subscribe(IObserver<object> observer) => channel.Subscribe(v => observer.OnNext(v), observer.OnError, observer.OnCompleted);
+            public void Dispose() { }
+        }
+
+        static class ObjectView
+        {
+            public static IChannel<object> Of(IChannel channel)
+            {
+                var typed = Array.Find(channel.GetType().GetInterfaces(), i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IChannel<>));
+                return typed == null ? null : (IChannel<object>)Activator.CreateInstance(typeof(ObjectView<>).MakeGenericType(typed.GetGenericArguments()[0]), channel);
+            }
         }
 
         public static void AddComponent(IChannel input, object component)
