@@ -54,7 +54,8 @@ namespace _VL_Collections_.Collections.Spread
             first = input.IsEmpty ? default : input[0];
             tail = input.Skip(1).ToSpread();
         }
-        public static void Decons<T>(Spread<T> input, out Spread<T> tail) => tail = input.Skip(1).ToSpread();
+        /// <summary>The form with one output hands out the slices themselves: its callers pick them by index from 0.</summary>
+        public static void Decons<T>(Spread<T> input, out Spread<T> items) => items = input;
 
         public static void SplitFirst<T>(Spread<T> input, T defaultValue, out Spread<T> remainder, out T first)
         {

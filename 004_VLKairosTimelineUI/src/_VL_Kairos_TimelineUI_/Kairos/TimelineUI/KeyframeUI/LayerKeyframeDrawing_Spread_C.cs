@@ -201,7 +201,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
                         // looking up a path throws.
                         output_ = builder.Commit();
                     }
-                    // The first three entries after the head of the list are kept as separate
+                    // The first three entries of the list are kept as separate
                     // outputs. ValueOrDefault yields the default when the list is shorter, so
                     // fewer than four names does not throw here.
                     global::_VL_Collections_.Collections.Spread._Operations_.Decons<global::SkiaSharp.SKPath>(output_, out var tail);
