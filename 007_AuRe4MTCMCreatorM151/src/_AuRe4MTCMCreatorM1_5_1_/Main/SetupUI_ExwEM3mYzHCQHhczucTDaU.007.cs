@@ -1,9 +1,9 @@
 // Own gap of 007: SetupUI's Update, which ControlUI calls and no piece holds. It reads the widgets __Create__
 // (SetupUI.cs) builds and keeps: the MIDI controller section (toggle, Load, MIDI file), the video and image
-// importers (Import to project, path), the RS/ST/IS activator toggles, the INT/EXT radios, the ST and RS IP
-// fields and the X/Y resolution. While the panel is open (the caller passes 1) its widgets come out as one group;
-// closed, an empty element. Row 0 of SetupParameters holds the activators RS, ST, IS (ControlUI reads ST from
-// slot 1), row 1 the two radios.
+// importers (Import to project, path), the RS/ST/IS activator toggles, the INT/EXT radios, the RS and ST IP
+// fields (the first field and radio sit on the "RS IP" row, the second on "ST IP") and the X/Y resolution.
+// While the panel is open (the caller passes 1) its widgets come out as one group; closed, an empty element.
+// Row 0 of SetupParameters holds the activators RS, ST, IS (ControlUI reads ST from slot 1), row 1 the two radios.
 #pragma warning disable 1591
 using VL.Lib.Collections;
 using Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum_I;
@@ -25,12 +25,16 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         {
             if (!setupInitialised)
             {
-                // first frame: the IP fields start with the patch's defaults, the resolution with full HD,
-                // and the saved activators (row 0 of the saved setup) are restored
-                __p_GQNkJtGBX5fO9UFlduPkfg = __p_GQNkJtGBX5fO9UFlduPkfg.SetValue(__slot_IxkTZcZZTtQPoJqXuAgJ2J, true, true);
-                __p_MBRiElf57T4MIeJZqDWliR = __p_MBRiElf57T4MIeJZqDWliR.SetValue(__slot_DJoVrv5X8ZONalWSkqLffF, true, true);
+                // first frame: the resolution starts with full HD
                 __p_QKT6mZ6kKyhQaBJADuCpxV = __p_QKT6mZ6kKyhQaBJADuCpxV.SetValue(1920, true, true);
                 __p_HxMRs7Cv8nkLbInz7MqpWj = __p_HxMRs7Cv8nkLbInz7MqpWj.SetValue(1080, true, true);
+                setupInitialised = true;
+            }
+            if (SavedParameters_In != SavedParameters)
+            {
+                // a project has been read (the saver hands out a new spread only then): its activators (row 0) and
+                // INT/EXT choices (row 1) are restored
+                SavedParameters = SavedParameters_In;
                 var saved = SavedParameters_In != null && SavedParameters_In.Count > 0 ? SavedParameters_In[0] : null;
                 if (saved != null)
                 {
@@ -38,7 +42,12 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     if (saved.Count > 1) __p_FVhGPbCLIIUNJjT7f5ZQIP = __p_FVhGPbCLIIUNJjT7f5ZQIP.SetValue(saved[1] > 0.5f, true, true);
                     if (saved.Count > 2) __p_MeoW6PEgy0KOHQMKeOJxD0 = __p_MeoW6PEgy0KOHQMKeOJxD0.SetValue(saved[2] > 0.5f, true, true);
                 }
-                setupInitialised = true;
+                var radios = SavedParameters_In != null && SavedParameters_In.Count > 1 ? SavedParameters_In[1] : null;
+                if (radios != null)
+                {
+                    if (radios.Count > 0) __p_MLN4dz6tibZNqg0D3rrmC7 = __p_MLN4dz6tibZNqg0D3rrmC7.SetValue((int)radios[0], true, true);
+                    if (radios.Count > 1) __p_S0Hwphx2v18P9lcecsScLe = __p_S0Hwphx2v18P9lcecsScLe.SetValue((int)radios[1], true, true);
+                }
             }
 
             // the values
@@ -54,16 +63,17 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __p_MeoW6PEgy0KOHQMKeOJxD0 = __p_MeoW6PEgy0KOHQMKeOJxD0.GetValue(out var isActive);
             __p_MLN4dz6tibZNqg0D3rrmC7 = __p_MLN4dz6tibZNqg0D3rrmC7.GetValue(out var firstRadio);
             __p_S0Hwphx2v18P9lcecsScLe = __p_S0Hwphx2v18P9lcecsScLe.GetValue(out var secondRadio);
-            __p_GQNkJtGBX5fO9UFlduPkfg = __p_GQNkJtGBX5fO9UFlduPkfg.GetValue(out var stIp);
-            __p_MBRiElf57T4MIeJZqDWliR = __p_MBRiElf57T4MIeJZqDWliR.GetValue(out var rsIp);
+            __p_GQNkJtGBX5fO9UFlduPkfg = __p_GQNkJtGBX5fO9UFlduPkfg.GetValue(out var rsIp);
+            __p_MBRiElf57T4MIeJZqDWliR = __p_MBRiElf57T4MIeJZqDWliR.GetValue(out var stIp);
             __p_QKT6mZ6kKyhQaBJADuCpxV = __p_QKT6mZ6kKyhQaBJADuCpxV.GetValue(out var resolutionX);
             __p_HxMRs7Cv8nkLbInz7MqpWj = __p_HxMRs7Cv8nkLbInz7MqpWj.GetValue(out var resolutionY);
 
             SetupParameters_Out = Spread.Create(
                 Spread.Create(rs ? 1f : 0f, st ? 1f : 0f, isActive ? 1f : 0f),
                 Spread.Create((float)firstRadio, (float)secondRadio));
-            RSIP_Out = string.IsNullOrWhiteSpace(rsIp) ? __slot_DJoVrv5X8ZONalWSkqLffF : rsIp;
-            STIP_Out = string.IsNullOrWhiteSpace(stIp) ? __slot_IxkTZcZZTtQPoJqXuAgJ2J : stIp;
+            // each row's INT/EXT radio switches between this machine (INT) and the address typed in its field (EXT)
+            RSIP_Out = firstRadio == 1 && !string.IsNullOrWhiteSpace(rsIp) ? rsIp : __slot_DJoVrv5X8ZONalWSkqLffF;
+            STIP_Out = secondRadio == 1 && !string.IsNullOrWhiteSpace(stIp) ? stIp : __slot_IxkTZcZZTtQPoJqXuAgJ2J;
             LiveResolution_Out = Spread.Create((float)resolutionX, (float)resolutionY);
             var texts = ReadedText_In != null && ReadedText_In.Count > 0 ? ReadedText_In[0] ?? Spread<string>.Empty : Spread<string>.Empty;
             LiveTextSpread_Out = texts;
