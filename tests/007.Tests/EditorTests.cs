@@ -15,8 +15,8 @@ namespace _007.Tests
         static NodeContext Root => AppHost.Current.RootContext;
 
         static EditorUI_KJSCJdATUg1M6NBpx7CF3G Frame(EditorUI_KJSCJdATUg1M6NBpx7CF3G editor, Spread<Spread<Spread<Spread<float>>>> readed,
-            out Spread<Spread<float>> live, out Spread<float> controls)
-            => editor.Update(1, 1, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty, new Stride.Core.Mathematics.Vector2(6, 4),
+            out Spread<Spread<float>> live, out Spread<float> controls, int steps = 1)
+            => editor.Update(1, steps, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty, new Stride.Core.Mathematics.Vector2(6, 4),
                 Spread<Spread<Spread<string>>>.Empty, 0, readed, Spread<Spread<Spread<float>>>.Empty, false, Spread<bool>.Empty, Spread<bool>.Empty, 0,
                 out _, out live, out controls, out _, out _);
 
@@ -46,6 +46,19 @@ namespace _007.Tests
             var reader = TCchannelReader_D2ydSbLsPt1NtO6utZLbVe.Create(Root);
             reader.Update(model, "TCMain", "TrackVolumes", Spread.Create("Volume2"), out var values);
             Assert.Equal(new[] { 0.9f }, values);
+        }
+
+        // A step that + STEP added to the edited pattern (not yet in the read files) keeps the sliders, so its values
+        // go to the pattern manager and SAVE writes them.
+        [Fact]
+        public void AddedStepHasTheSlidersOfTheEditedValues()
+        {
+            var readed = Spread.Create(Spread.Create(Spread.Create(Spread.Create(0.5f, 0.25f))));
+            var editor = Frame(EditorUI_KJSCJdATUg1M6NBpx7CF3G.Create(Root), readed, out _, out _, 2);
+            editor.__p_LDOUt9EkfAGL4xBdi4JIes.SetValue(1, true, true);
+            editor = Frame(editor, readed, out var live, out var controls, 2);
+            Assert.Equal(1f, controls[0]);
+            Assert.Equal(new[] { 0.5f, 0.25f }, live[0]);
         }
     }
 }

@@ -6,7 +6,10 @@
 //   manager reads as save pattern, add step and remove step (1 = pressed);
 // - each value of each row of the step (ReadedParameters[track][step]) gets a slider (0..1) with its name from
 //   ParametersNames[track] where the row has one; the sliders are set again when the track, the step or the read
-//   pattern change, and their values come out as LiveParameters, row by row;
+//   pattern change, and their values come out as LiveParameters, row by row. A step the read pattern does not hold
+//   yet (one + STEP added to the edited pattern, a copy of the values being edited) keeps the sliders as they are;
+// - the columns share the panel's width (Viewport_Size, laid out again when it changes); the header and the step
+//   selector sit below the panel's tabs;
 // - the panel shows while Open is 1; closed, an empty element comes out, the outputs are still computed.
 // The layout is plain: header, then the step selector, then one column per row of the step.
 #pragma warning disable 1591
@@ -30,6 +33,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         Spread<Spread<Spread<Spread<float>>>> editedSource;
         int stepEntries = -1;
         bool editorLaidOut;
+        float laidOutWidth;
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JlpPWjmi3SdOxvTjetMJ84", Name = "Update")]
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
@@ -39,7 +43,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             out Elementum Output_Out, out Spread<Spread<float>> LiveParameters_Out, out Spread<float> ControlParameters_Out, out int SelectedStep_Out, out int SelectedFXTab_Out)
         {
             var context = this.__GetContext__();
-            var width = Viewport_Size_In.X > 1f ? Viewport_Size_In.X : 6f;
+            var width = Viewport_Size_In.X > 1f ? Viewport_Size_In.X : 4f;
 
             // step selector
             var steps = Math.Max(1, StepCount_In);
@@ -51,6 +55,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     labels[i] = (i + 1).ToString();
                 radio = radio.SetElementCount(steps).SetLabels(Spread.Create(labels));
                 stepEntries = steps;
+                laidOutWidth = 0f;
             }
             radio = radio.GetValue(out var selectedStep);
             selectedStep = Math.Max(0, Math.Min(steps - 1, selectedStep));
@@ -70,13 +75,16 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             // the values of the step: set the sliders again when the track, the step or the read patterns change
             var trackPattern = Slice(ReadedParameters_In, SelectedTrack_In);
             var stepRows = Slice(trackPattern, selectedStep);
-            if (SelectedTrack_In != editedTrack || selectedStep != editedStep || !ReferenceEquals(ReadedParameters_In, editedSource) || !SameShape(stepRows))
+            var newStep = stepRows == null && selectedStep < StepCount_In && valueWidgets.Count > 0;
+            if (!newStep && (SelectedTrack_In != editedTrack || selectedStep != editedStep || !ReferenceEquals(ReadedParameters_In, editedSource) || !SameShape(stepRows)))
             {
                 LoadStep(context, stepRows, Slice(ParametersNames_In, SelectedTrack_In), width);
                 editedTrack = SelectedTrack_In;
                 editedStep = selectedStep;
                 editedSource = ReadedParameters_In;
             }
+            else if (newStep)
+                editedStep = -1;
             var rowsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<float>>(null, valueWidgets.Count);
             foreach (var row in valueWidgets)
             {
@@ -100,11 +108,15 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             {
                 if (!editorLaidOut)
                 {
-                    radio = radio.SetPositionSize(new Vector2(0.1f, 0.45f), new Vector2(Math.Min(width - 0.2f, 0.45f * steps), 0.25f), Anchor.TopLeft);
-                    __p_Trb94QLeS4sMJchMqx8VzN = __p_Trb94QLeS4sMJchMqx8VzN.SetPositionSize(new Vector2(0.1f, 0.1f), new Vector2(0.8f, 0.25f), Anchor.TopLeft);
-                    __p_LDsueVMweC7LJ67JuKxXHx = __p_LDsueVMweC7LJ67JuKxXHx.SetPositionSize(new Vector2(1.0f, 0.1f), new Vector2(0.8f, 0.25f), Anchor.TopLeft);
-                    __p_Lzr0KRneyjlOESEz6wbwBI = __p_Lzr0KRneyjlOESEz6wbwBI.SetPositionSize(new Vector2(1.9f, 0.1f), new Vector2(0.8f, 0.25f), Anchor.TopLeft);
+                    __p_Trb94QLeS4sMJchMqx8VzN = __p_Trb94QLeS4sMJchMqx8VzN.SetPositionSize(new Vector2(0.1f, HeaderTop), new Vector2(0.8f, 0.25f), Anchor.TopLeft);
+                    __p_LDsueVMweC7LJ67JuKxXHx = __p_LDsueVMweC7LJ67JuKxXHx.SetPositionSize(new Vector2(1.0f, HeaderTop), new Vector2(0.8f, 0.25f), Anchor.TopLeft);
+                    __p_Lzr0KRneyjlOESEz6wbwBI = __p_Lzr0KRneyjlOESEz6wbwBI.SetPositionSize(new Vector2(1.9f, HeaderTop), new Vector2(0.8f, 0.25f), Anchor.TopLeft);
                     editorLaidOut = true;
+                }
+                if (width != laidOutWidth)
+                {
+                    radio = radio.SetPositionSize(new Vector2(0.1f, HeaderTop + 0.35f), new Vector2(Math.Min(width - 0.2f, 0.45f * steps), 0.25f), Anchor.TopLeft);
+                    Place(width);
                 }
                 radio = radio.GetWidget(out var radioWidget);
                 var elements = new List<Elementum> { __slot_LzuIHuRAwvVMEc05y6X7JQ, __slot_BbmUfyN9BcNPVatuZZXhEg, __slot_LH78lh6rkiRP5IGYV1RYFJ, radioWidget };
@@ -148,6 +160,24 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         static T Slice<T>(Spread<T> spread, int index) where T : class
             => spread != null && index >= 0 && index < spread.Count ? spread[index] : null;
 
+        const float HeaderTop = 0.45f;
+
+        // one column per row of the step, all of them within the panel's width
+        void Place(float width)
+        {
+            var columnWidth = valueWidgets.Count > 0 ? (width - 0.2f) / valueWidgets.Count : 1f;
+            for (int r = 0; r < valueWidgets.Count; r++)
+                for (int i = 0; i < valueWidgets[r].Count; i++)
+                {
+                    var x = 0.1f + r * columnWidth;
+                    var y = HeaderTop + 0.7f + i * 0.3f;
+                    var (slider, label) = valueWidgets[r][i];
+                    valueWidgets[r][i] = (slider.SetPositionSize(new Vector2(x, y + 0.13f), new Vector2(columnWidth - 0.05f, 0.14f), Anchor.TopLeft),
+                        label.SetPositionSize(new Vector2(x, y), new Vector2(columnWidth - 0.05f, 0.12f), Anchor.TopLeft));
+                }
+            laidOutWidth = width;
+        }
+
         bool SameShape(Spread<Spread<float>> rows)
         {
             var count = rows?.Count ?? 0;
@@ -165,7 +195,6 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             if (!SameShape(rows))
             {
                 valueWidgets.Clear();
-                var columnWidth = rowCount > 0 ? Math.Max(0.6f, (width - 0.2f) / rowCount) : 1f;
                 for (int r = 0; r < rowCount; r++)
                 {
                     var list = new List<(SliderWidget, TextWidget)>();
@@ -174,16 +203,14 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     var rowNames = names == null ? null : Slice(names, r == rowCount - 1 ? 0 : r);
                     for (int i = 0; i < values.Count; i++)
                     {
-                        var x = 0.1f + r * columnWidth;
-                        var y = 0.85f + i * 0.3f;
                         var name = rowNames != null && i < rowNames.Count ? rowNames[i] : "P" + r + "." + i;
-                        var label = TextWidget.Create(context).SetPositionSize(new Vector2(x, y), new Vector2(columnWidth - 0.1f, 0.12f), Anchor.TopLeft).SetTextAttributes(name, false);
-                        var slider = SliderWidget.Create(context).SetPositionSize(new Vector2(x, y + 0.13f), new Vector2(columnWidth - 0.1f, 0.14f), Anchor.TopLeft)
-                            .SetOrientation(global::Elementa.Orientation.Horizontal).SetMin(0f).SetMax(1f);
+                        var label = TextWidget.Create(context).SetTextAttributes(name, false);
+                        var slider = SliderWidget.Create(context).SetOrientation(global::Elementa.Orientation.Horizontal).SetMin(0f).SetMax(1f);
                         list.Add((slider, label));
                     }
                     valueWidgets.Add(list);
                 }
+                Place(width);
             }
             for (int r = 0; r < rowCount; r++)
                 for (int i = 0; i < valueWidgets[r].Count; i++)
