@@ -84,5 +84,29 @@ namespace _007.Tests
                 Assert.Equal(new byte[] { 0xF0, 0x47, 0x7F, 0x29, 0x60, 0x00, 0x04, 0x42, 0x09, 0x07, 0x01, 0xF7 }, sysEx.GetBytes());
             }
         }
+
+        // The MIDI assigner sends the setup SysEx to the output port once it is connected, and a control change back
+        // (feedback) when a mapped model value changes.
+        [Fact]
+        public void SysExAndFeedbackGoToTheOutputPort()
+        {
+            var map = Enumerable.Repeat(Spread<string>.Empty, 128).ToArray();
+            map[7] = Spread.Create("TCMain.TrackVolumes.Volume2");
+            var rows = Spread.Create(map);
+            var devices = Spread.Create(MidiPorts.DefaultInputName);
+            var sent = new List<IMidiMessage>();
+            using (MidiPorts.Sent(MidiPorts.DefaultOutputName).Subscribe(sent.Add))
+            {
+                var node = MidiAssignerInput_DqukoHbQeSlMlFj7DyNh4A.Create(Root);
+                for (int i = 0; i < 3; i++)
+                    node = node.Update(rows, devices, 8, Spread<string>.Empty, out _, out _, out _, out _, out _);
+                MidiPorts.Receive(MidiPorts.DefaultInputName, new ChannelMessage(ChannelCommand.Controller, 2, 7, 64));
+                node = node.Update(rows, devices, 8, Spread<string>.Empty, out _, out _, out _, out _, out _);
+                node.Dispose();
+            }
+            Assert.Single(sent.OfType<SysExMessage>());
+            var cc = Assert.Single(sent.OfType<ChannelMessage>());
+            Assert.Equal(new[] { 7, 64, 2 }, new[] { cc.Data1, cc.Data2, cc.MidiChannel });
+        }
     }
 }

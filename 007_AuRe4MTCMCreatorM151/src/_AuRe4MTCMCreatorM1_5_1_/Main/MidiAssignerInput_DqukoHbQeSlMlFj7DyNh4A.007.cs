@@ -8,7 +8,11 @@
 //   on controller n sets every model parameter the MIDI map row n names ("Cat.Group.Param") to value/127;
 // - the controller moved last comes out as Name ("channel/controller"): that is what a learn step assigns;
 // - ValuesA are the model values of the map rows (for the controllers' feedback), ValuesB those of the rows in
-//   MidiAssignements; PaternState is one row per track (no pattern assigned: 0).
+//   MidiAssignements; PaternState is one row per track (no pattern assigned: 0);
+// - each MIDI output device in OutDeviceList (the first port when the list is empty) gets the class's SysEx state
+//   (MidiAssigner_Input_….vl.cs): its MidiSysExManager sends the setup SysEx once the port is connected, and its
+//   second port sends the feedback: a control change (controller n, on the channel it last came in on) whenever
+//   the model value of map row n changes.
 #pragma warning disable 1591
 using System;
 using System.Collections.Concurrent;
@@ -35,6 +39,10 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         readonly ConcurrentQueue<Sanford.Multimedia.Midi.ChannelMessage> pendingControls = new ConcurrentQueue<Sanford.Multimedia.Midi.ChannelMessage>();
         string lastController = "";
         TCchannelUpdater_L3JGMxdhocwNOVDjRtchx1 modelWriter;
+        readonly Dictionary<string, MidiSysExState> midiOutputs = new Dictionary<string, MidiSysExState>();
+        readonly System.Reactive.Subjects.Subject<Sanford.Multimedia.Midi.IMidiMessage> feedback = new System.Reactive.Subjects.Subject<Sanford.Multimedia.Midi.IMidiMessage>();
+        readonly Dictionary<int, float> feedbackSent = new Dictionary<int, float>();
+        readonly int[] controllerChannels = new int[128];
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JlpPWjmi3SdOxvTjetMJ84", Name = "Update")]
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
@@ -54,12 +62,14 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             {
                 var controller = message.Data1;
                 lastController = (message.MidiChannel + 1) + "/" + controller;
+                controllerChannels[controller & 127] = message.MidiChannel;
                 if (controller < rows.Count)
                     foreach (var path in rows[controller] ?? Spread<string>.Empty)
                         WriteToModel(model, path, message.Data2 / 127f);
             }
 
             ValuesA_Out = ReadRows(__p_Pfh8QSzUH9VM4OcQzmwVkN, model, rows, out __p_Pfh8QSzUH9VM4OcQzmwVkN);
+            RunOutputs(OutDeviceList_In, ValuesA_Out);
             ValuesB_Out = ReadRows(__p_PbZ7mGcl0XQNRiMWow4iUH, model, MidiAssignements ?? Spread<Spread<string>>.Empty, out __p_PbZ7mGcl0XQNRiMWow4iUH);
 
             var patternState = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<int>>(null, Math.Max(0, TrackCount_In));
@@ -107,6 +117,49 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     midiInputs[name].node.Update(new VL.Lib.IO.Midi.MidiInputDevice(name), out _);
             }
         }
+
+        void RunOutputs(Spread<string> devices, Spread<Spread<float>> rowValues)
+        {
+            var names = new List<string>();
+            if (devices != null)
+                foreach (var d in devices)
+                    if (!string.IsNullOrEmpty(d) && !names.Contains(d))
+                        names.Add(d);
+            if (names.Count == 0 && VL.Lib.IO.Midi.MidiPorts.OutputNames.Count > 0)
+                names.Add(VL.Lib.IO.Midi.MidiPorts.OutputNames[0]);
+            var context = this.__GetContext__();
+            foreach (var name in names)
+            {
+                if (!midiOutputs.TryGetValue(name, out var state))
+                    midiOutputs[name] = state = new MidiSysExState
+                    {
+                        SysExManager = MidiSysExManager_TVVitFGMiyEPyx8iGLNe59.Create(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "TZ2BEaQeiOGQGd4phPbblW")),
+                        ManagerChanged = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<string>.Create<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(
+                            context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "FJJ0kFhBET8PUYygI2dY32"), true),
+                        OutputPort = new VL.Lib.IO.Midi.MidiOut(),
+                        SecondOutputPort = new VL.Lib.IO.Midi.MidiOut(),
+                        OutputDevice = new VL.Lib.IO.Midi.MidiOutputDevice(name)
+                    };
+                // the SysEx goes out on the frame after the port was connected (the Changed of the last frame)
+                state.SysExManager = state.SysExManager.Update(state.Enabled, SysExString, out var sysEx);
+                state.OutputPort.Update(sysEx == null ? null : System.Reactive.Linq.Observable.Select(sysEx, m => (Sanford.Multimedia.Midi.IMidiMessage)m), state.OutputDevice, out var connected);
+                state.ManagerChanged = state.ManagerChanged.Update(connected ? name : "", out state.Enabled, out _);
+                state.Enabled &= connected;
+                state.SecondOutputPort.Update(feedback, state.OutputDevice, out _);
+            }
+            for (int row = 0; row < rowValues.Count && row < 128; row++)
+            {
+                var values = rowValues[row];
+                if (values == null || values.Count == 0)
+                    continue;
+                var value = Math.Max(0f, Math.Min(1f, values[0]));
+                if (feedbackSent.TryGetValue(row, out var sent) && sent != value)
+                    feedback.OnNext(new Sanford.Multimedia.Midi.ChannelMessage(Sanford.Multimedia.Midi.ChannelCommand.Controller, controllerChannels[row], row, (int)Math.Round(value * 127f)));
+                feedbackSent[row] = value;
+            }
+        }
+
+        const string SysExString = "F0 47 7f 29 60 00 04 42 09 07 01 f7";
 
         void WriteToModel(IChannel<TCModel_R> model, string path, float value)
         {
