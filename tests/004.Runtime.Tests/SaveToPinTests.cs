@@ -83,25 +83,31 @@ namespace Kairos.Runtime.Tests
         }
 
         [Fact]
-        public void Model_change_is_written_after_the_throttle_on_a_later_update()
+        public void Timeline_writes_a_changed_model_to_its_pin_while_the_clock_runs()
         {
-            var ctx = Node("Saver");
-            var channel = VL.Lib.Reactive.Channel.Create(KairosClockModel_R.Create(Node("First")));
-            var save = SaveToPin_C<KairosClockModel_R>.Create(ctx, () => { }, false, "Model");
-            save.Update<Adaptive>(channel, 0, true, true, out _);
+            var ctx = Node("RunningTimeline");
+            var track = TrackModel_Timeline_R.Create(ctx, FloatParameter(ctx, "Value"), "Test");
+            track.GetID_(out var id);
+            var timeline = Timeline_C.Create(ctx, TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(id, track)), "Test");
+            var clock = Clock_Kairos_C.Create(KairosClockModel_R.Create(Node("ClockModel")), Node("Clock"), false, false);
+            clock.Play();
+            timeline.GetModelStream_(out var modelStream);
+            KeyframeOps.CreateConstantValueKeyframe_Timeline("Test", 8f, 2, out var keyframe);
+            var changed = ((TimelineModel_R)modelStream.Value).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(id, track.AddItem(keyframe)));
+            modelStream.Value = changed;
 
-            var changed = KairosClockModel_R.Create(Node("Second")).SetSpeed(5);
-            channel.Value = changed;
-
-            // The write arrives on the main thread: the node's Update runs what came in meanwhile.
+            // the frames go on; nothing but the composition and the clock is updated
             var watch = Stopwatch.StartNew();
             object saved = null;
             while (watch.ElapsedMilliseconds < 10000 && !(TryGetSaved(ctx, "Model", out saved) && saved == changed))
             {
-                System.Threading.Thread.Sleep(10);
-                save.Update<Adaptive>(channel, 0, true, true, out _);
+                host.FrameClock.Advance(0.016);
+                clock.Update(true);
+                timeline.Update(NoPins);
+                System.Threading.Thread.Sleep(16);
             }
             Assert.Same(changed, saved);
+            ((IDisposable)timeline).Dispose();
         }
 
         [Fact]
