@@ -66,8 +66,29 @@ namespace STCreator.Tests
             }
         }
 
-        /// <summary>Saves Default.xml as the main window's project saver does: nine timecode tracks of one key, the play mode, 60 seconds, 120 BPM.</summary>
-        static string SaveDefaultProject(int playMode)
+        [Fact]
+        public void A_project_saved_with_keys_on_two_tracks_is_loaded_back_with_them_on_the_same_tracks()
+        {
+            // one object track and one timecode track hold a key each; the lights have none
+            var objectTracks = Spread.Create(Spread.Create(Spread.Create(Spread.Create(1f, 11f))));
+            var tcTracks = Spread.Create(Spread.Create(Spread.Create(Spread.Create(5f, 15f))));
+            var file = SaveDefaultProject(1, Spread.Create(objectTracks, Spread<Spread<Spread<Spread<float>>>>.Empty, tcTracks));
+            try
+            {
+                App app = null;
+                Assert.Null(RunProgram(300, seen: a => app = a));
+                Assert.Equal(new[] { 1f, 11f }, app.Saved3DOBJValues[0][0][0].ToArray());
+                Assert.Empty(app.Saved3DLightsValues);
+                Assert.Equal(new[] { 5f, 15f }, app.SavedTCValues[0][0][0].ToArray());
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        /// <summary>Saves Default.xml as the main window's project saver does: nine timecode tracks of one key (or the tracks given), the play mode, 60 seconds, 120 BPM.</summary>
+        static string SaveDefaultProject(int playMode, Spread<Spread<Spread<Spread<Spread<float>>>>> tracks = null)
         {
             using (var app = new TestApp())
             {
@@ -75,7 +96,7 @@ namespace STCreator.Tests
                 var tcTracks = Spread.Create(Enumerable.Repeat(Spread.Create(key), 9).ToArray());
                 var none = Spread<Spread<Spread<Spread<float>>>>.Empty;
                 var liveFloats = Spread.Create(new float[24]).SetItem(0, playMode).SetItem(1, 60).SetItem(2, 120);
-                var project = Tuple.Create(Spread.Create(none, none, tcTracks), Spread<Spread<Spread<int>>>.Empty, liveFloats, Spread<string>.Empty, "");
+                var project = Tuple.Create(tracks ?? Spread.Create(none, none, tcTracks), Spread<Spread<Spread<int>>>.Empty, liveFloats, Spread<string>.Empty, "");
                 var saver = _AuRe4MSTMCreatorM1_5_1_.Main.ProjectSaver_LvraWTO1aCPP3pZ1Cx2sBz.Create(app.Context);
                 saver = saver.Update("", false, project, false, "Default", out _, out _, out _);
                 saver = saver.Newproject();
@@ -132,7 +153,7 @@ namespace STCreator.Tests
         }
 
         /// <summary>Runs the program as Program.cs does, on the UI thread; after <paramref name="frameCount"/> frames (or once <paramref name="done"/>) the user closes its windows.</summary>
-        static Exception RunProgram(int frameCount, Func<bool> done = null)
+        static Exception RunProgram(int frameCount, Func<bool> done = null, Action<App> seen = null)
         {
             Exception failure = null;
             var frames = 0;
@@ -143,6 +164,7 @@ namespace STCreator.Tests
                     using (var host = new VL.App.WindowsForms.WindowsFormsAppHost(context => App.Create(context), s =>
                     {
                         var next = ((App)s).Update();
+                        seen?.Invoke(next);
                         if (++frames == frameCount || (done != null && done()))
                             foreach (var form in new List<System.Windows.Forms.Form>(EnumerateForms()))
                                 form.Close();
