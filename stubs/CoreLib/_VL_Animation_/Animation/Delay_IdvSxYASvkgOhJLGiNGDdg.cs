@@ -16,8 +16,9 @@ namespace _VL_Animation_.Animation
         public static Delay_IdvSxYASvkgOhJLGiNGDdg<T> CreateDefault<TAdaptive>() => new Delay_IdvSxYASvkgOhJLGiNGDdg<T>();
 
         /// <summary>
-        /// Each changed input is queued with its time; once Time seconds have passed it becomes the output.
-        /// Reset empties the queue; Count is the number of values still waiting.
+        /// Each input is queued with its time; once Time seconds have passed it becomes the output. Where several fall due
+        /// in one frame, a value that differs from the output is held for that frame and the rest come in the next frames,
+        /// so a one-frame pulse is not lost. Reset empties the queue; Count is the number of values still waiting.
         /// </summary>
         public Delay_IdvSxYASvkgOhJLGiNGDdg<T> Update(T input, bool enabled, float time, bool reset, bool filter, out T output, out int count)
         {
@@ -27,7 +28,13 @@ namespace _VL_Animation_.Animation
             if (enabled)
                 queue.Enqueue((now + time, input));
             while (queue.Count > 0 && queue.Peek().time <= now)
-                current = queue.Dequeue().value;
+            {
+                var value = queue.Dequeue().value;
+                var changed = !EqualityComparer<T>.Default.Equals(value, current);
+                current = value;
+                if (changed)
+                    break;
+            }
             output = current;
             count = queue.Count;
             return this;
