@@ -1,6 +1,6 @@
 // Stand-in for the toolkit's PathDialog widget (_VL_Elementa_Widget_PathDialog_.Elementa.Widget.PathDialog_OOzuo9zQlCtM4QzFUfgTJt):
-// a button showing a path; a press opens the Windows Forms file dialog (open or save, or the folder dialog) and the
-// path chosen there becomes the value. Without a value it shows its default.
+// a button showing a path; a press opens the Windows Forms dialog to open a file (or the folder dialog) and the path
+// chosen there becomes the value. Without a value it shows its default.
 using System;
 using System.IO;
 using _VL_Elementa_Core_.Elementa.Component;
@@ -18,7 +18,7 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
     public partial class PathDialog_OOzuo9zQlCtM4QzFUfgTJt : ValueElementum<string>
     {
         string defaultText = "";
-        bool saveDialog;
+        bool mustExist;
         VL.Lib.IO.Path initialPath;
         string filter = "All files|*.*";
         bool folderDialog;
@@ -45,13 +45,15 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
             return this;
         }
 
-        /// <param name="Save_Dialog">Ask for a file to save (otherwise a file to open).</param>
+        /// <param name="Must_Exist">Only a file that exists can be chosen. Every caller reads the file it picks (006's audio
+        /// file, which must exist to be read, and project files; 007's project, import and MIDI map files), so the dialog
+        /// is one to open a file, never to save one.</param>
         /// <param name="Initial_Path">Where the dialog starts.</param>
         /// <param name="Filter">The file types offered, as "Name|*.ext|...".</param>
         /// <param name="Folder_Dialog">Ask for a folder instead of a file.</param>
-        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetDialogAttributes(bool Save_Dialog, VL.Lib.IO.Path Initial_Path, string Filter, bool Folder_Dialog)
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetDialogAttributes(bool Must_Exist, VL.Lib.IO.Path Initial_Path, string Filter, bool Folder_Dialog)
         {
-            saveDialog = Save_Dialog;
+            mustExist = Must_Exist;
             initialPath = Initial_Path;
             filter = string.IsNullOrEmpty(Filter) ? "All files|*.*" : Filter;
             folderDialog = Folder_Dialog;
@@ -86,7 +88,7 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
             return this;
         }
 
-        public bool IsSaveDialog => saveDialog;
+        public bool MustExist => mustExist;
         public bool IsFolderDialog => folderDialog;
         public string Filter => filter;
         public string InitialPath => string.IsNullOrEmpty(value) ? initialPath?.ToString() ?? "" : value;
@@ -113,7 +115,7 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
                     if (Directory.Exists(startDir)) dialog.SelectedPath = startDir;
                     return dialog.ShowDialog() == WinForms.DialogResult.OK ? dialog.SelectedPath : null;
                 }
-            using (WinForms.FileDialog dialog = d.saveDialog ? (WinForms.FileDialog)new WinForms.SaveFileDialog() : new WinForms.OpenFileDialog())
+            using (var dialog = new WinForms.OpenFileDialog { CheckFileExists = d.mustExist })
             {
                 dialog.Filter = d.filter;
                 if (Directory.Exists(startDir)) dialog.InitialDirectory = startDir;
