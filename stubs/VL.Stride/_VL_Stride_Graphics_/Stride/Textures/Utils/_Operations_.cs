@@ -4,6 +4,17 @@ namespace _VL_Stride_Graphics_.Stride.Textures.Utils
 {
     public static partial class _Operations_
     {
-        public static void Info(global::Stride.Graphics.Texture tunnelTexture, out global::Stride.Graphics.Texture p1, out global::Stride.Core.Mathematics.Int2 flowSize, out global::Stride.Graphics.PixelFormat p3, out global::Stride.Core.Mathematics.Int2 p4, out global::Stride.Graphics.PixelFormat p5, out bool p6) { p1 = default; flowSize = default; p3 = default; p4 = default; p5 = default; p6 = default;  }
+        /// <summary>
+        /// The texture, its view's size and format, its own size and format, and whether there is one. The stand-in's
+        /// texture is a full view of itself, so the view's size and format are the texture's.
+        /// </summary>
+        public static void Info(global::Stride.Graphics.Texture Texture, out global::Stride.Graphics.Texture Texture_Out, out global::Stride.Core.Mathematics.Int2 Size, out global::Stride.Graphics.PixelFormat Format, out global::Stride.Core.Mathematics.Int2 Texture_Size, out global::Stride.Graphics.PixelFormat Texture_Format, out bool Has_Texture)
+        {
+            Texture_Out = Texture;
+            Has_Texture = Texture != null;
+            Size = Texture_Size = Has_Texture ? new global::Stride.Core.Mathematics.Int2(Texture.Width, Texture.Height) : default;
+            Format = Has_Texture ? Texture.ViewFormat : default;
+            Texture_Format = Has_Texture ? Texture.Format : default;
+        }
     }
 }
