@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 using _AuRe4MTCMCreatorM1_5_2_.__auto;
@@ -111,6 +112,42 @@ namespace _007.Tests
                 try { using (new UdpClient(new System.Net.IPEndPoint(System.Net.IPAddress.Loopback, 4491))) bound = "4491 free"; }
                 catch (Exception e) { bound = "4491 busy " + e.Message; }
                 Assert.True(program, "program change; STIP " + app.STIP + "; " + bound + "; received " + app.__p_AeuFbjwUwJWL737VlZE76H.programchanges?.A4TCTexture3);
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        // A project's 3-step pattern on track 1 (source types 3, 4, 5): each beat sent to port 4498 (/A4TCBang0, the beat
+        // the preview's bang rows select by default) moves the sequencer one step, and the core's track 1 gets the step's
+        // source row, its source type first.
+        [Fact]
+        public void OscBeatsStepTrack1AndTheCoreGetsTheStepsSourceType()
+        {
+            var saveDir = System.IO.Path.Combine(TestHome.Folder, "AuRea4", "TC");
+            VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>> Step(float type) => VL.Lib.Collections.Spread.Create(
+                VL.Lib.Collections.Spread.Create(0f, 0f, 0f, 0f), VL.Lib.Collections.Spread.Create(0f, 0.5f), VL.Lib.Collections.Spread.Create(type, 0.1f));
+            _System_Serialization_.System.Serialization._Operations_.Serialize(VL.Lib.Collections.Spread.Create(Step(3), Step(4), Step(5)), Root, true, out var xml);
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(saveDir, "Beats", "Paterns"));
+            xml.Save(System.IO.Path.Combine(saveDir, "Beats", "Paterns", "Track0Patern0.xml"));
+            var app = AuRe4MTCMCreatorM1_5_2Application_OPSC89d9fCENJORkvWfwFm.Create(Root);
+            try
+            {
+                var types = new System.Collections.Generic.List<float>();
+                var deadline = DateTime.UtcNow.AddSeconds(30);
+                for (int frame = 0; DateTime.UtcNow < deadline && types.SkipWhile(t => t != 4f).Count() < 4; frame++)
+                {
+                    app.Projectpath = System.IO.Path.Combine(saveDir, "Beats.xml");
+                    if (frame > 150 && frame % 15 == 0)
+                        Send(4498, OscTests.Message("/A4TCBang0", frame % 30 == 0 ? 1 : 0));
+                    Thread.Sleep(20);
+                    app = app.Update();
+                    var source = app.__p_JSow3W3DSPIM6RZpHHuUpo.__p_P8oj8kNkJrKNzDYl1mKuaT.SourceParams;
+                    if (frame > 150 && source != null && source.Count > 0 && (types.Count == 0 || types[types.Count - 1] != source[0]))
+                        types.Add(source[0]);
+                }
+                Assert.Equal(new[] { 4f, 5f, 3f, 4f }, types.SkipWhile(t => t != 4f).Take(4));
             }
             finally
             {

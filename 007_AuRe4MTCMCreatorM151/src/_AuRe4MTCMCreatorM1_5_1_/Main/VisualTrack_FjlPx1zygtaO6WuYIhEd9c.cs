@@ -59,8 +59,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         }
         
         /// <summary>
-        /// Source runs first, then each effect slot on the texture before it; slot i gets slice i of Effects (an empty
-        /// slice for a missing one).
+        /// Source runs first, then each effect slot on the texture before it. Effects is the step's rows less the source:
+        /// the head row first, then one row per slot, so slot i gets slice i + 1 (an empty slice for a missing one), the
+        /// row the editor labels with slot i's names.
         /// </summary>
         [global::VL.AppServices.CompilerServices.Element(DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "FjlPx1zygtaO6WuYIhEd9c", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategory(true), global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
@@ -73,7 +74,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             for (int i = 0; i < __slot_FXSlotCount; i++)
             {
                 _VL_Collections_.Collections.Spread._Operations_.GetSlice<FXSelector_Quz21I1jN4HMBVJVtkJv2d>(this.__p_FXSelectors, null!, i, out var fx);
-                var fxData = Effects_In != null && i < Effects_In.Count ? Effects_In[i] : Spread<float>.Empty;
+                var fxData = Effects_In != null && i + 1 < Effects_In.Count ? Effects_In[i + 1] : Spread<float>.Empty;
                 fx = fx.Update(texture, fxData, Bang_In, Adsr_In, out texture, out var P2, out var fxNames);
                 fxBuilder.Add(fx);
                 namesBuilder.Add(fxNames);
