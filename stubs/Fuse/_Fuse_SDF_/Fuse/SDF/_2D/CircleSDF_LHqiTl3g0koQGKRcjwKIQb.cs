@@ -5,6 +5,6 @@ namespace _Fuse_SDF_.Fuse.SDF._2D
     public partial class CircleSDF_LHqiTl3g0koQGKRcjwKIQb
     {
         public static CircleSDF_LHqiTl3g0koQGKRcjwKIQb Create(global::VL.Core.NodeContext p0) { return new CircleSDF_LHqiTl3g0koQGKRcjwKIQb(); }
-        public global::_Fuse_SDF_.Fuse.SDF._2D.CircleSDF_LHqiTl3g0koQGKRcjwKIQb Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> domain, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> circlePosition, global::Fuse.ShaderNode<float> radius, out global::Fuse.ShaderNode<float> output) { output = default; return default; }
+        public global::_Fuse_SDF_.Fuse.SDF._2D.CircleSDF_LHqiTl3g0koQGKRcjwKIQb Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> domain, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> circlePosition, global::Fuse.ShaderNode<float> radius, out global::Fuse.ShaderNode<float> output) { output = default; return this; }
     }
 }

@@ -5,6 +5,6 @@ namespace _Fuse_SDF_.Fuse.SDF._2D
     public partial class HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX
     {
         public static HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX Create(global::VL.Core.NodeContext p0) { return new HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX(); }
-        public global::_Fuse_SDF_.Fuse.SDF._2D.HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> domain, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> hexagonPosition, global::Fuse.ShaderNode<float> radius, out global::Fuse.ShaderNode<float> output) { output = default; return default; }
+        public global::_Fuse_SDF_.Fuse.SDF._2D.HexagonSDF_SQkeXHfbGJLOIJa3sCy7uX Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> domain, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> hexagonPosition, global::Fuse.ShaderNode<float> radius, out global::Fuse.ShaderNode<float> output) { output = default; return this; }
     }
 }

@@ -5,6 +5,6 @@ namespace _Fuse_SDF_.Fuse.SDF._2D
     public partial class RoundRectangleSDF_OiXrxcIMLPeMH0QwJ2B8aB
     {
         public static RoundRectangleSDF_OiXrxcIMLPeMH0QwJ2B8aB Create(global::VL.Core.NodeContext p0) { return new RoundRectangleSDF_OiXrxcIMLPeMH0QwJ2B8aB(); }
-        public global::_Fuse_SDF_.Fuse.SDF._2D.RoundRectangleSDF_OiXrxcIMLPeMH0QwJ2B8aB Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> domain, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> roundPosition, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> roundSize, global::Fuse.ShaderNode<float> bevelRadius, out global::Fuse.ShaderNode<float> output) { output = default; return default; }
+        public global::_Fuse_SDF_.Fuse.SDF._2D.RoundRectangleSDF_OiXrxcIMLPeMH0QwJ2B8aB Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> domain, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> roundPosition, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> roundSize, global::Fuse.ShaderNode<float> bevelRadius, out global::Fuse.ShaderNode<float> output) { output = default; return this; }
     }
 }
