@@ -22,7 +22,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         /// Takes one track's source data, laid out as the model's source groups: SourceType, then the transform
         /// (XPose, YPose, XSize, YSize, Rotation), the two colours (Hue, Saturation, Value, Alpha each) and
         /// Parameter1 to Parameter10. SourceType picks the source; the rest sets its pose, colours and
-        /// parameters. The texture is the one the selected source gave last.
+        /// parameters. The texture is the one the selected source gave last. The sources whose state the patch keeps
+        /// (the closures of .7.cs: 12 particles, 13 SDF shapes, 15 fluid, 16 smoke, 17 text, 18 video, 19 camera, 20 image;
+        /// their caches, in the patch's order, are the last nine) run while selected, with Parameter1 to Parameter10 on
+        /// their own parameter inputs in order, whose names come out; the others (14, the noise, too) are GPU graphs only
+        /// and name "ParameterN".
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JlpPWjmi3SdOxvTjetMJ84", PersistentId = "MVLzVAyvOPDMKgHgCuoMud", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategory(true)]
@@ -37,20 +41,139 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             for (int i = 0; i < __slot_SourceCount; i++)
                 activatedBuilder.Add(i == selector);
             var activated = activatedBuilder.Commit();
+            var size = new global::Stride.Core.Mathematics.Int2((int)width, (int)height);
+            var pose = new global::Stride.Core.Mathematics.Vector2(At(1), At(2));
+            var scale = new global::Stride.Core.Mathematics.Vector2(At(3), At(4));
+            var color1 = FromHSVA(At(6), At(7), At(8), At(9));
+            var color2 = FromHSVA(At(10), At(11), At(12), At(13));
+            var p = new float[10];
+            for (int i = 0; i < p.Length; i++)
+                p[i] = At(14 + i);
+            var context = this.__GetContext__();
+            global::VL.Core.NodeContext Sub(string id) => context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", id);
+            global::VL.Core.IVLNode Transform() => global::VL.AppServices.CompilationHelper.CreateNodeById(context, "Transform", "Stride.Textures.Filter");
+            // The last texture stays until a source gives one; the names are the selected source's parameter inputs.
+            var texture = this.TextureOutput;
+            string[] sourceNames = null;
+            var emiterCache = __cache_Hm8ubOZjuppM41GRWJDRuC;
+            var sdfCache = __cache_UIVmT9ls17XNqktpbTx0hi;
+            var fluidCache = __cache_FOq7UUX2NaGPvtWmm3zj07;
+            var smokeCache = __cache_GEaTQKRculvOO3blYmId2F;
+            var textCache = __cache_ISIG90xS8pjQbizYUvUM9f;
+            var videoCache = __cache_S0LSHx4t9GgPlRwnY5Q6Do;
+            var cameraCache = __cache_On9PNkdgkblOliKRWTnj3G;
+            var imageCache = __cache_EopR5nmBJMCL2skEnmFeR5;
+            switch (selector)
+            {
+                case 12:
+                    texture = Run(ref emiterCache, () => new __FUJfqHQ5s2nNJUdTz53VGu { __p_UvQTvfYjeUrNiHRRqd0qgi = Transform(), __p_TQPrgdsfEnWLtoR1Po6RMX = TCEmiter_GeWY71L4rvpO2WfvflxpeR.Create(Sub("TQPrgdsfEnWLtoR1Po6RMX")), __monadicValue_ILAVZvgCrgJPOpcRbmnh9X = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(Sub("ILAVZvgCrgJPOpcRbmnh9X")) }, st =>
+                    {
+                        var particleSize = global::VL.AppServices.CompilationHelper.SetAndReturn(st.__monadicValue_ILAVZvgCrgJPOpcRbmnh9X, p[3]);
+                        st.__p_TQPrgdsfEnWLtoR1Po6RMX = st.__p_TQPrgdsfEnWLtoR1Po6RMX.Update(true, size, color1, color2, Adsr_In, (int)p[0], (int)p[1], p[2], particleSize, p[4], p[5], p[6], p[7], p[8], p[9], 0f, 0f, out var t);
+                        return Place(st.__p_UvQTvfYjeUrNiHRRqd0qgi, t, scale, At(5), pose);
+                    });
+                    sourceNames = new[] { "CountX", "CountY", "WidthX", "Size", "Strenght", "Radius", "Lifetime", "ForceX", "ForceY", "ForceZ" };
+                    break;
+                case 13:
+                    texture = Run(ref sdfCache, () => new __RTW1ZGbi35DNp5DQqI4D6j { __p_TPnOZGjC1DdQG8JrKVl6q5 = Transform(), __p_RAgyYbQwrSdP5iD3EuYgaC = _VL_Addons_Stride_.Stride.TextureFX.Filter.ColorManipulation.Colorize_C.Create(Sub("RAgyYbQwrSdP5iD3EuYgaC")), __p_IuZp8Uqv3VqLNLP3nFdIi1 = SDF2DCreator_HgVCCLzt9i3OwXEAaxJy82.Create(Sub("IuZp8Uqv3VqLNLP3nFdIi1")) }, st =>
+                    {
+                        st.__p_IuZp8Uqv3VqLNLP3nFdIi1 = st.__p_IuZp8Uqv3VqLNLP3nFdIi1.Update(Spread.Create(p), size, Adsr_In, out var shape);
+                        st.__p_RAgyYbQwrSdP5iD3EuYgaC = st.__p_RAgyYbQwrSdP5iD3EuYgaC.SetTexture_(shape).Update_(true).GetTexture_(out var t);
+                        return Place(st.__p_TPnOZGjC1DdQG8JrKVl6q5, t, scale, At(5), pose);
+                    });
+                    break;
+                case 15:
+                    texture = Run(ref fluidCache, () => new __OqPipf5dwe6MDikZZVAcAC { __p_NW0yZKreDKTLKtLzu3TnQk = Transform(), __p_B0i6Wgv1KNuPUGThCSZgJS = FluidAU_P6RP75D270lLNNnvazMArB.Create(Sub("B0i6Wgv1KNuPUGThCSZgJS")), __p_TRfISdqwrKsM9lEKgLrIdv = _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<float>.Create<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(Sub("TRfISdqwrKsM9lEKgLrIdv"), 0f) }, st =>
+                    {
+                        // the phase runs at the speed the third parameter gives
+                        st.__p_TRfISdqwrKsM9lEKgLrIdv = st.__p_TRfISdqwrKsM9lEKgLrIdv.Step<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(p[2]).GetValue(out st.__slot_UmmF1eH6SiqLZWpeSEfVSv);
+                        st.__p_B0i6Wgv1KNuPUGThCSZgJS = st.__p_B0i6Wgv1KNuPUGThCSZgJS.Update(p[0], color1, color2, Bang_In, Adsr_In, size, p[1], st.__slot_UmmF1eH6SiqLZWpeSEfVSv, (int)p[3], (int)p[4], p[5], p[6], p[7], p[8], p[9], 0f, out var t);
+                        return Place(st.__p_NW0yZKreDKTLKtLzu3TnQk, t, scale, At(5), pose);
+                    });
+                    sourceNames = new[] { "BrushSize", "Width", "Phase", "Count", "Iteration", "Dissipation", "Timestep", "Presmooth", "PostSmooth", "Pose X" };
+                    break;
+                case 16:
+                    texture = Run(ref smokeCache, () => new __P0Jc8WvX1IPMXAH5RYgEM0 { __p_PyC4vdzcCohMo44B2oMQf8 = Transform(), __p_QV41UYNL1OWLXzDePmTCjV = Smoke_RLnoyImkDSnQdnF6NglMR9.Create(Sub("QV41UYNL1OWLXzDePmTCjV")), __p_BO70pA2t3hyOVEkDK58AXF = _CoreLibBasics_.Animation.FrameBased.Integrator_THHkpncME3nNMZHt1mZTtJ<float>.Create<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(Sub("BO70pA2t3hyOVEkDK58AXF"), 0f) }, st =>
+                    {
+                        st.__p_BO70pA2t3hyOVEkDK58AXF = st.__p_BO70pA2t3hyOVEkDK58AXF.Step<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(p[2]).GetValue(out st.__slot_Rm6iJVb1woqMqP5g511LYn);
+                        st.__p_QV41UYNL1OWLXzDePmTCjV = st.__p_QV41UYNL1OWLXzDePmTCjV.Update(p[0], color1, color2, SourceColor3, Bang_In, Adsr_In, size, p[1], st.__slot_Rm6iJVb1woqMqP5g511LYn, (int)p[3], p[4], p[5], p[6], p[7], p[8], p[9], 0f, out var t);
+                        return Place(st.__p_PyC4vdzcCohMo44B2oMQf8, t, scale, At(5), pose);
+                    });
+                    sourceNames = new[] { "BrushSize", "Width", "Phase", "Count", "GrowSpeed", "Blur", "LightPower", "SmokeContrast", "Frequency", "LightDirectionX" };
+                    break;
+                case 17:
+                    texture = Run(ref textCache, () => new __OS1yYmVkmFHQGZkugV0A2l { __p_F7YYnOrRKD5QLuu97Uhw8F = Transform(), __p_Cfj85ardZEfQCJCkUcKes1 = TextBuild_R9Ts1jzh63JPDA6M9Iai2k.Create(Sub("Cfj85ardZEfQCJCkUcKes1")) }, st =>
+                    {
+                        st.__p_Cfj85ardZEfQCJCkUcKes1 = st.__p_Cfj85ardZEfQCJCkUcKes1.Update(true, size, color1, color2, Adsr_In, (int)p[0], p[1], p[2], p[3], (int)p[4], new global::Stride.Core.Mathematics.Vector2(p[5], p[6]), p[7], new global::Stride.Core.Mathematics.Vector2(p[8], p[9]), LiveTextSpread_In, SelectedFontIndexSpread_In, out var t);
+                        return Place(st.__p_F7YYnOrRKD5QLuu97Uhw8F, t, scale, At(5), pose);
+                    });
+                    sourceNames = new[] { "Textselector", "ParagraphSize", "TxtSize", "LineHeight", "Style", "Translation X", "Translation Y", "Rotation", "Scaling X", "Scaling Y" };
+                    break;
+                case 18:
+                    texture = Run(ref videoCache, () => new __JMcAbLLPycaNFCmtrm2syO { __p_O9eQEveRP8MM4swEUTRzXk = Transform(), __p_Cogwwh7FsyULA1MrGcHRWL = AU4VideoPlayer_PHDqk8YSpRWLuwYsJQ8WPk.Create(Sub("Cogwwh7FsyULA1MrGcHRWL")) }, st =>
+                    {
+                        st.__p_Cogwwh7FsyULA1MrGcHRWL = st.__p_Cogwwh7FsyULA1MrGcHRWL.Update(true, size, color1, color2, SourceColor3, Adsr_In, VideoPathsListprocessed_In, Bang_In, (int)p[0], p[1], p[2], p[3], p[4], p[5], p[6], p[7], p[8], p[9], out var t);
+                        return Place(st.__p_O9eQEveRP8MM4swEUTRzXk, t, scale, At(5), pose);
+                    });
+                    sourceNames = new[] { "VideoSelector", "playMode", "Speed", "AdsrImpact", "BangImpact", "StartPose", "Colorize", "Cartoon", "CartoonWidth", "Cartoonshade" };
+                    break;
+                case 19:
+                    texture = Run(ref cameraCache, () => new __KjzCAAyb66MOeTL4oJp33a { __p_PbsSQhksedGPUgOdasQ9Zd = Transform(), __p_CfdsaEC36tTMVgBdHFbJFY = CamInputvideoPlayer_KmFtkQ36rvZOWPxUW4R4Yn.Create(Sub("CfdsaEC36tTMVgBdHFbJFY")) }, st =>
+                    {
+                        st.__p_CfdsaEC36tTMVgBdHFbJFY = st.__p_CfdsaEC36tTMVgBdHFbJFY.Update(true, size, color1, color2, SourceColor3, Adsr_In, VideoPathsListprocessed_In, Bang_In, (int)p[0], p[1], p[2], p[3], p[4], p[5], p[6], p[7], p[8], p[9], out var t);
+                        return Place(st.__p_PbsSQhksedGPUgOdasQ9Zd, t, scale, At(5), pose);
+                    });
+                    sourceNames = new[] { "VideoSelector", "Brightness", "Contrast", "Saturation", "Sharpness", "Gamma", "Colorize", "Cartoon", "CartoonWidth", "Cartoonshade" };
+                    break;
+                case 20:
+                    texture = Run(ref imageCache, () => new __SuS9yXLXi4QOyGZOJEboDW { __p_AhxBaGgVhyLNXcVFdWacXB = Transform(), __p_Lcs1Sk1MxliPBUM4wSBCZY = AUImageReader_UBIaeenSaymM0rv5O6kkxI.Create(Sub("Lcs1Sk1MxliPBUM4wSBCZY")) }, st =>
+                    {
+                        var contrast = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_JM2oCX9Zmc4L3X1bUli83p, p[2]);
+                        var saturation = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_FAXc0iNS37cPKPxuckuG8b, p[3]);
+                        var hue = global::VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_Vad1EI0kqxlQRhWzMSGe51, p[4]);
+                        st.__p_Lcs1Sk1MxliPBUM4wSBCZY = st.__p_Lcs1Sk1MxliPBUM4wSBCZY.Update(true, size, color1, color2, SourceColor3, Adsr_In, ImagePathListProcessed_In, Bang_In, (int)p[0], p[1], contrast, saturation, hue, p[5], p[6], p[7], p[8], p[9], out var t);
+                        return Place(st.__p_AhxBaGgVhyLNXcVFdWacXB, t, scale, At(5), pose);
+                    });
+                    sourceNames = new[] { "ImageSelector", "Brightness", "Contrast", "Saturation", "Hue", "Scaling", "Colorize", "Cartoon", "CartoonWidth", "Cartoonshade" };
+                    break;
+            }
             var names = global::VL.Core.Utils.CollectionBuilders.GetBuilder<string>(this.ParameterNames, 16);
             for (int i = 1; i <= 10; i++)
-                names.Add("Parameter" + i);
+                names.Add(sourceNames != null ? sourceNames[i - 1] : "Parameter" + i);
             var parameterNames = names.Commit();
             var sourceName = "Source" + selector;
-            TextureOutput_Out = this.TextureOutput;
+            TextureOutput_Out = texture;
             SelectedSourceName_Out = sourceName;
             ParameterNames_Out = parameterNames;
-            return __WITH__(__slot_TEqfKslnXyyL7f3216HKXC, selector, activated, TextureSize_In, this.TextureOutput, new global::Stride.Core.Mathematics.Int2((int)width, (int)height), data,
+            return __WITH__(__slot_TEqfKslnXyyL7f3216HKXC, selector, activated, TextureSize_In, texture, new global::Stride.Core.Mathematics.Int2((int)width, (int)height), data,
                 new global::Stride.Core.Mathematics.Vector2(At(3), At(4)), new global::Stride.Core.Mathematics.Vector2(At(1), At(2)), At(5),
                 FromHSVA(At(6), At(7), At(8), At(9)), FromHSVA(At(10), At(11), At(12), At(13)),
                 At(14), At(15), At(16), At(17), At(18), At(19), At(20), At(21), At(22), At(23),
                 sourceName, Samplerstate, SourceColor3, parameterNames, Bang_In, Adsr_In, activated, SelectedFontIndexSpread_In, LiveTextSpread_In, VideoPathsListprocessed_In, ImagePathListProcessed_In,
-                __monadicValue_PPexbzCBJVPPIyFpuOgsO4, __monadicValue_GPrhr6nnqFtO67JH9tVLMN, __monadicValue_KgCuT1HPDt7MhGjLhHZX55, __cache_PnOwACPtvmQP1VqTvCGi1Z, __monadicValue_DLRS5yBOrMOMMlL8VZiSR0, __monadicValue_RQFSzhC1ym6MoUf4td2Cip, __cache_OzqDIqBaMnmNItOYeCxi8Y, __cache_TCv4cSUsOJ7L6ESrRRk8bQ, __monadicValue_N5lJUuCvUvqQHSjC9nCY2l, __cache_PCtRbZW88j2MELHIgp9MRR, __monadicValue_VZTPr9n626cMmZpgu68myd, __monadicValue_Es2e8lqK0b6N7aUzSffMft, __monadicValue_Tm7ufRSwCc2M73MGO0iAwi, __cache_Ik1c4AwNnAUQTRn9a3K3s0, __monadicValue_CQVsDhIuMioOn6bfm3Dy2b, __monadicValue_Vs1Umyi6YFlPTzNycqQ4jh, __monadicValue_K8TYZmFkiIdLUvhLEnjabh, __cache_EfkOBW8q87WMGUOsJilGS6, __monadicValue_DdjAQN1dAayOMr1w4QPjkc, __monadicValue_OF5R2HaC34vQMVP16utJm0, __monadicValue_Al9Lg1IxtbwLjZNlPxazb4, __monadicValue_QOriDowH4QGNbeLcyKkZeG, __monadicValue_SfCxDLUgpKSOWVTpcoJW6U, __cache_C3MUIqmePkpL8b1iOFipph, __cache_J9v15wZ0OzGPDsH03RJe2x, __monadicValue_OCrR4uIYQCMMd6bOwwM5lR, __monadicValue_OgIVgLzXJGXPlmDQckxoIk, __monadicValue_G2jWLoja1mkNPdJPLSzFrQ, __cache_EbYWBXicLvfMPPx9D6H1hX, __monadicValue_JVcvlson4L0L8qEJBndNID, __monadicValue_FccIEspMrguOxwI8t4AYhC, __cache_HGZOj4AistJP6Git0mmT5R, __monadicValue_EocOkiNDwxyLDcgD1stA6O, __monadicValue_DVuW7kZ5t4BOc9PUm2cDPr, __cache_NCPa7bVpQTGL8ItcIOrl5Q, __cache_CSVemA2Yr7qNOLZt0cH0EH, __cache_Hm8ubOZjuppM41GRWJDRuC, __pin_group_Input_In_HBNFwM858FsPp1jBYpyEev, __monadicValue_SnD7bt4J4bDMROoPJu1UdI, __monadicValue_IN1eAv3DoZfO0OViU5syvW, __cache_UIVmT9ls17XNqktpbTx0hi, __monadicValue_K1NXv9oJoDQO59FBzknUJ8, __monadicValue_GxbSABn6NCSNLA7Td0xJNP, __monadicValue_BwpEUZEwPipN6W2mWNvGhb, __cache_KXw9j74LMhXP0ndE9DAa0V, __cache_FOq7UUX2NaGPvtWmm3zj07, __cache_GEaTQKRculvOO3blYmId2F, __cache_ISIG90xS8pjQbizYUvUM9f, __cache_S0LSHx4t9GgPlRwnY5Q6Do, __cache_On9PNkdgkblOliKRWTnj3G, __monadicValue_JM2oCX9Zmc4L3X1bUli83p, __monadicValue_FAXc0iNS37cPKPxuckuG8b, __monadicValue_Vad1EI0kqxlQRhWzMSGe51, __cache_EopR5nmBJMCL2skEnmFeR5, __pin_group_Input_In_IXS2u4Az1jKLnUqE9Covu5, __p_Pqpm7N9ThekMudm3FGTUPf, __pin_group_Input_In_I8l9wrp2JRJM7cYJvaXsa9, __p_MHHihwL2QDNMroGstAKfCT);
+                __monadicValue_PPexbzCBJVPPIyFpuOgsO4, __monadicValue_GPrhr6nnqFtO67JH9tVLMN, __monadicValue_KgCuT1HPDt7MhGjLhHZX55, __cache_PnOwACPtvmQP1VqTvCGi1Z, __monadicValue_DLRS5yBOrMOMMlL8VZiSR0, __monadicValue_RQFSzhC1ym6MoUf4td2Cip, __cache_OzqDIqBaMnmNItOYeCxi8Y, __cache_TCv4cSUsOJ7L6ESrRRk8bQ, __monadicValue_N5lJUuCvUvqQHSjC9nCY2l, __cache_PCtRbZW88j2MELHIgp9MRR, __monadicValue_VZTPr9n626cMmZpgu68myd, __monadicValue_Es2e8lqK0b6N7aUzSffMft, __monadicValue_Tm7ufRSwCc2M73MGO0iAwi, __cache_Ik1c4AwNnAUQTRn9a3K3s0, __monadicValue_CQVsDhIuMioOn6bfm3Dy2b, __monadicValue_Vs1Umyi6YFlPTzNycqQ4jh, __monadicValue_K8TYZmFkiIdLUvhLEnjabh, __cache_EfkOBW8q87WMGUOsJilGS6, __monadicValue_DdjAQN1dAayOMr1w4QPjkc, __monadicValue_OF5R2HaC34vQMVP16utJm0, __monadicValue_Al9Lg1IxtbwLjZNlPxazb4, __monadicValue_QOriDowH4QGNbeLcyKkZeG, __monadicValue_SfCxDLUgpKSOWVTpcoJW6U, __cache_C3MUIqmePkpL8b1iOFipph, __cache_J9v15wZ0OzGPDsH03RJe2x, __monadicValue_OCrR4uIYQCMMd6bOwwM5lR, __monadicValue_OgIVgLzXJGXPlmDQckxoIk, __monadicValue_G2jWLoja1mkNPdJPLSzFrQ, __cache_EbYWBXicLvfMPPx9D6H1hX, __monadicValue_JVcvlson4L0L8qEJBndNID, __monadicValue_FccIEspMrguOxwI8t4AYhC, __cache_HGZOj4AistJP6Git0mmT5R, __monadicValue_EocOkiNDwxyLDcgD1stA6O, __monadicValue_DVuW7kZ5t4BOc9PUm2cDPr, __cache_NCPa7bVpQTGL8ItcIOrl5Q, __cache_CSVemA2Yr7qNOLZt0cH0EH, emiterCache, __pin_group_Input_In_HBNFwM858FsPp1jBYpyEev, __monadicValue_SnD7bt4J4bDMROoPJu1UdI, __monadicValue_IN1eAv3DoZfO0OViU5syvW, sdfCache, __monadicValue_K1NXv9oJoDQO59FBzknUJ8, __monadicValue_GxbSABn6NCSNLA7Td0xJNP, __monadicValue_BwpEUZEwPipN6W2mWNvGhb, __cache_KXw9j74LMhXP0ndE9DAa0V, fluidCache, smokeCache, textCache, videoCache, cameraCache, __monadicValue_JM2oCX9Zmc4L3X1bUli83p, __monadicValue_FAXc0iNS37cPKPxuckuG8b, __monadicValue_Vad1EI0kqxlQRhWzMSGe51, imageCache, __pin_group_Input_In_IXS2u4Az1jKLnUqE9Covu5, __p_Pqpm7N9ThekMudm3FGTUPf, __pin_group_Input_In_I8l9wrp2JRJM7cYJvaXsa9, __p_MHHihwL2QDNMroGstAKfCT);
+        }
+
+        /// <summary>
+        /// Runs one source of the selector: its state (a closure of .7.cs) is made the first time the source is selected and
+        /// kept in the source's cache, then stepped on every update while selected. The caches are in source order.
+        /// </summary>
+        global::Stride.Graphics.Texture Run<TState>(ref global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::Stride.Graphics.Texture>> cache, global::System.Func<TState> create, global::System.Func<TState, global::Stride.Graphics.Texture> step) where TState : class
+        {
+            cache = cache ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::Stride.Graphics.Texture>>(default);
+            var state = cache.State as TState ?? create();
+            var texture = step(state);
+            cache = cache.Update(default, this.__GetContext__().IsImmutable, true, state, global::System.ValueTuple.Create(texture));
+            return texture;
+        }
+
+        /// <summary>The source's texture through its Transform filter: scaled, rotated and moved by the source data.</summary>
+        static global::Stride.Graphics.Texture Place(global::VL.Core.IVLNode transform, global::Stride.Graphics.Texture texture, global::Stride.Core.Mathematics.Vector2 scale, float rotation, global::Stride.Core.Mathematics.Vector2 pose)
+        {
+            global::VL.AppServices.CompilationHelper.WritePin(transform.Inputs[0], ref texture);
+            global::_CoreLibBasics_._2D.Transform._Operations_.TransformSRT(global::Stride.Core.Mathematics.Matrix.Identity, scale, rotation, pose, out var matrix);
+            global::VL.AppServices.CompilationHelper.WritePin(transform.Inputs[3], ref matrix);
+            global::VL.AppServices.CompilationHelper.ReadPin(transform.Outputs[0], out global::Stride.Graphics.Texture placed);
+            return placed;
         }
 
         /// <summary>Hue, saturation and value from 0 to 1 (hue wraps) with alpha, as an RGBA colour.</summary>
