@@ -148,9 +148,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         public static string __slot_EZVuEFRGO9GMUnKXPblP4b = "TC on";
         public static string __slot_VKjprhGwAqVMzSUSe9zNiC = "Internal clock";
         public static string __slot_REyCJfbzEHVN7KQklJtz9k = "MIDI clock";
-        // panel shown (Enabled 0) / moved out of sight (Enabled 1)
-        public static Vector2 __slot_P41MHj7IZVAPItxO2GyfhX = new Vector2(0.2f, 0.6f);
-        public static Vector2 __slot_QccUT4zphAaOHTF0l4T3v3 = new Vector2(-100f, -100f);
+        // panel moved out of sight (Enabled 0, SETUP off) / shown (Enabled 1, SETUP on)
+        public static Vector2 __slot_P41MHj7IZVAPItxO2GyfhX = new Vector2(-100f, -100f);
+        public static Vector2 __slot_QccUT4zphAaOHTF0l4T3v3 = new Vector2(0.2f, 0.6f);
         public static Vector2 __slot_VEuLc6fklXNMYoO1yO1wCP = new Vector2(2.4f, 4.1f);
         public static Spread<float> __slot_BeqfH4PxPq2QZjGW3nwyZc = VL.Lib.Collections.Spread.Create(0.05f, 0.05f, 0.05f, 0.05f);
         public static Spread<float> __slot_MnA14P9MKMvQWvrd0VnKsa = VL.Lib.Collections.Spread<float>.Empty;

@@ -29,6 +29,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             string projectPath = this.Projectpath;
             bool refresh = this.Refresh;
             string newProjectName = this.NewProjectName;
+            bool createProject = this.createProject;
             global::System.Tuple<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>>>>, global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<int>>>, global::VL.Lib.Collections.Spread<float>, global::VL.Lib.Collections.Spread<string>, string> liveParameters = this.LiveParameters;
             global::VL.Lib.IO.Path globalProjectPath = this.GlobalProjectPath;
             double clockPosition = this.ClockPosition;
@@ -146,9 +147,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             bool newNameDelayOption2 = false;
             bool delayedNewProject;
             int newNameDelayCount;
-            // Fires newprojectname one second after the new project name changes. The UI then
-            // prompts after the name has settled, not on the same frame as the edit.
-            newNameDelay = newNameDelay.Update(newNameHasChanged, newNameDelayEnabled, newNameDelayTime, newNameDelayOption1, newNameDelayOption2, out delayedNewProject, out newNameDelayCount);
+            // Fires newprojectname one second after CREATE. The UI then shows the new project's
+            // file once the saver has taken its name.
+            newNameDelay = newNameDelay.Update(createProject, newNameDelayEnabled, newNameDelayTime, newNameDelayOption1, newNameDelayOption2, out delayedNewProject, out newNameDelayCount);
             if (delayedNewProject)
             {
                 globalUI = globalUI.newprojectname();
@@ -175,7 +176,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.__auto
             {
                 projectSaver = projectSaver.Getfilename();
             }
-            if (newNameHasChanged)
+            // CREATE (the previous frame's bang) makes the typed name the project's; typing alone doesn't.
+            if (createProject)
             {
                 projectSaver = projectSaver.Newproject();
             }
