@@ -357,6 +357,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             VL.Lib.Collections.Spread<string> ju;
             // The live panel mirrors the randomizer's inputs but is gated by InteractiveSource ==
             // 3. Its outputs become the Live*SpreadOut fields and RecordLive.
+            // Its Update has no viewport pin: the viewport the randomizer gets is set on it as its field.
+            ji = (LiveUI_SsvkU1QlbG0M4seTSGAXld)((VL.Core.IVLObject)ji).With(new System.Collections.Generic.Dictionary<string, object> { { "Viewport_Size", ck } });
             ji = ji.Update(fo, fp, fn, jh, fq, fr, fs, ft, fu, fv, out jj, out jk, out jl, out jm, out jn, out jo, out jp, out jq, out jr, out js, out jt, out ju);
             int jv = System.Convert.ToInt32(it);
             ProjectUI_KJSCJdATUg1M6NBpx7CF3G jw = this.__p_TMktgkT9FYiLSr8d81kBVr;

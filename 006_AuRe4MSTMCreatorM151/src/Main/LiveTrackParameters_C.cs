@@ -12,7 +12,9 @@ using StyleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spe
 
 /// <summary>
 /// One row of the live panel: a labelled button that shows a track's name and the value sent for
-/// it. SetValue takes the track's values; split gives the row's element and the value it sends.
+/// it, and one button per clip of the line the panel's header shows (First, First + 1, ...), under
+/// the header's clip columns. SetValue takes the track's values; split gives the row's element and
+/// the value it sends: the clip whose button was pressed, else the value given last.
 /// </summary>
 [Serializable]
 [Element(DocumentId = "QmsOHtKvTHCPglLVWMHYLA", Name = "LiveTrackParameters")]
@@ -20,7 +22,13 @@ using StyleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spe
 public sealed partial class LiveTrackParameters_C : VL.Core.PatchedObject<LiveTrackParameters_C>, System.IDisposable
 {
     /// <summary>Size of a row's button.</summary>
-    public static Stride.Core.Mathematics.Vector2 RowSize = new Stride.Core.Mathematics.Vector2(2f, 0.045f);
+    public static Stride.Core.Mathematics.Vector2 RowSize = new Stride.Core.Mathematics.Vector2(1.4f, 0.18f);
+
+    /// <summary>The clip buttons: how many (as the header's line), where the first starts from the row's position, their step and size.</summary>
+    public static int ClipCount = 8;
+    public static Stride.Core.Mathematics.Vector2 ClipOffset = new Stride.Core.Mathematics.Vector2(1.69f, 0f);
+    public static float ClipStep = 0.25f;
+    public static Stride.Core.Mathematics.Vector2 ClipSize = new Stride.Core.Mathematics.Vector2(0.24f, 0.18f);
 
     public static VL.Lib.Mathematics.RectangleAnchor RowAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
 
@@ -57,6 +65,9 @@ public sealed partial class LiveTrackParameters_C : VL.Core.PatchedObject<LiveTr
 
     [Element(Name = "LocalStyle", IsManaged = true)]
     public _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp LocalStyle;
+
+    [Element(Name = "Clips", IsManaged = true)]
+    public _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G[] Clips;
 
     [Element(Name = "Element")]
     public IElementum Element;
@@ -100,16 +111,30 @@ public sealed partial class LiveTrackParameters_C : VL.Core.PatchedObject<LiveTr
         var button = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "LiveTrackParametersButton"));
         button = button.SetPositionSize(Position_In, RowSize, RowAnchor);
         var localStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "LiveTrackParametersStyle"));
+        var components = Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>.Empty;
         if (Style_In != null)
         {
             localStyle = localStyle.SetStyleRules(VL.Lib.Collections.Spread.Create(Style_In));
             localStyle = localStyle.GetComponent(out var component);
-            button = button.SetExternalComponents(VL.Lib.Collections.Spread.Create(component));
+            components = VL.Lib.Collections.Spread.Create(component);
+            button = button.SetExternalComponents(components);
         }
         button = button.GetOutput(out var element);
+        var elements = new IElementum[ClipCount + 1];
+        elements[0] = element;
+        this.Clips = new _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G[ClipCount];
+        for (int i = 0; i < ClipCount; i++)
+        {
+            var clip = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "LiveTrackParametersClip"));
+            clip = clip.SetPositionSize(Position_In + ClipOffset + new Stride.Core.Mathematics.Vector2(ClipStep * i, 0f), ClipSize, RowAnchor);
+            clip = clip.SetDisplayText(i.ToString()).SetExternalComponents(components).GetOutput(out elements[i + 1]);
+            this.Clips[i] = clip;
+        }
+        var group = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "LiveTrackParametersGroup"));
+        group.SetInput(VL.Lib.Collections.Spread.Create(elements)).GetElementum(out var rowElement);
         this.Button = button;
         this.LocalStyle = localStyle;
-        this.Element = element;
+        this.Element = rowElement;
         return this;
     }
 
@@ -128,12 +153,20 @@ public sealed partial class LiveTrackParameters_C : VL.Core.PatchedObject<LiveTr
         this.ActualSending = Value_In;
         if (this.Button != null)
             this.Button = this.Button.SetDisplayText(this.TrackName + "  " + this.SendText);
+        for (int i = 0; this.Clips != null && i < this.Clips.Length; i++)
+            this.Clips[i] = this.Clips[i].SetDisplayText((First_In + i).ToString());
         return this;
     }
 
     [Element(DocumentId = "QmsOHtKvTHCPglLVWMHYLA", Name = "split")]
     public LiveTrackParameters_C split(out IElementum Element_Out, out int ActualSending_Out)
     {
+        for (int i = 0; this.Clips != null && i < this.Clips.Length; i++)
+        {
+            this.Clips[i] = this.Clips[i].GetValue(out bool pressed);
+            if (pressed)
+                this.ActualSending = this.First + i;
+        }
         Element_Out = this.Element;
         ActualSending_Out = this.ActualSending;
         return this;
@@ -143,6 +176,8 @@ public sealed partial class LiveTrackParameters_C : VL.Core.PatchedObject<LiveTr
     {
         VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.Button);
         VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(this.LocalStyle);
+        foreach (var clip in this.Clips ?? new _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G[0])
+            VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(clip);
     }
 
     public LiveTrackParameters_C()
@@ -167,6 +202,7 @@ public sealed partial class LiveTrackParameters_C : VL.Core.PatchedObject<LiveTr
         this.Toggle = other.Toggle;
         this.ActualSending = other.ActualSending;
         this.Button = other.Button;
+        this.Clips = other.Clips;
         this.LocalStyle = other.LocalStyle;
         this.Element = other.Element;
     }

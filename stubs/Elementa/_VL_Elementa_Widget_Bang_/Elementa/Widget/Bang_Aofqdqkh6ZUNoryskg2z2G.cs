@@ -49,9 +49,16 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
             return this;
         }
 
+        double? readAt;
+
+        /// <summary>True in the first frame it is read in after the press (a root that runs its tree only now and then,
+        /// as 006's control window does, keeps the value between its runs).</summary>
         public Bang_Aofqdqkh6ZUNoryskg2z2G GetValue(out bool Value)
         {
-            Value = value;
+            var now = VL.Core.AppHost.Current.FrameClock.Time.Seconds;
+            if (value && readAt == null)
+                readAt = now;
+            Value = value && readAt == now;
             return this;
         }
 
@@ -68,6 +75,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
             base.Tick(context);
             value = pending;
             pending = false;
+            readAt = null;
             if (value)
                 flashFrames = 6;
             else if (flashFrames > 0)
