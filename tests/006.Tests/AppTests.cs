@@ -32,7 +32,7 @@ namespace STCreator.Tests
         [Theory]
         [InlineData(0, true, false)] // randomizer: its eight texture clips, no global track
         [InlineData(1, true, true)]  // timeline: the nine timecode tracks, the global one too
-        [InlineData(2, false, false)] // live: no clip is triggered yet, so no timecode
+        [InlineData(2, true, false)] // live: the clips of its eight texture rows (none triggered yet: 0)
         public void The_play_mode_of_the_project_chooses_what_goes_out(int playMode, bool textures, bool global)
         {
             // the program opens Default.xml at start; the project's first live value is the play-mode radio's
@@ -131,8 +131,9 @@ namespace STCreator.Tests
             public void Dispose() => socket.Close();
         }
 
-        /// <summary>Runs the program as Program.cs does, on the UI thread; after <paramref name="frameCount"/> frames (or once <paramref name="done"/>) the user closes its windows.</summary>
-        static Exception RunProgram(int frameCount, Func<bool> done = null)
+        /// <summary>Runs the program as Program.cs does, on the UI thread; after <paramref name="frameCount"/> frames (or once <paramref name="done"/>) the user closes its windows.
+        /// <paramref name="eachFrame"/> sees the program after each frame (what the main window's widgets gave it).</summary>
+        static Exception RunProgram(int frameCount, Func<bool> done = null, Action<App> eachFrame = null)
         {
             Exception failure = null;
             var frames = 0;
@@ -143,6 +144,7 @@ namespace STCreator.Tests
                     using (var host = new VL.App.WindowsForms.WindowsFormsAppHost(context => App.Create(context), s =>
                     {
                         var next = ((App)s).Update();
+                        eachFrame?.Invoke(next);
                         if (++frames == frameCount || (done != null && done()))
                             foreach (var form in new List<System.Windows.Forms.Form>(EnumerateForms()))
                                 form.Close();
@@ -183,6 +185,25 @@ namespace STCreator.Tests
                 work.Add((action, done));
                 return done.Task;
             }
+        }
+
+        [Fact]
+        public void CREATE_makes_the_typed_name_the_project_typing_alone_does_not()
+        {
+            string typed = null, created = null;
+            var frames = 0;
+            Assert.Null(RunProgram(300, () => created != null, app =>
+            {
+                // the name typed into "New Project"; CREATE pressed on frame 60
+                app.NewProjectName = "Show3";
+                app.createProject = ++frames == 60;
+                if (frames == 59)
+                    typed = app.__p_GFxRmdBYFrXPsQzHAgnts7.ProjectName;
+                if (frames == 65)
+                    created = app.__p_GFxRmdBYFrXPsQzHAgnts7.ProjectName;
+            }));
+            Assert.NotEqual("Show3", typed);
+            Assert.Equal("Show3", created);
         }
 
         [Fact]

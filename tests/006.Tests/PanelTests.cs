@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using _AuRe4MSTMCreatorM1_5_1_.Main;
+using _VL_Elementa_Core_.Elementa.Core;
+using Stride.Core.Mathematics;
+using VL.Lib.Collections;
+using Bang = _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G;
+using Xunit;
+
+namespace STCreator.Tests
+{
+    /// <summary>The control window's panels, as ControlUI updates them.</summary>
+    public class PanelTests
+    {
+        static IEnumerable<ElementumBase> All(IElementum_I element) =>
+            new[] { (ElementumBase)element }.Concat(((ElementumBase)element).GetChildren().SelectMany(All));
+
+        [Fact]
+        public void The_project_panel_shows_while_SETUP_is_on()
+        {
+            using (var app = new TestApp())
+            {
+                RectangleF Shown(int setup)
+                {
+                    var panel = ProjectUI_KJSCJdATUg1M6NBpx7CF3G.Create(app.Context);
+                    IElementum_I output = null;
+                    // the panel follows the SETUP value one update later
+                    for (int frame = 0; frame < 2; frame++)
+                        panel = panel.Update(setup, default(VL.Lib.IO.Path), Spread<float>.Empty, "", out output, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+                    ((ElementumBase)output).Layout(Vector2.Zero, Context_C.CreateDefault());
+                    return ((ElementumBase)output).Bounds;
+                }
+                Assert.True(Shown(1).X >= 0 && Shown(1).Y >= 0);
+                Assert.True(Shown(0).Right < 0);
+            }
+        }
+
+        [Fact]
+        public void A_clip_pressed_in_a_live_row_is_what_the_row_sends()
+        {
+            using (var app = new TestApp())
+            {
+                var live = LiveUI_SsvkU1QlbG0M4seTSGAXld.Create(app.Context);
+                var row = Spread.Create(0, 10, 0);
+                var saved = Spread.Create(Spread.Create(row, row, row), Spread.Create(row, row));
+                var names = Spread.Create("Cube", "Sphere", "Cone");
+                var none = Tuple.Create(Spread<Spread<Spread<float>>>.Empty, Spread<Spread<string>>.Empty);
+                IElementum_I output = null;
+                Spread<int> objects = null, textures = null;
+                void Frame()
+                {
+                    live = live.Update(0, false, none, 1, saved, names, false, Spread<int>.Empty, Spread<int>.Empty, Spread<int>.Empty,
+                        out output, out objects, out _, out _, out _, out textures, out _, out _, out _, out _, out _, out _);
+                }
+                // the saved amounts and names reach the rows over a few frames
+                for (int frame = 0; frame < 8; frame++)
+                    Frame();
+                Assert.Equal(new[] { 0, 0, 0 }, objects.ToArray());
+                Assert.Equal(8, textures.Count);
+
+                // the objects' panel: per row its name, then a button per clip of the line (0 to 7)
+                var objectPanel = All(output).OfType<_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C>().First();
+                var buttons = All(objectPanel).OfType<Bang>().ToList();
+                Assert.Equal(3 * 9, buttons.Count);
+                var sphereClip5 = buttons[9 + 1 + 5];
+                sphereClip5.SetValue(true, false, false);
+                sphereClip5.Tick(Context_C.CreateDefault());
+                Frame();
+                Frame();
+                Assert.Equal(new[] { 0, 5, 0 }, objects.ToArray());
+            }
+        }
+    }
+}
