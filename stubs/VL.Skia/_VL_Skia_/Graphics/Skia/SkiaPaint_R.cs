@@ -9,6 +9,8 @@ namespace _VL_Skia_.Graphics.Skia
         public SkiaPaint_R()
         {
             IsAntialias = true;
+            // the renderers draw in the DIP spaces (units of 100 DIP): SkiaSharp's 12 would be 12 units high
+            TextSize = 12f / global::VL.Skia.SpaceHelpers.DIPPerUnit;
         }
 
         public static SkiaPaint_R CreateDefault() => new SkiaPaint_R();
