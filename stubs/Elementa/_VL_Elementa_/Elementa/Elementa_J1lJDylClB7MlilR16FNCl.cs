@@ -56,7 +56,7 @@ namespace _VL_Elementa_.Elementa
             return this;
         }
 
-        /// <param name="New_Space">True: the elements are placed in a space of their own, given by the space transformation.</param>
+        /// <param name="New_Space">True: the elements are placed from the viewport's corner; the space transformation applies either way.</param>
         public Elementa_J1lJDylClB7MlilR16FNCl SetNewSpace(bool New_Space)
         {
             newSpace = New_Space;
@@ -334,11 +334,8 @@ namespace _VL_Elementa_.Elementa
                 canvas.Save();
                 try
                 {
-                    if (newSpace)
-                    {
-                        var m = ToSK(spaceTransformation);
-                        canvas.Concat(ref m);
-                    }
+                    var m = ToSK(spaceTransformation);
+                    canvas.Concat(ref m);
                     layer.LastMatrix = canvas.TotalMatrix;
                     if (clipLayerToViewport && viewportBounds.HasValue)
                         canvas.ClipRect(ToSK(viewportBounds.Value));
