@@ -1,93 +1,194 @@
-// TimelineUIMaster.Update: the tracks of the timeline. Its generated Update was lost (TimelineControllerUI calls it); this
-// one is written plainly: a row per object, light and texture track (name and key marks at their times), hover and
-// selection of tracks and keys with the mouse, and a click on the ruler above the rows asking for a seek. The widgets
-// of a row are kept per track and key (rows appear and go with the counts).
+// TimelineUIMaster.Update: the key rows of the timeline. Its generated Update was lost (TimelineControllerUI calls it);
+// this one is written again from the class's fields, slots and nodes. The rows live in the timeline's content space
+// (x is the project's time, scaled by the zoom and shifted by the view outside, in TimelineControllerUI), so a key is
+// drawn at its own time. Per kind of track (objects, lights, timecode): a panel (its hover says which track list the
+// wheel scrolls), a row per track and a mark per key, each with its Hoverable; a press samples the hovered track and
+// key as the selection. The mouse, its left button, the zoom, the wheel steps and the hovered keys are sent on the
+// channels the key editors (MouseInteractor in TimeLineControlUI) receive.
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using Elementum = _VL_Elementa_Core_.Elementa.Core.IElementum_I;
+using Component = _VL_Elementa_Core_.Elementa.Component.IComponent_I;
+using Hoverable = _VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C;
+using Group = _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8;
+using Panel = _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C;
+using LocalStyle = _VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp;
 using RectangleWidget = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Rectangle_DwyY6SJOmNpLASU5zE4kZM;
-using TextWidget = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4;
+using Background = _VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb;
 using StyleRule = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R;
+using Range = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt;
+using TogEdge = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr;
+using Send = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto;
+using Lifetime = VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager;
+using Anchor = VL.Lib.Mathematics.RectangleAnchor;
 using Tracks = VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>;
 
 namespace _AuRe4MSTMCreatorM1_5_1_.Main
 {
     public sealed partial class TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ
     {
-        const float RulerTop = 0.36f, RowsTop = 0.8f, RowHeight = 0.3f, NameWidth = 1.1f, KeyWidth = 0.05f;
+        static readonly Color4 KeyColor = new Color4(0.95f, 0.6f, 0.15f, 1f), HoveredKeyColor = new Color4(1f, 0.85f, 0.4f, 1f), SelectedKeyColor = new Color4(1f, 1f, 1f, 1f);
 
-        // widgets by name (category, track, key); shared by the copies an immutable context makes
-        Dictionary<string, RectangleWidget> rectangles = new Dictionary<string, RectangleWidget>();
-        Dictionary<string, TextWidget> texts = new Dictionary<string, TextWidget>();
-
-        RectangleWidget Rect(string key, Vector2 position, Vector2 size, out Elementum element)
+        /// <summary>The rows of one kind of track in their panel; the hovered key of each track (-1: none) and the selection.</summary>
+        Elementum TrackRows(int count, Tracks values, int projectTime, Vector2 panelPosition, float panelHeight, Vector2 groupSize, float rowHeight, float rowGap, float keyWidth,
+            Spread<StyleRule> styleRules, Vector2 point, bool pressed,
+            ref Range range, ref Lifetime rowLoop, ref Spread<Hoverable> rowHoverables, ref Spread<bool> rowsHovered, ref Lifetime rowElementLoop, ref Spread<Elementum> rowElements, ref Group leftGroup,
+            ref Lifetime keyLoop, ref Spread<int> hoveredKeys, ref Spread<Spread<Hoverable>> keyHoverables, ref Spread<Spread<bool>> keysHovered,
+            ref Lifetime colorLoop, ref Spread<Spread<Color4>> keyColors, ref Lifetime keyElementLoop, ref Spread<Elementum> keyElements, ref Group rightGroup,
+            ref Spread<Elementum> groupInput, ref Group group, ref Panel panel, ref LocalStyle panelStyle, ref Spread<StyleRule> panelRules, ref Hoverable panelHover, ref Spread<Component> panelComponents,
+            ref TogEdge press, ref _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int> trackHold, ref _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int> keyHold,
+            out bool panelHovered, out int selectedTrack, out int selectedKey)
         {
-            if (!rectangles.TryGetValue(key, out var widget))
-                widget = RectangleWidget.Create(__GetContext__().CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", key));
-            widget = widget.SetPositionSize(position, size, VL.Lib.Mathematics.RectangleAnchor.TopLeft);
-            widget = widget.GetWidget(out element);
-            rectangles[key] = widget;
-            return widget;
-        }
+            var context = __GetContext__();
+            range = range.Update(0, count, out var trackIndices);
 
-        void Label(string key, Vector2 position, string text, out Elementum element)
-        {
-            if (!texts.TryGetValue(key, out var widget))
-                widget = TextWidget.Create(__GetContext__().CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", key));
-            widget = widget.SetPositionSize(position, new Vector2(NameWidth, RowHeight * 0.8f), VL.Lib.Mathematics.RectangleAnchor.TopLeft);
-            widget = widget.SetTextAttributes(text ?? "", false);
-            widget = widget.GetWidget(out element);
-            texts[key] = widget;
-        }
-
-        /// <summary>One category of tracks: rows from <paramref name="top"/> down; returns the next free top.</summary>
-        float Category(string kind, float top, int count, Tracks values, Spread<string> names, float timeToX, float viewX, float width,
-            Vector2 mouse, bool pressed, List<Elementum> elements,
-            ref int selectedTrack, ref int selectedKey, out Spread<Spread<bool>> control, out Spread<int> hovered, out bool anyHovered)
-        {
-            var controlRows = new List<Spread<bool>>();
-            var hoveredTracks = new List<int>();
-            anyHovered = false;
-            for (int track = 0; track < count; track++)
+            // a row per track: its hoverable, then its rectangle in the local style
+            var rows = (rowLoop ?? new Lifetime()).GetIterator(context);
+            var rowStates = (rowElementLoop ?? new Lifetime()).GetIterator(context);
+            var hoverables = new List<Hoverable>();
+            var hovered = new List<bool>();
+            var elements = new List<Elementum>();
+            foreach (var track in trackIndices)
             {
-                float y = top + track * RowHeight;
-                bool rowHovered = mouse.Y >= y && mouse.Y < y + RowHeight && mouse.X >= 0 && mouse.X <= width;
-                Rect(kind + "Row" + track, new Vector2(NameWidth, y), new Vector2(width - NameWidth, RowHeight * 0.9f), out var row);
-                elements.Add(row);
-                Label(kind + "Name" + track, new Vector2(0, y), track < names?.Count ? names[track] : kind + " " + (track + 1), out var name);
-                elements.Add(name);
-                int hoveredKey = -1;
-                var keys = values != null && track < values.Count ? values[track] : null;
-                for (int key = 0; keys != null && key < keys.Count; key++)
-                {
-                    var k = keys[key];
-                    float time = k != null && k.Count > 0 && k[0].Count > 0 ? k[0][0] : 0f;
-                    float x = NameWidth + time * timeToX - viewX;
-                    if (x < NameWidth || x > width) continue;
-                    Rect(kind + "Key" + track + "_" + key, new Vector2(x - KeyWidth / 2, y), new Vector2(KeyWidth, RowHeight * 0.9f), out var mark);
-                    elements.Add(mark);
-                    if (rowHovered && System.Math.Abs(mouse.X - x) <= KeyWidth)
-                        hoveredKey = key;
-                }
-                if (rowHovered)
-                {
-                    anyHovered = true;
-                    if (pressed)
+                if (!rows.MoveNext(out __LfSs4WH7KRvNV6lI72hFGJ row))
+                    rows.Add(row = new __LfSs4WH7KRvNV6lI72hFGJ { __p_RjWbIFQ3b0jPlMXsHe3XBJ = Hoverable.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "RjWbIFQ3b0jPlMXsHe3XBJ")) });
+                // the row under the mouse (the point is in the panel's space)
+                row.__p_RjWbIFQ3b0jPlMXsHe3XBJ = row.__p_RjWbIFQ3b0jPlMXsHe3XBJ.GetHovered(out bool rowHovered);
+                rowHovered |= point.X >= 0 && point.X <= projectTime && point.Y >= track * rowHeight && point.Y < (track + 1) * rowHeight;
+                rows.Update(row);
+                hoverables.Add(row.__p_RjWbIFQ3b0jPlMXsHe3XBJ);
+                hovered.Add(rowHovered);
+
+                if (!rowStates.MoveNext(out __AsQpMsWVAfOOFscBmWwBoc rowState))
+                    rowStates.Add(rowState = new __AsQpMsWVAfOOFscBmWwBoc
                     {
-                        selectedTrack = track;
-                        selectedKey = hoveredKey;
-                    }
-                }
-                hoveredTracks.Add(rowHovered ? track : -1);
-                controlRows.Add(Spread.Create(rowHovered, selectedTrack == track, rowHovered && hoveredKey >= 0));
+                        __p_IaMtKHQyYmrN3uApI7vfK5 = RectangleWidget.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "IaMtKHQyYmrN3uApI7vfK5")),
+                        __p_GIsar4L8rIZL5iGHCHC1IG = LocalStyle.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "GIsar4L8rIZL5iGHCHC1IG")),
+                    });
+                rowState.__pin_group_Style_Rule_In_GIsar4L8rIZL5iGHCHC1IG = styleRules;
+                rowState.__p_GIsar4L8rIZL5iGHCHC1IG = rowState.__p_GIsar4L8rIZL5iGHCHC1IG.SetStyleRules(styleRules).GetComponent(out var rowStyle);
+                rowState.__pin_group_Component_In_IaMtKHQyYmrN3uApI7vfK5 = Spread.Create<Component>(rowStyle, row.__p_RjWbIFQ3b0jPlMXsHe3XBJ);
+                rowState.__p_IaMtKHQyYmrN3uApI7vfK5 = rowState.__p_IaMtKHQyYmrN3uApI7vfK5
+                    .SetPositionSize(new Vector2(0, rowGap + track * rowHeight), new Vector2(projectTime, rowHeight - rowGap), Anchor.TopLeft)
+                    .SetExternalComponents(rowState.__pin_group_Component_In_IaMtKHQyYmrN3uApI7vfK5)
+                    .GetWidget(out var rowElement);
+                rowStates.Update(rowState);
+                elements.Add(rowElement);
             }
-            control = Spread.Create(controlRows.ToArray());
-            hovered = Spread.Create(hoveredTracks.ToArray());
-            return top + count * RowHeight + RowHeight / 2;
+            rowLoop = rows.Commit();
+            rowElementLoop = rowStates.Commit();
+            rowHoverables = Spread.Create(hoverables.ToArray());
+            rowsHovered = Spread.Create(hovered.ToArray());
+            rowElements = Spread.Create(elements.ToArray());
+            leftGroup = leftGroup.SetInput(rowElements).GetElementum(out var leftElement);
+
+            // a mark per key at its time: its hoverable (hovered keys per track), its colour, its rectangle
+            var keyTracks = (keyLoop ?? new Lifetime()).GetIterator(context);
+            var colorTracks = (colorLoop ?? new Lifetime()).GetIterator(context);
+            var markTracks = (keyElementLoop ?? new Lifetime()).GetIterator(context);
+            var trackHovered = new List<int>();
+            var trackHoverables = new List<Spread<Hoverable>>();
+            var trackKeysHovered = new List<Spread<bool>>();
+            var trackColors = new List<Spread<Color4>>();
+            var trackMarks = new List<Elementum>();
+            trackHold = trackHold.GetValue(out var lastTrack);
+            keyHold = keyHold.GetValue(out var heldKey);
+            foreach (var track in trackIndices)
+            {
+                var keys = values != null && track < values.Count ? values[track] : Spread<Spread<Spread<float>>>.Empty;
+                if (!keyTracks.MoveNext(out __LUWmsIQxCgEMU3Bg1spHFa keyTrack))
+                    keyTracks.Add(keyTrack = new __LUWmsIQxCgEMU3Bg1spHFa());
+                if (!colorTracks.MoveNext(out __JSb0roR1HAEPoQDEUWZXPD colorTrack))
+                    colorTracks.Add(colorTrack = new __JSb0roR1HAEPoQDEUWZXPD());
+                if (!markTracks.MoveNext(out __GK9OW5ZsmI2QMxlP9zQosZ markTrack))
+                    markTracks.Add(markTrack = new __GK9OW5ZsmI2QMxlP9zQosZ { __p_DBu1b8ul45eLqP25GGNa3F = Group.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "DBu1b8ul45eLqP25GGNa3F")) });
+                var keyStates = (keyTrack.__loop_LjwL4riPUE3QdtpMN86F6d ?? new Lifetime()).GetIterator(context);
+                var markStates = (markTrack.__loop_PXawgEkzhfhQU9akkhy6hJ ?? new Lifetime()).GetIterator(context);
+                var keyHover = new List<Hoverable>();
+                var keyHovered = new List<bool>();
+                var colors = new List<Color4>();
+                var marks = new List<Elementum>();
+                int hoveredKey = -1;
+                for (int key = 0; key < keys.Count; key++)
+                {
+                    if (!keyStates.MoveNext(out __ApzPEZNDVowMkEfH1kGYx0 keyState))
+                        keyStates.Add(keyState = new __ApzPEZNDVowMkEfH1kGYx0 { __p_C5Z57fQGpezLxOv6M6CPx0 = Hoverable.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "C5Z57fQGpezLxOv6M6CPx0")) });
+                    var first = keys[key] != null && keys[key].Count > 0 ? keys[key][0] : null;
+                    float time = first != null && first.Count > 0 ? first[0] : 0f;
+                    keyState.__p_C5Z57fQGpezLxOv6M6CPx0 = keyState.__p_C5Z57fQGpezLxOv6M6CPx0.GetHovered(out bool isHovered);
+                    isHovered |= hovered[track] && System.Math.Abs(point.X - time) <= keyWidth;
+                    keyStates.Update(keyState);
+                    keyHover.Add(keyState.__p_C5Z57fQGpezLxOv6M6CPx0);
+                    keyHovered.Add(isHovered);
+                    if (isHovered)
+                        hoveredKey = key;
+                    var color = track == lastTrack && key == heldKey ? SelectedKeyColor : isHovered ? HoveredKeyColor : KeyColor;
+                    colors.Add(color);
+
+                    if (!markStates.MoveNext(out __Pqh7AD5qae9QQmJiD6OYNQ mark))
+                        markStates.Add(mark = new __Pqh7AD5qae9QQmJiD6OYNQ
+                        {
+                            __p_JISMHotcEOrP8Xt6rjLikY = Background.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "JISMHotcEOrP8Xt6rjLikY")),
+                            __p_PuOewUAe5ssPoLwC1uB6mj = LocalStyle.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "PuOewUAe5ssPoLwC1uB6mj")),
+                            __p_EqHTNNigJQILDDSIw5xoZk = RectangleWidget.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "EqHTNNigJQILDDSIw5xoZk")),
+                        });
+                    mark.__p_JISMHotcEOrP8Xt6rjLikY = mark.__p_JISMHotcEOrP8Xt6rjLikY.Update(null, true, __v_I3yLHS5PxaYQNok0EXt1Sy, color, __v_RjVaK3PKyJQO3paOE3hItz, true, __v_BGA3W2wPlxRNQTfTFQPFVq, __v_CPQGlYHZYhJNGeIf2ggOTX, out mark.__slot_Qc6yUW9Y4lgMnWljdI5dFT);
+                    mark.__pin_group_Style_Rule_In_PuOewUAe5ssPoLwC1uB6mj = Spread.Create(mark.__slot_Qc6yUW9Y4lgMnWljdI5dFT);
+                    mark.__p_PuOewUAe5ssPoLwC1uB6mj = mark.__p_PuOewUAe5ssPoLwC1uB6mj.SetStyleRules(mark.__pin_group_Style_Rule_In_PuOewUAe5ssPoLwC1uB6mj).GetComponent(out var markStyle);
+                    mark.__pin_group_Component_In_EqHTNNigJQILDDSIw5xoZk = Spread.Create<Component>(markStyle, keyState.__p_C5Z57fQGpezLxOv6M6CPx0);
+                    mark.__p_EqHTNNigJQILDDSIw5xoZk = mark.__p_EqHTNNigJQILDDSIw5xoZk
+                        .SetPositionSize(new Vector2(time, rowGap + track * rowHeight), new Vector2(keyWidth, rowHeight - rowGap), Anchor.TopCenter)
+                        .SetExternalComponents(mark.__pin_group_Component_In_EqHTNNigJQILDDSIw5xoZk)
+                        .GetWidget(out var markElement);
+                    markStates.Update(mark);
+                    marks.Add(markElement);
+                }
+                keyTrack.__loop_LjwL4riPUE3QdtpMN86F6d = keyStates.Commit();
+                keyTrack.__cp_FdeIdJ55DaLQViL5TnWxhB = Spread.Create(keyHover.ToArray());
+                keyTrack.__cp_G5fOiMnhMsJNnVlasKsDU0 = Spread.Create(keyHovered.ToArray());
+                keyTracks.Update(keyTrack);
+                colorTrack.__cp_LUkKHiz2mftLRSBwYEEGl7 = Spread.Create(colors.ToArray());
+                colorTracks.Update(colorTrack);
+                markTrack.__loop_PXawgEkzhfhQU9akkhy6hJ = markStates.Commit();
+                markTrack.__cp_Rr3kj4PABOuQEHkGY5xnus = Spread.Create(marks.ToArray());
+                markTrack.__p_DBu1b8ul45eLqP25GGNa3F = markTrack.__p_DBu1b8ul45eLqP25GGNa3F.SetInput(markTrack.__cp_Rr3kj4PABOuQEHkGY5xnus).GetElementum(out var trackElement);
+                markTracks.Update(markTrack);
+                trackHovered.Add(hoveredKey);
+                trackHoverables.Add(keyTrack.__cp_FdeIdJ55DaLQViL5TnWxhB);
+                trackKeysHovered.Add(keyTrack.__cp_G5fOiMnhMsJNnVlasKsDU0);
+                trackColors.Add(colorTrack.__cp_LUkKHiz2mftLRSBwYEEGl7);
+                trackMarks.Add(trackElement);
+            }
+            keyLoop = keyTracks.Commit();
+            colorLoop = colorTracks.Commit();
+            keyElementLoop = markTracks.Commit();
+            hoveredKeys = Spread.Create(trackHovered.ToArray());
+            keyHoverables = Spread.Create(trackHoverables.ToArray());
+            keysHovered = Spread.Create(trackKeysHovered.ToArray());
+            keyColors = Spread.Create(trackColors.ToArray());
+            keyElements = Spread.Create(trackMarks.ToArray());
+            rightGroup = rightGroup.SetInput(keyElements).GetElementum(out var rightElement);
+
+            groupInput = Spread.Create(leftElement, _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), rightElement);
+            group = group.SetInput(groupInput).SetPositionSize(Vector2.Zero, groupSize, Anchor.TopLeft).GetElementum(out var groupElement);
+            panelRules = styleRules;
+            panelStyle = panelStyle.SetStyleRules(styleRules).GetComponent(out var panelStyleComponent);
+            panelHover = panelHover.GetHovered(out panelHovered);
+            panelComponents = Spread.Create<Component>(panelStyleComponent, panelHover);
+            panel = panel.SetInput(groupElement).SetAxisConstraint(global::Elementa.AxisConstraint.None)
+                .SetPositionSize(panelPosition, new Vector2(projectTime, panelHeight), Anchor.TopLeft).SetExternalComponents(panelComponents);
+
+            // a press on a row selects the track and the key under the mouse (-1: none)
+            int rowIndex = hovered.IndexOf(true);
+            press = press.Update(pressed && rowIndex >= 0, out bool pressedHere, out _);
+            trackHold = trackHold.SetValue(rowIndex, pressedHere).GetValue(out selectedTrack);
+            keyHold = keyHold.SetValue(rowIndex >= 0 ? trackHovered[rowIndex] : -1, pressedHere).GetValue(out selectedKey);
+            return panel;
         }
 
-        public TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ Update(bool Enabled_In, bool Asread_In, int ProjectTime_In, double ClockPosition_In, Vector2 TimelineUiBounds_In,
+        /// <param name="Flag_In">The caller's static slot (false); what it switched is lost with the generated Update.</param>
+        public TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ Update(bool Flag_In, bool Asread_In, int ProjectTime_In, double ClockPosition_In, Vector2 TimelineUiBounds_In,
             Spread<StyleRule> LocalStyleRules_In, float ZoomRatio_In, int ProjectDuration_In, double Time_Step_In, float lfoposition_In,
             VL.Lib.IO.IMouse Mouse_In, VL.Lib.IO.IKeyboard Keyboard_In, Spread<int> LoopStartEnd_In, Vector2 ViewPosition_In,
             int OBJAmount_In, Tracks OBJTracksValues_In, int LightAmount_In, Tracks LightsTracksValues_In, Tracks TCTracksValues_In,
@@ -98,75 +199,102 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             out Spread<Spread<bool>> A43DlightsTrackControl_Out, out Spread<int> A43DlightsHoveredSliceIndex_Out, out int LightSelectedTrack_Out, out int LightSelectedKey_Out,
             out Spread<Spread<bool>> A4TCTracksControls_Out, out Spread<int> A4TCHoveredSliceIndex_Out, out int TCSelectedtrack_Out, out int TCSelectedKey_Out)
         {
-            var self = __GetContext__().IsImmutable ? new TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ(this) { rectangles = rectangles, texts = texts } : this;
-            float width = TimelineUiBounds_In.X > NameWidth ? TimelineUiBounds_In.X : 8f;
-            float duration = ProjectDuration_In > 0 ? ProjectDuration_In : (ProjectTime_In > 0 ? ProjectTime_In : 1);
-            float zoom = ZoomRatio_In > 0 ? ZoomRatio_In : 1f;
-            float timeToX = (width - NameWidth) / duration * zoom;
-            float viewX = ViewPosition_In.X;
+            var s = __GetContext__().IsImmutable ? new TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ(this) : this;
+            s.__slot_KRB8sKzoQ3MPtSEhoJ5u2g = ViewPosition_In;
+            s.__slot_T7pUl5ILhCELtt3uKcHqzv = Flag_In;
 
-            var mouseState = self.__p_Pfi5KMh6LqxPfkDJYznJrU;
-            mouseState = mouseState.Update(Mouse_In, out Vector2 mouse, out _, out _, out bool left, out _, out bool right, out _, out _, out _, out _);
-            self.__p_Pfi5KMh6LqxPfkDJYznJrU = mouseState;
-            var pressEdge = self.__p_BEXhUigZXOJProbIxxwqWk;
-            pressEdge = pressEdge.Update(left, out bool pressed, out bool _);
-            self.__p_BEXhUigZXOJProbIxxwqWk = pressEdge;
+            // the mouse in the window's space: sent with its left button, the zoom and the wheel steps for the key editors
+            s.__p_Pfi5KMh6LqxPfkDJYznJrU = s.__p_Pfi5KMh6LqxPfkDJYznJrU.Update(Mouse_In, out var positionInWorld, out _, out _, out bool left, out _, out bool right, out _, out int wheel, out _, out _);
+            s.__p_O9JODEEn0VVOeTLH5edUZQ = s.__p_O9JODEEn0VVOeTLH5edUZQ.Update<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(wheel, out int wheelStep);
+            s.__slot_NgZTSiKHQcRLMEyHbFGEl6 = wheel;
+            s.__slot_OMEse0n5ZmDPyLazDcVpnv = wheelStep;
+            s.__p_PSksuQYN348NtZjKEce72J = s.__p_PSksuQYN348NtZjKEce72J.Update(positionInWorld, __slot_N8nmEGKUFpMPFeJa9huvG7, out _);
+            s.__p_Ie6y5EQePygOG5GmiYhLg2 = s.__p_Ie6y5EQePygOG5GmiYhLg2.Update(left, __slot_BEmYo0VnldVNrK0KdTjnFN, out _);
+            s.__p_SX6CGsQ0FP0Mg8btADO4uO = s.__p_SX6CGsQ0FP0Mg8btADO4uO.Update(ZoomRatio_In, __slot_P3iRXhg9WsKMRasQJwNNm9, out _);
+            s.__p_GmIZrImEXOPOZQDBCUS4MB = s.__p_GmIZrImEXOPOZQDBCUS4MB.Update(wheelStep, "MouseWeel", out _);
+            s.__p_BEXhUigZXOJProbIxxwqWk = s.__p_BEXhUigZXOJProbIxxwqWk.Update(left, out bool pressed, out _);
+            s.__slot_Lddb1jdjqjIQRw2J7r60rH = pressed;
 
-            var elements = new List<Elementum>();
-            // the ruler: the project length at the current zoom, the clock as a mark
-            Rect("Ruler", new Vector2(NameWidth, RulerTop), new Vector2(width - NameWidth, RowsTop - RulerTop - 0.1f), out var ruler);
-            elements.Add(ruler);
-            float clockX = NameWidth + (float)ClockPosition_In * timeToX - viewX;
-            Rect("Clock", new Vector2(System.Math.Max(NameWidth, System.Math.Min(width, clockX)), RulerTop), new Vector2(0.01f, RowsTop - RulerTop - 0.1f), out var clockMark);
-            elements.Add(clockMark);
-            bool topBarHovered = mouse.Y >= RulerTop && mouse.Y < RowsTop - 0.1f && mouse.X >= NameWidth && mouse.X <= width;
+            // the ruler above the rows: its hover, and the view position it keeps
+            s.__p_ROshLF3bTkTNtAwO1yHCzA = s.__p_ROshLF3bTkTNtAwO1yHCzA.Update(ProjectTime_In, ClockPosition_In, TimelineUiBounds_In, LocalStyleRules_In, Time_Step_In, lfoposition_In, ZoomRatio_In,
+                Mouse_In, Keyboard_In, LoopStartEnd_In, out bool topBarHovered, out float viewXposition, out var rulerElement);
+            // a press on the ruler seeks to the time under the mouse (the content's x is the time, scaled and shifted by the view)
             bool doSeek = topBarHovered && pressed;
-            float seekPosition = doSeek ? System.Math.Max(0f, System.Math.Min(duration, (mouse.X - NameWidth + viewX) / timeToX)) : self.SeekPosition;
+            float zoom = ZoomRatio_In != 0 ? ZoomRatio_In : 1f;
+            s.__p_Aj6y8PEa59SLcxeFvdyl9a = s.__p_Aj6y8PEa59SLcxeFvdyl9a.SetValue((positionInWorld.X - ViewPosition_In.X) / zoom, doSeek).GetValue(out float seekPosition);
 
-            int objTrack = self.OBJSelectedTrack, objKey = self.ObjSelectedKey;
-            int lightTrack = self.LightSelectedTrack, lightKey = self.LightSelectedKey;
-            int tcTrack = self.TCSelectedtrack, tcKey = self.TCSelectedKey;
-            float top = RowsTop;
-            top = self.Category("OBJ", top, OBJAmount_In, OBJTracksValues_In, ObjNames_In, timeToX, viewX, width, mouse, pressed, elements,
-                ref objTrack, ref objKey, out var objControl, out var objHovered, out bool objPanel);
-            top = self.Category("Light", top, LightAmount_In, LightsTracksValues_In, LightsNames_In, timeToX, viewX, width, mouse, pressed, elements,
-                ref lightTrack, ref lightKey, out var lightControl, out var lightHovered, out bool lightPanel);
-            int tcAmount = TCTracksValues_In?.Count ?? 0;
-            top = self.Category("TC", top, tcAmount, TCTracksValues_In, TCNames_In, timeToX, viewX, width, mouse, pressed, elements,
-                ref tcTrack, ref tcKey, out var tcControl, out var tcHovered, out bool tcPanel);
+            int tcCount = __slot_SBPPyScz8WbMtCf6axLm8g;
+            // the mouse in the content's space: x is the time, as the keys are placed
+            var content = new Vector2((positionInWorld.X - ViewPosition_In.X) / zoom, positionInWorld.Y - ViewPosition_In.Y);
+            var objPanel = s.TrackRows(OBJAmount_In, OBJTracksValues_In, ProjectTime_In, __slot_RhLA3X1eXXZMmDu4nRRH5Z, __slot_E7q5PQFHH06NUMlyQAPQqv, __slot_QkRSyVbpCtVMEBBP9psj6H,
+                __slot_QYLbfPgveYUMT6uJWwr0LD, __slot_HvF4kKj6F6HNPr6rpr5nrB, __slot_BIopvRU0JSFLHHcHdYEdVt, LocalStyleRules_In, content - new Vector2(0, __slot_RhLA3X1eXXZMmDu4nRRH5Z.Y + __slot_HvF4kKj6F6HNPr6rpr5nrB), pressed,
+                ref s.__p_Fw3COVzMw1APSMRaENOYdY, ref s.__loop_RB64gKFXdzaMXsHZ0czlRL, ref s.__cp_HGJfuImhHcHMQ6Jr5iXwOW, ref s.__cp_L0aTA7yEv3cMW1fiy4ar6y,
+                ref s.__loop_FSM1LxuDYtXMYmy3slyajn, ref s.__cp_GOoWq63VbT1NA11TADsCEV, ref s.__p_HylRaWiQXdCPXJmEvvgkt6,
+                ref s.__loop_PwNjZtC7B9RMDkkEkGH560, ref s.__cp_CDIRMFSRhJkNCngLLHGE65, ref s.__cp_JP8CB77Q2FjN9UjANzushA, ref s.__cp_Ci5nDpMva7xN9RQRieMe7K,
+                ref s.__loop_IQfsLMuMBa1MFGWoTKN0Gj, ref s.__cp_JTplH8WD9mSPZgk26Xh5W7, ref s.__loop_Dmx53o99mnSMbwURUBibTd, ref s.__cp_Lwuegv9Cvn3LOLUX8sL70P, ref s.__p_ObiWKKWZYMnO7qn2tmuSdl,
+                ref s.__pin_group_Input_In_PcDNC8E0m8CLZ1dBvHwpDs, ref s.__p_O4HMw8SvOH9QETO1YdO51N, ref s.__p_L5nxIWGBhCqLbVBB4P24DM, ref s.__p_CLkO6HT5iXhOPrrfNKCSq4, ref s.__pin_group_Style_Rule_In_CLkO6HT5iXhOPrrfNKCSq4,
+                ref s.__p_Ghetm4C3eirOk4IulY6QLP, ref s.__pin_group_Input_In_JgEBq0p36c8Ly7UN2Z4q0H,
+                ref s.__p_Kv0eRbOMMoIMldRphB9xX1, ref s.__p_E6dJEsPkYMsOXejL2pHbqj, ref s.__p_Nr8ljBWsXLfLxP3yf8Bti7,
+                out bool objPanelHovered, out int objTrack, out int objKey);
+            var lightPanel = s.TrackRows(LightAmount_In, LightsTracksValues_In, ProjectTime_In, __slot_QRZuYsD3ujWPfMAWMTjyFv, __slot_KAApD0gRiGRLShV5abr0Ih, __slot_G7HFD1NkT8rMCM1ddRCdpz,
+                __slot_Q4uY82jklzMOX5m5hRSWlG, __slot_Dgh9MsAUxyLPAkq7XCyizD, __slot_DafKWUP1L1BOCtj9GlBfvk, LocalStyleRules_In, content - new Vector2(0, __slot_QRZuYsD3ujWPfMAWMTjyFv.Y + __slot_Dgh9MsAUxyLPAkq7XCyizD), pressed,
+                ref s.__p_DcnWc6y3fr3NmAjlUoMKZD, ref s.__loop_NqNB0OBoNa7PxbkpJJMmp9, ref s.__cp_HDsyK4ScdpqQN7TYX5xPBP, ref s.__cp_NgqoXEB9HkGMusC74EmPPS,
+                ref s.__loop_MOe0t6XOpnsPuciHWX7rhl, ref s.__cp_RDjmKZ6bJYmOT4ydPgo54R, ref s.__p_G5MNJg8X7TALSDO3Wsk0He,
+                ref s.__loop_DgWIGvedZJgNJ3tQytqNIt, ref s.__cp_QyIfL9aQZEuORm63b0bO0u, ref s.__cp_OgcGFCY8rxhNTnDtwuxzpb, ref s.__cp_KAHRgg43sWAL81yLSwzRUY,
+                ref s.__loop_BBcP89Cd0qyNT4NY35kjqA, ref s.__cp_GDPgJArxQ0GOPteH5hG3ec, ref s.__loop_Et5wDgJNR2NLSwSkGeQe5v, ref s.__cp_IzKhHCaAiAhLLKwkPmdhKV, ref s.__p_S91OiA2aujMMn6fEkVZ46W,
+                ref s.__pin_group_Input_In_QmvAlXHJTrDQbJdNcJcChE, ref s.__p_Aj8vhAdxDA3OSVKv1yyhT6, ref s.__p_JI5SYasCbeqLgNkq968jYl, ref s.__p_P1bSMPS9qeHOzrnC1eBAfc, ref s.__pin_group_Style_Rule_In_P1bSMPS9qeHOzrnC1eBAfc,
+                ref s.__p_JSuKts2O2PdNDd863o8LuV, ref s.__pin_group_Input_In_LetGtoZ9fgcOK9ed799Dmo,
+                ref s.__p_IK59723XEpPNwJNrbbjarD, ref s.__p_J4AkzGSYHgQOa5eVjAP0qq, ref s.__p_VjT7SU0QmSQLXNvvJEDDDi,
+                out bool lightPanelHovered, out int lightTrack, out int lightKey);
+            var tcPanel = s.TrackRows(tcCount, TCTracksValues_In, ProjectTime_In, __slot_JICaDzeLo4uP9065hwOGM3, __slot_OiLStNYtnICQZHjXjqzwdF, __slot_R8mz8ueJaGXP8qJql5IFLX,
+                __slot_H9EMQsV9TppOCCDQfFdZEH, __slot_HI8yhReuNzkMAwoov4Ri6b, __slot_R3sFZqAdupKPbxtqAvquba, LocalStyleRules_In, content - new Vector2(0, __slot_JICaDzeLo4uP9065hwOGM3.Y + __slot_HI8yhReuNzkMAwoov4Ri6b), pressed,
+                ref s.__p_BN9TuYAHIihLRdsM8l82tj, ref s.__loop_BKJFIuTMdqbOtoEuOl95kI, ref s.__cp_M6AKwspQ3DgOyp1GDNCuKs, ref s.__cp_QcywU1Y4jKxQRIfc2GXxbH,
+                ref s.__loop_ARhSMu4gSFQNXTcknaDqSt, ref s.__cp_BYTmycbEfqQNy0NBCNZQOn, ref s.__p_EblZ745DNSBOwn1qO0TvO4,
+                ref s.__loop_POICktTV3WxQIHBhspbKI9, ref s.__cp_S04OXgyfyfON0tAsU9pOOE, ref s.__cp_GJwuyZixNdYO4PK0mkkAVQ, ref s.__cp_DOYUhoMPs10N6sx6ZrAhB3,
+                ref s.__loop_OJ56OWGiujHLpD0RyhNLtp, ref s.__cp_HXR1IglXY04PTdE05CQKcJ, ref s.__loop_SSYEQTEd5iuQOYHeaqIt4t, ref s.__cp_LQIYdGGCixWLKNuciXm8l4, ref s.__p_LRZC5rV9V0YPOUTZdqJf5u,
+                ref s.__pin_group_Input_In_BcC2S516kgTLBGM49Tgj4P, ref s.__p_A7N7CUS2ZUaP9NZ7j6tNDP, ref s.__p_HzraaHk6ZcGPItHtxopSTl, ref s.__p_OF6NbbbHrymNpFIccrq3Yy, ref s.__pin_group_Style_Rule_In_OF6NbbbHrymNpFIccrq3Yy,
+                ref s.__p_GD88Os7WANpNUg40jK6LYG, ref s.__pin_group_Input_In_EbOFP2iNqBmNPp0Ikn7TBK,
+                ref s.__p_Ox3PgXgDRzoNWeg5QCdrhC, ref s.__p_KkXacQDV0UXLHgxYZxMAU3, ref s.__p_BPOblIU0PwSMeb193LYXEg,
+                out bool tcPanelHovered, out int tcTrack, out int tcKey);
 
-            var group = self.__p_KLj07ELn2TZPMfRxtqDCsy;
-            var input = Spread.Create(elements.ToArray());
-            self.__pin_group_Input_In_P48sU7F3FIMNwc5n1kE41F = input;
-            group = group.SetInput(input);
-            group = group.GetElementum(out Elementum element);
-            self.__p_KLj07ELn2TZPMfRxtqDCsy = group;
+            // the hovered keys of each kind, for the key editors
+            s.__pin_group_Input_In_OD4Y6oYs8DFNS3ZoeaxhLl = s.__cp_Ci5nDpMva7xN9RQRieMe7K;
+            s.__pin_group_Input_In_J86XwtprRo7M9Ad49ZGL1u = s.__cp_KAHRgg43sWAL81yLSwzRUY;
+            s.__pin_group_Input_In_O2aVjJ02RN1Pg3hUOYWQ1j = s.__cp_DOYUhoMPs10N6sx6ZrAhB3;
+            s.__p_AoooffBUYS9PhpH1nRRyNN = s.__p_AoooffBUYS9PhpH1nRRyNN.Update(s.__cp_Ci5nDpMva7xN9RQRieMe7K, "hoveredKeyOBJ", out _);
+            s.__p_NGuwguHwhv4PHVyf6dia1O = s.__p_NGuwguHwhv4PHVyf6dia1O.Update(s.__cp_KAHRgg43sWAL81yLSwzRUY, "hoveredKeyLights", out _);
+            s.__p_HgIvgJngOFQMYrsonbhoKB = s.__p_HgIvgJngOFQMYrsonbhoKB.Update(s.__cp_DOYUhoMPs10N6sx6ZrAhB3, "hoveredKeyTC", out _);
 
-            var panels = Spread.Create(objPanel, lightPanel, tcPanel);
-            self.ProjectTime = ProjectTime_In; self.ClockPosition = ClockPosition_In; self.TimelineUiBounds = TimelineUiBounds_In;
-            self.LocalStyleRules = LocalStyleRules_In; self.ZoomRatio = ZoomRatio_In; self.ProjectDuration = ProjectDuration_In; self.Time_Step = Time_Step_In;
-            self.lfoposition = lfoposition_In; self.Mouse = Mouse_In; self.Keyboard = Keyboard_In; self.LoopStartEnd = LoopStartEnd_In; self.ViewPosition = ViewPosition_In;
-            self.OBJAmount = OBJAmount_In; self.LightAmount = LightAmount_In; self.TCAmount = tcAmount; self.Asread = Asread_In;
-            self.OBJTracksValues = OBJTracksValues_In; self.LightsTracksValues = LightsTracksValues_In; self.TCTracksValues = TCTracksValues_In;
-            self.ObjNames = ObjNames_In; self.LightsNames = LightsNames_In; self.TCNames = TCNames_In;
-            self.Elementaoutput = element; self.ViewXposition = viewX; self.TopBarHovered = topBarHovered; self.PannelHoverd = panels;
-            self.DoSeek = doSeek; self.SeekPosition = seekPosition; self.ViewPositionToget = viewX;
-            self.Left_Pressed = left; self.Right_Pressed = right; self.Position_In_World = mouse;
-            self.A43DObjectTrackscontrol = objControl; self.A43DOBJHoveredSliceIndex = objHovered; self.OBJSelectedTrack = objTrack; self.ObjSelectedKey = objKey;
-            self.A43DlightsTrackControl = lightControl; self.A43DlightsHoveredSliceIndex = lightHovered; self.LightSelectedTrack = lightTrack; self.LightSelectedKey = lightKey;
-            self.A4TCTracksControls = tcControl; self.A4TCHoveredSliceIndex = tcHovered; self.TCSelectedtrack = tcTrack; self.TCSelectedKey = tcKey;
+            var panels = Spread.Create(objPanelHovered, lightPanelHovered, tcPanelHovered);
+            s.__pin_group_Input_In_DshFCBB49M1QbkpCor0lwT = panels;
+            s.__pin_group_Input_In_P48sU7F3FIMNwc5n1kE41F = Spread.Create<Elementum>(objPanel, lightPanel, tcPanel, rulerElement);
+            s.__p_KLj07ELn2TZPMfRxtqDCsy = s.__p_KLj07ELn2TZPMfRxtqDCsy.SetInput(s.__pin_group_Input_In_P48sU7F3FIMNwc5n1kE41F).GetElementum(out var element);
+            s.__slot_G5F2EMkkSBdQCg5Nbdbi5d = element;
 
-            Elementaoutput_Out = Enabled_In ? element : _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
-            ViewXposition_Out = viewX;
+            s.ProjectTime = ProjectTime_In; s.ClockPosition = ClockPosition_In; s.TimelineUiBounds = TimelineUiBounds_In;
+            s.LocalStyleRules = LocalStyleRules_In; s.ZoomRatio = ZoomRatio_In; s.ProjectDuration = ProjectDuration_In; s.Time_Step = Time_Step_In;
+            s.lfoposition = lfoposition_In; s.Mouse = Mouse_In; s.Keyboard = Keyboard_In; s.LoopStartEnd = LoopStartEnd_In; s.ViewPosition = ViewPosition_In;
+            s.OBJAmount = OBJAmount_In; s.LightAmount = LightAmount_In; s.TCAmount = tcCount; s.Asread = Asread_In;
+            s.OBJTracksValues = OBJTracksValues_In; s.LightsTracksValues = LightsTracksValues_In; s.TCTracksValues = TCTracksValues_In;
+            s.ObjNames = ObjNames_In; s.LightsNames = LightsNames_In; s.TCNames = TCNames_In;
+            s.Elementaoutput = element; s.ViewXposition = viewXposition; s.TopBarHovered = topBarHovered; s.PannelHoverd = panels;
+            s.DoSeek = doSeek; s.SeekPosition = seekPosition; s.ViewPositionToget = viewXposition;
+            s.Left_Pressed = left; s.Right_Pressed = right; s.Position_In_World = positionInWorld;
+            s.A43DObjectTrackscontrol = s.__cp_Ci5nDpMva7xN9RQRieMe7K; s.A43DOBJHoveredSliceIndex = s.__cp_CDIRMFSRhJkNCngLLHGE65; s.OBJSelectedTrack = objTrack; s.ObjSelectedKey = objKey;
+            s.A43DlightsTrackControl = s.__cp_KAHRgg43sWAL81yLSwzRUY; s.A43DlightsHoveredSliceIndex = s.__cp_QyIfL9aQZEuORm63b0bO0u; s.LightSelectedTrack = lightTrack; s.LightSelectedKey = lightKey;
+            s.A4TCTracksControls = s.__cp_DOYUhoMPs10N6sx6ZrAhB3; s.A4TCHoveredSliceIndex = s.__cp_S04OXgyfyfON0tAsU9pOOE; s.TCSelectedtrack = tcTrack; s.TCSelectedKey = tcKey;
+
+            Elementaoutput_Out = element;
+            ViewXposition_Out = viewXposition;
             TopBarHovered_Out = topBarHovered;
             PannelHoverd_Out = panels;
             DoSeek_Out = doSeek;
             SeekPosition_Out = seekPosition;
-            ViewPositionToget_Out = viewX;
-            A43DObjectTrackscontrol_Out = objControl; A43DOBJHoveredSliceIndex_Out = objHovered; OBJSelectedTrack_Out = objTrack; ObjSelectedKey_Out = objKey;
-            A43DlightsTrackControl_Out = lightControl; A43DlightsHoveredSliceIndex_Out = lightHovered; LightSelectedTrack_Out = lightTrack; LightSelectedKey_Out = lightKey;
-            A4TCTracksControls_Out = tcControl; A4TCHoveredSliceIndex_Out = tcHovered; TCSelectedtrack_Out = tcTrack; TCSelectedKey_Out = tcKey;
-            return self;
+            ViewPositionToget_Out = viewXposition;
+            A43DObjectTrackscontrol_Out = s.A43DObjectTrackscontrol; A43DOBJHoveredSliceIndex_Out = s.A43DOBJHoveredSliceIndex; OBJSelectedTrack_Out = objTrack; ObjSelectedKey_Out = objKey;
+            A43DlightsTrackControl_Out = s.A43DlightsTrackControl; A43DlightsHoveredSliceIndex_Out = s.A43DlightsHoveredSliceIndex; LightSelectedTrack_Out = lightTrack; LightSelectedKey_Out = lightKey;
+            A4TCTracksControls_Out = s.A4TCTracksControls; A4TCHoveredSliceIndex_Out = s.A4TCHoveredSliceIndex; TCSelectedtrack_Out = tcTrack; TCSelectedKey_Out = tcKey;
+            return s;
         }
     }
 }
