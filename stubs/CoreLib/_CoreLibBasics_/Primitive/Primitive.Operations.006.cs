@@ -29,7 +29,7 @@ namespace _CoreLibBasics_.Primitive.Integer32
     {
         private static readonly global::System.Random random = new global::System.Random();
 
-        public static void OperatorGreaterThan(int input, int input2, out bool result) => result = input >= input2;
+        public static void OperatorGreaterThan(int input, int input2, out bool result) => result = input > input2;
 
         /// <summary>A random integer from <paramref name="from"/> up to and including <paramref name="to"/> (the bounds may come in either order).</summary>
         public static void Random_FromTo(int from, int to, out int output)
