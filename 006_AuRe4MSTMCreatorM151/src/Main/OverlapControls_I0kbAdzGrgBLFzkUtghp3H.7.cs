@@ -15,8 +15,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 
         /// <summary>
         /// TimelineUiBounds is the size of the timeline area (its width is the project time at zoom 1), ProjectTime the
-        /// project length in seconds, ClockPosition the clock in seconds. Outputs: the bar's layer, SeekModeView (SEEK
-        /// selected: a click on the band seeks there), SeekPose (the last place clicked) and Snap (SNAP on).
+        /// project length in seconds, ClockPosition the clock in seconds. Outputs: the bar's layer, SeekModeView (FOLLOW
+        /// selected: the caller's view follows the clock; with SEEK a click on the band seeks there), SeekPose (the last place clicked) and Snap (SNAP on).
         /// </summary>
         public OverlapControls_I0kbAdzGrgBLFzkUtghp3H Update(Vector2 TimelineUiBounds_In, int ProjectTime_In, double ClockPosition_In, VL.Lib.IO.IMouse Mouse_In,
             int Bpmvalue_In, float ZoomRatio_In, float ViewPositionToget_In,
@@ -118,7 +118,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             self.LayerOut = layerOut;
 
             LayerOut_Out = layerOut;
-            SeekModeView_Out = seekMode;
+            SeekModeView_Out = !seekMode;
             SeekPose_Out = seekPose;
             Snap_Out = snap;
             return self;
