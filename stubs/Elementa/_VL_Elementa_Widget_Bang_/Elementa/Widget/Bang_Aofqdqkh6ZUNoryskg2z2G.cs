@@ -49,11 +49,18 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
             return this;
         }
 
+        /// <summary>A bang is true in the frame it is first read: a root that updates only when asked (006's control window)
+        /// ticks it once per press.</summary>
         public Bang_Aofqdqkh6ZUNoryskg2z2G GetValue(out bool Value)
         {
-            Value = value;
+            var now = global::VL.Core.AppHost.Current?.FrameClock.Time.Seconds ?? 0;
+            if (value && double.IsNaN(firstRead))
+                firstRead = now;
+            Value = value && firstRead == now;
             return this;
         }
+
+        double firstRead = double.NaN;
 
         public Bang_Aofqdqkh6ZUNoryskg2z2G GetOutput(out IElementum_I Output)
         {
@@ -68,6 +75,7 @@ namespace _VL_Elementa_Widget_Bang_.Elementa.Widget
             base.Tick(context);
             value = pending;
             pending = false;
+            firstRead = double.NaN;
             if (value)
                 flashFrames = 6;
             else if (flashFrames > 0)
