@@ -175,6 +175,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             panelRules = styleRules;
             panelStyle = panelStyle.SetStyleRules(styleRules).GetComponent(out var panelStyleComponent);
             panelHover = panelHover.GetHovered(out panelHovered);
+            panelHovered |= point.X >= 0 && point.X <= projectTime && point.Y >= -rowGap && point.Y < panelHeight - rowGap;
             panelComponents = Spread.Create<Component>(panelStyleComponent, panelHover);
             panel = panel.SetInput(groupElement).SetAxisConstraint(global::Elementa.AxisConstraint.None)
                 .SetPositionSize(panelPosition, new Vector2(projectTime, panelHeight), Anchor.TopLeft).SetExternalComponents(panelComponents);
@@ -201,7 +202,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         {
             var s = __GetContext__().IsImmutable ? new TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ(this) : this;
             s.__slot_KRB8sKzoQ3MPtSEhoJ5u2g = ViewPosition_In;
-            s.__slot_T7pUl5ILhCELtt3uKcHqzv = Flag_In;
 
             // the mouse in the window's space: sent with its left button, the zoom and the wheel steps for the key editors
             s.__p_Pfi5KMh6LqxPfkDJYznJrU = s.__p_Pfi5KMh6LqxPfkDJYznJrU.Update(Mouse_In, out var positionInWorld, out _, out _, out bool left, out _, out bool right, out _, out int wheel, out _, out _);
@@ -213,7 +213,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             s.__p_SX6CGsQ0FP0Mg8btADO4uO = s.__p_SX6CGsQ0FP0Mg8btADO4uO.Update(ZoomRatio_In, __slot_P3iRXhg9WsKMRasQJwNNm9, out _);
             s.__p_GmIZrImEXOPOZQDBCUS4MB = s.__p_GmIZrImEXOPOZQDBCUS4MB.Update(wheelStep, "MouseWeel", out _);
             s.__p_BEXhUigZXOJProbIxxwqWk = s.__p_BEXhUigZXOJProbIxxwqWk.Update(left, out bool pressed, out _);
-            s.__slot_Lddb1jdjqjIQRw2J7r60rH = pressed;
 
             // the ruler above the rows: its hover, and the view position it keeps
             s.__p_ROshLF3bTkTNtAwO1yHCzA = s.__p_ROshLF3bTkTNtAwO1yHCzA.Update(ProjectTime_In, ClockPosition_In, TimelineUiBounds_In, LocalStyleRules_In, Time_Step_In, lfoposition_In, ZoomRatio_In,
@@ -269,7 +268,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             s.__pin_group_Input_In_DshFCBB49M1QbkpCor0lwT = panels;
             s.__pin_group_Input_In_P48sU7F3FIMNwc5n1kE41F = Spread.Create<Elementum>(objPanel, lightPanel, tcPanel, rulerElement);
             s.__p_KLj07ELn2TZPMfRxtqDCsy = s.__p_KLj07ELn2TZPMfRxtqDCsy.SetInput(s.__pin_group_Input_In_P48sU7F3FIMNwc5n1kE41F).GetElementum(out var element);
-            s.__slot_G5F2EMkkSBdQCg5Nbdbi5d = element;
 
             s.ProjectTime = ProjectTime_In; s.ClockPosition = ClockPosition_In; s.TimelineUiBounds = TimelineUiBounds_In;
             s.LocalStyleRules = LocalStyleRules_In; s.ZoomRatio = ZoomRatio_In; s.ProjectDuration = ProjectDuration_In; s.Time_Step = Time_Step_In;
