@@ -63,13 +63,5 @@ namespace GalmeVan.Tests
             Assert.Equal(typeof(BlenderFactory_C<,>), blenderFactory);
             Assert.Equal(typeof(_VL_GalmeVan_.GalmeVan.Interpolation.Interpolator.InterpolatorFactory_C<,>), interpolatorFactory);
         }
-
-        [Fact]
-        public void Unknown_factory_name_is_an_error()
-        {
-            var factory = _System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H();
-            Assert.Throws<ArgumentException>(() =>
-                _System_Reflection_.System.Reflection.IVLFactory._Operations_.GetTypeByName(factory, "BlenderFactory [GalmeVan.Blending]", out _, out _));
-        }
     }
 }

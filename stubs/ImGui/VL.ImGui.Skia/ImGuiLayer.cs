@@ -27,6 +27,7 @@ namespace VL.ImGui.Skia
         CallerInfo lastCaller, inputCaller;
         string fontsKey;
         bool wantsMouse, wantsKeyboard;
+        string lastFailure;
         double lastTime;
         Vector2 mousePosition = new Vector2(-float.MaxValue, -float.MaxValue);
 
@@ -80,6 +81,7 @@ namespace VL.ImGui.Skia
                         try
                         {
                             body?.Invoke();
+                            lastFailure = null;
                         }
                         finally
                         {
@@ -91,6 +93,10 @@ namespace VL.ImGui.Skia
                 catch (Exception e)
                 {
                     Trace.TraceError("ImGui: the frame failed: {0}", e);
+                    // on stderr too, once while the same fault repeats frame after frame
+                    if (e.ToString() != lastFailure)
+                        System.Console.Error.WriteLine("ImGui: the frame failed: " + e);
+                    lastFailure = e.ToString();
                 }
                 finally
                 {

@@ -160,6 +160,9 @@ namespace VL.AppServices
                 var items = element.Elements().Where(e => e.Name.LocalName == "Item").Select(e => FromXml(spreadItem, e)).ToArray();
                 return CreateSpread(spreadItem, items);
             }
+            // a dummy channel (a channel pin left unconnected): no channel, as a window's Closing pin then shows no close button
+            if (element.Attributes().Any(at => at.Name.LocalName == "IsDummy" && at.Value == "true"))
+                return null;
             if (!element.HasElements && element.Attributes().Any(at => !at.IsNamespaceDeclaration) && !type.IsValueType && type != typeof(string))
                 return RecordFromAttributes(type, element);
             if (!element.HasElements)

@@ -1,16 +1,15 @@
 // Stand-in for the reactive library's Channel node (_VL_Reactive_.Reactive.Channel), piece added for part 003: the
 // forms that set the value with its author and hand out the channel.
-using System.Collections.Generic;
 using VL.Lib.Reactive;
 
 namespace _VL_Reactive_.Reactive
 {
     public sealed partial class Channel_OABFs2RUweQPCBnk4KbgaM<T>
     {
-        /// <summary>Writes the value (with its author) when it differs from the channel's.</summary>
+        /// <summary>Writes the value (with its author) as SetValue does: when the input changed.</summary>
         public Channel_OABFs2RUweQPCBnk4KbgaM<T> SetValue(T Value_In, string Author_In)
         {
-            if (!EqualityComparer<T>.Default.Equals(channel.Value, Value_In))
+            if (InputChanged(Value_In))
                 channel.SetValueAndAuthor(Value_In, Author_In);
             return this;
         }

@@ -1,5 +1,5 @@
 // Stand-in for the reactive library's Channel node (_VL_Reactive_.Reactive.Channel): owns a channel that starts
-// with an initial value; SetValue writes to it, Value reads it.
+// with an initial value; SetValue writes to it when its input changes, Value reads it.
 using System.Collections.Generic;
 using VL.Core;
 using VL.Lib.Reactive;
@@ -30,12 +30,24 @@ namespace _VL_Reactive_.Reactive
             return this;
         }
 
-        /// <summary>Writes the value to the channel when it differs from the channel's (subscribers hear of changes only).</summary>
+        /// <summary>Writes the value to the channel when the input changed (the first one counts as a change) and differs from
+        /// the channel's: a value set on the channel meanwhile stays while the input stays.</summary>
         public Channel_OABFs2RUweQPCBnk4KbgaM<T> SetValue(T Value_In)
         {
-            if (!EqualityComparer<T>.Default.Equals(channel.Value, Value_In))
+            if (InputChanged(Value_In))
                 channel.Value = Value_In;
             return this;
+        }
+
+        bool hasInput;
+        T lastInput;
+
+        bool InputChanged(T value)
+        {
+            var changed = !hasInput || !EqualityComparer<T>.Default.Equals(lastInput, value);
+            hasInput = true;
+            lastInput = value;
+            return changed && !EqualityComparer<T>.Default.Equals(channel.Value, value);
         }
 
         public Channel_OABFs2RUweQPCBnk4KbgaM<T> Value(out T Value_Out)

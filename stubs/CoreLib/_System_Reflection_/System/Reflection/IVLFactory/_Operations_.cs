@@ -6,11 +6,11 @@ namespace _System_Reflection_.System.Reflection.IVLFactory
         /// <summary>The host's type registry.</summary>
         public static global::VL.Core.IVLFactory CreateDefault_H() => global::VL.Core.VLFactory.Default;
 
-        /// <summary>The type of the given full name ("Name [Category]"); throws when there is none.</summary>
+        /// <summary>The type of the given full name ("Name [Category]"); null when there is none.</summary>
         public static void GetTypeByName(global::VL.Core.IVLFactory Input_In, string Name_In, out global::VL.Core.IVLFactory Output_Out, out global::System.Type Type_Out)
         {
             Output_Out = Input_In;
-            Type_Out = Input_In.GetTypeByName(Name_In) ?? throw new global::System.ArgumentException($"No type named '{Name_In}' is known.", nameof(Name_In));
+            Type_Out = Input_In.GetTypeByName(Name_In);
         }
 
         public static void GetTypeInfo(global::VL.Core.IVLFactory Input_In, global::System.Type Type_In, out global::VL.Core.IVLFactory Output_Out, out global::VL.Core.IVLTypeInfo Type_Info_Out)
