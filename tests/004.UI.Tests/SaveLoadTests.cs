@@ -28,11 +28,12 @@ namespace Kairos.UI.Tests
             var file = Path.Combine(Path.GetTempPath(), "kairos-save-load-test.xml");
             File.Delete(file);
 
-            // A save event writes the current model to the file.
+            // A save event (a bang, as File > Save gives) writes the current model to the file.
             var saveLoad = CompositionModelFileSaveLoad_P0rX2BbDtlgNRwlrd2404o.Create(Node("SaveLoad"));
             var path = Channel.Create(file);
             var saveEvent = Channel.Create(Unit.Default);
             saveLoad.Update(timeline, path, saveEvent, null);
+            saveEvent.Value = Unit.Default;
             Assert.Contains("Brightness", File.ReadAllText(file));
 
             // The composition changes; opening the file brings the saved model back.

@@ -126,26 +126,36 @@ namespace VL.ImGui.Skia
             if (index < 0 || index >= layerWidgets.Count)
                 return;
             var entry = layerWidgets[index];
-            if (entry.Layer == null)
+            if (entry.Picture == null)
                 return;
             canvas.Save();
-            try
+            canvas.ClipRect(clip);
+            canvas.ClipRect(SKRect.Create(entry.Bounds.X, entry.Bounds.Y, entry.Bounds.Width, entry.Bounds.Height));
+            canvas.DrawPicture(entry.Picture);
+            canvas.Restore();
+        }
+
+        /// <summary>Records a layer widget's layer as it is when the widget is placed, in ImGui's coordinates: what the rest of the
+        /// frame disposes (a track view taken out by a menu drawn later) is not drawn after its end.</summary>
+        internal static SKPicture RecordLayer(LayerWidgetEntry entry, SKRect bounds, CallerInfo caller)
+        {
+            if (entry.Layer == null)
+                return null;
+            using (var recorder = new SKPictureRecorder())
             {
-                canvas.ClipRect(clip);
-                canvas.ClipRect(SKRect.Create(entry.Bounds.X, entry.Bounds.Y, entry.Bounds.Width, entry.Bounds.Height));
-                // the picture is recorded in ImGui's coordinates and drawn with imGuiToPixels: inside it, the widget's space maps to ImGui's
-                var inPicture = LayerWidgetSpace.ToWidget(entry, SKMatrix.Identity);
-                canvas.Concat(ref inPicture);
-                // inside the recording, the canvas' pixels are ImGui's coordinates
-                entry.Layer.Render(new CallerInfo(canvas, bounds, inPicture, caller.Scaling, entry.Space));
-            }
-            catch (Exception e)
-            {
-                System.Diagnostics.Trace.TraceError("ImGui: a layer widget failed to render: {0}", e);
-            }
-            finally
-            {
-                canvas.Restore();
+                var canvas = recorder.BeginRecording(bounds);
+                try
+                {
+                    // inside the picture, the widget's space maps to ImGui's coordinates
+                    var inPicture = LayerWidgetSpace.ToWidget(entry, SKMatrix.Identity);
+                    canvas.Concat(ref inPicture);
+                    entry.Layer.Render(new CallerInfo(canvas, bounds, inPicture, caller.Scaling, entry.Space));
+                }
+                catch (Exception e)
+                {
+                    System.Diagnostics.Trace.TraceError("ImGui: a layer widget failed to render: {0}", e);
+                }
+                return recorder.EndRecording();
             }
         }
 

@@ -28,6 +28,8 @@ namespace VL.ImGui.Skia
         string fontsKey;
         bool wantsMouse, wantsKeyboard;
         string lastFailure;
+        CallerInfo frameCaller;
+        SKRect frameBounds;
         double lastTime;
         Vector2 mousePosition = new Vector2(-float.MaxValue, -float.MaxValue);
 
@@ -42,6 +44,9 @@ namespace VL.ImGui.Skia
 
         /// <summary>The notifications fed to ImGui in the running frame (positions in the layer's space are in PositionInWorldSpace).</summary>
         internal IReadOnlyList<INotification> FrameNotifications => frameNotifications;
+
+        /// <summary>Records the layer of a layer widget placed in the running frame, as it is now.</summary>
+        internal void RecordLayerWidget(LayerWidgetEntry entry) => entry.Picture = DrawDataRenderer.RecordLayer(entry, frameBounds, frameCaller);
 
         /// <summary>The caller the layer was last rendered or notified with.</summary>
         internal CallerInfo LastCaller => lastCaller;
@@ -65,7 +70,11 @@ namespace VL.ImGui.Skia
                 lastTime = now;
                 FeedInput(io);
 
+                foreach (var entry in context.LayerWidgets)
+                    entry.Picture?.Dispose();
                 context.LayerWidgets.Clear();
+                frameCaller = caller;
+                frameBounds = SKRect.Create(0, 0, Math.Max(1, size.X), Math.Max(1, size.Y));
                 ImGuiNET.ImGui.NewFrame();
                 context.InFrame = true;
                 try

@@ -9,6 +9,8 @@ namespace VL.ImGui
     internal sealed class LayerWidgetEntry
     {
         public ILayer Layer;
+        /// <summary>The layer as it was drawn when the widget was placed.</summary>
+        public SkiaSharp.SKPicture Picture;
         /// <summary>Top left corner and size of the widget in the ImGui layer's space.</summary>
         public RectangleF Bounds;
         /// <summary>The window's clip rectangle when the widget was placed.</summary>

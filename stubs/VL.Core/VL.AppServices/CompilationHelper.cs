@@ -315,6 +315,8 @@ namespace VL.AppServices.CompilerServices.Intrinsics
 
         public CacheManager<TInputs, TOutputs> Update(TInputs input, bool isImmutableContext, bool isInUpdate) => this;
 
-        public void Dispose() => DisposeOutputs();
+        /// <summary>Disposes the region's state it was handed; the outputs only go with DisposeOutputs, which the code calls
+        /// where the cache owns them (they may be objects that live on elsewhere, such as a view handed out by its own Layout).</summary>
+        public void Dispose() => (State as IDisposable)?.Dispose();
     }
 }

@@ -61,8 +61,8 @@ namespace _VL_Reactive_.Reactive.Channel
                 if (subscription != null)
                     subscriptions.Add(subscription);
             }
-            // An input left unconnected (no channel) gives no value to run on.
-            if (!ran && !inputs.Any(input => input == null))
+            // An input left unconnected (no channel) gives no value to run on, nor does a bang channel (of Unit) before its bang.
+            if (!ran && !inputs.Any(input => input == null || input is IChannel<System.Reactive.Unit>))
                 Run();
             return this;
         }

@@ -47,6 +47,13 @@ namespace _VL_Reactive_.Reactive.Channel
 
             void OnParent(TModel record)
             {
+                // A record that no longer holds the path (an item taken out of a dictionary) gives no value: the channel keeps its last.
+                if (Path.IndexOf('/') >= 0 && record != null)
+                {
+                    _System_Reflection_.System.Reflection.IVLObject._Operations_.TryGetValueByPath<object>(record, Path, null, out _, out _, out var found);
+                    if (!found)
+                        return;
+                }
                 var value = Read(record, 0) is T t ? t : default;
                 if (!EqualityComparer<T>.Default.Equals(value, Value))
                     base.SetValueAndAuthor(value, null);

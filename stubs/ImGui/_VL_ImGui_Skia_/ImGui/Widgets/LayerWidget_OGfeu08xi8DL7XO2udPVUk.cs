@@ -65,6 +65,7 @@ namespace _VL_ImGui_Skia_.ImGui.Widgets
             if (!inputOnly)
             {
                 context.LayerWidgets.Add(entry);
+                context.Layer?.RecordLayerWidget(entry);
                 drawList.AddCallback(DrawDataRenderer.LayerCallback, new IntPtr(context.LayerWidgets.Count - 1));
             }
             if (getsInput && layer != null && context.Layer != null)
