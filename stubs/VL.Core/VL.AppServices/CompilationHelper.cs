@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Xml.Linq;
 using VL.Core;
 using VL.Lib.Collections;
@@ -108,11 +109,19 @@ namespace VL.AppServices
         }
 
         /// <summary>Sets the value of a monadic value (a channel, a variable) and returns it.</summary>
+        static readonly ConditionalWeakTable<object, StrongBox<object>> lastSetOnChannel = new ConditionalWeakTable<object, StrongBox<object>>();
+
         public static TMonad SetAndReturn<TMonad, T>(TMonad monad, T value)
         {
             switch (monad)
             {
-                case VL.Lib.Reactive.IChannel<T> channel: channel.Value = value; break;
+                // a channel on a pin gets the pin's value when that changes: what is set on the channel meanwhile stays
+                case VL.Lib.Reactive.IChannel<T> channel:
+                    var last = lastSetOnChannel.GetValue(channel, _ => new StrongBox<object>(lastSetOnChannel));
+                    if (!Equals(last.Value, value))
+                        channel.Value = value;
+                    last.Value = value;
+                    break;
                 case IMonadicValue<T> m: m.SetValue(value); break;
             }
             return monad;
