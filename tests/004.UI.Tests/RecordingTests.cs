@@ -17,7 +17,7 @@ using TimelineTrackUI = _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.Timelin
 
 namespace Kairos.UI.Tests
 {
-    /// <summary>The editor's recording: a value written into a parameter's global channel while recording and playing becomes a keyframe of the parameter's track.</summary>
+    /// <summary>The editor's recording, with its section open: a value written into a parameter's global channel while recording and playing becomes a keyframe of the parameter's track.</summary>
     public class RecordingTests : Host
     {
         [Fact]
@@ -34,14 +34,27 @@ namespace Kairos.UI.Tests
             IAppWindowModel_I windowModel = KairosNodeUIWindowModel_R.Create(Node("WindowModel")).SetContentModel(uiModel);
             var window = KairosNodeUIWindow_C.Create(Node("Window"), Channel.Create(windowModel), null);
             var layer = new ImGuiLayer();
+            Exception failure = null;
             void Frame()
             {
                 host.FrameClock.Advance(1 / 60.0);
                 timeline.Update(ImmutableDictionary<string, object>.Empty);
-                layer.RunFrame(() => window.Update_(layer.Context, out _, out _, out _), fullscreenWindow: true);
+                layer.RunFrame(() =>
+                {
+                    try { window.Update_(layer.Context, out _, out _, out _); }
+                    catch (Exception e) { failure = e; throw; }
+                }, fullscreenWindow: true);
             }
             Frame();
             var editor = Assert.IsType<TimelineUI_C>(window.Node_UI);
+
+            // View > Recording Section: the section shows and the frames go on.
+            editor.GetTimelineUIModelStream(out var uiModelStream);
+            uiModelStream.Value.GetRecordingSectionFolding_(out var folded);
+            uiModelStream.Value = uiModelStream.Value.SetRecordingSectionFolding_(!folded);
+            Frame();
+            Frame();
+            Assert.Null(failure);
 
             // The parameter's global channel comes up while the editor is open (as the sampler or a host's slider publishes it).
             _VL_Reactive_.Reactive.ChannelHub._Operations_.GetOrAddChannel(null, path, typeof(float), out var brightness, out _);
@@ -64,6 +77,7 @@ namespace Kairos.UI.Tests
             masterManager.Recording_Enabled.Value = false;
             Frame();
             Frame();
+            Assert.Null(failure);
 
             timeline.GetModelStream_(out var modelStream);
             modelStream.Value.GetTracks(out var tracks);
