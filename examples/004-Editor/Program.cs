@@ -8,6 +8,8 @@ using VL.Lib.Collections;
 using _VL_JalbeVo_;
 using _VL_Kairos_Common_.Kairos.Common;
 using _VL_Kairos_Common_.Kairos.Common.KairosNodeUI;
+using _VL_Kairos_Runtime_Core_.Kairos.Sampling;
+using _VL_Kairos_Runtime_Core_.Kairos.Sampling.CompositionSampler;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
@@ -21,11 +23,12 @@ using KairosEditor_C = _VL_Kairos_.Kairos.KairosEditor_C;
 namespace Kairos.Example
 {
     /// <summary>
-    /// Usage: 004-Editor [frames] [timeline|launcher]  (default: run until the window is closed, timeline)
+    /// Usage: 004-Editor [frames] [timeline|launcher|sampler]  (default: run until the window is closed, timeline)
     /// Does the host's part for the Kairos editor: builds a composition — a Timeline with two tracks (Brightness and
     /// Size, two keyframes each) or a Launcher with one track and two scenes (Calm, Storm) — creates the editor window
-    /// on an empty application model, opens a node editor window on the composition and runs the frames: the
-    /// composition, then the editor.
+    /// on an empty application model, opens a node editor window on the composition (with sampler: on a
+    /// CompositionSampler sampling the timeline) and runs the frames: the composition, then the editor. With the timeline
+    /// it publishes the global channel "Level" and changes its value as it runs, for the editor's recording.
     /// </summary>
     static class Program
     {
@@ -34,12 +37,12 @@ namespace Kairos.Example
         {
             int frames = -1;
             if ((args.Length > 0 && !int.TryParse(args[0], NumberStyles.Integer, CultureInfo.InvariantCulture, out frames))
-                || (args.Length > 1 && args[1] != "timeline" && args[1] != "launcher"))
+                || (args.Length > 1 && args[1] != "timeline" && args[1] != "launcher" && args[1] != "sampler"))
             {
-                Console.Error.WriteLine("usage: 004-Editor [frames] [timeline|launcher]");
+                Console.Error.WriteLine("usage: 004-Editor [frames] [timeline|launcher|sampler]");
                 return 1;
             }
-            var useTimeline = args.Length < 2 || args[1] == "timeline";
+            var useTimeline = args.Length < 2 || args[1] != "launcher";
 
             var host = new AppHost();
             using (host.MakeCurrent())
@@ -47,7 +50,7 @@ namespace Kairos.Example
                 Q5gxGPO5irXPMzGPkC28oKInitializer.Default.Init(host);
                 var ctx = host.RootContext.CreateSubContext("Example", "Timeline");
 
-                _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosEditableNode_I composition;
+                _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosEditableNode_I composition, edited = null;
                 Action updateComposition;
                 if (useTimeline)
                 {
@@ -60,6 +63,20 @@ namespace Kairos.Example
                     composition = timeline;
                     updateComposition = () => timeline.Update(ImmutableDictionary<string, object>.Empty);
                     Console.WriteLine("Kairos Editor: Timeline, Brightness 0.2 at 2s -> 0.9 at 4s, Size 0.8 at 3s -> 0.3 at 5s");
+                    if (args.Length > 1 && args[1] == "sampler")
+                    {
+                        // A sampler of the timeline at a position of the host's (the frame time), shown in the node window.
+                        var position = SamplingPositionValue_C.Create(ctx, 0);
+                        var sampler = CompositionSampler_IComposition1D_C.Create(CompositionSamplerModel_R.Create(ctx), ctx);
+                        edited = sampler;
+                        updateComposition = () =>
+                        {
+                            timeline.Update(ImmutableDictionary<string, object>.Empty);
+                            position.Update(host.FrameClock.Time.Seconds);
+                            sampler.Update(timeline, position, 0, 10, false, true, out _);
+                        };
+                        Console.WriteLine("Sampler of the timeline at the frame time");
+                    }
                 }
                 else
                 {
@@ -74,13 +91,17 @@ namespace Kairos.Example
                     host.RootContext.CreateSubContext("Example", "Editor"));
 
                 // A node editor window on the composition.
-                _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(composition, out var compositionUIModel);
+                _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(edited ?? composition, out var compositionUIModel);
                 var window = KairosNodeUIWindowModel_R.Create(host.RootContext.CreateSubContext("Example", "CompositionWindow")).SetContentModel(compositionUIModel);
                 _VL_Kairos_Common_.Kairos.Common._Operations_.CreateWindowModel(editor, window);
 
+                // A global channel the host publishes and changes as it runs: armed and played, the editor records it into a
+                // track of that name (Create > Track > From Global Channels adds one).
+                _VL_Reactive_.Reactive.ChannelHub._Operations_.GetOrAddChannel(null, "Level", typeof(float), out var level, out _);
                 for (int frame = 0; frames < 0 || frame < frames; frame++)
                 {
                     host.FrameClock.Advance(frame == 0 ? 0 : 1 / 60.0);
+                    level.SetValueAndAuthor((float)Math.Round(0.5 + 0.4 * Math.Sin(frame / 60.0), 2), "Example");
                     updateComposition();
                     editor = editor.Update_(out _);
                     System.Windows.Forms.Application.DoEvents();
@@ -99,6 +120,7 @@ namespace Kairos.Example
                         Console.WriteLine(track.Key + ": keyframes at " + string.Join(", ", keyframes.Values.Select(k => { k.GetBounds(out var start, out _); return start.ToString("0.###", CultureInfo.InvariantCulture) + "s"; }).OrderBy(t => t)));
                     }
                 editor.Dispose();
+                ((IDisposable)edited)?.Dispose();
                 ((IDisposable)composition).Dispose();
             }
             return 0;

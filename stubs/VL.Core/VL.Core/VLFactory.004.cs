@@ -8,7 +8,7 @@ namespace VL.Core
 {
     public sealed partial class VLFactory
     {
-        /// <summary>A platform type by its "Name [Namespace]"; else the only type of the given name in any category.</summary>
+        /// <summary>A platform type by its "Name [Namespace]"; else the only type of the given name in any category, platform types ("Float64") included.</summary>
         Type FindByOtherName(string name)
         {
             var platform = VLTypeInfo.PlatformTypeByFullName(name);
@@ -26,7 +26,8 @@ namespace VL.Core
                 }
                 return null;
             }
-            var matches = byName.Where(p => p.Key.StartsWith(name + " [", StringComparison.Ordinal)).Select(p => p.Value).Distinct().ToList();
+            var matches = byName.Where(p => p.Key.StartsWith(name + " [", StringComparison.Ordinal)).Select(p => p.Value)
+                .Concat(VLTypeInfo.PlatformNames.Where(p => p.Value.Name == name).Select(p => p.Key)).Distinct().ToList();
             return matches.Count == 1 ? matches[0] : null;
         }
     }
