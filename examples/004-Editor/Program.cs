@@ -28,7 +28,8 @@ namespace Kairos.Example
     /// Size, two keyframes each) or a Launcher with one track and two scenes (Calm, Storm) — creates the editor window
     /// on an empty application model, opens a node editor window on the composition (with sampler: on a
     /// CompositionSampler sampling the timeline) and runs the frames: the composition, then the editor. With the timeline
-    /// it publishes the global channel "Level" and changes its value as it runs, for the editor's recording.
+    /// publishes the global channel of the first track (Brightness, or the launcher's Level) and changes its value as it runs,
+    /// for the editor's recording.
     /// </summary>
     static class Program
     {
@@ -51,6 +52,7 @@ namespace Kairos.Example
                 var ctx = host.RootContext.CreateSubContext("Example", "Timeline");
 
                 _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosEditableNode_I composition, edited = null;
+                string recordedPath;
                 Action updateComposition;
                 if (useTimeline)
                 {
@@ -61,6 +63,7 @@ namespace Kairos.Example
                         .Add(brightnessId, brightness).Add(sizeId, size));
                     var timeline = Timeline_C.Create(ctx, model, "Example");
                     composition = timeline;
+                    recordedPath = brightnessId;
                     updateComposition = () => timeline.Update(ImmutableDictionary<string, object>.Empty);
                     Console.WriteLine("Kairos Editor: Timeline, Brightness 0.2 at 2s -> 0.9 at 4s, Size 0.8 at 3s -> 0.3 at 5s");
                     if (args.Length > 1 && args[1] == "sampler")
@@ -80,7 +83,7 @@ namespace Kairos.Example
                 }
                 else
                 {
-                    var launcher = Launcher(host.RootContext.CreateSubContext("Example", "Launcher"));
+                    var launcher = Launcher(host.RootContext.CreateSubContext("Example", "Launcher"), out recordedPath);
                     composition = launcher;
                     updateComposition = () => launcher.Update(ImmutableDictionary<string, object>.Empty);
                     Console.WriteLine("Kairos Editor: Launcher, Level 1 in scene Calm, 9 in scene Storm");
@@ -95,9 +98,9 @@ namespace Kairos.Example
                 var window = KairosNodeUIWindowModel_R.Create(host.RootContext.CreateSubContext("Example", "CompositionWindow")).SetContentModel(compositionUIModel);
                 _VL_Kairos_Common_.Kairos.Common._Operations_.CreateWindowModel(editor, window);
 
-                // A global channel the host publishes and changes as it runs: armed and played, the editor records it into a
-                // track of that name (Create > Track > From Global Channels adds one).
-                _VL_Reactive_.Reactive.ChannelHub._Operations_.GetOrAddChannel(null, "Level", typeof(float), out var level, out _);
+                // The first track's global channel, which the host publishes and changes as it runs: armed and played, the
+                // editor records it into the track.
+                _VL_Reactive_.Reactive.ChannelHub._Operations_.GetOrAddChannel(null, recordedPath, typeof(float), out var level, out _);
                 for (int frame = 0; frames < 0 || frame < frames; frame++)
                 {
                     host.FrameClock.Advance(frame == 0 ? 0 : 1 / 60.0);
@@ -117,7 +120,7 @@ namespace Kairos.Example
                     if (track.Value is TrackModel_Timeline_R timelineTrack)
                     {
                         timelineTrack.GetItemsModel(out var keyframes);
-                        Console.WriteLine(track.Key + ": keyframes at " + string.Join(", ", keyframes.Values.Select(k => { k.GetBounds(out var start, out _); return start.ToString("0.###", CultureInfo.InvariantCulture) + "s"; }).OrderBy(t => t)));
+                        Console.WriteLine(track.Key + ": keyframes at " + string.Join(", ", keyframes.Values.Select(k => { k.GetBounds(out var start, out _); return start; }).OrderBy(t => t).Select(t => t.ToString("0.###", CultureInfo.InvariantCulture) + "s")));
                     }
                 editor.Dispose();
                 ((IDisposable)edited)?.Dispose();
@@ -126,7 +129,7 @@ namespace Kairos.Example
             return 0;
         }
 
-        static Launcher1D_C Launcher(NodeContext ctx)
+        static Launcher1D_C Launcher(NodeContext ctx, out string id)
         {
             var calm = SceneModel_Launcher1D_R.Create(ctx.CreateSubContext("Example", "Calm"));
             var storm = SceneModel_Launcher1D_R.Create(ctx.CreateSubContext("Example", "Storm"));
@@ -137,7 +140,7 @@ namespace Kairos.Example
                     .SetSettings_(Settings_Launcher1D_R.Create(ctx.CreateSubContext("Example", name + "Settings")).SetSceneID(sceneId));
             var parameter = Parameter_R.Create(ctx, "Level", "Float32 [Primitive]", Spread<Attribute>.Empty);
             var track = TrackModel_Launcher1D_R.Create(ctx, parameter, "Example").AddItem(Clip(calmId, 1f, "A")).AddItem(Clip(stormId, 9f, "B"));
-            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var id);
+            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out id);
             var model = Launcher1DModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(id, track)).SetScenes(Spread.Create(calm, storm));
             return Launcher1D_C.Create(ctx, model, "Example");
         }

@@ -187,16 +187,13 @@ public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel>
     public static ImGuiWindowFlags WindowFlagNoDocking = ImGuiWindowFlags.NoDocking;
     public static RectangleAnchor WindowAnchor = global::_CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
     /// <summary>
-    /// A default channel is created once for the type and is shared by every panel using these type
-    /// arguments. Its collapsed state is therefore common to all of them unless a caller supplies
-    /// its own channel.
+    /// The panel's own collapsed state (each track's panel has its own).
     /// </summary>
-    public static IChannel<bool> WindowCollapsed = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
+    public IChannel<bool> WindowCollapsed = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
     /// <summary>
-    /// Shared the same way as WindowCollapsed. Bounds written by one panel are seen by every other
-    /// panel using this channel.
+    /// The panel's own bounds: shared by all tracks' panels, each moved the others to where it was.
     /// </summary>
-    public static IChannel<RectangleF> WindowBounds = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<RectangleF>();
+    public IChannel<RectangleF> WindowBounds = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<RectangleF>();
     public static ProcessLifespan WindowLifespan = ProcessLifespan.Long;
 
     public static Color4 RecButtonTextColor = new Color4(1f, 1f, 1f, 1f);
