@@ -23,6 +23,9 @@ namespace VL.ImGui.Skia
         public unsafe void CreateFontTexture()
         {
             var io = ImGuiNET.ImGui.GetIO();
+            // No lines baked into the atlas: a thin line would sample them along one texel row, a texture mapping Skia can't
+            // draw (outlines and ruler ticks were lost); ImGui then draws lines as solid geometry.
+            io.Fonts.Flags |= ImFontAtlasFlags.NoBakedLines;
             io.Fonts.GetTexDataAsRGBA32(out IntPtr pixels, out int width, out int height, out int bytesPerPixel);
             var info = new SKImageInfo(width, height, SKColorType.Rgba8888, SKAlphaType.Unpremul);
             using (var data = SKData.CreateCopy(pixels, (ulong)(width * height * bytesPerPixel)))
