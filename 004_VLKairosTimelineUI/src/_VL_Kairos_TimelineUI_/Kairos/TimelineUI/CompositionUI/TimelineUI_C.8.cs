@@ -171,7 +171,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
         public static Vector2 __slot_JyHwVZvtl57M8a5JTXooIt = new Vector2(0f, 0.22f);
         public static Vector2 __slot_GgO18soyQU4Os2y7MYtQ9c = new Vector2(4.5f, 0.22f);
         public static bool __slot_GWnNsXZf5ZcLhgMaTUHHns = false;
-        public static float __slot_GWqFSFuzolRO9LC2dKWJCT = 0f;
+        public static float __slot_GWqFSFuzolRO9LC2dKWJCT = 0.3f;
         public static bool __slot_QAbhhAImIyANAvuukAmQOK = true;
         public static bool __slot_QY4xlTY1GQfMFMeAuUk7D3 = true;
         public static bool __slot_KitStBZHpZhNbLD76eBn8U = true;
