@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Xml.Linq;
 using VL.Core;
 using VL.Lib.Collections;
@@ -108,11 +109,19 @@ namespace VL.AppServices
         }
 
         /// <summary>Sets the value of a monadic value (a channel, a variable) and returns it.</summary>
+        static readonly ConditionalWeakTable<object, StrongBox<object>> lastSetOnChannel = new ConditionalWeakTable<object, StrongBox<object>>();
+
         public static TMonad SetAndReturn<TMonad, T>(TMonad monad, T value)
         {
             switch (monad)
             {
-                case VL.Lib.Reactive.IChannel<T> channel: channel.Value = value; break;
+                // a channel on a pin gets the pin's value when that changes: what is set on the channel meanwhile stays
+                case VL.Lib.Reactive.IChannel<T> channel:
+                    var last = lastSetOnChannel.GetValue(channel, _ => new StrongBox<object>(lastSetOnChannel));
+                    if (!Equals(last.Value, value))
+                        channel.Value = value;
+                    last.Value = value;
+                    break;
                 case IMonadicValue<T> m: m.SetValue(value); break;
             }
             return monad;
@@ -160,6 +169,9 @@ namespace VL.AppServices
                 var items = element.Elements().Where(e => e.Name.LocalName == "Item").Select(e => FromXml(spreadItem, e)).ToArray();
                 return CreateSpread(spreadItem, items);
             }
+            // a dummy channel (a channel pin left unconnected): no channel, as a window's Closing pin then shows no close button
+            if (element.Attributes().Any(at => at.Name.LocalName == "IsDummy" && at.Value == "true"))
+                return null;
             if (!element.HasElements && element.Attributes().Any(at => !at.IsNamespaceDeclaration) && !type.IsValueType && type != typeof(string))
                 return RecordFromAttributes(type, element);
             if (!element.HasElements)
@@ -312,6 +324,8 @@ namespace VL.AppServices.CompilerServices.Intrinsics
 
         public CacheManager<TInputs, TOutputs> Update(TInputs input, bool isImmutableContext, bool isInUpdate) => this;
 
-        public void Dispose() => DisposeOutputs();
+        /// <summary>Disposes the region's state it was handed; the outputs only go with DisposeOutputs, which the code calls
+        /// where the cache owns them (they may be objects that live on elsewhere, such as a view handed out by its own Layout).</summary>
+        public void Dispose() => (State as IDisposable)?.Dispose();
     }
 }
