@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using System.Reflection;
 using _AuRe4MTCMCreatorM1_5_1_.Main;
 using _AuRe4MTCMCreatorM1_5_1_.Main.TCModels;
@@ -6,6 +7,7 @@ using VL.Core;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
 using Xunit;
+using TextElementum = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.TextElementum;
 using SliderWidget = _VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9;
 
 namespace _007.Tests
@@ -15,9 +17,9 @@ namespace _007.Tests
         static NodeContext Root => AppHost.Current.RootContext;
 
         static EditorUI_KJSCJdATUg1M6NBpx7CF3G Frame(EditorUI_KJSCJdATUg1M6NBpx7CF3G editor, Spread<Spread<Spread<Spread<float>>>> readed,
-            out Spread<Spread<float>> live, out Spread<float> controls, int steps = 1)
+            out Spread<Spread<float>> live, out Spread<float> controls, int steps = 1, Spread<Spread<Spread<string>>> names = null)
             => editor.Update(1, steps, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty, new Stride.Core.Mathematics.Vector2(6, 4),
-                Spread<Spread<Spread<string>>>.Empty, 0, readed, Spread<Spread<Spread<float>>>.Empty, false, Spread<bool>.Empty, Spread<bool>.Empty, 0,
+                names ?? Spread<Spread<Spread<string>>>.Empty, 0, readed, Spread<Spread<Spread<float>>>.Empty, false, Spread<bool>.Empty, Spread<bool>.Empty, 0,
                 out _, out live, out controls, out _, out _);
 
         // The editor shows the selected track's step with one slider per value; moving a slider changes the live
@@ -46,6 +48,19 @@ namespace _007.Tests
             var reader = TCchannelReader_D2ydSbLsPt1NtO6utZLbVe.Create(Root);
             reader.Update(model, "TCMain", "TrackVolumes", Spread.Create("Volume2"), out var values);
             Assert.Equal(new[] { 0.9f }, values);
+        }
+
+        // An effect row's labels are the names the core gives for its slot now: another effect type on the step renames them.
+        [Fact]
+        public void EffectRowLabelsFollowTheSlotsNames()
+        {
+            var readed = Spread.Create(Spread.Create(Spread.Create(Spread.Create(0f), Spread.Create(0.1f, 0.5f), Spread.Create(3f))));
+            Spread<Spread<Spread<string>>> Names(string fx, string parameter) => Spread.Create(Spread.Create(Spread.Create("Size"), Spread.Create(fx, parameter)));
+            var editor = Frame(EditorUI_KJSCJdATUg1M6NBpx7CF3G.Create(Root), readed, out _, out _, names: Names("BUMP IT !", "Ndepth"));
+            editor = Frame(editor, readed, out _, out _, names: Names("POLAR", "Interpolate"));
+            var widgets = (IList)typeof(EditorUI_KJSCJdATUg1M6NBpx7CF3G).GetField("valueWidgets", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+            var labels = ((IList)widgets[1]).Cast<object>().Select(p => ((TextElementum)p.GetType().GetField("Item2").GetValue(p)).Text);
+            Assert.Equal(new[] { "POLAR", "Interpolate" }, labels);
         }
 
         // A step that + STEP added to the edited pattern (not yet in the read files) keeps the sliders, so its values

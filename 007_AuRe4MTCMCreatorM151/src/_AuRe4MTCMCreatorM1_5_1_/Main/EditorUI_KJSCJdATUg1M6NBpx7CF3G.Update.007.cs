@@ -5,9 +5,10 @@
 // - the header buttons (SAVE, + STEP, - STEP) are slots 1, 2 and 3 of ControlParameters, which the pattern
 //   manager reads as save pattern, add step and remove step (1 = pressed);
 // - each value of each row of the step (ReadedParameters[track][step]) gets a slider (0..1) with its name from
-//   ParametersNames[track] where the row has one; the sliders are set again when the track, the step or the read
-//   pattern change, and their values come out as LiveParameters, row by row. A step the read pattern does not hold
-//   yet (one + STEP added to the edited pattern, a copy of the values being edited) keeps the sliders as they are;
+//   ParametersNames[track] where the row has one (every frame: an effect's names follow its type); the sliders are set
+//   again when the track, the step or the read pattern change, and their values come out as LiveParameters, row by
+//   row. A step the read pattern does not hold yet (one + STEP added to the edited pattern, a copy of the values being
+//   edited) keeps the sliders as they are;
 // - the columns share the panel's width (Viewport_Size, laid out again when it changes); the header and the step
 //   selector sit below the panel's tabs;
 // - the panel shows while Open is 1; closed, an empty element comes out, the outputs are still computed.
@@ -85,13 +86,16 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             }
             else if (newStep)
                 editedStep = -1;
+            // the labels follow the names the core gives now (an effect slot's names change with its effect type)
+            var names = Slice(ParametersNames_In, SelectedTrack_In);
             var rowsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<float>>(null, valueWidgets.Count);
-            foreach (var row in valueWidgets)
+            for (int r = 0; r < valueWidgets.Count; r++)
             {
+                var row = valueWidgets[r];
                 var values = new float[row.Count];
                 for (int i = 0; i < row.Count; i++)
                 {
-                    row[i] = (row[i].slider.GetValue(out var v), row[i].label);
+                    row[i] = (row[i].slider.GetValue(out var v), row[i].label.SetTextAttributes(Label(names, r, valueWidgets.Count, i), false));
                     values[i] = v;
                 }
                 rowsBuilder.Add(Spread.Create(values));
@@ -178,6 +182,13 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             laidOutWidth = width;
         }
 
+        // rows 1.. are the effect slots and the last row the source; the names list has the source first
+        static string Label(Spread<Spread<string>> names, int r, int rowCount, int i)
+        {
+            var rowNames = names == null ? null : Slice(names, r == rowCount - 1 ? 0 : r);
+            return rowNames != null && i < rowNames.Count ? rowNames[i] : "P" + r + "." + i;
+        }
+
         bool SameShape(Spread<Spread<float>> rows)
         {
             var count = rows?.Count ?? 0;
@@ -199,12 +210,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 {
                     var list = new List<(SliderWidget, TextWidget)>();
                     var values = rows[r] ?? Spread<float>.Empty;
-                    // rows 1.. are the effect slots and the last row the source; the names list has the source first
-                    var rowNames = names == null ? null : Slice(names, r == rowCount - 1 ? 0 : r);
                     for (int i = 0; i < values.Count; i++)
                     {
-                        var name = rowNames != null && i < rowNames.Count ? rowNames[i] : "P" + r + "." + i;
-                        var label = TextWidget.Create(context).SetTextAttributes(name, false);
+                        var label = TextWidget.Create(context).SetTextAttributes(Label(names, r, rowCount, i), false);
                         var slider = SliderWidget.Create(context).SetOrientation(global::Elementa.Orientation.Horizontal).SetMin(0f).SetMax(1f);
                         list.Add((slider, label));
                     }
