@@ -16,11 +16,33 @@ namespace Kairos.UI.Tests
             _VL_Kairos_Common_.Kairos.Common.KairosCamera2D._Operations_.ApplyBoundsConstraint(
                 camera, new Vector2(3, 0), Tuple.Create(true, false), new Vector2(10, 1), Tuple.Create(false, true), out var bounded);
 
-            // The position is limited to (3, 1) and the zoom kept; the zoom applies after the position.
+            // The position is limited to (3, 1) and the zoom kept.
             Assert.Equal(2f, bounded.M11, 5);
             Assert.Equal(3f, bounded.M22, 5);
-            Assert.Equal(3f * 2, bounded.TranslationVector.X, 5);
-            Assert.Equal(1f * 3, bounded.TranslationVector.Y, 5);
+            Assert.Equal(3f, bounded.TranslationVector.X, 5);
+            Assert.Equal(1f, bounded.TranslationVector.Y, 5);
+        }
+
+        [Fact]
+        public void ADrag_PansTheViewByTheDrag_BothWays_AlsoZoomed()
+        {
+            // The editor's 2D camera on a model of its own; an Update takes one frame of the controls (pan, wheel zoom at (3, 1)).
+            var camera = KairosCamera2D_C.Create(Node("Camera"), VL.Lib.Reactive.Channel.Create(KairosCameraModel_R.Create(Node("Model"))), true, true);
+            var controls = KairosCameraControls_C.Create(Node("Controls"));
+            float Frame(float pan, float zoom = 0)
+            {
+                camera.Update(controls.Join(new Vector2(pan, 0), zoom, new Vector2(3, 1), false, pan == 0 && zoom == 0, false, false, true, false), true, false);
+                camera.GetView(out var view, out _, out _);
+                return view.TranslationVector.X;
+            }
+            Frame(0);
+            var x = Frame(0, 0.5f);
+
+            // Zoomed, an idle frame keeps the view; a drag's step moves it by the step, either way.
+            Assert.Equal(x, Frame(0), 4);
+            Assert.Equal(x + 0.4f, Frame(0.4f), 4);
+            Assert.Equal(x + 0.4f, Frame(0), 4);
+            Assert.Equal(x - 0.2f, Frame(-0.6f), 4);
         }
 
         [Fact]

@@ -188,9 +188,9 @@ namespace _CoreLibBasics_._3D.Transform
 {
     public static partial class _Operations_
     {
-        /// <summary>Scales after the input transformation.</summary>
+        /// <summary>Scales before the input transformation, so that its translation stays as it is (the camera's bound clamps rebuild a matrix as the scale of a translation).</summary>
         public static void Scale(Stride.Core.Mathematics.Matrix Input_In, Stride.Core.Mathematics.Vector3 Scaling_In, out Stride.Core.Mathematics.Matrix Output_Out)
-            => Output_Out = Input_In * Stride.Core.Mathematics.Matrix.Scaling(Scaling_In);
+            => Output_Out = Stride.Core.Mathematics.Matrix.Scaling(Scaling_In) * Input_In;
     }
 }
 

@@ -235,7 +235,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 // Pan is skipped when the pan delta equals the static default vector, so an idle
                 // frame leaves the transformation untouched rather than multiplying it by an
                 // identity translation.
-                _CoreLibBasics_._2D.Vector2._Operations_.NE(pad48, pad47, out OutputEvent4_7831ed14_b05c_4914_a47d_1e65a1ddfec9);
+                _CoreLibBasics_._2D.Vector2._Operations_.NE(node43.Pan_Delta, pad47, out OutputEvent4_7831ed14_b05c_4914_a47d_1e65a1ddfec9);
 
                 _VL_Kairos_Common_.Kairos.Common.KairosCamera2D_C ApplyIf7_66487ba4_4265_49b1_8fa1_697d6031125f = ApplyIf8_8720f301_fa77_4e4a_bcd0_432f82f73640;
                 if (OutputEvent4_7831ed14_b05c_4914_a47d_1e65a1ddfec9 == true)

@@ -92,8 +92,8 @@ public static class _Operations_
         // only a translation and a scale.
         global::_CoreLibBasics_._2D.Transform._Operations_.@Translate(__v_Em0YS3ht7AMOcKyIpY9eSV, _Vector_Join_F15, out _Translate_F16);
         global::Stride.Core.Mathematics.Matrix _Scale_F17;
-        // The scale is applied after the translation. Reversing these two steps gives a different
-        // matrix whenever the scale is not 1.
+        // The Scale step comes after the Translate step and puts the scaling before the
+        // translation, so the limited position stays the translation of the rebuilt matrix.
         global::_CoreLibBasics_._3D.Transform._Operations_.@Scale(_Translate_F16, _Decompose_F1, out _Scale_F17);
         Output_Out = _Scale_F17;
     }
