@@ -15,14 +15,14 @@ namespace STCreator.Tests
             TrackContentManager_IEbgtJC019TLjw1FFRtZKf manager;
             public Tracks(TestApp app) => manager = TrackContentManager_IEbgtJC019TLjw1FFRtZKf.Create(app.Context);
 
-            public Values Objects(double clock, Spread<int> live = null, bool recordLive = false, Key edited = null, int track = 0, int key = 0, bool load = false, Values saved = null)
+            public Values Objects(double clock, Spread<int> live = null, bool recordLive = false, Key edited = null, int track = 0, int key = 0, bool load = false, Values saved = null, int mode = 2)
             {
                 var none = Spread<int>.Empty;
                 manager = manager.Update(load, 1f, default, Spread<bool>.Empty, clock, null, false,
                     none, Spread<Spread<bool>>.Empty, saved ?? Values.Empty, edited ?? Key.Empty, track, key, 2, none,
                     none, Spread<Spread<bool>>.Empty, Values.Empty, Key.Empty, 0, 0, 1,
                     none, none, Spread<Spread<bool>>.Empty, Values.Empty, Key.Empty, 0, 0, none,
-                    live ?? Spread.Create(0, 0), none, none, recordLive, 2,
+                    live ?? Spread.Create(0, 0), none, none, recordLive, mode,
                     out var objects, out _, out _);
                 return objects;
             }
@@ -46,6 +46,19 @@ namespace STCreator.Tests
                 // not recording: a changed value adds no key
                 objects = tracks.Objects(3.5, Spread.Create(7, 0));
                 Assert.Equal(2, objects[0].Count);
+            }
+        }
+
+        [Fact]
+        public void The_live_rows_are_not_recorded_while_the_timeline_plays()
+        {
+            using (var app = new TestApp())
+            {
+                // the live rows show what the timeline mode (1) sends: a played key must not come back as a new one
+                var tracks = new Tracks(app);
+                tracks.Objects(0, mode: 1);
+                var objects = tracks.Objects(1.5, Spread.Create(5, 0), recordLive: true, mode: 1);
+                Assert.DoesNotContain(objects[0], key => key[0][1] == 5f);
             }
         }
 

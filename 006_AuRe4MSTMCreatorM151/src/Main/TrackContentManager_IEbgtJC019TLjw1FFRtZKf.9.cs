@@ -71,6 +71,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             target.ActualPlayMode = ActualPlayMode_In;
 
             var clock = (float)ClockPosition_In;
+            // a source is recorded only while it plays (mode 0 randomizer, 2 live): in the timeline mode the live rows show the played keys
+            bool recordRandom = RecordRamdomizer_In && ActualPlayMode_In == 0, recordLive = RecordLive_In && ActualPlayMode_In == 2;
 
             var objChanged = (target.__p_DN1m9EXwPmtP3QDoo3Ibym ?? ChangedKey.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>()).Update(ModifiedOBJValue_In, out var objModified, out _);
             target.__p_DN1m9EXwPmtP3QDoo3Ibym = objChanged;
@@ -82,7 +84,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 s => s.__p_QhWM1KncWJrN8W24TadKqV, (s, c) => s.__p_QhWM1KncWJrN8W24TadKqV = c,
                 s => s.__p_LBaXdJoPkU1NxC6C87pvvE, (s, c) => s.__p_LBaXdJoPkU1NxC6C87pvvE = c,
                 s => s.__p_DLEGvrz2P2TNOVe6yaQ9Hz, (s, c) => s.__p_DLEGvrz2P2TNOVe6yaQ9Hz = c,
-                loadproject_In, objLoad, Saved3DOBJValues_In, RecordRamdomizer_In, RDMOBJSpreadOut_In, RecordLive_In, LiveOBJSpreadOut_In, clock,
+                loadproject_In, objLoad, Saved3DOBJValues_In, recordRandom, RDMOBJSpreadOut_In, recordLive, LiveOBJSpreadOut_In, clock,
                 objModified, ModifiedOBJValue_In, OBJselectedtrack_In, OBJSelectedKey_In, target.__cp_E8jbjXKfwOZNMSFfpOYFWO);
             target.__loop_RoETbydiuX9On8MZm4PtLN = objCreators;
             target.__loop_FkZYvmFTxPuNNyiVpn92kT = objRandom;
@@ -99,7 +101,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 s => s.__p_QNQ7ZmCBAVbLukgoj5sXKh, (s, c) => s.__p_QNQ7ZmCBAVbLukgoj5sXKh = c,
                 s => s.__p_NcrE6YC6dEENUfLXbikhbe, (s, c) => s.__p_NcrE6YC6dEENUfLXbikhbe = c,
                 s => s.__p_B02BDU436w2L6z429Y9O9Q, (s, c) => s.__p_B02BDU436w2L6z429Y9O9Q = c,
-                loadproject_In, lightLoad, Saved3DLightsValues_In, RecordRamdomizer_In, RDMLiteSpreadOut_In, RecordLive_In, LiveLiteSpreadOut_In, clock,
+                loadproject_In, lightLoad, Saved3DLightsValues_In, recordRandom, RDMLiteSpreadOut_In, recordLive, LiveLiteSpreadOut_In, clock,
                 lightModified, ModifiedLIGHTValue_In, LIGHTSelectedtrack_In, LightSelectedKey_In, target.__cp_Fs9xSq99ft5QWAwCGPq1Uz);
             target.__loop_TxrmT2uncNDOOTL4YhPKwV = lightCreators;
             target.__loop_B4QuWMa8uLnLrr9DcbqPCr = lightRandom;
@@ -116,7 +118,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 s => s.__p_RDowj1I3Id7NFLFi51DMXI, (s, c) => s.__p_RDowj1I3Id7NFLFi51DMXI = c,
                 s => s.__p_KihsNpof6DAL0FNce3dwU2, (s, c) => s.__p_KihsNpof6DAL0FNce3dwU2 = c,
                 s => s.__p_RcqbPffImfZPc6MHoPPCBl, (s, c) => s.__p_RcqbPffImfZPc6MHoPPCBl = c,
-                loadproject_In, tcLoad, SavedTCValues_In, RecordRamdomizer_In, TCSpreadOut_In, RecordLive_In, LiveTCSpreadOut_In, clock,
+                loadproject_In, tcLoad, SavedTCValues_In, recordRandom, TCSpreadOut_In, recordLive, LiveTCSpreadOut_In, clock,
                 tcModified, ModifiedTCValue_In, TCSelectedtrack_In, TCSelectedKey_In, target.__cp_Uo5RIf9jnBXMZqbrpkqMg1);
             target.__loop_Orpju79lMT3L0icrMiXPqj = tcCreators;
             target.__loop_JQNNDWxUVUuMUpZyo1BIN3 = tcRandom;
