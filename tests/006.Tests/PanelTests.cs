@@ -37,6 +37,22 @@ namespace STCreator.Tests
         }
 
         [Fact]
+        public void Without_a_3D_project_the_randomizer_keeps_the_saved_light_rows()
+        {
+            using (var app = new TestApp())
+            {
+                // the light amount sets the light tracks the timeline shows, records and saves
+                var row = Spread.Create(0, 10, 0);
+                var saved = Spread.Create(Spread.Create(row), Spread.Create(row, row), Spread<Spread<int>>.Empty);
+                var randomizer = RandomizerUI_Py67jHewcIjLxqBXMM1N5H.Create(app.Context);
+                randomizer.Update(0, false, null, 1, new Vector2(4, 8), saved, Spread.Create("Cube"), false, Spread<int>.Empty, Spread<int>.Empty, Spread<int>.Empty,
+                    out _, out _, out _, out int objects, out int lights, out _, out _, out _, out _, out _, out _, out _);
+                Assert.Equal(1, objects);
+                Assert.Equal(2, lights);
+            }
+        }
+
+        [Fact]
         public void A_clip_pressed_in_a_live_row_is_what_the_row_sends()
         {
             using (var app = new TestApp())

@@ -42,11 +42,11 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var objNames = names.Count > 0 ? names[0] : Spread<string>.Empty;
             if (objNames.Count == 0 && SavedObjNames_In != null)
                 objNames = SavedObjNames_In;
-            int objAmount = counts.Count > 0 ? (int)counts[0] : objNames.Count;
-            int lightAmount = counts.Count > 1 ? (int)counts[1] : 0;
-
             var saved = RDMSavecValues_In ?? Spread<Spread<Spread<int>>>.Empty;
             Spread<Spread<int>> Saved(int group) => saved.Count > group ? saved[group] : Spread<Spread<int>>.Empty;
+            int objAmount = counts.Count > 0 ? (int)counts[0] : objNames.Count;
+            // a project without lights keeps as many as the saved light rows (as LiveUI does)
+            int lightAmount = counts.Count > 1 && counts[1] != 0 ? (int)counts[1] : Saved(1).Count;
 
             // one row per track in each panel
             var objRows = Rows(context, ref self.__loop_UomDVKGefoqPrhZ4NCa4JL, "OBJ", objAmount, i => i < objNames.Count ? objNames[i] : "OBJ " + (i + 1),
