@@ -191,7 +191,7 @@ public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel>
     /// </summary>
     public IChannel<bool> WindowCollapsed = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
     /// <summary>
-    /// The panel's own bounds: shared by all tracks' panels, each moved the others to where it was.
+    /// The panel's own bounds (each track's panel has its own).
     /// </summary>
     public IChannel<RectangleF> WindowBounds = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<RectangleF>();
     public static ProcessLifespan WindowLifespan = ProcessLifespan.Long;
