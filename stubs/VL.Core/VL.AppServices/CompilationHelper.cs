@@ -108,9 +108,9 @@ namespace VL.AppServices
             return (TMonad)Activator.CreateInstance(typeof(TMonad));
         }
 
-        /// <summary>Sets the value of a monadic value (a channel, a variable) and returns it.</summary>
         static readonly ConditionalWeakTable<object, StrongBox<object>> lastSetOnChannel = new ConditionalWeakTable<object, StrongBox<object>>();
 
+        /// <summary>Sets the value of a monadic value (a channel, a variable) and returns it.</summary>
         public static TMonad SetAndReturn<TMonad, T>(TMonad monad, T value)
         {
             switch (monad)
