@@ -1,5 +1,5 @@
 // Stand-in for the toolkit's Bang widget (_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G):
-// a button. Its value is true for the one frame after it was pressed (or set true by the patch).
+// a button. Its value is true in the first frame it is read in after it was pressed (or set true by the patch).
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Core_.Elementa.Core;
 using Elementa;
