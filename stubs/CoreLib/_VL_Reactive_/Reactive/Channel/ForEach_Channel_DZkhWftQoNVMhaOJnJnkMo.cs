@@ -1,7 +1,7 @@
 // Stand-in for the core library's ForEach (Channel) region node (_VL_Reactive_.Reactive.Channel):
-// runs the region body on the current value of its input channels and again on each new value; the
-// body's outputs go to output channels (one per declared output, of its type) that stay the same
-// while the region's pins stay the same.
+// runs the region body on the current value of its input channels (with a bang channel, only once it bangs)
+// and again on each new value; the body's outputs go to output channels (one per declared output, of its
+// type) that stay the same while the region's pins stay the same.
 using System;
 using System.Collections.Generic;
 using System.Linq;
