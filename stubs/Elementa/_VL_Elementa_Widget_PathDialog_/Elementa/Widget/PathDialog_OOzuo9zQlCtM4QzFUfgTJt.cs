@@ -88,8 +88,6 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
             return this;
         }
 
-        public bool IsFolderDialog => folderDialog;
-        public string Filter => filter;
         public string InitialPath => string.IsNullOrEmpty(value) ? initialPath?.ToString() ?? "" : value;
 
         protected override bool OnInput(ElementaInput input, Context_C context)
