@@ -53,6 +53,28 @@ namespace STCreator.Tests
         }
 
         [Fact]
+        public void The_randomizer_rows_lie_in_the_control_window_one_section_below_another()
+        {
+            using (var app = new TestApp())
+            {
+                // three objects, two lights and the eight textures; a row's From, To and Apply in the 4 x 8 window
+                var row = Spread.Create(0, 10, 0);
+                var saved = Spread.Create(Spread.Create(row, row, row), Spread.Create(row, row), Spread<Spread<int>>.Empty);
+                var randomizer = RandomizerUI_Py67jHewcIjLxqBXMM1N5H.Create(app.Context);
+                randomizer.Update(0, false, null, 1, new Vector2(4, 8), saved, Spread.Create("Cube", "Sphere", "Cone"), false, Spread<int>.Empty, Spread<int>.Empty, Spread<int>.Empty,
+                    out var output, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out _);
+                ((ElementumBase)output).Layout(Vector2.Zero, Context_C.CreateDefault());
+                var window = new RectangleF(0, 0, 4, 8);
+                var values = All(output).OfType<_VL_Elementa_Widget_IntegerUpDown_.Elementa.Widget.IntegerUpDown_Spectral_C>().Select(u => u.Bounds).ToList();
+                Assert.Equal(3 * (3 + 2 + 8), values.Count);
+                Assert.All(values, b => Assert.True(window.Contains(b.TopLeft) && window.Contains(b.BottomRight), b.ToString()));
+                // no two rows share a place
+                var rows = values.Select(b => b.Y).Distinct().Count();
+                Assert.Equal(3 + 2 + 8, rows);
+            }
+        }
+
+        [Fact]
         public void A_clip_pressed_in_a_live_row_is_what_the_row_sends()
         {
             using (var app = new TestApp())

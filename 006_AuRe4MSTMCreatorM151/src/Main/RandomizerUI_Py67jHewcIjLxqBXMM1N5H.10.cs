@@ -14,8 +14,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
     {
         /// <summary>Texture tracks of the TC project (the /A4TCTexture1..8 senders).</summary>
         const int TextureTracks = 8;
-        static readonly Vector2 RowOffset = new Vector2(0.05f, 0.32f);
-        const float RowHeight = 0.3f;
+        /// <summary>A row's height (its background's), one cell of the grid the titles sit on.</summary>
+        const float RowHeight = 0.32f;
 
         /// <summary>
         /// Enabled 1 shows the panel. The project parameters give the object and light counts (Item1[0][0]: [objects, lights])
@@ -50,11 +50,11 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 
             // one row per track in each panel
             var objRows = Rows(context, ref self.__loop_UomDVKGefoqPrhZ4NCa4JL, "OBJ", objAmount, i => i < objNames.Count ? objNames[i] : "OBJ " + (i + 1),
-                __v_CWT9NDx8eeCL2vLl9Y3J90, Saved(0), ActualOBJsended_In, projectChanged, out var objValues);
+                Saved(0), ActualOBJsended_In, projectChanged, out var objValues);
             var lightRows = Rows(context, ref self.__loop_QaI3rh2Cd3UN1t8iB93T8k, "Light", lightAmount, i => "Light " + (i + 1),
-                __slot_JJBxN8gUKnLPkAKQm0ylaE, Saved(1), ActualLightSended_In, projectChanged, out var lightValues);
+                Saved(1), ActualLightSended_In, projectChanged, out var lightValues);
             var tcRows = Rows(context, ref self.__loop_Cw660NtbpRsLprrfJnivgm, "TC", TextureTracks, i => "Texture " + (i + 1),
-                __slot_EBLRiV9VRazOewwcccAYJn, Saved(2), ActualTCSended_In, projectChanged, out var tcValues);
+                Saved(2), ActualTCSended_In, projectChanged, out var tcValues);
             self.__cp_JTNev9EPuj0O9GLuvoG8Zz = objRows;
             self.__cp_INzubJP8mQnLfJubFxAfeY = lightRows;
             self.__cp_SeJfi1X2OQULAh25B0LU0R = tcRows;
@@ -80,7 +80,15 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             toggle = toggle.GetOutput(out Elementum toggleElement);
             self.__p_MJi19EPanqcO3pjsszEhn5 = toggle;
 
-            // panels: title texts, backgrounds, the rows, the toggle
+            // each panel scrolls a group of its rows, as tall as they are
+            void Fill(_VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C panel, _VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8 group,
+                Vector2 position, Vector2 size, VL.Lib.Mathematics.RectangleAnchor anchor, Spread<Elementum> rows) =>
+                panel?.SetInput(group.SetPositionSize(position, new Vector2(size.X, RowHeight * rows.Count), anchor).SetInput(rows));
+            Fill(self.__slot_UeauRUOel1zOnHbzJysfRa, self.__p_PuK2M5Tw0HyNgvqFziMoMg, __v_IepDyFLTgyuLIiSVnSza4Q, __slot_VZwLSrTwcKfOeclmhwcXE8, __v_AQ2O7E3pN0PL70se3o0DJn, objRows);
+            Fill(self.__slot_GCkra5WayhQLJsKv426UsM, self.__p_Eb6yRxEvwr2OL64lrJu8lm, __v_FciT7wVwtzxOjR7eMqZj20, __slot_JJhMdxSA3VPOR56PkBqCBo, __v_SauzlEQNd1sPO3JLMOaNyy, lightRows);
+            Fill(self.__slot_EJ7nZVRhpe2PdGuqWGLQTx, self.__p_AeZWAg2KZgWM4gLfFl4p2x, __v_EMyBXNbOu8qPfnbEOxHvsv, __slot_EwZHuru6aRYLTDDOB4iv6A, __v_ByszQ0Zd4wjP43D7C3kERI, tcRows);
+
+            // the window's part: title texts, the panels with their rows, the toggle
             var elements = VL.Core.Utils.CollectionBuilders.GetBuilder(self.__pin_group_Input_In_BHgRLVDPmibQGuIS3xRsYy, 24);
             foreach (var text in new[] { self.__slot_E4oAGQhuE6MOw3tfH9XTzs, self.__slot_EwWl1YVJh97LeK7zLvr5HH, self.__slot_Ot74Piny0IoOdbEioLA2RQ,
                 self.__slot_LaRuGtQYw7hN9vduQOvRH2, self.__slot_VR8aiO3CRHrNdNpD7Dxu5z, self.__slot_Tp7EwatDNnrMewIosn3OEi, self.__slot_Nr8KVYBaJXROfWX8nFXVb9,
@@ -89,9 +97,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 if (text != null) elements.Add(text);
             foreach (var panel in new Elementum[] { self.__slot_UeauRUOel1zOnHbzJysfRa, self.__slot_GCkra5WayhQLJsKv426UsM, self.__slot_EJ7nZVRhpe2PdGuqWGLQTx })
                 if (panel != null) elements.Add(panel);
-            foreach (var rows in new[] { objRows, lightRows, tcRows })
-                foreach (var row in rows)
-                    if (row != null) elements.Add(row);
             if (toggleElement != null) elements.Add(toggleElement);
             var elementSpread = elements.Commit();
             self.__pin_group_Input_In_BHgRLVDPmibQGuIS3xRsYy = elementSpread;
@@ -144,7 +149,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         /// saved values when the project changes (or the track's name does); each shows the value sent last.
         /// </summary>
         static Spread<Elementum> Rows(NodeContext context, ref ImmutableLifetimeManager loop, string kind, int count, System.Func<int, string> name,
-            Vector2 panelPosition, Spread<Spread<int>> saved, Spread<int> actual, bool refill, out Spread<Spread<int>> values)
+            Spread<Spread<int>> saved, Spread<int> actual, bool refill, out Spread<Spread<int>> values)
         {
             var manager = loop ?? new ImmutableLifetimeManager(default(Spread<object>));
             var iterator = manager.GetIterator(context);
@@ -156,7 +161,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 {
                     if (!iterator.MoveNext(out __LlgicnBNigzPjiOkv8kVXh state))
                     {
-                        var position = panelPosition + RowOffset + new Vector2(0, RowHeight * i);
+                        var position = new Vector2(0, RowHeight * i);
                         state = new __LlgicnBNigzPjiOkv8kVXh();
                         state.__slot_GCFNxXZk5EcPedFPeq1j2q = RandomTrackParameters_C.Create(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", kind + i), position);
                         state.__slot_KOnamvD0oWqNWma90x6ZY2 = null;
