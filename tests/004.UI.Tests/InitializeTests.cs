@@ -11,7 +11,6 @@ using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI;
-using KeyframeOps = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_;
 
 namespace Kairos.UI.Tests
 {
@@ -21,18 +20,11 @@ namespace Kairos.UI.Tests
         [Fact]
         public void InitializeEmptiesTheTracksInItsFrame_AndUndoRedoUndoBringsThemBack()
         {
-            var ctx = Node("Timeline");
-            var parameter = Parameter_R.Create(ctx, "Brightness", "Float32 [Primitive]", Spread<Attribute>.Empty);
-            KeyframeOps.CreateConstantValueKeyframe_Timeline("Test", 0.2f, 2.0, out var keyframe);
-            var track = TrackModel_Timeline_R.Create(ctx, parameter, "Test").AddItem(keyframe);
-            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var path);
-            var timeline = Timeline_C.Create(ctx, TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(path, track)), "Test");
+            var timeline = BrightnessTimeline(2.0, out _);
             timeline.GetModelStream_(out var modelStream);
             int TrackCount() { modelStream.Value.GetTracks(out var tracks); return tracks.Count; }
 
-            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(timeline, out var uiModel);
-            IAppWindowModel_I windowModel = KairosNodeUIWindowModel_R.Create(Node("WindowModel")).SetContentModel(uiModel);
-            var window = KairosNodeUIWindow_C.Create(Node("Window"), Channel.Create(windowModel), null);
+            var window = NodeWindow(timeline);
             var layer = new ImGuiLayer();
             Exception failure = null;
             // One editor frame; 'menu' runs after the node window, where the main menu bar's Confirm runs.

@@ -14,7 +14,6 @@ using _VL_Kairos_Common_.Kairos.Common.KairosNodeUI;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
-using KeyframeOps = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_;
 using _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI;
 using _VL_Touchy_.Touchy.Device;
 using TimelineTrackUI = _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI.TimelineTrackUI_C<float>;
@@ -28,12 +27,7 @@ namespace Kairos.UI.Tests
         public void ADoubleClickOnATrack_AddsAKeyframe_AndADragMovesIt_InTheComposition()
         {
             // A timeline with one track, Brightness, keyed 0.2 at 2 s.
-            var ctx = Node("Timeline");
-            var parameter = Parameter_R.Create(ctx, "Brightness", "Float32 [Primitive]", Spread<Attribute>.Empty);
-            KeyframeOps.CreateConstantValueKeyframe_Timeline("Test", 0.2f, 2.0, out var keyframe);
-            var track = TrackModel_Timeline_R.Create(ctx, parameter, "Test").AddItem(keyframe);
-            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var path);
-            var timeline = Timeline_C.Create(ctx, TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(path, track)), "Test");
+            var timeline = BrightnessTimeline(2.0, out var path);
             double[] KeyframeTimes()
             {
                 timeline.GetModelStream_(out var modelStream);
@@ -44,9 +38,7 @@ namespace Kairos.UI.Tests
 
             // A node editor window on the composition, run in an ImGui layer; the mouse comes as the renderer window's
             // notifications to the layer (one between two frames), in the window's pixels.
-            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(timeline, out var uiModel);
-            IAppWindowModel_I windowModel = KairosNodeUIWindowModel_R.Create(Node("WindowModel")).SetContentModel(uiModel);
-            var window = KairosNodeUIWindow_C.Create(Node("Window"), Channel.Create(windowModel), null);
+            var window = NodeWindow(timeline);
             var layer = new ImGuiLayer();
             var caller = CallerInfo.InViewport(600, 400);
             var area = new Vector2(600, 400);

@@ -52,9 +52,7 @@ namespace Kairos.UI.Tests
             }
 
             // A node editor window on the composition, run in an ImGui layer: it builds the launcher editor with its track and clip UIs.
-            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(launcher, out var uiModel);
-            IAppWindowModel_I windowModel = KairosNodeUIWindowModel_R.Create(Node("WindowModel")).SetContentModel(uiModel);
-            var window = KairosNodeUIWindow_C.Create(Node("Window"), Channel.Create(windowModel), null);
+            var window = NodeWindow(launcher);
             var layer = new ImGuiLayer();
             void Frame()
             {

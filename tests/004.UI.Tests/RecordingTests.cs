@@ -23,16 +23,10 @@ namespace Kairos.UI.Tests
         [Fact]
         public void AValueSetWhileRecording_IsWrittenIntoTheTrackAsAKeyframe()
         {
-            var ctx = Node("Timeline");
-            var parameter = Parameter_R.Create(ctx, "Brightness", "Float32 [Primitive]", Spread<Attribute>.Empty);
-            var track = TrackModel_Timeline_R.Create(ctx, parameter, "Test");
-            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var path);
-            var timeline = Timeline_C.Create(ctx, TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(path, track)), "Test");
+            var timeline = BrightnessTimeline(null, out var path);
 
             // A node editor window on the composition, run in an ImGui layer.
-            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(timeline, out var uiModel);
-            IAppWindowModel_I windowModel = KairosNodeUIWindowModel_R.Create(Node("WindowModel")).SetContentModel(uiModel);
-            var window = KairosNodeUIWindow_C.Create(Node("Window"), Channel.Create(windowModel), null);
+            var window = NodeWindow(timeline);
             var layer = new ImGuiLayer();
             Exception failure = null;
             void Frame()

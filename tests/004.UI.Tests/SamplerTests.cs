@@ -11,7 +11,6 @@ using _VL_Kairos_Runtime_Core_.Kairos.Sampling.CompositionSampler;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track;
-using KeyframeOps = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_;
 
 namespace Kairos.UI.Tests
 {
@@ -21,19 +20,12 @@ namespace Kairos.UI.Tests
         [Fact]
         public void TheSamplerEditor_ListsTheTimelinesChannelsWithTheirValues()
         {
-            var ctx = Node("Timeline");
-            var parameter = Parameter_R.Create(ctx, "Brightness", "Float32 [Primitive]", Spread<Attribute>.Empty);
-            KeyframeOps.CreateConstantValueKeyframe_Timeline("Test", 0.2f, 0.0, out var keyframe);
-            var track = TrackModel_Timeline_R.Create(ctx, parameter, "Test").AddItem(keyframe);
-            _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var path);
-            var timeline = Timeline_C.Create(ctx, TimelineModel_R.Create(ctx).SetTracks_(ImmutableDictionary<string, ITrackModel_I>.Empty.Add(path, track)), "Test");
+            var timeline = BrightnessTimeline(0.0, out _);
             var position = SamplingPositionValue_C.Create(Node("Position"), 1);
             var sampler = CompositionSampler_IComposition1D_C.Create(CompositionSamplerModel_R.Create(Node("SamplerModel")), Node("Sampler"));
 
             var layer = new ImGuiLayer();
-            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI._Operations_.CreateKairosNodeUIModelDynamic(sampler, out var uiModel);
-            IAppWindowModel_I windowModel = KairosNodeUIWindowModel_R.Create(Node("WindowModel")).SetContentModel(uiModel);
-            var window = KairosNodeUIWindow_C.Create(Node("Window"), Channel.Create(windowModel), null);
+            var window = NodeWindow(sampler);
             Exception failure = null;
             for (int i = 0; i < 3; i++)
             {
