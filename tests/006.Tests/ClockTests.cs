@@ -17,12 +17,13 @@ namespace STCreator.Tests
             STMidiClock_CRF83uiImDYOc07kWCSpQh clock;
             public MidiOutputDevice Device;
             public bool SendClock;
+            public string ClockInput;
 
             public Clock(TestApp app) => clock = STMidiClock_CRF83uiImDYOc07kWCSpQh.Create(app.Context);
 
             public double Update(bool play, bool reset = false, bool loop = false, int loopEnd = 1, double bpm = 120)
             {
-                clock = clock.Update(SendClock, Device, false, "", Spread<string>.Empty, play, bpm, reset, 0d, loopEnd, loop, false, 0f, out _, out _, out var position);
+                clock = clock.Update(SendClock, Device, ClockInput != null, ClockInput ?? "", ClockInput == null ? Spread<string>.Empty : Spread.Create(ClockInput), play, bpm, reset, 0d, loopEnd, loop, false, 0f, out _, out _, out var position);
                 return position;
             }
         }
@@ -82,6 +83,32 @@ namespace STCreator.Tests
                     Assert.InRange(types.Count(t => t == SysRealtimeType.Clock), 12, 40);
                 }
                 MidiPorts.RemoveOutput("ST Clock Out");
+            }
+        }
+    
+        [Fact]
+        public void The_clock_follows_24_midi_clocks_a_beat_from_the_chosen_input()
+        {
+            using (var app = new TestApp())
+            {
+                MidiPorts.AddInput("ST Clock In");
+                var clock = new Clock(app) { ClockInput = "ST Clock In" };
+                clock.Update(true, reset: true);
+                double Send(byte status, int clocks)
+                {
+                    MidiPorts.Receive("ST Clock In", status);
+                    for (var i = 0; i < clocks; i++)
+                        MidiPorts.Receive("ST Clock In", 0xF8);
+                    Thread.Sleep(100);
+                    return clock.Update(true);
+                }
+
+                // Start and 48 clocks: two beats, whatever the program's 120 BPM and time say
+                Assert.Equal(2d, Send(0xFA, 48), 3);
+                // Stop: clocks go on, the position stays; Continue: 24 clocks more make a beat
+                Assert.Equal(2d, Send(0xFC, 24), 3);
+                Assert.Equal(3d, Send(0xFB, 24), 3);
+                MidiPorts.RemoveInput("ST Clock In");
             }
         }
     }
