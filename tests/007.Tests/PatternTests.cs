@@ -108,5 +108,24 @@ namespace _007.Tests
             Assert.Equal(new[] { 20f, 30f, 10f, 20f }, sources);
         }
 
+        // A track without a pattern file: SAVE writes its one step; + STEP twice and SAVE write three, and the
+        // sequencer reads the three back (the reader took its Load only where the file was there when the path was set).
+        [Fact]
+        public void StepsAddedAfterTheFirstSaveStayAfterTheNextSave()
+        {
+            var s = new Sequencer();
+            var live = Spread.Create(Spread.Create(0.1f, 0.2f), Spread.Create(0.3f));
+            for (int i = 0; i < 4; i++)
+                s.Frame("Added", live, refresh: i == 1);
+            foreach (var press in new[] { "save", "add", "add", "save" })
+            {
+                s.Frame("Added", live, save: press == "save", add: press == "add");
+                for (int i = 0; i < 8; i++)
+                    s.Frame("Added", live);
+            }
+            Assert.Equal(3, ReadPattern("Added", 0, 0).Count);
+            Assert.Equal(3, s.StepCount);
+        }
+
     }
 }

@@ -99,7 +99,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             if (existsCache == null) existsCache = new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::VL.Lib.IO.Path>, System.ValueTuple<bool>>(System.ValueTuple.Create(false));
             var existsCacheInputs = System.ValueTuple.Create(patternPath);
             var existsCacheOutputs = existsCache.Outputs;
-            if (existsCache.InputsChanged(existsCacheInputs))
+            // checked again when the file comes or goes under the same path (a pattern first saved after the path was set)
+            if (existsCache.InputsChanged(existsCacheInputs) || existsCacheOutputs.Item1 != fileExists)
             {
                 bool patternFileExists;
                 _CoreLibBasics_.IO.Path._Operations_.Exists(patternPath, out patternFileExists);
