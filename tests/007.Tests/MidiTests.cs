@@ -29,9 +29,8 @@ namespace _007.Tests
             var rows = Spread.Create(map);
             var devices = Spread.Create(MidiPorts.DefaultInputName);
             var node = MidiAssignerInput_DqukoHbQeSlMlFj7DyNh4A.Create(Root);
-            node = node.Update(rows, devices, 8, Spread<string>.Empty, out var name, out _, out _, out var model, out var patterns);
+            node = node.Update(rows, devices, 8, Spread<string>.Empty, out var name, out _, out _, out var model, out _);
             Assert.Equal("", name);
-            Assert.Equal(8, patterns.Count);
 
             MidiPorts.Receive(MidiPorts.DefaultInputName, new ChannelMessage(ChannelCommand.Controller, 0, 7, 127));
             node = node.Update(rows, devices, 8, Spread<string>.Empty, out name, out var values, out _, out model, out _);
@@ -107,6 +106,84 @@ namespace _007.Tests
             Assert.Single(sent.OfType<SysExMessage>());
             var cc = Assert.Single(sent.OfType<ChannelMessage>());
             Assert.Equal(new[] { 7, 64, 2 }, new[] { cc.Data1, cc.Data2, cc.MidiChannel });
+        }
+
+        static Spread<Spread<string>> Map(int row, string path)
+        {
+            var map = Enumerable.Repeat(Spread<string>.Empty, 128).ToArray();
+            map[row] = Spread.Create(path);
+            return Spread.Create(map);
+        }
+
+        // The map's ranges come on "SavedGlobalParams" (as MiDiControllerManagement sends them): a row with range 0..0.5
+        // gives 0.5 from CC 127.
+        [Fact]
+        public void MapRowRangeApplies()
+        {
+            var rows = Map(7, "TCMain.TrackVolumes.Volume2");
+            var ranges = Enumerable.Repeat(Spread<string>.Empty, 128).ToArray();
+            ranges[7] = Spread.Create("0", "0.5");
+            var send = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Root);
+            send = send.Update(Spread.Create(ranges), "SavedGlobalParams", out _);
+            var devices = Spread.Create(MidiPorts.DefaultInputName);
+            var node = MidiAssignerInput_DqukoHbQeSlMlFj7DyNh4A.Create(Root);
+            node = node.Update(rows, devices, 3, Spread<string>.Empty, out _, out _, out _, out _, out _);
+            MidiPorts.Receive(MidiPorts.DefaultInputName, new ChannelMessage(ChannelCommand.Controller, 0, 7, 127));
+            node = node.Update(rows, devices, 3, Spread<string>.Empty, out _, out _, out _, out var model, out _);
+            node.Dispose();
+            send.Update(Spread<Spread<string>>.Empty, "SavedGlobalParams", out _);
+            Assert.Equal(0.5f, model.Value.TCMain.TrackVolumes.Volume2);
+        }
+
+        // A note whose map row names SelectTrack3 selects track 3: its flag is 1 and the track selected before gets 0
+        // (the preview takes the track whose flag is 1).
+        [Fact]
+        public void MappedNoteSelectsATrack()
+        {
+            var map = Enumerable.Repeat(Spread<string>.Empty, 128).ToArray();
+            map[36] = Spread.Create("TCMain.TrackSelector.SelectTrack1");
+            map[38] = Spread.Create("TCMain.TrackSelector.SelectTrack3");
+            var rows = Spread.Create(map);
+            var devices = Spread.Create(MidiPorts.DefaultInputName);
+            var node = MidiAssignerInput_DqukoHbQeSlMlFj7DyNh4A.Create(Root);
+            node = node.Update(rows, devices, 3, Spread<string>.Empty, out _, out _, out _, out _, out _);
+            MidiPorts.Receive(MidiPorts.DefaultInputName, new ChannelMessage(ChannelCommand.NoteOn, 0, 36, 100));
+            node = node.Update(rows, devices, 3, Spread<string>.Empty, out _, out _, out _, out _, out _);
+            MidiPorts.Receive(MidiPorts.DefaultInputName, new ChannelMessage(ChannelCommand.NoteOn, 0, 38, 100));
+            node = node.Update(rows, devices, 3, Spread<string>.Empty, out _, out _, out _, out var model, out _);
+            node.Dispose();
+            var selector = model.Value.TCMain.TrackSelector;
+            Assert.Equal(new[] { 0f, 0f, 0f, 1f }, new[] { selector.SelectTrack0, selector.SelectTrack1, selector.SelectTrack2, selector.SelectTrack3 });
+        }
+
+        // With MIDI CONTROLLER on, the clips panel shows the pattern state the assigner sends on "MidiPaternState": its
+        // 8 clip columns stay, and a pattern launched by a mapped note on the selected track shows in that track's column.
+        [Fact]
+        public void MidiControllerOnKeepsTheClips()
+        {
+            var map = Enumerable.Repeat(Spread<string>.Empty, 128).ToArray();
+            map[40] = Spread.Create("TCMain.TrackSelector.SelectTrack2");
+            map[41] = Spread.Create("TCPaterns.ControllerGrid.PaternLaunch4");
+            var rows = Spread.Create(map);
+            var devices = Spread.Create(MidiPorts.DefaultInputName);
+            var node = MidiAssignerInput_DqukoHbQeSlMlFj7DyNh4A.Create(Root);
+            var send = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Root);
+            var clips = PaternsUI_Py67jHewcIjLxqBXMM1N5H.Create(Root);
+            Spread<Spread<float>> shown = null;
+            for (int i = 0; i < 4; i++)
+            {
+                if (i == 1)
+                {
+                    MidiPorts.Receive(MidiPorts.DefaultInputName, new ChannelMessage(ChannelCommand.NoteOn, 0, 40, 100));
+                    MidiPorts.Receive(MidiPorts.DefaultInputName, new ChannelMessage(ChannelCommand.NoteOn, 0, 41, 100));
+                }
+                node = node.Update(rows, devices, 3, Spread<string>.Empty, out _, out _, out _, out _, out var patterns);
+                send = send.Update(patterns, "MidiPaternState", out _);
+                clips = clips.Update(1, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty, new Stride.Core.Mathematics.Vector2(6, 4),
+                    Spread.Create(1, 1, 1, 1, 1, 1, 1, 1, 0), 1f, false, Spread<int>.Empty, true, out _, out _, out shown);
+            }
+            node.Dispose();
+            Assert.Equal(new[] { 0f, 0f, 3f, 0f, 0f, 0f, 0f, 0f }, shown[1]);
         }
     }
 }

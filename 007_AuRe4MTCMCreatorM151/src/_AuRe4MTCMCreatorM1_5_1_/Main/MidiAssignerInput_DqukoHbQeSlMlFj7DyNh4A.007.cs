@@ -3,12 +3,21 @@
 //
 // What it does, from what the class holds and what its caller does with the outputs:
 // - it owns the model channel (created in __Create__ with a fresh TCModel) and sends it under "TCModels", where
-//   the texture preview and the editor receive it; the channel comes out as Model;
-// - it listens to the MIDI input devices in DevicesList (the first port when the list is empty); a control change
-//   on controller n sets every model parameter the MIDI map row n names ("Cat.Group.Param") to value/127;
+//   the texture preview and the editor receive it; the channel comes out as Model; the lists __Create__ fills go
+//   out on "CatSpread", "GroupSpread" and "ParamsSpread", the input devices on "NotesDevices";
+// - it listens to the MIDI input devices in DevicesList (the first port when the list is empty). Row n of the MIDI
+//   map names the model parameters ("Cat.Group.Param") that controller n and note n drive; row n of the ranges the
+//   caller sends on "SavedGlobalParams" is min, max and mode: Absolute (the default: min..max from 0..127),
+//   Toggle (each press flips between min and max), Endless (an absolute knob: each move steps the value by 0.01,
+//   up or down as it turns, through the endless manager) or EndlessIncrease (a relative encoder: below 64 steps
+//   up, else down);
+// - a mapped note: SelectTrack0-7 selects that track (one track's flag 1, the others 0), SelectFX1-4 that effect,
+//   PaternLaunch1-10 launches that pattern (plus the grid position, which MoveUp/MoveDown shift) on the selected
+//   track, T_t_P_p of the pattern grid launches pattern p on track t; any other parameter gets the velocity;
 // - the controller moved last comes out as Name ("channel/controller"): that is what a learn step assigns;
 // - ValuesA are the model values of the map rows (for the controllers' feedback), ValuesB those of the rows in
-//   MidiAssignements; PaternState is one row per track (no pattern assigned: 0);
+//   MidiAssignements; PaternState is one row: the pattern each of the 8 tracks plays and the global one (last),
+//   which PaternsUI shows as the clips while MIDI CONTROLLER is on;
 // - each MIDI output device in OutDeviceList (the first port when the list is empty) gets the class's SysEx state
 //   (MidiAssigner_Input_….vl.cs): its MidiSysExManager sends the setup SysEx once the port is connected, and its
 //   second port sends the feedback: a control change (controller n, on the channel it last came in on) whenever
@@ -43,6 +52,13 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         readonly System.Reactive.Subjects.Subject<Sanford.Multimedia.Midi.IMidiMessage> feedback = new System.Reactive.Subjects.Subject<Sanford.Multimedia.Midi.IMidiMessage>();
         readonly Dictionary<int, float> feedbackSent = new Dictionary<int, float>();
         readonly int[] controllerChannels = new int[128];
+        readonly float[] controllerValues = new float[128];
+        readonly Dictionary<int, ToggleState> toggles = new Dictionary<int, ToggleState>();
+        readonly Dictionary<int, FrameDifferenceState> endless = new Dictionary<int, FrameDifferenceState>();
+        readonly Dictionary<int, EndlessIncreaseState> endlessIncrease = new Dictionary<int, EndlessIncreaseState>();
+        readonly Dictionary<int, NoteFilterState> notes = new Dictionary<int, NoteFilterState>();
+        readonly int[] trackPatterns = new int[9];
+        int selectedTrack, gridPosition;
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JlpPWjmi3SdOxvTjetMJ84", Name = "Update")]
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
@@ -57,25 +73,70 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __p_RMAbMmv9SE9Orzl9KqGJvq = __p_RMAbMmv9SE9Orzl9KqGJvq.Update(model, __slot_CVciMczX6J3PBtkASnoSnc, out _);
 
             OpenInputs(DevicesList_In);
+            __p_GI6l7ioc4kVOTc95WLsVb0 = __p_GI6l7ioc4kVOTc95WLsVb0.Update(CATSpread, __slot_BCrOj7DrpvGO3B2XpoP487, out _);
+            __p_Q4cvDxjIDhoMbsiaDuV0Cd = __p_Q4cvDxjIDhoMbsiaDuV0Cd.Update(groupsspread, __slot_RQwAunQWT6FQSQ5XCCTvZ1, out _);
+            __p_MZf7Y0OlL7TOK8SGxAbPmx = __p_MZf7Y0OlL7TOK8SGxAbPmx.Update(ParametersSpread, __slot_RJu7MhBYIvcMsYanrCRyvB, out _);
+            __p_HiYsjJdrjjoLflQScZcuKD = __p_HiYsjJdrjjoLflQScZcuKD.Update(DevicesList_In, __slot_HIcBE2oEszhLIucmdVpdjZ, out _);
+            _CoreLibBasics_.Control._Operations_.Receive_Global(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "SavedGlobalParams"), __slot_RgDOPNavR86O3qqhU1OCyx, __slot_LX1zHdTliM2QWw61Je4fsq, true, out Spread<Spread<string>> ranges, out _);
             var rows = SavedParameters_In ?? Spread<Spread<string>>.Empty;
             while (pendingControls.TryDequeue(out var message))
             {
-                var controller = message.Data1;
-                lastController = (message.MidiChannel + 1) + "/" + controller;
-                controllerChannels[controller & 127] = message.MidiChannel;
-                if (controller < rows.Count)
-                    foreach (var path in rows[controller] ?? Spread<string>.Empty)
-                        WriteToModel(model, path, message.Data2 / 127f);
+                var number = message.Data1 & 127;
+                if (message.Command != Sanford.Multimedia.Midi.ChannelCommand.Controller)
+                {
+                    Note(model, rows, ranges, number, message.Command == Sanford.Multimedia.Midi.ChannelCommand.NoteOn && message.Data2 > 0, message.Data2 / 127f);
+                    continue;
+                }
+                lastController = (message.MidiChannel + 1) + "/" + number;
+                controllerChannels[number] = message.MidiChannel;
+                controllerValues[number] = message.Data2 / 127f;
+                var mode = Setting(ranges, number, 2, __slot_GQDg8WxNnPpMEsLN2yPOtX);
+                float value;
+                if (mode == __slot_ESVCLK35la9MjJDAM6hf0n)
+                {
+                    if (message.Data2 == 0)
+                        continue;
+                    if (!toggles.TryGetValue(number, out var toggle))
+                        toggles[number] = toggle = new ToggleState { ToggleRef = _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "RnUgST5XJyWMQro0nKatyw")) };
+                    toggle.ToggleRef = toggle.ToggleRef.Flip().GetValue(out var on);
+                    value = on ? 1f : 0f;
+                }
+                else if (mode == __slot_OYqE6FM3i09QcxrhYQd5xD)
+                {
+                    if (!endlessIncrease.TryGetValue(number, out var state))
+                        endlessIncrease[number] = state = new EndlessIncreaseState { EndlessIncreaseManagerRef = _AuRe4MTCMCreatorM1_5_2_.Main.endlessIncreasemanager_LhkPszuF14JLve70fx1U8Y.Create(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Vn92Pyv12PIOqdwGaMY3Kf")) };
+                    state.EndlessIncreaseManagerRef = state.EndlessIncreaseManagerRef.Update(false, 0f, message.Data2 < 64 ? __slot_ULA8wXw6SXZPYtNPutL6tH : __slot_UUE7RSnbH6FOd9XekhT2Z2, true, 0f, out value);
+                }
+                else if (mode == __slot_JNt5IVRuid8LvDwL9TtSrU)
+                    continue; // stepped below, once a frame
+                else
+                    value = message.Data2 / 127f;
+                Write(model, rows, ranges, number, value);
+            }
+            // Endless rows: the frame's turn of the knob (its frame difference) steps the row's value up or down
+            for (int row = 0; row < ranges.Count && row < 128; row++)
+            {
+                if (Setting(ranges, row, 2, "") != __slot_JNt5IVRuid8LvDwL9TtSrU)
+                    continue;
+                if (!endless.TryGetValue(row, out var state))
+                    endless[row] = state = new FrameDifferenceState
+                    {
+                        FrameDifferenceRef = _CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<float>.Create<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "CeMgzwM2oP3LlMradIP9dM")),
+                        EndlessManagerRef = _AuRe4MTCMCreatorM1_5_2_.Main.endlessmanager_OxbqtSFDe8QMrHKi6623ZM.Create(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "JEvTlXycNgyMCBg0lsF5Ty"))
+                    };
+                state.FrameDifferenceRef = state.FrameDifferenceRef.Update<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(controllerValues[row], out var turn);
+                var step = turn > 0 ? __slot_ULA8wXw6SXZPYtNPutL6tH : turn < 0 ? __slot_UUE7RSnbH6FOd9XekhT2Z2 : 0f;
+                var before = state.EndlessManagerRef.Myvalue;
+                state.EndlessManagerRef = state.EndlessManagerRef.Update(false, 0f, step, 0f, out var value);
+                if (value != before)
+                    Write(model, rows, ranges, row, value);
             }
 
             ValuesA_Out = ReadRows(__p_Pfh8QSzUH9VM4OcQzmwVkN, model, rows, out __p_Pfh8QSzUH9VM4OcQzmwVkN);
             RunOutputs(OutDeviceList_In, ValuesA_Out);
             ValuesB_Out = ReadRows(__p_PbZ7mGcl0XQNRiMWow4iUH, model, MidiAssignements ?? Spread<Spread<string>>.Empty, out __p_PbZ7mGcl0XQNRiMWow4iUH);
 
-            var patternState = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<int>>(null, Math.Max(0, TrackCount_In));
-            for (int i = 0; i < TrackCount_In; i++)
-                patternState.Add(Spread.Create(0));
-            PaternState_Out = patternState.Commit();
+            PaternState_Out = Spread.Create(Spread.Create(trackPatterns));
             Name_Out = lastController;
             Model_Out = model;
             DevicesList = DevicesList_In;
@@ -108,7 +169,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     var stream = node.Update(new VL.Lib.IO.Midi.MidiInputDevice(name), out _);
                     var subscription = stream.Subscribe(m =>
                     {
-                        if (m is Sanford.Multimedia.Midi.ChannelMessage c && c.Command == Sanford.Multimedia.Midi.ChannelCommand.Controller)
+                        if (m is Sanford.Multimedia.Midi.ChannelMessage c && (c.Command == Sanford.Multimedia.Midi.ChannelCommand.Controller
+                            || c.Command == Sanford.Multimedia.Midi.ChannelCommand.NoteOn || c.Command == Sanford.Multimedia.Midi.ChannelCommand.NoteOff))
                             pendingControls.Enqueue(c);
                     });
                     midiInputs[name] = (node, subscription);
@@ -160,6 +222,83 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         }
 
         const string SysExString = "F0 47 7f 29 60 00 04 42 09 07 01 f7";
+
+        static string Setting(Spread<Spread<string>> ranges, int row, int column, string otherwise)
+            => row < ranges.Count && ranges[row] != null && column < ranges[row].Count && !string.IsNullOrEmpty(ranges[row][column]) ? ranges[row][column] : otherwise;
+
+        static float Bound(Spread<Spread<string>> ranges, int row, int column, float otherwise)
+        {
+            _CoreLibBasics_.Primitive.Float32._Operations_.TryParse(Setting(ranges, row, column, ""), out var parsed, out var bound);
+            return parsed ? bound : otherwise;
+        }
+
+        // the row's value (0..1) into its range
+        void Write(IChannel<TCModel_R> model, Spread<Spread<string>> rows, Spread<Spread<string>> ranges, int row, float value)
+        {
+            var min = Bound(ranges, row, 0, 0f);
+            value = min + value * (Bound(ranges, row, 1, 1f) - min);
+            if (row < rows.Count)
+                foreach (var path in rows[row] ?? Spread<string>.Empty)
+                    WriteToModel(model, path, value);
+        }
+
+        // A note's edges (TogEdge of its state): on the press a mapped track, effect, pattern or grid move is taken
+        void Note(IChannel<TCModel_R> model, Spread<Spread<string>> rows, Spread<Spread<string>> ranges, int note, bool on, float velocity)
+        {
+            if (!notes.TryGetValue(note, out var state))
+                notes[note] = state = new NoteFilterState { TogEdgeRef = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(this.__GetContext__().CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "PWjBD02VLbVM7GWl120wkC")) };
+            state.TogEdgeRef = state.TogEdgeRef.Update(on, out var pressed, out var released);
+            state.Flag = on;
+            TrackSpreadBool = Flags(TrackSpreadBool, note, on, false);
+            if (!pressed && !released)
+                return;
+            foreach (var path in note < rows.Count ? rows[note] ?? Spread<string>.Empty : Spread<string>.Empty)
+            {
+                var parts = (path ?? "").Split('.');
+                var name = parts[parts.Length - 1];
+                int track = __slot_SPxDxP7YbY9QVSiz5q4Crl.IndexOf(name), fx = __slot_Pk83aNzXKurNlwIk1KNe7F.IndexOf(name), launch = __slot_DfcX7GMBc4XN68I3mAXvpR.IndexOf(name), move = __slot_FKOS5WJggj6M3T1NPkThlw.IndexOf(name);
+                if (track >= 0 || fx >= 0 || launch >= 0 || move >= 0 || name.StartsWith("T_"))
+                {
+                    if (!pressed)
+                        continue;
+                    if (track >= 0)
+                    {
+                        SelectorSpreadBol = Flags(SelectorSpreadBol, track, true, true);
+                        selectedTrack = track;
+                        for (int i = 0; i < SelectorSpreadBol.Count; i++)
+                            WriteToModel(model, parts[0] + "." + parts[1] + "." + __slot_SPxDxP7YbY9QVSiz5q4Crl[i], SelectorSpreadBol[i] ? 1f : 0f);
+                    }
+                    else if (fx >= 0)
+                    {
+                        FXSelectorSpreadBol = Flags(FXSelectorSpreadBol, fx, true, true);
+                        for (int i = 0; i < FXSelectorSpreadBol.Count; i++)
+                            WriteToModel(model, parts[0] + "." + parts[1] + "." + __slot_Pk83aNzXKurNlwIk1KNe7F[i], FXSelectorSpreadBol[i] ? 1f : 0f);
+                    }
+                    else if (launch >= 0)
+                        trackPatterns[selectedTrack] = launch + gridPosition;
+                    else if (move >= 0)
+                        gridPosition = Math.Max(0, gridPosition + (move == 0 ? -1 : 1));
+                    else
+                    {
+                        var grid = name.Split('_');
+                        if (grid.Length == 4 && int.TryParse(grid[1], out var t) && int.TryParse(grid[3], out var p) && t >= 0 && t < 8)
+                            trackPatterns[t] = p;
+                    }
+                    continue;
+                }
+                var min = Bound(ranges, note, 0, 0f);
+                WriteToModel(model, path, on ? min + velocity * (Bound(ranges, note, 1, 1f) - min) : min);
+            }
+        }
+
+        // the flags with one set (the others cleared when alone)
+        static Spread<bool> Flags(Spread<bool> flags, int index, bool value, bool alone)
+        {
+            var builder = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(null, flags.Count);
+            for (int i = 0; i < flags.Count; i++)
+                builder.Add(i == index ? value : !alone && flags[i]);
+            return builder.Commit();
+        }
 
         void WriteToModel(IChannel<TCModel_R> model, string path, float value)
         {
