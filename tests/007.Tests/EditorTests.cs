@@ -63,6 +63,26 @@ namespace _007.Tests
             Assert.Equal(new[] { "POLAR", "Interpolate" }, labels);
         }
 
+        // Dropdown A of the editor sets the step's source type: a type above 1 (17, the text) picked there goes out in
+        // the source row, and the track running that row selects it (the type row was a 0..1 slider: 0 or 1 only).
+        [Fact]
+        public void SourceTypePickedInTheEditorReachesTheSourceSelector()
+        {
+            var source = Spread.Create(new[] { 0f, 1f, 1f }.Concat(Enumerable.Repeat(0.5f, 21)).ToArray());
+            var head = Spread.Create(0f, 0f, 0f, 0f);
+            var fx = Spread.Create(0.1f, 0.5f);
+            var readed = Spread.Create(Spread.Create(Spread.Create(head, fx, fx, fx, fx, source)));
+            var editor = Frame(EditorUI_KJSCJdATUg1M6NBpx7CF3G.Create(Root), readed, out _, out _);
+            editor.__p_JkSxfNHNDGlPGH89cUytDO.Step(17);
+            editor = Frame(editor, readed, out var live, out _);
+
+            var track = VisualTrack_FjlPx1zygtaO6WuYIhEd9c.Create(Root);
+            for (int i = 0; i < 2; i++)
+                track = track.Update(live[live.Count - 1], Spread.Create(64f, 64f), Spread.Create(live.Take(live.Count - 1).ToArray()), false, 0f, Spread<int>.Empty,
+                    Spread<string>.Empty, Spread<VL.Lib.IO.Path>.Empty, Spread<VL.Lib.IO.Path>.Empty, out _, out _);
+            Assert.Equal(17, track.__p_SourceSelector.Selector);
+        }
+
         // A step that + STEP added to the edited pattern (not yet in the read files) keeps the sliders, so its values
         // go to the pattern manager and SAVE writes them.
         [Fact]
