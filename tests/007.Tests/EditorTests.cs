@@ -64,7 +64,8 @@ namespace _007.Tests
         }
 
         // Dropdown A of the editor sets the step's source type: a type above 1 (17, the text) picked there goes out in
-        // the source row, and the track running that row selects it (the type row was a 0..1 slider: 0 or 1 only).
+        // the source row, the track running that row selects it (the type row was a 0..1 slider: 0 or 1 only), and read back the
+        // editor keeps it.
         [Fact]
         public void SourceTypePickedInTheEditorReachesTheSourceSelector()
         {
@@ -81,6 +82,10 @@ namespace _007.Tests
                 track = track.Update(live[live.Count - 1], Spread.Create(64f, 64f), Spread.Create(live.Take(live.Count - 1).ToArray()), false, 0f, Spread<int>.Empty,
                     Spread<string>.Empty, Spread<VL.Lib.IO.Path>.Empty, Spread<VL.Lib.IO.Path>.Empty, out _, out _);
             Assert.Equal(17, track.__p_SourceSelector.Selector);
+
+            // saved and read back (the pattern manager hands the stored step again), the editor keeps it
+            editor = Frame(editor, Spread.Create(Spread.Create(live)), out live, out _);
+            Assert.Equal(17f, live[live.Count - 1][0]);
         }
 
         // A step that + STEP added to the edited pattern (not yet in the read files) keeps the sliders, so its values

@@ -102,7 +102,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 for (int i = 0; i < row.Count; i++)
                 {
                     row[i] = (row[i].slider.GetValue(out var v), row[i].label.SetTextAttributes(Label(names, r, valueWidgets.Count, i), false));
-                    rows[r][i] = v;
+                    // a loaded step's own values: the sliders keep 0..1, the source type goes past it
+                    rows[r][i] = loaded ? stepRows[r][i] : v;
                 }
             }
             JoinWidgets(context, rows, loaded, MidiSelectedFX_In, FXAcitveSpread_In);
