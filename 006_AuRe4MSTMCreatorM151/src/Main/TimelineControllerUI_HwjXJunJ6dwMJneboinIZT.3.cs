@@ -161,8 +161,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             tracksBackground = tracksBackground.Update(timelineUiBounds, projectTime, out VL.Skia.ILayer backgroundLayer);
             Vector2Ops.Vector_Split(viewPosition, out float viewX, out float _);
             var rulerText = __p_Mb6QgokhOs0NhhcsjZeAvi;
-            // (007's ruler text: the time labels as a spread of layers)
-            rulerText = rulerText.Update(projectTime, zoomRatio, timelineUiBounds, viewX, out Spread<VL.Skia.ILayer> rulerLayers);
+            // (007's ruler text: the time labels as a spread of layers) its view position is the time at the window's left edge
+            // (the view's translation is in the window's units: x = time × zoom + view)
+            rulerText = rulerText.Update(projectTime, zoomRatio, timelineUiBounds, -viewX / zoomRatio, out Spread<VL.Skia.ILayer> rulerLayers);
             var master = __p_NadTzIH8lMDOrMFMQqd5ao;
             // Fed with the previous call's clock, zoom, view, mouse and keyboard. Its hover,
             // selection and seek outputs are stored at the end and read back on the next call.

@@ -79,15 +79,21 @@ namespace _LorroZa4MTCMCreatorM1_5_1_.Main
             float quarter = 4f;
             Float32.OperatorDivide(zoomedWidth, quarter, out float markCountRaw);
             Float32.Ceil(markCountRaw, out int markCount);
-            int count = markCount;
-            var markSpread = __p_FAfAwKBIMSmPcUyBXEigTl;
-            var markAlignment = __v_CtKAT3q37ndLbGux5zFNwm;
-            float markPhase = 0f;
-            markSpread = markSpread.Update(halfWidth, width, markAlignment, markPhase, count, out Spread<float> markPositions);
+            // a mark every 4 units of time (4 × zoom wide), one more than the window holds: the first sits the view's fraction of a step left of the edge
+            int count = markCount + 1;
+            float markStep = quarter * zoom;
+            float marksWidth = count * markStep;
             float viewDivisor = 4f;
             Float32.OperatorDivide(viewX, viewDivisor, out float viewSteps);
             Float32.Frac(viewSteps, out int viewOffset, out float viewFraction);
-            SpreadOps.GetSpread<int>(textAmount, viewOffset, count, out Spread<int> visibleAmounts);
+            var markSpread = __p_FAfAwKBIMSmPcUyBXEigTl;
+            var markAlignment = __v_CtKAT3q37ndLbGux5zFNwm;
+            float markPhase = -viewFraction / count;
+            markSpread = markSpread.Update(marksWidth / half, marksWidth, markAlignment, markPhase, count, out Spread<float> markPositions);
+            // marks before the time's start carry no number
+            int firstMark = System.Math.Max(0, -viewOffset);
+            SpreadOps.GetSpread<float>(markPositions, firstMark, count - firstMark, out markPositions);
+            SpreadOps.GetSpread<int>(textAmount, viewOffset + firstMark, count - firstMark, out Spread<int> visibleAmounts);
             var disposeCachedOutputs = false;
             var cache = __cache_HNWpNB4OrQIMKqibEjpavF;
             if (cache is null) cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(Spread<int>, Spread<float>, Spread<float>, int), System.ValueTuple<Spread<ILayer>>>(System.ValueTuple.Create(SpreadOps.CreateDefault<ILayer>()));
@@ -175,7 +181,8 @@ namespace _LorroZa4MTCMCreatorM1_5_1_.Main
                         }
                         float labelHeight = 0.28f;
                         Vector2Ops.Vector_Join(labelPosition, labelHeight, out Stride.Core.Mathematics.Vector2 labelOrigin);
-                        _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)labelValue, out string labelText);
+                        // a mark's number counts steps of 4: its label is the time it stands at
+                        _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)(labelValue * 4), out string labelText);
                         var text = slice.__p_SSMryCWlRMcOq76gLIULw0;
                         var size = __v_UKwCy57UL0SPcpPrLyPylf;
                         var anchor = __v_DyU7F6jE6PqLiw0ycDBEJZ;
