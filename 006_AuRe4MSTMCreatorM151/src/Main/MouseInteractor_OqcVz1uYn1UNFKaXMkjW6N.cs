@@ -321,8 +321,10 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 out zoomRatio, 
                 out  _);
             float timeDelta;
+            // the key moves by the mouse's own step: the smoothed step still held the moves made before the press and
+            // lost those not yet passed on at the release (a 100 px drag moved the key 90 to 113 px)
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(
-                filteredDeltaX, 
+                mouseDeltaX, 
                 zoomRatio, 
                 out timeDelta);
             float time;
