@@ -38,7 +38,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             ref Lifetime colorLoop, ref Spread<Spread<Color4>> keyColors, ref Lifetime keyElementLoop, ref Spread<Elementum> keyElements, ref Group rightGroup,
             ref Spread<Elementum> groupInput, ref Group group, ref Panel panel, ref LocalStyle panelStyle, ref Spread<StyleRule> panelRules, ref Hoverable panelHover, ref Spread<Component> panelComponents,
             ref TogEdge press, ref _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int> trackHold, ref _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<int> keyHold,
-            out bool panelHovered, out int selectedTrack, out int selectedKey)
+            out bool panelHovered, out int selectedTrack, out int selectedKey, out int hoveredRow)
         {
             var context = __GetContext__();
             range = range.Update(0, count, out var trackIndices);
@@ -181,7 +181,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 .SetPositionSize(panelPosition, new Vector2(projectTime, panelHeight), Anchor.TopLeft).SetExternalComponents(panelComponents);
 
             // a press on a row selects the track and the key under the mouse (-1: none)
-            int rowIndex = hovered.IndexOf(true);
+            int rowIndex = hoveredRow = hovered.IndexOf(true);
             press = press.Update(pressed && rowIndex >= 0, out bool pressedHere, out _);
             trackHold = trackHold.SetValue(rowIndex, pressedHere).GetValue(out selectedTrack);
             keyHold = keyHold.SetValue(rowIndex >= 0 ? trackHovered[rowIndex] : -1, pressedHere).GetValue(out selectedKey);
@@ -209,7 +209,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             s.__slot_NgZTSiKHQcRLMEyHbFGEl6 = wheel;
             s.__slot_OMEse0n5ZmDPyLazDcVpnv = wheelStep;
             s.__p_PSksuQYN348NtZjKEce72J = s.__p_PSksuQYN348NtZjKEce72J.Update(positionInWorld, __slot_N8nmEGKUFpMPFeJa9huvG7, out _);
-            s.__p_Ie6y5EQePygOG5GmiYhLg2 = s.__p_Ie6y5EQePygOG5GmiYhLg2.Update(left, __slot_BEmYo0VnldVNrK0KdTjnFN, out _);
             s.__p_SX6CGsQ0FP0Mg8btADO4uO = s.__p_SX6CGsQ0FP0Mg8btADO4uO.Update(ZoomRatio_In, __slot_P3iRXhg9WsKMRasQJwNNm9, out _);
             s.__p_GmIZrImEXOPOZQDBCUS4MB = s.__p_GmIZrImEXOPOZQDBCUS4MB.Update(wheelStep, "MouseWeel", out _);
             s.__p_BEXhUigZXOJProbIxxwqWk = s.__p_BEXhUigZXOJProbIxxwqWk.Update(left, out bool pressed, out _);
@@ -217,10 +216,11 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // the ruler above the rows: its hover, and the view position it keeps
             s.__p_ROshLF3bTkTNtAwO1yHCzA = s.__p_ROshLF3bTkTNtAwO1yHCzA.Update(ProjectTime_In, ClockPosition_In, TimelineUiBounds_In, LocalStyleRules_In, Time_Step_In, lfoposition_In, ZoomRatio_In,
                 Mouse_In, Keyboard_In, LoopStartEnd_In, out bool topBarHovered, out float viewXposition, out var rulerElement);
-            // a press on the ruler seeks to the time under the mouse (the content's x is the time, scaled and shifted by the view)
+            // a press on the ruler seeks to the time under the mouse (the content's x is the time in beats, scaled and shifted by the view);
+            // the clock seeks to seconds: a beat lasts the time step
             bool doSeek = topBarHovered && pressed;
             float zoom = ZoomRatio_In != 0 ? ZoomRatio_In : 1f;
-            s.__p_Aj6y8PEa59SLcxeFvdyl9a = s.__p_Aj6y8PEa59SLcxeFvdyl9a.SetValue((positionInWorld.X - ViewPosition_In.X) / zoom, doSeek).GetValue(out float seekPosition);
+            s.__p_Aj6y8PEa59SLcxeFvdyl9a = s.__p_Aj6y8PEa59SLcxeFvdyl9a.SetValue((positionInWorld.X - ViewPosition_In.X) / zoom * (float)Time_Step_In, doSeek).GetValue(out float seekPosition);
 
             int tcCount = __slot_SBPPyScz8WbMtCf6axLm8g;
             // the mouse in the content's space: x is the time, as the keys are placed
@@ -234,7 +234,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 ref s.__pin_group_Input_In_PcDNC8E0m8CLZ1dBvHwpDs, ref s.__p_O4HMw8SvOH9QETO1YdO51N, ref s.__p_L5nxIWGBhCqLbVBB4P24DM, ref s.__p_CLkO6HT5iXhOPrrfNKCSq4, ref s.__pin_group_Style_Rule_In_CLkO6HT5iXhOPrrfNKCSq4,
                 ref s.__p_Ghetm4C3eirOk4IulY6QLP, ref s.__pin_group_Input_In_JgEBq0p36c8Ly7UN2Z4q0H,
                 ref s.__p_Kv0eRbOMMoIMldRphB9xX1, ref s.__p_E6dJEsPkYMsOXejL2pHbqj, ref s.__p_Nr8ljBWsXLfLxP3yf8Bti7,
-                out bool objPanelHovered, out int objTrack, out int objKey);
+                out bool objPanelHovered, out int objTrack, out int objKey, out int objRow);
             var lightPanel = s.TrackRows(LightAmount_In, LightsTracksValues_In, ProjectTime_In, __slot_QRZuYsD3ujWPfMAWMTjyFv, __slot_KAApD0gRiGRLShV5abr0Ih, __slot_G7HFD1NkT8rMCM1ddRCdpz,
                 __slot_Q4uY82jklzMOX5m5hRSWlG, __slot_Dgh9MsAUxyLPAkq7XCyizD, __slot_DafKWUP1L1BOCtj9GlBfvk, LocalStyleRules_In, content - new Vector2(0, __slot_QRZuYsD3ujWPfMAWMTjyFv.Y + __slot_Dgh9MsAUxyLPAkq7XCyizD), pressed,
                 ref s.__p_DcnWc6y3fr3NmAjlUoMKZD, ref s.__loop_NqNB0OBoNa7PxbkpJJMmp9, ref s.__cp_HDsyK4ScdpqQN7TYX5xPBP, ref s.__cp_NgqoXEB9HkGMusC74EmPPS,
@@ -244,7 +244,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 ref s.__pin_group_Input_In_QmvAlXHJTrDQbJdNcJcChE, ref s.__p_Aj8vhAdxDA3OSVKv1yyhT6, ref s.__p_JI5SYasCbeqLgNkq968jYl, ref s.__p_P1bSMPS9qeHOzrnC1eBAfc, ref s.__pin_group_Style_Rule_In_P1bSMPS9qeHOzrnC1eBAfc,
                 ref s.__p_JSuKts2O2PdNDd863o8LuV, ref s.__pin_group_Input_In_LetGtoZ9fgcOK9ed799Dmo,
                 ref s.__p_IK59723XEpPNwJNrbbjarD, ref s.__p_J4AkzGSYHgQOa5eVjAP0qq, ref s.__p_VjT7SU0QmSQLXNvvJEDDDi,
-                out bool lightPanelHovered, out int lightTrack, out int lightKey);
+                out bool lightPanelHovered, out int lightTrack, out int lightKey, out int lightRow);
             var tcPanel = s.TrackRows(tcCount, TCTracksValues_In, ProjectTime_In, __slot_JICaDzeLo4uP9065hwOGM3, __slot_OiLStNYtnICQZHjXjqzwdF, __slot_R8mz8ueJaGXP8qJql5IFLX,
                 __slot_H9EMQsV9TppOCCDQfFdZEH, __slot_HI8yhReuNzkMAwoov4Ri6b, __slot_R3sFZqAdupKPbxtqAvquba, LocalStyleRules_In, content - new Vector2(0, __slot_JICaDzeLo4uP9065hwOGM3.Y + __slot_HI8yhReuNzkMAwoov4Ri6b), pressed,
                 ref s.__p_BN9TuYAHIihLRdsM8l82tj, ref s.__loop_BKJFIuTMdqbOtoEuOl95kI, ref s.__cp_M6AKwspQ3DgOyp1GDNCuKs, ref s.__cp_QcywU1Y4jKxQRIfc2GXxbH,
@@ -254,7 +254,11 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 ref s.__pin_group_Input_In_BcC2S516kgTLBGM49Tgj4P, ref s.__p_A7N7CUS2ZUaP9NZ7j6tNDP, ref s.__p_HzraaHk6ZcGPItHtxopSTl, ref s.__p_OF6NbbbHrymNpFIccrq3Yy, ref s.__pin_group_Style_Rule_In_OF6NbbbHrymNpFIccrq3Yy,
                 ref s.__p_GD88Os7WANpNUg40jK6LYG, ref s.__pin_group_Input_In_EbOFP2iNqBmNPp0Ikn7TBK,
                 ref s.__p_Ox3PgXgDRzoNWeg5QCdrhC, ref s.__p_KkXacQDV0UXLHgxYZxMAU3, ref s.__p_BPOblIU0PwSMeb193LYXEg,
-                out bool tcPanelHovered, out int tcTrack, out int tcKey);
+                out bool tcPanelHovered, out int tcTrack, out int tcKey, out int tcRow);
+
+            // the left button goes to the key editors only while a press that began on a track row is held (a held button drags the selected key)
+            s.__p_JP9BGZo8p6ZLei6BJ5MGps = s.__p_JP9BGZo8p6ZLei6BJ5MGps.SetValue(objRow >= 0 || lightRow >= 0 || tcRow >= 0 ? 1f : 0f, pressed).GetValue(out float pressedOnRow);
+            s.__p_Ie6y5EQePygOG5GmiYhLg2 = s.__p_Ie6y5EQePygOG5GmiYhLg2.Update(left && pressedOnRow == 1f, __slot_BEmYo0VnldVNrK0KdTjnFN, out _);
 
             // the hovered keys of each kind, for the key editors
             s.__pin_group_Input_In_OD4Y6oYs8DFNS3ZoeaxhLl = s.__cp_Ci5nDpMva7xN9RQRieMe7K;
@@ -278,9 +282,10 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             s.Elementaoutput = element; s.ViewXposition = viewXposition; s.TopBarHovered = topBarHovered; s.PannelHoverd = panels;
             s.DoSeek = doSeek; s.SeekPosition = seekPosition; s.ViewPositionToget = viewXposition;
             s.Left_Pressed = left; s.Right_Pressed = right; s.Position_In_World = positionInWorld;
-            s.A43DObjectTrackscontrol = s.__cp_Ci5nDpMva7xN9RQRieMe7K; s.A43DOBJHoveredSliceIndex = s.__cp_CDIRMFSRhJkNCngLLHGE65; s.OBJSelectedTrack = objTrack; s.ObjSelectedKey = objKey;
-            s.A43DlightsTrackControl = s.__cp_KAHRgg43sWAL81yLSwzRUY; s.A43DlightsHoveredSliceIndex = s.__cp_QyIfL9aQZEuORm63b0bO0u; s.LightSelectedTrack = lightTrack; s.LightSelectedKey = lightKey;
-            s.A4TCTracksControls = s.__cp_DOYUhoMPs10N6sx6ZrAhB3; s.A4TCHoveredSliceIndex = s.__cp_S04OXgyfyfON0tAsU9pOOE; s.TCSelectedtrack = tcTrack; s.TCSelectedKey = tcKey;
+            // the hovered slice of each kind: the track row under the mouse (none: empty), where a double-click adds a key
+            s.A43DObjectTrackscontrol = s.__cp_Ci5nDpMva7xN9RQRieMe7K; s.A43DOBJHoveredSliceIndex = HoveredRow(objRow); s.OBJSelectedTrack = objTrack; s.ObjSelectedKey = objKey;
+            s.A43DlightsTrackControl = s.__cp_KAHRgg43sWAL81yLSwzRUY; s.A43DlightsHoveredSliceIndex = HoveredRow(lightRow); s.LightSelectedTrack = lightTrack; s.LightSelectedKey = lightKey;
+            s.A4TCTracksControls = s.__cp_DOYUhoMPs10N6sx6ZrAhB3; s.A4TCHoveredSliceIndex = HoveredRow(tcRow); s.TCSelectedtrack = tcTrack; s.TCSelectedKey = tcKey;
 
             Elementaoutput_Out = element;
             ViewXposition_Out = viewXposition;
@@ -294,5 +299,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             A4TCTracksControls_Out = s.A4TCTracksControls; A4TCHoveredSliceIndex_Out = s.A4TCHoveredSliceIndex; TCSelectedtrack_Out = tcTrack; TCSelectedKey_Out = tcKey;
             return s;
         }
+
+        static Spread<int> HoveredRow(int row) => row >= 0 ? Spread.Create(row) : Spread<int>.Empty;
     }
 }
