@@ -21,8 +21,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         /// ObjectCreator: on a project load the track is cleared, and the saved keys are loaded the
         /// frame after. While the randomizer (or live) is recorded, each value it sends that differs
         /// from the last one becomes a key at the clock position. A key edited on the timeline
-        /// (ModifiedValue, when it changes) replaces the selected key of the selected track. A key is
-        /// [[time, value], [1]].
+        /// (ModifiedValue, when it changes) replaces the selected key of the selected track. A left
+        /// double-click on a track row (the hovered slice of a hovered panel) adds a key there at the
+        /// clicked time, with the value the track plays at that time. A key is [[time, value], [1]].
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "QmsOHtKvTHCPglLVWMHYLA", Name = "Update")]
         public TrackContentManager_IEbgtJC019TLjw1FFRtZKf Update(bool loadproject_In, float ZoomRatio_In, Stride.Core.Mathematics.Vector2 ViewPosition_In, Spread<bool> PannelHoverd_In, double ClockPosition_In, VL.Lib.IO.IMouse Mouse_In, bool RecordRamdomizer_In,
@@ -74,6 +75,18 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // a source is recorded only while it plays (mode 0 randomizer, 2 live): in the timeline mode the live rows show the played keys
             bool recordRandom = RecordRamdomizer_In && ActualPlayMode_In == 0, recordLive = RecordLive_In && ActualPlayMode_In == 2;
 
+            // the mouse's left double-clicks (their x) through the closure's ForEach (Keep), sampled once a frame; the clicked time is
+            // the x less the view's shift (Decalage), over the zoom, as the timeline places the keys
+            var closure = new MouseInputClosure { FallbackAppHost = VL.Core.AppHost.Current, Context = context };
+            if (target.__p_Nh9V27hRfO7N1LmdU4ajSC == null)
+                _VL_Reactive_.Reactive.ForEach_Keep._Operations_.Create_H(context.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA", "Nh9V27hRfO7N1LmdU4ajSC"), out target.__p_Nh9V27hRfO7N1LmdU4ajSC);
+            var doubleClicks = target.__p_Nh9V27hRfO7N1LmdU4ajSC.Update(Mouse_In?.Notifications, closure.CreateState, closure.Update);
+            _VL_Reactive_.Reactive.Sampler._Operations_.Sample_H(target.__p_MqCnh0RunTvOULpep7ezof, doubleClicks, out target.__p_MqCnh0RunTvOULpep7ezof, out var clickedX, out target.DoubleClic);
+            if (target.DoubleClic)
+                target.MosePose = clickedX[clickedX.Count - 1];
+            target.Decalage = ViewPosition_In.X;
+            float clickTime = (target.MosePose - target.Decalage) / ZoomRatio_In;
+
             var objChanged = (target.__p_DN1m9EXwPmtP3QDoo3Ibym ?? ChangedKey.CreateDefault<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>()).Update(ModifiedOBJValue_In, out var objModified, out _);
             target.__p_DN1m9EXwPmtP3QDoo3Ibym = objChanged;
             var objLoad = TakeLoad(ref target.__p_KteacXYfY2qQXopD0zRYXC, loadproject_In);
@@ -85,7 +98,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 s => s.__p_LBaXdJoPkU1NxC6C87pvvE, (s, c) => s.__p_LBaXdJoPkU1NxC6C87pvvE = c,
                 s => s.__p_DLEGvrz2P2TNOVe6yaQ9Hz, (s, c) => s.__p_DLEGvrz2P2TNOVe6yaQ9Hz = c,
                 loadproject_In, objLoad, Saved3DOBJValues_In, recordRandom, RDMOBJSpreadOut_In, recordLive, LiveOBJSpreadOut_In, clock,
-                objModified, ModifiedOBJValue_In, OBJselectedtrack_In, OBJSelectedKey_In, target.__cp_E8jbjXKfwOZNMSFfpOYFWO);
+                objModified, ModifiedOBJValue_In, OBJselectedtrack_In, OBJSelectedKey_In, target.__cp_E8jbjXKfwOZNMSFfpOYFWO,
+                ClickedTrack(target.DoubleClic, PannelHoverd_In, 0, A43DOBJHoveredSliceIndex_In), clickTime);
             target.__loop_RoETbydiuX9On8MZm4PtLN = objCreators;
             target.__loop_FkZYvmFTxPuNNyiVpn92kT = objRandom;
             target.__loop_RhkmUjxHSOqOzX1SPzSIX0 = objLive;
@@ -102,7 +116,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 s => s.__p_NcrE6YC6dEENUfLXbikhbe, (s, c) => s.__p_NcrE6YC6dEENUfLXbikhbe = c,
                 s => s.__p_B02BDU436w2L6z429Y9O9Q, (s, c) => s.__p_B02BDU436w2L6z429Y9O9Q = c,
                 loadproject_In, lightLoad, Saved3DLightsValues_In, recordRandom, RDMLiteSpreadOut_In, recordLive, LiveLiteSpreadOut_In, clock,
-                lightModified, ModifiedLIGHTValue_In, LIGHTSelectedtrack_In, LightSelectedKey_In, target.__cp_Fs9xSq99ft5QWAwCGPq1Uz);
+                lightModified, ModifiedLIGHTValue_In, LIGHTSelectedtrack_In, LightSelectedKey_In, target.__cp_Fs9xSq99ft5QWAwCGPq1Uz,
+                ClickedTrack(target.DoubleClic, PannelHoverd_In, 1, A43DlightsHoveredSliceIndex_In), clickTime);
             target.__loop_TxrmT2uncNDOOTL4YhPKwV = lightCreators;
             target.__loop_B4QuWMa8uLnLrr9DcbqPCr = lightRandom;
             target.__loop_SKK3v8zIuw6Nb3YWHqd3Xk = lightLive;
@@ -119,7 +134,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 s => s.__p_KihsNpof6DAL0FNce3dwU2, (s, c) => s.__p_KihsNpof6DAL0FNce3dwU2 = c,
                 s => s.__p_RcqbPffImfZPc6MHoPPCBl, (s, c) => s.__p_RcqbPffImfZPc6MHoPPCBl = c,
                 loadproject_In, tcLoad, SavedTCValues_In, recordRandom, TCSpreadOut_In, recordLive, LiveTCSpreadOut_In, clock,
-                tcModified, ModifiedTCValue_In, TCSelectedtrack_In, TCSelectedKey_In, target.__cp_Uo5RIf9jnBXMZqbrpkqMg1);
+                tcModified, ModifiedTCValue_In, TCSelectedtrack_In, TCSelectedKey_In, target.__cp_Uo5RIf9jnBXMZqbrpkqMg1,
+                ClickedTrack(target.DoubleClic, PannelHoverd_In, 2, A4TCHoveredSliceIndex_In), clickTime);
             target.__loop_Orpju79lMT3L0icrMiXPqj = tcCreators;
             target.__loop_JQNNDWxUVUuMUpZyo1BIN3 = tcRandom;
             target.__loop_VgLzMHluvtfN7saV4Y3B88 = tcLive;
@@ -147,7 +163,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             System.Func<TRandomState, ChangedInt> getRandom, System.Action<TRandomState, ChangedInt> setRandom,
             System.Func<TLiveState, ChangedInt> getLive, System.Action<TLiveState, ChangedInt> setLive,
             bool clear, bool load, Values saved, bool recordRandom, Spread<int> randomValues, bool recordLive, Spread<int> liveValues, float clock,
-            bool modified, Key modifiedKey, int selectedTrack, int selectedKey, Values previous)
+            bool modified, Key modifiedKey, int selectedTrack, int selectedKey, Values previous, int clickedTrack, float clickTime)
             where TCreatorState : class, System.IDisposable, new()
             where TRandomState : class, System.IDisposable, new()
             where TLiveState : class, System.IDisposable, new()
@@ -187,11 +203,13 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     setLive(liveState, getLive(liveState).Update(liveValue, out var liveChanged, out _));
                     bool addRandom = recordRandom && randomChanged;
                     bool addLive = !addRandom && recordLive && liveChanged;
-                    Key added = addRandom || addLive ? RecordedKey(clock, addRandom ? randomValue : liveValue) : Spread<Spread<float>>.Empty;
+                    bool addClicked = i == clickedTrack;
+                    Key added = addRandom || addLive ? RecordedKey(clock, addRandom ? randomValue : liveValue)
+                        : addClicked ? RecordedKey(clickTime, PlayedValue(previous != null && i < previous.Count ? previous[i] : null, clickTime)) : Spread<Spread<float>>.Empty;
 
                     var savedTrack = saved != null && i < saved.Count ? saved[i] : Spread<Spread<Spread<float>>>.Empty;
                     bool setSlice = modified && i == selectedTrack && selectedKey >= 0 && modifiedKey != null && modifiedKey.Count > 0;
-                    var creator = getCreator(creatorState).Update(added, addRandom || addLive, 0, false, clear, savedTrack, load, setSlice, modifiedKey, selectedKey, out var track);
+                    var creator = getCreator(creatorState).Update(added, addRandom || addLive || addClicked, 0, false, clear, savedTrack, load, setSlice, modifiedKey, selectedKey, out var track);
                     setCreator(creatorState, creator);
 
                     creatorIterator.Update(creatorState);
@@ -208,6 +226,23 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 result = builder.Commit();
             }
             return result;
+        }
+
+        /// <summary>The track double-clicked in the panel of this kind (slot <paramref name="kind"/> of the hovered panels): its hovered slice; -1: none.</summary>
+        private static int ClickedTrack(bool doubleClick, Spread<bool> panelsHovered, int kind, Spread<int> hoveredSlice)
+            => doubleClick && panelsHovered != null && kind < panelsHovered.Count && panelsHovered[kind] && hoveredSlice != null && hoveredSlice.Count > 0 ? hoveredSlice[0] : -1;
+
+        /// <summary>The value of the track's latest key at or before the time (0 before its first).</summary>
+        private static int PlayedValue(Track keys, float time)
+        {
+            float latest = float.NegativeInfinity, value = 0;
+            foreach (var key in keys ?? Track.Empty)
+                if (key.Count > 0 && key[0].Count > 1 && key[0][0] <= time && key[0][0] >= latest)
+                {
+                    latest = key[0][0];
+                    value = key[0][1];
+                }
+            return (int)value;
         }
 
         private static int ValueAt(Spread<int> values, int index)
