@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reactive.Subjects;
 using _AuRe4MSTMCreatorM1_5_1_.Main;
 using Stride.Core.Mathematics;
@@ -61,6 +62,98 @@ namespace STCreator.Tests
                 // the edited key (what the track manager sets, saves and plays) moved right with the mouse, its value kept
                 Assert.InRange(edited[0][0], 8.5f, 10f);
                 Assert.Equal(3f, edited[0][1]);
+            }
+        }
+
+        [Fact]
+        public void A_press_outside_the_track_rows_leaves_the_selected_key_where_it_was()
+        {
+            using (var app = new TestApp())
+            {
+                var window = new Subject<INotification>();
+                var mouse = new InputDevices(window);
+                var objects = Spread.Create(Spread.Create(K(0, 1), K(8, 3)));
+                var master = TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ.Create(app.Context);
+                var controls = TimeLineControlUI_P58xtNCDiz9O5MKSW3iUIx.Create(app.Context);
+                int track = 0, key = 0;
+                Key edited = null;
+                void Send(MouseNotification notification)
+                {
+                    window.OnNext(notification);
+                    for (int i = 0; i < 3; i++)
+                    {
+                        master = master.Update(false, false, 240, 0, new Vector2(11, 8), Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty,
+                            1f, 2, 0, 0, mouse, InputDevices.None, Spread.Create(0, 0), Vector2.Zero, 1, objects, 0, Values.Empty, Values.Empty,
+                            Spread.Create("Cube"), Spread<string>.Empty, Spread<string>.Empty,
+                            out _, out _, out _, out var panels, out _, out _, out _, out _, out var hovered, out track, out key,
+                            out _, out _, out _, out _, out _, out _, out _, out _);
+                        controls = controls.Update(mouse, 0, false, 2, panels, null, hovered, track, key, objects,
+                            Spread<int>.Empty, 0, 0, Values.Empty, Spread<int>.Empty, 0, 0, Values.Empty, out _, out edited, out _, out _);
+                    }
+                }
+                var area = new Vector2(1100, 800);
+                // the key at 8 is selected by a press on it
+                Send(new MouseMoveNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f)));
+                Send(new MouseDownNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f), MouseButtons.Left));
+                Send(new MouseUpNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f), MouseButtons.Left));
+                Assert.Equal(1, key);
+                // a press above the rows (on the ruler) and a drag to the right
+                Send(new MouseMoveNotification(new Vector2(300, 10), area, new Vector2(3, 0.1f)));
+                Send(new MouseDownNotification(new Vector2(300, 10), area, new Vector2(3, 0.1f), MouseButtons.Left));
+                for (int x = 1; x <= 10; x++)
+                    Send(new MouseMoveNotification(new Vector2(300 + 20 * x, 10), area, new Vector2(3 + 0.2f * x, 0.1f)));
+                Send(new MouseUpNotification(new Vector2(500, 10), area, new Vector2(5, 0.1f), MouseButtons.Left));
+                Assert.Equal(1, key);
+                Assert.True(edited == null || edited.Count == 0 || edited[0][0] == 8f);
+            }
+        }
+
+        [Fact]
+        public void A_double_click_on_a_track_row_adds_a_key_at_its_time()
+        {
+            using (var app = new TestApp())
+            {
+                var window = new Subject<INotification>();
+                var mouse = new InputDevices(window);
+                var manager = TrackContentManager_IEbgtJC019TLjw1FFRtZKf.Create(app.Context);
+                Values Frame(Spread<int> hoveredTc)
+                {
+                    var none = Spread<int>.Empty;
+                    // zoom 0.5, the view shifted 5.5 right; the timecode panel hovered, on the row given
+                    manager = manager.Update(false, 0.5f, new Vector2(5.5f, 0), Spread.Create(false, false, true), 0, mouse, false,
+                        none, Spread<Spread<bool>>.Empty, Values.Empty, Key.Empty, 0, 0, 0, none,
+                        none, Spread<Spread<bool>>.Empty, Values.Empty, Key.Empty, 0, 0, 0,
+                        hoveredTc, none, Spread<Spread<bool>>.Empty, Values.Empty, Key.Empty, 0, 0, none,
+                        none, none, none, false, 1, out _, out _, out var tc);
+                    return tc;
+                }
+                Frame(Spread.Create(5));
+                // a double-click 7.5 right: (7.5 - 5.5) / 0.5 = 4 beats, on timecode track 5
+                window.OnNext(new MouseClickNotification(new Vector2(750, 600), new Vector2(1100, 800), new Vector2(7.5f, 6), MouseButtons.Left, 2));
+                var tracks = Frame(Spread.Create(5));
+                Assert.Contains(tracks[5], k => k[0][0] == 4f);
+                Assert.All(tracks.Where((t, i) => i != 5), t => Assert.DoesNotContain(t, k => k[0][0] == 4f));
+            }
+        }
+
+        [Fact]
+        public void A_key_at_4_beats_lies_under_the_rulers_4_at_two_zooms()
+        {
+            using (var app = new TestApp())
+            {
+                var text = typeof(_VL_Skia_.Graphics.Skia.Layers.Text.TextLayer).GetField("text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                foreach (var zoom in new[] { 0.5075f, 1.3f })
+                {
+                    // the timeline window's view with the clock at 1.3 beats on its middle line: a key's x is its time × zoom + view;
+                    // the ruler is given the time at the window's left edge, as the window does
+                    float view = -1.3f * zoom + 5.5f;
+                    var ruler = _LorroZa4MTCMCreatorM1_5_1_.Main.RullerTxt_ExJGm2s6TBGMYEIcIqcb5w.Create(app.Context);
+                    Spread<VL.Skia.ILayer> labels = null;
+                    for (int frame = 0; frame < 3; frame++) // it draws the previous frame's inputs, numbered by the frame's before
+                        ruler = ruler.Update(7200, zoom, new Vector2(11, 8), -view / zoom, out labels);
+                    var four = labels.OfType<_VL_Skia_.Graphics.Skia.Layers.Text.TextLayer>().Single(label => (string)text.GetValue(label) == "4");
+                    Assert.Equal(4 * zoom + view, four.Bounds.Value.X, 3);
+                }
             }
         }
     }
