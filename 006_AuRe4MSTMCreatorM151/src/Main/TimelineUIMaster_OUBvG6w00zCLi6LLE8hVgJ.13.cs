@@ -3,8 +3,9 @@
 // (x is the project's time, scaled by the zoom and shifted by the view outside, in TimelineControllerUI), so a key is
 // drawn at its own time. Per kind of track (objects, lights, timecode): a panel (its hover says which track list the
 // wheel scrolls), a row per track and a mark per key, each with its Hoverable; a press samples the hovered track and
-// key as the selection. The mouse, its left button, the zoom, the wheel steps and the hovered keys are sent on the
-// channels the key editors (MouseInteractor in TimeLineControlUI) receive.
+// key as the selection. The mouse, its left button (while a press that began on a row is held), the zoom, the wheel steps
+// and the hovered keys are sent on the channels the key editors (MouseInteractor in TimeLineControlUI) receive; the hovered
+// row of each kind goes out as its hovered slice (where the track manager adds a double-clicked key).
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
