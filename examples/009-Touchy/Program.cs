@@ -38,7 +38,7 @@ namespace VLTouchy.Example
                 var keyboard = KeyboardDevice_C.Create(context, "KeyboardDevice");
                 var touchy = Touchy_C.Create(context, new IInputDevice_I[] { mouse, keyboard });
 
-                // A button: fires (its value turns true) when clicked.
+                // A button: its value flips on each click.
                 var button = Button_C.Create(context);
                 // its top left corner (the default anchor): the centre is at (-0.6, -0.4)
                 var buttonPosition = new Vector2(-0.85f, -0.525f);
@@ -49,7 +49,8 @@ namespace VLTouchy.Example
                     ButtonBehavior_C.Create(context).Update(true),
                     HoverableBehavior_C.Create(context).Update(false, true)));
                 button.GetValue(out var buttonValue, out _);
-                buttonValue.Subscribe(fired => { if (fired) Console.WriteLine("Button fired"); });
+                // each change of the value is a click
+                buttonValue.Subscribe(value => Console.WriteLine("Button fired"));
 
                 // A rectangle that can be dragged around, hovered and selected.
                 var rectangle = AlignedRectangle_C.Create(context);
@@ -83,7 +84,7 @@ namespace VLTouchy.Example
                     {
                         using (host.MakeCurrentIfNone())
                         {
-                            // The button's value is set back every frame, so a click fires it once.
+                            // The button's input stays false (written only when it changes): a click's flip stays.
                             button.Update(buttonPosition, buttonSize, false, buttonColor);
                             touchy.Draw(out var engineLayer);
                             group.Update(Spread.Create<ILayer>(canvas, engineLayer, touchy), false, true, out var layer);

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Opens the example's window under Xvfb, clicks the button, drags the rectangle and draws a marquee
+# Opens the example's window under Xvfb, clicks the button twice, drags the rectangle and draws a marquee
 # round it with xdotool, then checks what the example printed.
 #   bash examples/009-Touchy/check-under-xvfb.sh [Debug|Release]
 set -euo pipefail
@@ -9,7 +9,9 @@ log="$(mktemp)"
 xvfb-run -a -s "-screen 0 800x600x24" bash -c '
   mono "$0" --seconds 10 > "$1" 2>&1 &
   sleep 3
-  xdotool mousemove 180 120 click 1                       # the button (centre at 180, 120)
+  xdotool mousemove 180 120 click 1                       # the button (centre at 180, 120) ...
+  sleep 1
+  xdotool click 1                                         # ... twice: two reports
   sleep 0.5
   xdotool mousemove 420 260 mousedown 1                   # the rectangle (centre at 420, 260) ...
   for i in $(seq 1 10); do xdotool mousemove $((420 - i*10)) $((260 + i*6)); sleep 0.05; done
@@ -20,7 +22,7 @@ xvfb-run -a -s "-screen 0 800x600x24" bash -c '
   xdotool mouseup 1
   wait' "$exe" "$log"
 cat "$log"
-grep -q "Button fired" "$log"
+[ "$(grep -c "Button fired" "$log")" -eq 2 ]
 grep -q "Rectangle moved to (0.1, 0.6), pixel (320, 320)" "$log"
 grep -q "Rectangle selected" "$log"
 echo "check passed"

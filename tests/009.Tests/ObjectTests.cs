@@ -16,7 +16,7 @@ namespace VLTouchy.Tests
         static readonly Color4 Gray = new Color4(0.5f, 0.5f, 0.5f, 1f);
 
         [Fact]
-        public void ClickingAButtonFiresIt()
+        public void EachClickOnAButtonFlipsItsValue()
         {
             using (var scene = new Scene())
             {
@@ -27,12 +27,17 @@ namespace VLTouchy.Tests
                 scene.Group.SetChildren(Spread.Create<IInteractiveObject_I>(button));
                 button.GetValue(out var channel, out _);
                 var values = new List<bool>();
-                channel.Subscribe(values.Add);
+                channel.Subscribe(values.Add);      // each change is a click, as the example reads it
 
                 scene.Click(300, 300);      // beside the button
-                Assert.DoesNotContain(true, values);
-                scene.Click(110, 105);      // on it (its position is its centre)
-                Assert.Contains(true, values);
+                Assert.Empty(values);
+                for (int i = 0; i < 2; i++)
+                {
+                    scene.Click(110, 105);      // on it (its position is its centre)
+                    // a frame: the host updates the button with its input false
+                    button.Update(new Vector2(100, 100), new Vector2(80, 40), false, Gray);
+                }
+                Assert.Equal(new[] { true, false }, values);
             }
         }
 

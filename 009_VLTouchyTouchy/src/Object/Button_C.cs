@@ -187,8 +187,8 @@ namespace _VL_Touchy_.Touchy.Object
             Boolean Value_In,
             Color4 Color_In)
         {
-            // Value_In is pushed into the owned channel on every Update call, which overwrites any
-            // ToggleValue done since the previous Update.
+            // Value_In is written to the owned channel when it changes, so a ToggleValue done since
+            // stays while the input stays.
             Position = Position_In;
             Size = Size_In;
             __p_GnR8Pa8Ut5eNZQHpAyrRPW = __p_GnR8Pa8Ut5eNZQHpAyrRPW.SetValue(Value_In);
