@@ -6,11 +6,13 @@ cd "$(dirname "$0")"
 name="${1:-Waves}"
 folder="$(mktemp -d)"
 exe="$(ls bin/*/net48/003-NewShader.exe | head -1)"
-export DISPLAY=:93
-Xvfb "$DISPLAY" -screen 0 1024x768x24 >/dev/null 2>&1 &
+# Xvfb picks a free display and writes its number to the file once it is up
+displayfile="$(mktemp)"
+Xvfb -displayfd 3 -screen 0 1024x768x24 3>"$displayfile" >/dev/null 2>&1 &
 xvfb=$!
-trap 'kill $xvfb 2>/dev/null || true' EXIT
-sleep 1
+trap 'kill $xvfb 2>/dev/null || true; rm -f "$displayfile"' EXIT
+for i in $(seq 1 50); do [ -s "$displayfile" ] && break; sleep 0.1; done
+export DISPLAY=":$(head -1 "$displayfile")"
 (cd "$(dirname "$exe")" && mono 003-NewShader.exe --folder "$folder" --seconds 40) &
 app=$!
 wid=""
