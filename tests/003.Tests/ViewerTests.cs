@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Stride.Shaders.ShaderFX;
@@ -48,6 +49,20 @@ namespace NewShader.Tests
             var panel = Show(factory, new Stride.Graphics.Buffer { SizeInBytes = 64, StructureByteStride = 16 }, typeof(BufferViewer_C));
             var column = Assert.IsType<Column_R>(Assert.IsType<PanelWidget_R>(panel).Child);
             Assert.Contains(column.Children, w => w is TextWidget_SingleLine_R t && t.Text == "Bytes: 64");
+        }
+
+        [Fact]
+        public void AMeshShowsItsPrimitiveType()
+        {
+            var appHost = AppHost.Current;
+            _VL_Stride_HDE_.VDq9TVGGhYiNegoTop6MqhInitializer.Default.Init(appHost);
+            var mesh = new Stride.Rendering.Mesh { PrimitiveType = Stride.Graphics.PrimitiveType.TriangleList };
+
+            // laid out in the space of a tooltip more than two units high: the description lines below the view
+            var layout = Assert.IsType<LayoutBuilder_R>(Show(appHost.Factory, mesh, typeof(MeshViewer_C)));
+            var column = Assert.IsType<Column_R>(Assert.IsType<FixedHeightWidget_R>(layout.Build(null, Vector2.Zero, new Vector2(4, 3))).Child);
+            var text = Assert.IsType<TextWidget_MultiLine_R>(column.Children.Last()).Text;
+            Assert.Contains("TriangleList", text.Split('\n').Select(line => line.Trim()));
         }
     }
 }

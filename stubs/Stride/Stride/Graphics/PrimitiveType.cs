@@ -2,8 +2,13 @@
 #pragma warning disable CS0067, CS0169, CS0649
 namespace Stride.Graphics
 {
+    /// <summary>What a mesh's vertices are drawn as.</summary>
     public enum PrimitiveType
     {
-        PointList
+        PointList,
+        LineList,
+        LineStrip,
+        TriangleList,
+        TriangleStrip
     }
 }
