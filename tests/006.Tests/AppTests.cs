@@ -67,6 +67,30 @@ namespace STCreator.Tests
         }
 
         [Fact]
+        public void The_3D_mode_toggle_alone_moves_only_the_object_sender()
+        {
+            // the project's panel values: 3D mode on, TC mode off, 3D IP 127.0.0.2, TC IP 127.0.0.3
+            var settings = new float[24];
+            settings[6] = 1;
+            new float[] { 127, 0, 0, 2, 127, 0, 0, 3 }.CopyTo(settings, 8);
+            var file = SaveDefaultProject(0, settings: settings);
+            try
+            {
+                using (var objects = new Listener(4490, "127.0.0.2"))
+                using (var textures = new Listener(4491))
+                {
+                    Assert.Null(RunProgram(600, () => objects.Heard("/AuRe4RSOBJ") && textures.Heard("/A4TCTexture1")));
+                    Assert.True(objects.Heard("/AuRe4RSOBJ"));
+                    Assert.True(textures.Heard("/A4TCTexture1"));
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void A_project_saved_with_keys_on_two_tracks_is_loaded_back_with_them_on_the_same_tracks()
         {
             // one object track and one timecode track hold a key each; the lights have none
@@ -87,15 +111,16 @@ namespace STCreator.Tests
             }
         }
 
-        /// <summary>Saves Default.xml as the main window's project saver does: nine timecode tracks of one key (or the tracks given), the play mode, 60 seconds, 120 BPM.</summary>
-        static string SaveDefaultProject(int playMode, Spread<Spread<Spread<Spread<Spread<float>>>>> tracks = null)
+        /// <summary>Saves Default.xml as the main window's project saver does: nine timecode tracks of one key (or the tracks given), the play mode, 60 seconds, 120 BPM
+        /// (over the project panel's values given).</summary>
+        static string SaveDefaultProject(int playMode, Spread<Spread<Spread<Spread<Spread<float>>>>> tracks = null, float[] settings = null)
         {
             using (var app = new TestApp())
             {
                 var key = Spread.Create(Spread.Create(0f, 0f), Spread.Create(1f));
                 var tcTracks = Spread.Create(Enumerable.Repeat(Spread.Create(key), 9).ToArray());
                 var none = Spread<Spread<Spread<Spread<float>>>>.Empty;
-                var liveFloats = Spread.Create(new float[24]).SetItem(0, playMode).SetItem(1, 60).SetItem(2, 120);
+                var liveFloats = Spread.Create(settings ?? new float[24]).SetItem(0, playMode).SetItem(1, 60).SetItem(2, 120);
                 var project = Tuple.Create(tracks ?? Spread.Create(none, none, tcTracks), Spread<Spread<Spread<int>>>.Empty, liveFloats, Spread<string>.Empty, "");
                 var saver = _AuRe4MSTMCreatorM1_5_1_.Main.ProjectSaver_LvraWTO1aCPP3pZ1Cx2sBz.Create(app.Context);
                 saver = saver.Update("", false, project, false, "Default", out _, out _, out _);
@@ -108,17 +133,17 @@ namespace STCreator.Tests
             return file;
         }
 
-        /// <summary>The OSC addresses received on a port of this machine (shared, as the program's own OSC sockets are).</summary>
+        /// <summary>The OSC addresses received on a port of this machine (at one of its loopback addresses; shared, as the program's own OSC sockets are).</summary>
         sealed class Listener : IDisposable
         {
             readonly UdpClient socket = new UdpClient(AddressFamily.InterNetwork);
             readonly HashSet<string> addresses = new HashSet<string>();
             readonly Thread thread;
 
-            public Listener(int port)
+            public Listener(int port, string address = "127.0.0.1")
             {
                 socket.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-                socket.Client.Bind(new IPEndPoint(IPAddress.Loopback, port));
+                socket.Client.Bind(new IPEndPoint(IPAddress.Parse(address), port));
                 thread = new Thread(() =>
                 {
                     var from = new IPEndPoint(IPAddress.Any, 0);

@@ -965,8 +965,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                                 && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<bool>>.Default.Equals(nq, this.__p_FAMQmANgSfvMHuH5Gp34kO)) 
                                 && (kb == this.A43DIPLive)) 
                                 && (kc == this.A4TCIPLive)) 
-                                && (kd == this.A4TCMode)) 
-                                && (ke == this.A43DMode)) 
+                                && (kd == this.A43DMode)) 
+                                && (ke == this.A4TCMode)) 
                                 && (kf == this.MidiClockMode)) 
                                 && (kg == this.MidiClockSource)) 
                                 && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<float>>.Default.Equals(kh, this.KeyColors)) 
@@ -1093,8 +1093,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     result_301.__p_FAMQmANgSfvMHuH5Gp34kO = nq;
                     result_301.A43DIPLive = kb;
                     result_301.A4TCIPLive = kc;
-                    result_301.A4TCMode = kd;
-                    result_301.A43DMode = ke;
+                    result_301.A43DMode = kd;
+                    result_301.A4TCMode = ke;
                     result_301.MidiClockMode = kf;
                     result_301.MidiClockSource = kg;
                     result_301.KeyColors = kh;
@@ -1221,8 +1221,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 sp.__p_FAMQmANgSfvMHuH5Gp34kO = nq;
                 sp.A43DIPLive = kb;
                 sp.A4TCIPLive = kc;
-                sp.A4TCMode = kd;
-                sp.A43DMode = ke;
+                sp.A43DMode = kd;
+                sp.A4TCMode = ke;
                 sp.MidiClockMode = kf;
                 sp.MidiClockSource = kg;
                 sp.KeyColors = kh;
