@@ -53,6 +53,28 @@ namespace STCreator.Tests
         }
 
         [Fact]
+        public void A_loaded_projects_randomizer_rows_replace_the_previous_ones()
+        {
+            using (var app = new TestApp())
+            {
+                // the same object name in both projects; the rows of the project loaded second are other ranges
+                Spread<Spread<Spread<int>>> Rows(params int[][] textures) =>
+                    Spread.Create(Spread.Create(Spread.Create(0, 10, 0)), Spread<Spread<int>>.Empty, Spread.Create(textures.Select(t => Spread.Create(t)).ToArray()));
+                var randomizer = RandomizerUI_Py67jHewcIjLxqBXMM1N5H.Create(app.Context);
+                Spread<Spread<int>> Load(Spread<Spread<Spread<int>>> saved)
+                {
+                    randomizer.Update(0, false, null, 1, new Vector2(4, 8), saved, Spread.Create("Cube"), false, Spread<int>.Empty, Spread<int>.Empty, Spread<int>.Empty,
+                        out _, out _, out _, out _, out _, out _, out _, out _, out _, out _, out var textureRows, out _);
+                    return textureRows;
+                }
+                Assert.Equal(new[] { 3, 5, 1 }, Load(Rows(new[] { 3, 5, 1 }))[0].ToArray());
+                var rows = Load(Rows(new[] { 50, 60, 1 }, new[] { 70, 80, 1 }, new[] { 90, 95, 1 }));
+                Assert.Equal(new[] { 50, 60, 1 }, rows[0].ToArray());
+                Assert.Equal(new[] { 90, 95, 1 }, rows[2].ToArray());
+            }
+        }
+
+        [Fact]
         public void The_randomizer_rows_lie_in_the_control_window_one_section_below_another()
         {
             using (var app = new TestApp())

@@ -137,9 +137,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
       BooleanOps.OR(globalValue, objFirstChanged, out bool objRefresh);
       BooleanOps.OR(objRefresh, objSecondChanged, out objRefresh);
       BooleanOps.OR(objRefresh, objToggleChanged, out objRefresh);
-      // ORing with false leaves the value unchanged; it only keeps the shape the same in all three
-      // sections.
-      BooleanOps.OR(objRefresh, false, out objRefresh);
+      // New names (a loaded project's) are set on the rows, as the other changes are.
+      var namesWatch = __p_RFNwfvpgVvkPdTMh1h1OGM.Update<Spread<string>>(currentObjNames, out bool namesChanged, out Spread<string> _);
+      BooleanOps.OR(objRefresh, namesChanged, out objRefresh);
 
       var objRange = __p_GstEj34kWfwOHds3ExoTfN.Update(0, objAmount, out Spread<int> objIndices);
       LifetimeManager objLoop = __loop_IzjTWglz9S7PF1gX5hyiGy ?? new LifetimeManager(default(Spread<object>));
@@ -220,7 +220,6 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
       var objGroup = __p_BNWDmp2DJITOjXkuzBOwzI.SetInput(objElements);
       objGroup = objGroup.SetHelper(false, __v_FRikcKISOSFOEB9IVf0Yu0, true);
 
-      var namesWatch = __p_RFNwfvpgVvkPdTMh1h1OGM.Update<Spread<string>>(currentObjNames, out bool namesChanged, out Spread<string> _);
       // This is the refresh input from the previous frame, because the field is overwritten only
       // when the new state is stored.
       bool lastInternalRefresh = internalrefresh;

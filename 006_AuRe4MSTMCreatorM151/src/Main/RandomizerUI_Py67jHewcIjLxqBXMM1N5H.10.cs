@@ -20,8 +20,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         /// <summary>
         /// Enabled 1 shows the panel. The project parameters give the object and light counts (Item1[0][0]: [objects, lights])
         /// and the object names (Item2[0]); saved randomizer values (RDMSavecValues: objects, lights, textures; per track
-        /// [From, To, Apply]) fill the rows when the project changes. On a clock beat every track whose Apply is set gets a
-        /// new value between From and To; the others keep theirs.
+        /// [From, To, Apply]) fill the rows when the project or the saved values change (a project is loaded). On a clock beat
+        /// every track whose Apply is set gets a new value between From and To; the others keep theirs.
         /// </summary>
         public RandomizerUI_Py67jHewcIjLxqBXMM1N5H Update(double ClockPosition_In, bool ClockBeat_In, ProjectParams AU3DProjectLoadedParams_In, int Enabled_In,
             Vector2 Viewport_Size_In, Spread<Spread<Spread<int>>> RDMSavecValues_In, Spread<string> SavedObjNames_In, bool internalrefresh_In,
@@ -33,8 +33,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var context = __GetContext__();
             var self = context.IsImmutable ? new RandomizerUI_Py67jHewcIjLxqBXMM1N5H(this) : this;
 
-            // counts and names of the loaded project
-            var projectChanged = !ReferenceEquals(AU3DProjectLoadedParams_In, self.AU3DProjectLoadedParams) || internalrefresh_In;
+            // counts and names of the loaded project; a loaded ST project brings its saved rows
+            var projectChanged = !ReferenceEquals(AU3DProjectLoadedParams_In, self.AU3DProjectLoadedParams) || internalrefresh_In
+                || !ReferenceEquals(RDMSavecValues_In, self.RDMSavecValues);
             self.AU3DProjectLoadedParams = AU3DProjectLoadedParams_In;
             var values = AU3DProjectLoadedParams_In?.Item1 ?? Spread<Spread<Spread<float>>>.Empty;
             var names = AU3DProjectLoadedParams_In?.Item2 ?? Spread<Spread<string>>.Empty;
