@@ -1,7 +1,7 @@
 // OverlapControls.Update: the bar over the timeline. Its generated Update was lost (TimelineControllerUI calls it); this one
 // is written from the nodes the patch holds: the outline and fill bands, the FOLLOW / SEEK radio buttons and the SNAP
-// button (radiomid), the playhead cursor, the mouse (click on a button, click on the band to seek) and the seek sent on
-// the global channel AudioDoSeek.
+// button (radiomid), the playhead cursor, the mouse (click on a button, click on the band to seek) and the seek request
+// sent on the global channel AudioDoSeek (true in the frame of the click).
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using VL.Skia;
@@ -61,22 +61,11 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 
             var seekPose = self.seekpose;
             bool doSeek = pressed && onBand && seekMode && !onFollow && !onSeek && !onSnap;
-            float seekTime = 0f;
             if (doSeek)
-            {
                 seekPose = mouseWorld;
-                // the band shows the project from ViewPositionToget on, ZoomRatio times wider than at zoom 1
-                seekTime = ((mouseWorld.X - origin.X) / zoom + ViewPositionToget_In) / width * duration;
-                if (snap && Bpmvalue_In > 0)
-                {
-                    float beat = 60f / Bpmvalue_In;
-                    seekTime = (float)System.Math.Round(seekTime / beat) * beat;
-                }
-                seekTime = System.Math.Max(0f, System.Math.Min(duration, seekTime));
-            }
+            // the seek request, as the audio manager reads it (the player seeks to the clock's position)
             var sendSeek = self.__p_CG5p5SlHVBdQKkrgFT9RU5;
-            if (doSeek)
-                sendSeek = sendSeek.Update(seekTime, OverlapControls.AudioDoSeekChannel, out bool _);
+            sendSeek = sendSeek.Update(doSeek, OverlapControls.AudioDoSeekChannel, out bool _);
             self.__p_CG5p5SlHVBdQKkrgFT9RU5 = sendSeek;
 
             // the buttons
