@@ -63,29 +63,29 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         public static string __slot_U1G7VRAECkHLmlMs5QiYAa = "Key colours";
         // separator line above the colours
         public static Vector2 __slot_BYlALkPHo4bNYMAIlisQkO = new Vector2(0.05f, 3.2f);
-        public static Vector2 __v_AHIA5nnWtetOtjOoGMZrhb = new Vector2(2.3f, 0.01f);
+        public static Vector2 __v_AHIA5nnWtetOtjOoGMZrhb = new Vector2(3.73f, 0.01f);
         public static RectangleAnchor __v_C9eGKHIYxM5PgeJ102IM10 = RectangleAnchor.TopLeft;
         // background panel
         public static Vector2 __slot_FlkKhHt38QCMDMtikFtRGN = new Vector2(0.0f, 0.0f);
-        public static Vector2 __v_T3CDL8XIrsLLhFAYQchDHS = new Vector2(2.4f, 0.4f);
+        public static Vector2 __v_T3CDL8XIrsLLhFAYQchDHS = new Vector2(3.83f, 0.4f);
         public static RectangleAnchor __v_I6XJGLQxlGtLJBOG6QbtwX = RectangleAnchor.TopLeft;
         // background panel
         public static Vector2 __slot_IUw6OKDcsESQOKISQnnb97 = new Vector2(0.0f, 0.42f);
-        public static Vector2 __v_VSuX7AtiNZBON23cpRnj6h = new Vector2(2.4f, 1.0f);
+        public static Vector2 __v_VSuX7AtiNZBON23cpRnj6h = new Vector2(3.83f, 1.0f);
         public static RectangleAnchor __v_GlY7DahLNmpM3y8kSj2ytW = RectangleAnchor.TopLeft;
         // background panel
         public static Vector2 __slot_LP8WNPMFMVKMbt3F5iFjC8 = new Vector2(0.0f, 1.44f);
-        public static Vector2 __v_EREpiL6swnxPqGILzJKG5g = new Vector2(2.4f, 1.64f);
+        public static Vector2 __v_EREpiL6swnxPqGILzJKG5g = new Vector2(3.83f, 1.64f);
         public static RectangleAnchor __v_IycOJ0XP1j9Lm6zPe6f1RW = RectangleAnchor.TopLeft;
         // background panel
         public static Vector2 __slot_CN6VYinU2moM2oW1FBMMk4 = new Vector2(0.0f, 3.1f);
-        public static Vector2 __v_AzYjAnOhvdTN4TRPXoGqiK = new Vector2(2.4f, 0.9f);
+        public static Vector2 __v_AzYjAnOhvdTN4TRPXoGqiK = new Vector2(3.83f, 1.5f);
         public static RectangleAnchor __v_GG14FaFnsKbPTCbwqV314a = RectangleAnchor.TopLeft;
-        // the panel style: a background
+        // the panel style: the background of its rectangles, opaque over the play mode's panel below it
         public static StyleProperties __v_EiVwSEsEIW0OquZ6uHTpg9 = StyleProperties.Background_Enabled;
         public static bool __slot_R5fLcbCwzLTPrXCnEYCUnt = true;
         public static StyleProperties __v_Dh9dSKUKYA3L5MV51214yQ = StyleProperties.Background_Color;
-        public static Color4 __slot_Tdzt7CLgtccNHhhrZDMHUo = new Color4(0.13f, 0.13f, 0.15f, 0.92f);
+        public static Color4 __slot_Tdzt7CLgtccNHhhrZDMHUo = new Color4(0.13f, 0.13f, 0.15f, 1f);
         // selector of the rule: every element
         public static System.Func<_VL_Elementa_Core_.Elementa.Core.IElementum_I, _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R> __v_MCxEX75PgeRO8NbAWwRMdZ = _CoreLibBasics_.Primitive.Delegates.Delegate__1_MG_1._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.IElementum_I, _VL_Elementa_Query_.Elementa.Query.Validation.Validation_R, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>();
         public static _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R __v_LQtm5NeJE98MOc7yK34Whg = _VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R.CreateDefault();
@@ -124,10 +124,11 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         public static VL.Lib.IO.Path __slot_A9UUIdEJgvTLHwwkkVf3LK = VL.Lib.IO.Path.Default;
         // audio dialog: no default file
         public static string __slot_P1lM6DRbLHSOMUpx2ghVng = "";
-        public static Vector2 __slot_SKf6WA5yoM9LRNqNSKNPK5 = new Vector2(0.1f, 1.14f);
+        // the audio file's load bang, beside its dialog
+        public static Vector2 __slot_SKf6WA5yoM9LRNqNSKNPK5 = new Vector2(2.35f, 0.46f);
         public static Vector2 __slot_NNwsaECMDWmM2EHTYRLDaY = new Vector2(0.8f, 0.26f);
         public static RectangleAnchor __v_HdQsbusarXgPhgusS1RYWG = RectangleAnchor.TopLeft;
-        public static string __slot_IjT5pW9ULkxOEaLDUCzsrH = "Save project";
+        public static string __slot_IjT5pW9ULkxOEaLDUCzsrH = "Load audio";
         public static Vector2 __slot_FbOpI4PuPhPQBJy0vgna6d = new Vector2(0.1f, 3.86f);
         public static Vector2 __v_ABWurw8hGPaMVCBpU3Tp7h = new Vector2(0.7f, 0.7f);
         public static RectangleAnchor __v_FQhSPJBGnVROjbUQv3Ucd7 = RectangleAnchor.TopLeft;
@@ -148,10 +149,11 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         public static string __slot_EZVuEFRGO9GMUnKXPblP4b = "TC on";
         public static string __slot_VKjprhGwAqVMzSUSe9zNiC = "Internal clock";
         public static string __slot_REyCJfbzEHVN7KQklJtz9k = "MIDI clock";
-        // panel moved out of sight (Enabled 0, SETUP off) / shown (Enabled 1, SETUP on)
+        // panel moved out of sight (Enabled 0, SETUP off) / shown (Enabled 1, SETUP on): below the play modes, as wide as
+        // their radio, over the play mode's panel (ControlUI draws it last)
         public static Vector2 __slot_P41MHj7IZVAPItxO2GyfhX = new Vector2(-100f, -100f);
-        public static Vector2 __slot_QccUT4zphAaOHTF0l4T3v3 = new Vector2(0.2f, 0.6f);
-        public static Vector2 __slot_VEuLc6fklXNMYoO1yO1wCP = new Vector2(2.4f, 4.1f);
+        public static Vector2 __slot_QccUT4zphAaOHTF0l4T3v3 = new Vector2(0.03f, 1.0f);
+        public static Vector2 __slot_VEuLc6fklXNMYoO1yO1wCP = new Vector2(3.93f, 4.7f);
         public static Spread<float> __slot_BeqfH4PxPq2QZjGW3nwyZc = VL.Lib.Collections.Spread.Create(0.05f, 0.05f, 0.05f, 0.05f);
         public static Spread<float> __slot_MnA14P9MKMvQWvrd0VnKsa = VL.Lib.Collections.Spread<float>.Empty;
         public static string __slot_GixLkaV8aqKMhTFSwB0dzz = "";

@@ -339,6 +339,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             VL.Lib.Mathematics.RectangleAnchor groupAnchor = __v_TZ9ZXcCAIiRPRLc3Ifr1VV;
             group = group.SetPositionSize(groupPosition, groupSize, groupAnchor);
             group = group.SetPadding(groupPadding);
+            // the panel takes the presses over all of it: none reaches the play mode's panel below
+            group = group.SetHelper(false, default, true);
             var style = __p_MTm0ekNl20xNFY88I8UdDx;
             style = style.GetComponent(out IComponent styleComponent);
             var components = CollectionBuilders.GetBuilder<IComponent>(__pin_group_Input_In_IwJGzBEo1okOJDqxaSAyCv, 2);

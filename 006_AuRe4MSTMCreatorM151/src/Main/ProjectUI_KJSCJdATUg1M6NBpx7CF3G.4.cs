@@ -157,6 +157,13 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // built. Reordering them changes the order in which the local style receives them.
             var styleRules = BuildSpread<StyleRule>(__v_LQtm5NeJE98MOc7yK34Whg, styleRule);
             localStyle = localStyle.SetStyleRules(styleRules);
+            // The panel's rectangles take its style: a background that hides the play mode's panel below it.
+            localStyle = localStyle.GetComponent(out var styleComponent);
+            var panelComponents = BuildSpread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(styleComponent);
+            panel1 = panel1.SetExternalComponents(panelComponents);
+            panel2 = panel2.SetExternalComponents(panelComponents);
+            panel3 = panel3.SetExternalComponents(panelComponents);
+            panel4 = panel4.SetExternalComponents(panelComponents);
 
             // First path dialog and bang
             var pathDialog1 = PathDialogWidget.Create(context.CreateSubContext(documentId, "O7gOqajfvdVNrZ8yNIKKbB"));
