@@ -5,15 +5,17 @@
 // - it owns the model channel (created in __Create__ with a fresh TCModel) and sends it under "TCModels", where
 //   the texture preview and the editor receive it; the channel comes out as Model; the lists __Create__ fills go
 //   out on "CatSpread", "GroupSpread" and "ParamsSpread", the input devices on "NotesDevices";
-// - it listens to the MIDI input devices in DevicesList (the first port when the list is empty). Row n of the MIDI
-//   map names the model parameters ("Cat.Group.Param") that controller n and note n drive; row n of the ranges the
+// - it listens for control changes on the MIDI input devices in DevicesList (the first port when the list is empty),
+//   for notes on the devices it receives back on "NotesDevices". Row n of the MIDI map names the model parameters
+//   ("Cat.Group.Param", each written through its own Select (ByPath)) that controller n and note n drive; row n of the
 //   caller sends on "SavedGlobalParams" is min, max and mode: Absolute (the default: min..max from 0..127),
 //   Toggle (each press flips between min and max), Endless (an absolute knob: each move steps the value by 0.01,
 //   up or down as it turns, through the endless manager) or EndlessIncrease (a relative encoder: below 64 steps
 //   up, else down);
 // - a mapped note: SelectTrack0-7 selects that track (one track's flag 1, the others 0), SelectFX1-4 that effect,
-//   PaternLaunch1-10 launches that pattern (plus the grid position, which MoveUp/MoveDown shift) on the selected
-//   track, T_t_P_p of the pattern grid launches pattern p on track t; any other parameter gets the velocity;
+//   PaternLaunch1-10 launches that pattern (from the grid position on, which MoveUp/MoveDown shift) on the selected
+//   track (the one whose flag is 1 in the model's track selector, held while none is), T_t_P_p of the pattern grid
+//   launches pattern p on track t; any other parameter gets the velocity;
 // - the controller moved last comes out as Name ("channel/controller"): that is what a learn step assigns;
 // - ValuesA are the model values of the map rows (for the controllers' feedback), ValuesB those of the rows in
 //   MidiAssignements; PaternState is one row: the pattern each of the 8 tracks plays and the global one (last),
@@ -22,6 +24,9 @@
 //   (MidiAssigner_Input_….vl.cs): its MidiSysExManager sends the setup SysEx once the port is connected, and its
 //   second port sends the feedback: a control change (controller n, on the channel it last came in on) whenever
 //   the model value of map row n changes.
+// Left unused, their other end being in no part: the all-notes-off sender and its "AllNotesOFF" channel, the
+// "sendsysex" channel, the MIDI outputs with SendController (.8.cs) and SendNoteOnOff (.vl.cs), NoteState and
+// ChannelFilter (stand-ins without members, which nothing in the parts calls).
 #pragma warning disable 1591
 using System;
 using System.Collections.Concurrent;
@@ -45,9 +50,10 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 
         // Runtime state of the MIDI inputs (not patch state: it is not copied).
         readonly Dictionary<string, (VL.Lib.IO.Midi.MidiIn node, IDisposable subscription)> midiInputs = new Dictionary<string, (VL.Lib.IO.Midi.MidiIn, IDisposable)>();
+        readonly Dictionary<string, (VL.Lib.IO.Midi.MidiIn node, IDisposable subscription)> noteInputs = new Dictionary<string, (VL.Lib.IO.Midi.MidiIn, IDisposable)>();
         readonly ConcurrentQueue<Sanford.Multimedia.Midi.ChannelMessage> pendingControls = new ConcurrentQueue<Sanford.Multimedia.Midi.ChannelMessage>();
         string lastController = "";
-        TCchannelUpdater_L3JGMxdhocwNOVDjRtchx1 modelWriter;
+        readonly Dictionary<string, PathSlotState> modelPaths = new Dictionary<string, PathSlotState>();
         readonly Dictionary<string, MidiSysExState> midiOutputs = new Dictionary<string, MidiSysExState>();
         readonly System.Reactive.Subjects.Subject<Sanford.Multimedia.Midi.IMidiMessage> feedback = new System.Reactive.Subjects.Subject<Sanford.Multimedia.Midi.IMidiMessage>();
         readonly Dictionary<int, float> feedbackSent = new Dictionary<int, float>();
@@ -58,7 +64,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         readonly Dictionary<int, EndlessIncreaseState> endlessIncrease = new Dictionary<int, EndlessIncreaseState>();
         readonly Dictionary<int, NoteFilterState> notes = new Dictionary<int, NoteFilterState>();
         readonly int[] trackPatterns = new int[9];
-        int selectedTrack, gridPosition;
+        ChannelReaderState selection;
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "JlpPWjmi3SdOxvTjetMJ84", Name = "Update")]
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
@@ -72,11 +78,14 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 model.Value = TCModel_R.Create(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "T5iApdegQ8eWKeTD1QEz0C"));
             __p_RMAbMmv9SE9Orzl9KqGJvq = __p_RMAbMmv9SE9Orzl9KqGJvq.Update(model, __slot_CVciMczX6J3PBtkASnoSnc, out _);
 
-            OpenInputs(DevicesList_In);
+            OpenInputs(DevicesList_In, midiInputs, false);
             __p_GI6l7ioc4kVOTc95WLsVb0 = __p_GI6l7ioc4kVOTc95WLsVb0.Update(CATSpread, __slot_BCrOj7DrpvGO3B2XpoP487, out _);
             __p_Q4cvDxjIDhoMbsiaDuV0Cd = __p_Q4cvDxjIDhoMbsiaDuV0Cd.Update(groupsspread, __slot_RQwAunQWT6FQSQ5XCCTvZ1, out _);
             __p_MZf7Y0OlL7TOK8SGxAbPmx = __p_MZf7Y0OlL7TOK8SGxAbPmx.Update(ParametersSpread, __slot_RJu7MhBYIvcMsYanrCRyvB, out _);
             __p_HiYsjJdrjjoLflQScZcuKD = __p_HiYsjJdrjjoLflQScZcuKD.Update(DevicesList_In, __slot_HIcBE2oEszhLIucmdVpdjZ, out _);
+            // the notes come in through their own inputs, on the devices received back on "NotesDevices"
+            _CoreLibBasics_.Control._Operations_.Receive_Global(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "NotesDevices"), __slot_NG2u5V9S0v4NeLBkP4BfnU, Spread<string>.Empty, true, out Spread<string> noteDevices, out _);
+            OpenInputs(noteDevices, noteInputs, true);
             _CoreLibBasics_.Control._Operations_.Receive_Global(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "SavedGlobalParams"), __slot_RgDOPNavR86O3qqhU1OCyx, __slot_LX1zHdTliM2QWw61Je4fsq, true, out Spread<Spread<string>> ranges, out _);
             var rows = SavedParameters_In ?? Spread<Spread<string>>.Empty;
             while (pendingControls.TryDequeue(out var message))
@@ -145,7 +154,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             return this;
         }
 
-        void OpenInputs(Spread<string> devices)
+        void OpenInputs(Spread<string> devices, Dictionary<string, (VL.Lib.IO.Midi.MidiIn node, IDisposable subscription)> midiInputs, bool notes)
         {
             var names = new List<string>();
             if (devices != null)
@@ -169,8 +178,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     var stream = node.Update(new VL.Lib.IO.Midi.MidiInputDevice(name), out _);
                     var subscription = stream.Subscribe(m =>
                     {
-                        if (m is Sanford.Multimedia.Midi.ChannelMessage c && (c.Command == Sanford.Multimedia.Midi.ChannelCommand.Controller
-                            || c.Command == Sanford.Multimedia.Midi.ChannelCommand.NoteOn || c.Command == Sanford.Multimedia.Midi.ChannelCommand.NoteOff))
+                        if (m is Sanford.Multimedia.Midi.ChannelMessage c && (notes ? c.Command == Sanford.Multimedia.Midi.ChannelCommand.NoteOn || c.Command == Sanford.Multimedia.Midi.ChannelCommand.NoteOff
+                            : c.Command == Sanford.Multimedia.Midi.ChannelCommand.Controller))
                             pendingControls.Enqueue(c);
                     });
                     midiInputs[name] = (node, subscription);
@@ -264,7 +273,6 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     if (track >= 0)
                     {
                         SelectorSpreadBol = Flags(SelectorSpreadBol, track, true, true);
-                        selectedTrack = track;
                         for (int i = 0; i < SelectorSpreadBol.Count; i++)
                             WriteToModel(model, parts[0] + "." + parts[1] + "." + __slot_SPxDxP7YbY9QVSiz5q4Crl[i], SelectorSpreadBol[i] ? 1f : 0f);
                     }
@@ -275,9 +283,13 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                             WriteToModel(model, parts[0] + "." + parts[1] + "." + __slot_Pk83aNzXKurNlwIk1KNe7F[i], FXSelectorSpreadBol[i] ? 1f : 0f);
                     }
                     else if (launch >= 0)
-                        trackPatterns[selectedTrack] = launch + gridPosition;
+                    {
+                        var s = Selection();
+                        s.LeftCursor = s.LeftCursor.Update(s.grippose, __slot_DfcX7GMBc4XN68I3mAXvpR.Count, out var launched);
+                        trackPatterns[HeldTrack(model)] = launched[launch];
+                    }
                     else if (move >= 0)
-                        gridPosition = Math.Max(0, gridPosition + (move == 0 ? -1 : 1));
+                        Selection().grippose = Math.Max(0, Selection().grippose + (move == 0 ? -1 : 1));
                     else
                     {
                         var grid = name.Split('_');
@@ -300,14 +312,48 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             return builder.Commit();
         }
 
+        // The parameter at the path ("Cat.Group.Param") gets the value (its Amount) through the path's Select (ByPath)
         void WriteToModel(IChannel<TCModel_R> model, string path, float value)
         {
-            var parts = (path ?? "").Split('.');
-            if (parts.Length != 3)
+            if ((path ?? "").Split('.').Length != 3)
                 return;
-            if (modelWriter == null)
-                modelWriter = TCchannelUpdater_L3JGMxdhocwNOVDjRtchx1.Create(this.__GetContext__().CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "MidiModelWriter"));
-            modelWriter = modelWriter.Update(model, parts[0], parts[1], Spread.Create(parts[2]), Spread.Create(value), true);
+            if (!modelPaths.TryGetValue(path, out var state))
+            {
+                modelPaths[path] = state = new PathSlotState
+                {
+                    PathSelector = _VL_Reactive_.Reactive.Channel.Select_ByPath_Eu0AC90yA8yP5qgeP8J1WM<TCModel_R, float>.Create<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(this.__GetContext__().CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "FZANDUNGTjaQRns9kWdljv")),
+                    Path = VL.Lib.Reactive.Channel.CreateDefault<string>()
+                };
+                state.Path.Value = path;
+            }
+            state.Amount = value;
+            state.PathSelector = state.PathSelector.Update<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(model, state.Path, out var parameter);
+            parameter.Value = state.Amount;
+        }
+
+        ChannelReaderState Selection()
+        {
+            var context = this.__GetContext__();
+            return selection ?? (selection = new ChannelReaderState
+            {
+                MainChannelReader = TCchannelReader_D2ydSbLsPt1NtO6utZLbVe.Create(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Ke7ZSFWWw70P1QBxHCvhfZ")),
+                LeftCursor = _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt.Create(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "TLdF1J7lQ5SOscIZvYXwX9")),
+                FirstSampleHold = _CoreLibBasics_.Control.SampleAndHold<int>.Create(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Gft12yt4XEnLRVMPrL063u"), 0)
+            });
+        }
+
+        // The selected track: the one whose flag is 1 in the model's track selector (a mapped note or the preview
+        // sets it), held while no flag is set
+        int HeldTrack(IChannel<TCModel_R> model)
+        {
+            var s = Selection();
+            s.MainChannelReader = s.MainChannelReader.Update(model, "TCMain", "TrackSelector", __slot_SPxDxP7YbY9QVSiz5q4Crl, out var flags);
+            var track = -1;
+            for (int i = 0; i < flags.Count && track < 0; i++)
+                if (flags[i] >= 0.5f)
+                    track = i;
+            s.FirstSampleHold = s.FirstSampleHold.SetValue(track, track >= 0).GetValue(out track);
+            return track;
         }
 
         static Spread<Spread<float>> ReadRows(MidiAssignmentReader_BVMK0vVuY9bMynX0EhNHIq reader, IChannel<TCModel_R> model, Spread<Spread<string>> rows, out MidiAssignmentReader_BVMK0vVuY9bMynX0EhNHIq readerOut)
