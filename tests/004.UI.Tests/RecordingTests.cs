@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Immutable;
+using Stride.Core.Mathematics;
 using VL.ImGui.Skia;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
+using VL.Skia;
 using Xunit;
 using _VL_Kairos_Common_.Kairos.Common;
 using _VL_Kairos_Common_.Kairos.Common.KairosNodeUI;
@@ -81,6 +85,42 @@ namespace Kairos.UI.Tests
             Assert.Equal(0.7f, value);
             KeyframeOps.GetPositionDuration(keyframe, out var position, out _, out _);
             Assert.InRange(position, 1.0, 1.1);
+            layer.Dispose();
+            window.Dispose();
+        }
+
+        [Fact]
+        public void ATracksRecordButton_StillArmsItAfterAClickInTheNodeWindow()
+        {
+            var timeline = BrightnessTimeline(null, out _);
+            var window = NodeWindow(timeline);
+            var layer = new ImGuiLayer();
+            // A viewport that holds the whole node window (1000 x 600), the recording panels at its right.
+            var caller = CallerInfo.InViewport(1200, 800, CommonSpace.PixelTopLeft);
+            var area = new Vector2(1200, 800);
+            void Frame() => layer.RunFrame(() => window.Update_(layer.Context, out _, out _, out _), fullscreenWindow: true);
+            void Click(float x, float y)
+            {
+                var p = new Vector2(x, y);
+                foreach (var n in new MouseNotification[] { new MouseMoveNotification(p, area, p), new MouseDownNotification(p, area, p, MouseButtons.Left), new MouseUpNotification(p, area, p, MouseButtons.Left) })
+                {
+                    layer.Notify(n, caller);
+                    Frame();
+                }
+            }
+            Frame();
+            var editor = Assert.IsType<TimelineUI_C>(window.Node_UI);
+            editor.GetTimelineUIModelStream(out var uiModelStream);
+            uiModelStream.Value = uiModelStream.Value.SetRecordingSectionFolding_(true);
+            Frame();
+            Frame();
+
+            // A click on the timeline's empty space, then on the Brightness track's R (its panel's top left button).
+            Click(400, 600);
+            Click(874, 182);
+            var trackUI = Assert.IsAssignableFrom<TimelineTrackUI>(Assert.Single(editor.UI_Tracks).Value);
+            trackUI.GetTrackRecordingManager(out var trackRecordingManager);
+            Assert.True(trackRecordingManager.Enabled_Channel.Value);
             layer.Dispose();
             window.Dispose();
         }
