@@ -75,15 +75,16 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 var model = Model_Channel_In != null ? Model_Channel_In.Value : default;
                 if (model != null)
                 {
-                    model.GetCompositionTrackFolding(out bool compositionTrackFolded);
-                    model.GetOutputMonitorFolding(out bool outputMonitorFolded);
-                    model.GetRecordingSectionFolding(out bool recordingSectionFolded);
+                    // A section's Folding is true while it is shown (the editors draw it then).
+                    model.GetCompositionTrackFolding(out bool compositionTrackShown);
+                    model.GetOutputMonitorFolding(out bool outputMonitorShown);
+                    model.GetRecordingSectionFolding(out bool recordingSectionShown);
                     ICompositionUIModel_I changed = model;
-                    if (ImGuiNET.ImGui.MenuItem(__slot_CompositionTrack, "", !compositionTrackFolded))
+                    if (ImGuiNET.ImGui.MenuItem(__slot_CompositionTrack, "", compositionTrackShown))
                         changed = changed.ToggleCompositionTrackFolding();
-                    if (ImGuiNET.ImGui.MenuItem(__slot_OutputMonitor, "", !outputMonitorFolded))
+                    if (ImGuiNET.ImGui.MenuItem(__slot_OutputMonitor, "", outputMonitorShown))
                         changed = changed.ToggleOutputMonitorFolding();
-                    if (ImGuiNET.ImGui.MenuItem(__slot_RecordingSection, "", !recordingSectionFolded))
+                    if (ImGuiNET.ImGui.MenuItem(__slot_RecordingSection, "", recordingSectionShown))
                         changed = changed.ToggleRecordingSectionFolding();
                     if (!ReferenceEquals(changed, model) && changed is TModel changedModel)
                         Model_Channel_In.Value = changedModel;
