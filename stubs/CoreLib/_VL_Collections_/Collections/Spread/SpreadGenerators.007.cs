@@ -63,9 +63,11 @@ namespace _VL_Collections_.Collections.Spread
         public static CircleSpread_VtJNkGC54V8Ncx7LSXj8yA Create(NodeContext context) => new CircleSpread_VtJNkGC54V8Ncx7LSXj8yA();
         public static CircleSpread_VtJNkGC54V8Ncx7LSXj8yA CreateDefault() => new CircleSpread_VtJNkGC54V8Ncx7LSXj8yA();
 
-        /// <summary>Count points on the ellipse of Radius around Center over Length cycles, starting at Phase (in cycles).</summary>
+        /// <summary>Count points on the ellipse of size Radius (its width and height) around Center over Length cycles, starting at
+        /// Phase (in cycles). The callers size their shapes so: a triangle of a button's size fills the button.</summary>
         public CircleSpread_VtJNkGC54V8Ncx7LSXj8yA Update(Vector2 center, Vector2 radius, float length, float phase, int count, out Spread<Vector2> output)
         {
+            radius /= 2;
             var points = new List<Vector2>();
             for (int i = 0; i < count; i++)
             {
