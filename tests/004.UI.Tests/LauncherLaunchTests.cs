@@ -24,8 +24,8 @@ namespace Kairos.UI.Tests
         [Fact]
         public void APushOnAClipsButton_MakesTheCompositionPlayTheClip()
         {
-            // A launcher with one track: 1 in scene Calm, 9 in scene Storm, 5 in scene Night. The clip pushed is Storm's: it plays
-            // neither at the start (the first scene) nor once the editor's scene rows are up (they launch their scenes, the last wins).
+            // A launcher with one track: 1 in scene Calm, 9 in scene Storm, 5 in scene Night. The clip pushed is Storm's: before a
+            // launch the first scene's clip plays, also once the editor's scene rows are up (they launch on a push only).
             var ctx = Node("Launcher");
             var calm = SceneModel_Launcher1D_R.Create(Node("Calm"));
             var storm = SceneModel_Launcher1D_R.Create(Node("Storm"));
@@ -66,7 +66,7 @@ namespace Kairos.UI.Tests
             var trackUI = Assert.IsAssignableFrom<LauncherTrackUI>(Assert.Single(editor.UI_Tracks).Value);
             trackUI.GetClips(out var clipUIs);
             ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)stormClip).GetID(out var stormClipId);
-            Assert.NotEqual(9f, Level());
+            Assert.Equal(1f, Level());
 
             // The clip's interactive object (as the track body takes it each frame): its interaction object, then its play button.
             // A push on the button, as the gesture engine hands it on.

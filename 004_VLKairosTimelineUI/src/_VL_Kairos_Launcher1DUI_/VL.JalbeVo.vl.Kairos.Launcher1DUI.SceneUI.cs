@@ -504,9 +504,15 @@ namespace Kairos.Launcher1DUI.SceneUI
                     using (fallbackAppHost.MakeCurrentIfNone())
                     {
                         var launchPatchState = global::VL.AppServices.CompilationHelper.Restore<__RGiZF9uT6gxMJ69QlvkYCD>(launchPatchStateIn, nodeContext);
-                        // The counter value itself is ignored. Any new value, whether from a push
-                        // or from anything else writing to this channel, launches the scene.
-                        _ = (int)launchPatchInputs[0];
+                        // Any new value, whether from a push or from anything else writing to this
+                        // channel, launches the scene; the counter's start value (no push yet), on
+                        // which the region also runs once it is up, launches nothing.
+                        if ((int)launchPatchInputs[0] == 0)
+                        {
+                            launchPatchStateOut = launchPatchState;
+                            launchPatchOutputs = (global::VL.Lib.Collections.Spread<object>)global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                            return;
+                        }
                         var regionLauncherUI = (global::_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Launcher1DUI_C)launchPatchLinks[0];
                         int regionTrackIndex = (int)launchPatchLinks[1];
                         // The launcher is looked up again at each launch rather than cached. A
