@@ -56,9 +56,12 @@ namespace VL.ImGui.Windows
 
         // ImGui's window being filled, and its implicit window (the one in use when none is begun)
         [DllImport("cimgui")]
-        static extern IntPtr igGetCurrentWindowRead();
+        internal static extern IntPtr igGetCurrentWindowRead();
 
         [DllImport("cimgui")]
-        static extern IntPtr igFindWindowByName(string name);
+        internal static extern IntPtr igFindWindowByName(string name);
+
+        [DllImport("cimgui")]
+        internal static extern void igBringWindowToDisplayFront(IntPtr window);
     }
 }

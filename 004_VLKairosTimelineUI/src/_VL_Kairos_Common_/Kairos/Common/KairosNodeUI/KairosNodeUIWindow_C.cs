@@ -141,9 +141,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.KairosNodeUI
             bool open = true;
             // A new window (none in the saved layout) opens big enough for a node editor.
             ImGuiNET.ImGui.SetNextWindowSize(new System.Numerics.Vector2(1000, 600), ImGuiNET.ImGuiCond.FirstUseEver);
-            // The editor's panels (recording, scenes) are windows of their own begun inside this one, over it: a click
-            // here must not bring this window in front of them.
-            bool visible = ImGuiNET.ImGui.Begin(__slot_Title + name + "###" + ID, ref open, ImGuiNET.ImGuiWindowFlags.NoBringToFrontOnFocus);
+            bool visible = ImGuiNET.ImGui.Begin(__slot_Title + name + "###" + ID, ref open);
             try
             {
                 Focused_Out = ImGuiNET.ImGui.IsWindowFocused(ImGuiNET.ImGuiFocusedFlags.RootAndChildWindows);
