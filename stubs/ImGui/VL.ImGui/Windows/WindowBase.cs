@@ -1,8 +1,8 @@
 // Stand-in for the window part the ImGui library's Window regions share: an ImGui window showing the patch inside.
 // Visible and Collapsed are channels both ways; Bounds (units of 100 device independent pixels) places the window
 // when set from outside and tells where the user moved or resized it; the close button (there when a Closing channel
-// is given) bangs Closing and sets Visible false. A window begun inside another one shows over it (a click there
-// brings that one to the front, not over it).
+// is given) bangs Closing and sets Visible false. A window begun inside another one shows over it while that one has
+// the focus (a click there brings that one to the front, not over it).
 using System.Reactive;
 using ImGuiNET;
 using Stride.Core.Mathematics;
@@ -34,13 +34,15 @@ namespace VL.ImGui.Windows
                 // a title of "##..." only (or none) gives no title text; the id stays unique
                 var name = string.IsNullOrWhiteSpace(title) || title.Trim() == "##" ? "##window" + Id : title;
                 var open = true;
-                var inside = ChildWindowBase.igGetCurrentWindowRead() != ChildWindowBase.igFindWindowByName("Debug##Default");
+                // begun inside a window that has the focus (its popups have none then)
+                var overFocused = ChildWindowBase.igGetCurrentWindowRead() != ChildWindowBase.igFindWindowByName("Debug##Default")
+                    && ImGuiNET.ImGui.IsWindowFocused(ImGuiFocusedFlags.RootAndChildWindows);
                 bool expanded;
                 if (closing != null)
                     expanded = ImGuiNET.ImGui.Begin(name, ref open, flags);
                 else
                     expanded = ImGuiNET.ImGui.Begin(name, flags);
-                if (inside)
+                if (overFocused)
                     ChildWindowBase.igBringWindowToDisplayFront(ChildWindowBase.igGetCurrentWindowRead());
                 try
                 {
