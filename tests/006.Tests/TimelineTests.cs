@@ -15,17 +15,18 @@ namespace STCreator.Tests
     {
         static Key K(float time, float value) => Spread.Create(Spread.Create(time, value), Spread.Create(1f));
 
-        /// <summary>The timeline window's master and key controls on one object track with keys at 0 and 8 (zoom 1, no view
-        /// offset), run a frame at a time with the window's mouse.</summary>
+        /// <summary>The timeline window's master and key controls on one object track with keys at 0 and 8 and a timecode track
+        /// with keys at 0 and 4 (zoom 1, no view offset), run a frame at a time with the window's mouse.</summary>
         sealed class Window
         {
             readonly Subject<INotification> notifications = new Subject<INotification>();
             readonly InputDevices mouse;
             readonly Values objects = Spread.Create(Spread.Create(K(0, 1), K(8, 3)));
+            readonly Values timecodes = Spread.Create(Spread.Create(K(0, 1), K(4, 2)));
             TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ master;
             TimeLineControlUI_P58xtNCDiz9O5MKSW3iUIx controls;
-            public int SelectedTrack, SelectedKey;
-            public Key Edited;
+            public int SelectedTrack, SelectedKey, TCSelectedKey;
+            public Key Edited, EditedTC;
 
             public Window(TestApp app)
             {
@@ -39,12 +40,12 @@ namespace STCreator.Tests
                 for (int i = 0; i < count; i++)
                 {
                     master = master.Update(false, false, 240, 0, new Vector2(11, 8), Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty,
-                        1f, 2, 0, 0, mouse, InputDevices.None, Spread.Create(0, 0), Vector2.Zero, 1, objects, 0, Values.Empty, Values.Empty,
+                        1f, 2, 0, 0, mouse, InputDevices.None, Spread.Create(0, 0), Vector2.Zero, 1, objects, 0, Values.Empty, timecodes,
                         Spread.Create("Cube"), Spread<string>.Empty, Spread<string>.Empty,
                         out _, out _, out _, out var panels, out _, out _, out _, out _, out var hovered, out SelectedTrack, out SelectedKey,
-                        out _, out _, out _, out _, out _, out _, out _, out _);
+                        out _, out _, out _, out _, out _, out var tcHovered, out var tcTrack, out TCSelectedKey);
                     controls = controls.Update(mouse, 0, false, 2, panels, null, hovered, SelectedTrack, SelectedKey, objects,
-                        Spread<int>.Empty, 0, 0, Values.Empty, Spread<int>.Empty, 0, 0, Values.Empty, out _, out Edited, out _, out _);
+                        Spread<int>.Empty, 0, 0, Values.Empty, tcHovered, tcTrack, TCSelectedKey, timecodes, out _, out Edited, out _, out EditedTC);
                 }
             }
 
@@ -100,6 +101,33 @@ namespace STCreator.Tests
                 window.Send(new MouseUpNotification(new Vector2(500, 10), area, new Vector2(5, 0.1f), MouseButtons.Left));
                 Assert.Equal(1, window.SelectedKey);
                 Assert.True(window.Edited == null || window.Edited.Count == 0 || window.Edited[0][0] == 8f);
+            }
+        }
+
+        [Fact]
+        public void A_drag_on_a_timecode_key_leaves_the_selected_object_key_where_it_was()
+        {
+            using (var app = new TestApp())
+            {
+                var window = new Window(app);
+                var area = new Vector2(1100, 800);
+                // the object key at 8 is selected by a press on it
+                window.Send(new MouseMoveNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f)));
+                window.Send(new MouseDownNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f), MouseButtons.Left));
+                window.Send(new MouseUpNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f), MouseButtons.Left));
+                Assert.Equal(1, window.SelectedKey);
+                // the timecode key at 4 (its row starts 5.34 down) is pressed and dragged 100 px to the right
+                window.Send(new MouseMoveNotification(new Vector2(400, 545), area, new Vector2(4, 5.45f)));
+                window.Send(new MouseDownNotification(new Vector2(400, 545), area, new Vector2(4, 5.45f), MouseButtons.Left));
+                for (int x = 1; x <= 5; x++)
+                    window.Send(new MouseMoveNotification(new Vector2(400 + 20 * x, 545), area, new Vector2(4 + 0.2f * x, 5.45f)));
+                window.Send(new MouseUpNotification(new Vector2(500, 545), area, new Vector2(5, 5.45f), MouseButtons.Left));
+                window.Frames(5);
+                // the timecode key moved with the mouse; the object key stays selected where it was
+                Assert.Equal(1, window.TCSelectedKey);
+                Assert.InRange(window.EditedTC[0][0], 4.5f, 5f);
+                Assert.Equal(1, window.SelectedKey);
+                Assert.Equal(8f, window.Edited[0][0]);
             }
         }
 

@@ -162,7 +162,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 out leftPressed, 
                 out  _);
             int switchIndex = System.Convert.ToInt32(leftPressed);
-            bool keepActive = true;
+            // a held press keeps the selected key active once it is under the mouse (the hovered keys are this kind's own):
+            // a press that began on another kind's row or outside the rows leaves it
+            bool keepActive = __slot_EuwMzlSwQNkLPwJxuAoFKl || keyHover;
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<bool> collectionBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Input_In_TlIIowLbr0qMo3VvgMwdrO, 2);
             collectionBuilder.Add(keyHover);
             collectionBuilder.Add(keepActive);
@@ -346,7 +348,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             if (base.__GetContext__().IsImmutable)
             {
                 MouseInteractor_OqcVz1uYn1UNFKaXMkjW6N FullActive_UnOnkE_1;
-                if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>>.Default.Equals(SavedTCValues_In, this.SavedTCValues) && TCSelectedtrack_In == this.TCSelectedtrack && TCSelectedKey_In == this.TCSelectedKey && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(switchInputs, this.__pin_group_Input_In_TlIIowLbr0qMo3VvgMwdrO) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>>.Default.Equals(trackChangedNode, this.__p_EzaSY6lrCrXPuqJC6P8X5Y) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>>.Default.Equals(keyChangedNode, this.__p_PChGeEhjcYMPUnA4dtjnQq) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector2>>.Default.Equals(frameDifference, this.__p_VjhOt24fRMZOdxLShWnwYy) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.OneEuroFilter_FvW0xl6URWWMjdPsygqbs7<float>>.Default.Equals(oneEuroFilter, this.__p_Iol251gvgK2Osz8ujuQ2fn) && time == this.myfloat && value == this.miint && mouseWheel == this.__slot_NZ8KvmhNycJLVSC6EoMc9H && keyHover == this.__slot_EuwMzlSwQNkLPwJxuAoFKl)
+                if (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>>.Default.Equals(SavedTCValues_In, this.SavedTCValues) && TCSelectedtrack_In == this.TCSelectedtrack && TCSelectedKey_In == this.TCSelectedKey && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(switchInputs, this.__pin_group_Input_In_TlIIowLbr0qMo3VvgMwdrO) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>>.Default.Equals(trackChangedNode, this.__p_EzaSY6lrCrXPuqJC6P8X5Y) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int>>.Default.Equals(keyChangedNode, this.__p_PChGeEhjcYMPUnA4dtjnQq) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.FrameBased.FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<Stride.Core.Mathematics.Vector2>>.Default.Equals(frameDifference, this.__p_VjhOt24fRMZOdxLShWnwYy) && System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Animation.OneEuroFilter_FvW0xl6URWWMjdPsygqbs7<float>>.Default.Equals(oneEuroFilter, this.__p_Iol251gvgK2Osz8ujuQ2fn) && time == this.myfloat && value == this.miint && mouseWheel == this.__slot_NZ8KvmhNycJLVSC6EoMc9H && hoverOrHeld == this.__slot_EuwMzlSwQNkLPwJxuAoFKl)
                 {
                     FullActive_UnOnkE_1 = this;
                 }
@@ -364,7 +366,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     FullActive_UnOnkE_1.myfloat = time;
                     FullActive_UnOnkE_1.miint = value;
                     FullActive_UnOnkE_1.__slot_NZ8KvmhNycJLVSC6EoMc9H = mouseWheel;
-                    FullActive_UnOnkE_1.__slot_EuwMzlSwQNkLPwJxuAoFKl = keyHover;
+                    FullActive_UnOnkE_1.__slot_EuwMzlSwQNkLPwJxuAoFKl = hoverOrHeld;
                 }
                 __result__ = FullActive_UnOnkE_1;
             }
@@ -381,7 +383,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 this.myfloat = time;
                 this.miint = value;
                 this.__slot_NZ8KvmhNycJLVSC6EoMc9H = mouseWheel;
-                this.__slot_EuwMzlSwQNkLPwJxuAoFKl = keyHover;
+                this.__slot_EuwMzlSwQNkLPwJxuAoFKl = hoverOrHeld;
             }
             return __result__;
         }
