@@ -66,7 +66,7 @@ namespace STCreator.Tests
                 window.Frames(1); // the window's mouse is heard from the first frame on
                 // the second key's row starts 1.26 down; a press on the key selects it, a drag to the right moves it
                 window.Send(new MouseMoveNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f)));
-                // two seconds pass before the press (the key editors smooth the mouse's steps)
+                // two seconds pass before the press
                 window.Frames(120);
                 window.Send(new MouseDownNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f), MouseButtons.Left));
                 Assert.Equal(0, window.SelectedTrack);
