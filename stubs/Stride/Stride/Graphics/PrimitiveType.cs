@@ -6,9 +6,6 @@ namespace Stride.Graphics
     public enum PrimitiveType
     {
         PointList,
-        LineList,
-        LineStrip,
-        TriangleList,
-        TriangleStrip
+        TriangleList
     }
 }
