@@ -8,6 +8,8 @@ using Sanford.Multimedia.Midi;
 using VL.Core;
 using VL.Lib.Collections;
 using VL.Lib.IO.Midi;
+using VL.Lib.Reactive;
+using _AuRe4MTCMCreatorM1_5_1_.Main.TCModels;
 using Xunit;
 using Xunit.Abstractions;
 
@@ -133,6 +135,51 @@ namespace _007.Tests
             node.Dispose();
             send.Update(Spread<Spread<string>>.Empty, "SavedGlobalParams", out _);
             Assert.Equal(0.5f, model.Value.TCMain.TrackVolumes.Volume2);
+        }
+
+        // Runs the assigner over the map rows and ranges (sent on "SavedGlobalParams" as MiDiControllerManagement sends
+        // them): a frame, then a frame after each message; gives the model and what reached the MIDI output port.
+        static List<IMidiMessage> Frames(Spread<Spread<string>> rows, Spread<string>[] ranges, out IChannel<TCModel_R> model, params ChannelMessage[] messages)
+        {
+            var sent = new List<IMidiMessage>();
+            var send = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(Root);
+            send = send.Update(Spread.Create(ranges), "SavedGlobalParams", out _);
+            var devices = Spread.Create(MidiPorts.DefaultInputName);
+            var node = MidiAssignerInput_DqukoHbQeSlMlFj7DyNh4A.Create(Root);
+            using (MidiPorts.Sent(MidiPorts.DefaultOutputName).Subscribe(sent.Add))
+            {
+                node = node.Update(rows, devices, 3, Spread<string>.Empty, out _, out _, out _, out model, out _);
+                foreach (var message in messages)
+                {
+                    MidiPorts.Receive(MidiPorts.DefaultInputName, message);
+                    node = node.Update(rows, devices, 3, Spread<string>.Empty, out _, out _, out _, out model, out _);
+                }
+            }
+            node.Dispose();
+            send.Update(Spread<Spread<string>>.Empty, "SavedGlobalParams", out _);
+            return sent;
+        }
+
+        // The feedback gives the controller back its own position: on a 0..0.5 row, 0.5 (from CC 127) goes back as 127.
+        [Fact]
+        public void FeedbackIsThePositionInTheRowRange()
+        {
+            var ranges = Enumerable.Repeat(Spread<string>.Empty, 128).ToArray();
+            ranges[7] = Spread.Create("0", "0.5");
+            var sent = Frames(Map(7, "TCMain.TrackVolumes.Volume2"), ranges, out _, new ChannelMessage(ChannelCommand.Controller, 0, 7, 127));
+            Assert.Equal(127, Assert.Single(sent.OfType<ChannelMessage>()).Data2);
+        }
+
+        // An Endless row steps from the parameter's current value (58/127, set through an Absolute row), not from 0.
+        [Fact]
+        public void EndlessRowStepsFromTheCurrentValue()
+        {
+            var map = Enumerable.Repeat(Spread<string>.Empty, 128).ToArray();
+            map[4] = map[5] = Spread.Create("TCMain.TrackVolumes.Volume4");
+            var ranges = Enumerable.Repeat(Spread<string>.Empty, 128).ToArray();
+            ranges[4] = Spread.Create("0", "1", "Endless");
+            Frames(Spread.Create(map), ranges, out var model, new ChannelMessage(ChannelCommand.Controller, 0, 5, 58), new ChannelMessage(ChannelCommand.Controller, 0, 4, 64));
+            Assert.Equal(58 / 127f + 0.01f, model.Value.TCMain.TrackVolumes.Volume4, 4);
         }
 
         // A note whose map row names SelectTrack3 selects track 3: its flag is 1 and the track selected before gets 0

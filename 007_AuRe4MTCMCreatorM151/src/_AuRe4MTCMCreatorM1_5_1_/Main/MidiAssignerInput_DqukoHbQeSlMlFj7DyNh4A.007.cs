@@ -11,7 +11,7 @@
 //   caller sends on "SavedGlobalParams" is min, max and mode: Absolute (the default: min..max from 0..127),
 //   Toggle (each press flips between min and max), Endless (an absolute knob: each move steps the value by 0.01,
 //   up or down as it turns, through the endless manager) or EndlessIncrease (a relative encoder: below 64 steps
-//   up, else down);
+//   up, else down); the endless managers load the parameter's current value (its row's first) before each step;
 // - a mapped note: SelectTrack0-7 selects that track (one track's flag 1, the others 0), SelectFX1-4 that effect,
 //   PaternLaunch1-10 launches that pattern (from the grid position on, which MoveUp/MoveDown shift) on the selected
 //   track (the one whose flag is 1 in the model's track selector, held while none is), T_t_P_p of the pattern grid
@@ -23,7 +23,7 @@
 // - each MIDI output device in OutDeviceList (the first port when the list is empty) gets the class's SysEx state
 //   (MidiAssigner_Input_….vl.cs): its MidiSysExManager sends the setup SysEx once the port is connected, and its
 //   second port sends the feedback: a control change (controller n, on the channel it last came in on) whenever
-//   the model value of map row n changes.
+//   the model value of map row n changes, its value mapped back from the row's range (the controller's own position).
 // Left unused, their other end being in no part: the all-notes-off sender and its "AllNotesOFF" channel, the
 // "sendsysex" channel, the MIDI outputs with SendController (.8.cs) and SendNoteOnOff (.vl.cs), NoteState and
 // ChannelFilter (stand-ins without members, which nothing in the parts calls).
@@ -114,7 +114,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 {
                     if (!endlessIncrease.TryGetValue(number, out var state))
                         endlessIncrease[number] = state = new EndlessIncreaseState { EndlessIncreaseManagerRef = _AuRe4MTCMCreatorM1_5_2_.Main.endlessIncreasemanager_LhkPszuF14JLve70fx1U8Y.Create(context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "Vn92Pyv12PIOqdwGaMY3Kf")) };
-                    state.EndlessIncreaseManagerRef = state.EndlessIncreaseManagerRef.Update(false, 0f, message.Data2 < 64 ? __slot_ULA8wXw6SXZPYtNPutL6tH : __slot_UUE7RSnbH6FOd9XekhT2Z2, true, 0f, out value);
+                    state.EndlessIncreaseManagerRef = state.EndlessIncreaseManagerRef.Update(true, Position(model, rows, ranges, number), message.Data2 < 64 ? __slot_ULA8wXw6SXZPYtNPutL6tH : __slot_UUE7RSnbH6FOd9XekhT2Z2, true, 0f, out value);
                 }
                 else if (mode == __slot_JNt5IVRuid8LvDwL9TtSrU)
                     continue; // stepped below, once a frame
@@ -135,14 +135,14 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     };
                 state.FrameDifferenceRef = state.FrameDifferenceRef.Update<_AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(controllerValues[row], out var turn);
                 var step = turn > 0 ? __slot_ULA8wXw6SXZPYtNPutL6tH : turn < 0 ? __slot_UUE7RSnbH6FOd9XekhT2Z2 : 0f;
-                var before = state.EndlessManagerRef.Myvalue;
-                state.EndlessManagerRef = state.EndlessManagerRef.Update(false, 0f, step, 0f, out var value);
-                if (value != before)
+                var current = Position(model, rows, ranges, row);
+                state.EndlessManagerRef = state.EndlessManagerRef.Update(true, current, step, 0f, out var value);
+                if (value != current)
                     Write(model, rows, ranges, row, value);
             }
 
             ValuesA_Out = ReadRows(__p_Pfh8QSzUH9VM4OcQzmwVkN, model, rows, out __p_Pfh8QSzUH9VM4OcQzmwVkN);
-            RunOutputs(OutDeviceList_In, ValuesA_Out);
+            RunOutputs(OutDeviceList_In, ValuesA_Out, ranges);
             ValuesB_Out = ReadRows(__p_PbZ7mGcl0XQNRiMWow4iUH, model, MidiAssignements ?? Spread<Spread<string>>.Empty, out __p_PbZ7mGcl0XQNRiMWow4iUH);
 
             PaternState_Out = Spread.Create(Spread.Create(trackPatterns));
@@ -189,7 +189,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             }
         }
 
-        void RunOutputs(Spread<string> devices, Spread<Spread<float>> rowValues)
+        void RunOutputs(Spread<string> devices, Spread<Spread<float>> rowValues, Spread<Spread<string>> ranges)
         {
             var names = new List<string>();
             if (devices != null)
@@ -223,7 +223,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 var values = rowValues[row];
                 if (values == null || values.Count == 0)
                     continue;
-                var value = Math.Max(0f, Math.Min(1f, values[0]));
+                var value = Position(ranges, row, values[0]);
                 if (feedbackSent.TryGetValue(row, out var sent) && sent != value)
                     feedback.OnNext(new Sanford.Multimedia.Midi.ChannelMessage(Sanford.Multimedia.Midi.ChannelCommand.Controller, controllerChannels[row], row, (int)Math.Round(value * 127f)));
                 feedbackSent[row] = value;
@@ -239,6 +239,20 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         {
             _CoreLibBasics_.Primitive.Float32._Operations_.TryParse(Setting(ranges, row, column, ""), out var parsed, out var bound);
             return parsed ? bound : otherwise;
+        }
+
+        // a value of the row's range back into 0..1: the controller's position
+        static float Position(Spread<Spread<string>> ranges, int row, float value)
+        {
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.MapClamp<float, _AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(value, Bound(ranges, row, 0, 0f), Bound(ranges, row, 1, 1f), 0f, 1f, out var position);
+            return position;
+        }
+
+        // the current value of the row's first parameter (read as the feedback reads it), as a position
+        float Position(IChannel<TCModel_R> model, Spread<Spread<string>> rows, Spread<Spread<string>> ranges, int row)
+        {
+            __p_Pfh8QSzUH9VM4OcQzmwVkN = __p_Pfh8QSzUH9VM4OcQzmwVkN.Update(model, row < rows.Count ? rows[row] ?? Spread<string>.Empty : Spread<string>.Empty, out var values);
+            return Position(ranges, row, values.Count > 0 ? values[0] : 0f);
         }
 
         // the row's value (0..1) into its range
