@@ -268,6 +268,14 @@ namespace VL.Skia
             SendNotification(new MouseMoveNotification(p, ClientAreaSize, PixelToSpace(p), Modifiers, this));
         }
 
+        /// <summary>The pointer left the window with no button held: the layer loses the mouse (nothing in it stays hovered).</summary>
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            if (pressedButtons.Count == 0)
+                SendNotification(new MouseLostNotification(lastMousePosition, ClientAreaSize, PixelToSpace(lastMousePosition), this));
+        }
+
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
