@@ -205,8 +205,8 @@ namespace STCreator.Tests
             return failure;
         }
 
-        /// <summary>One UI thread for all runs (Mono's Windows Forms keeps to the thread that first showed a window).</summary>
-        static class UiThread
+        /// <summary>One UI thread for all runs and windows (Mono's Windows Forms keeps to the thread that first showed a window).</summary>
+        internal static class UiThread
         {
             static readonly System.Collections.Concurrent.BlockingCollection<(Action, System.Threading.Tasks.TaskCompletionSource<bool>)> work =
                 new System.Collections.Concurrent.BlockingCollection<(Action, System.Threading.Tasks.TaskCompletionSource<bool>)>();
@@ -217,8 +217,8 @@ namespace STCreator.Tests
                 {
                     foreach (var (action, done) in work.GetConsumingEnumerable())
                     {
-                        action();
-                        done.SetResult(true);
+                        try { action(); done.SetResult(true); }
+                        catch (Exception e) { done.SetException(e); }
                     }
                 }) { IsBackground = true };
                 thread.SetApartmentState(ApartmentState.STA);

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Reactive.Subjects;
 using _AuRe4MSTMCreatorM1_5_1_.Main;
 using Stride.Core.Mathematics;
@@ -7,6 +8,7 @@ using VL.Lib.IO;
 using VL.Lib.IO.Notifications;
 using Xunit;
 using Values = VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>>>;
+using WinForms = System.Windows.Forms;
 using Key = VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>;
 
 namespace STCreator.Tests
@@ -16,11 +18,14 @@ namespace STCreator.Tests
         static Key K(float time, float value) => Spread.Create(Spread.Create(time, value), Spread.Create(1f));
 
         /// <summary>The timeline window's master and key controls on one object track with keys at 0 and 8 and a timecode track
-        /// with keys at 0 and 4 (zoom 1, no view offset), run a frame at a time with the window's mouse.</summary>
+        /// with keys at 0 and 4 (zoom 1, no view offset), run a frame at a time with the window's mouse; the controls drawn by
+        /// a root of their own, in their own window (as in the program) when one is given.</summary>
         sealed class Window
         {
             readonly Subject<INotification> notifications = new Subject<INotification>();
             readonly InputDevices mouse;
+            readonly IMouse controlsMouse;
+            readonly _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl controlsRoot = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.CreateDefault();
             readonly Values objects = Spread.Create(Spread.Create(K(0, 1), K(8, 3)));
             readonly Values timecodes = Spread.Create(Spread.Create(K(0, 1), K(4, 2)));
             TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ master;
@@ -28,9 +33,15 @@ namespace STCreator.Tests
             public int SelectedTrack, SelectedKey, TCSelectedKey;
             public Key Edited, EditedTC;
 
-            public Window(TestApp app)
+            public TimeLineControlUI_P58xtNCDiz9O5MKSW3iUIx Controls => controls;
+
+            public Window(TestApp app, VL.Skia.SkiaRenderer controlsWindow = null)
             {
                 mouse = new InputDevices(notifications);
+                controlsMouse = controlsWindow?.Devices ?? mouse;
+                controlsRoot.GetLayer(out var layer);
+                if (controlsWindow != null)
+                    controlsWindow.Layer = layer;
                 master = TimelineUIMaster_OUBvG6w00zCLi6LLE8hVgJ.Create(app.Context);
                 controls = TimeLineControlUI_P58xtNCDiz9O5MKSW3iUIx.Create(app.Context);
             }
@@ -44,8 +55,9 @@ namespace STCreator.Tests
                         Spread.Create("Cube"), Spread<string>.Empty, Spread<string>.Empty,
                         out _, out _, out _, out var panels, out _, out _, out _, out _, out var hovered, out SelectedTrack, out SelectedKey,
                         out _, out _, out _, out _, out _, out var tcHovered, out var tcTrack, out TCSelectedKey);
-                    controls = controls.Update(mouse, 0, false, 2, panels, null, hovered, SelectedTrack, SelectedKey, objects,
-                        Spread<int>.Empty, 0, 0, Values.Empty, tcHovered, tcTrack, TCSelectedKey, timecodes, out _, out Edited, out _, out EditedTC);
+                    controls = controls.Update(controlsMouse, 0, false, 2, panels, null, hovered, SelectedTrack, SelectedKey, objects,
+                        Spread<int>.Empty, 0, 0, Values.Empty, tcHovered, tcTrack, TCSelectedKey, timecodes, out var element, out Edited, out _, out EditedTC);
+                    controlsRoot.SetInput(element).Update(true);
                 }
             }
 
@@ -129,6 +141,46 @@ namespace STCreator.Tests
                 Assert.Equal(1, window.SelectedKey);
                 Assert.Equal(8f, window.Edited[0][0]);
             }
+        }
+
+        [Fact]
+        public void A_key_whose_value_was_raised_with_Value_plus_is_then_dragged()
+        {
+            AppTests.UiThread.Post(() =>
+            {
+                using (var app = new TestApp())
+                using (var controlsWindow = new VL.Skia.SkiaRenderer())
+                {
+                    var window = new Window(app, controlsWindow);
+                    var area = new Vector2(1100, 800);
+                    // the key at 8 (value 3) is selected by a press on it
+                    window.Send(new MouseMoveNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f)));
+                    window.Send(new MouseDownNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f), MouseButtons.Left));
+                    window.Send(new MouseUpNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f), MouseButtons.Left));
+                    // one click on the + end of the objects' Value box in the controls' window; then the pointer leaves that window
+                    void Raise(string name, System.EventArgs e)
+                    {
+                        typeof(WinForms.Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controlsWindow, new object[] { e });
+                        window.Frames(3);
+                    }
+                    window.Controls.__slot_KhDu7JIygqJLL3v9XtES7W.__p_ALs9EswPBLXPNcM74BFYET.GetWidget(out var box);
+                    var plus = controlsWindow.GetCallerInfo().Transformation.MapPoint(box.Bounds.Right - box.Bounds.Width / 6, box.Bounds.Center.Y);
+                    WinForms.MouseEventArgs At(WinForms.MouseButtons button) => new WinForms.MouseEventArgs(button, 1, (int)plus.X, (int)plus.Y, 0);
+                    Raise("OnMouseMove", At(WinForms.MouseButtons.None));
+                    Raise("OnMouseDown", At(WinForms.MouseButtons.Left));
+                    Raise("OnMouseUp", At(WinForms.MouseButtons.Left));
+                    Raise("OnMouseLeave", System.EventArgs.Empty);
+                    Assert.Equal(4f, window.Edited[0][1]);
+                    // the key pressed again and dragged 100 px to the right moves with the mouse and keeps its raised value
+                    window.Send(new MouseDownNotification(new Vector2(800, 135), area, new Vector2(8, 1.35f), MouseButtons.Left));
+                    for (int x = 1; x <= 10; x++)
+                        window.Send(new MouseMoveNotification(new Vector2(800 + 10 * x, 135), area, new Vector2(8 + 0.1f * x, 1.35f)));
+                    window.Send(new MouseUpNotification(new Vector2(900, 135), area, new Vector2(9, 1.35f), MouseButtons.Left));
+                    window.Frames(5);
+                    Assert.InRange(window.Edited[0][0], 8.5f, 9.5f);
+                    Assert.Equal(4f, window.Edited[0][1]);
+                }
+            }).GetAwaiter().GetResult();
         }
 
         [Fact]
