@@ -55,8 +55,25 @@ namespace VL.Lib.Reactive
                 return;
             this.value = value;
             LatestAuthor = author;
-            subject.OnNext(value);
+            // A value set on this thread while the subscribers still hear an earlier one (set by one of them) reaches
+            // them once all have heard that one: no subscriber hears a value in the middle of its answer to the last.
+            var hearing = Hearing ?? (Hearing = new Dictionary<Channel<T>, Queue<T>>());
+            if (hearing.TryGetValue(this, out var later))
+            {
+                later.Enqueue(value);
+                return;
+            }
+            hearing[this] = later = new Queue<T>();
+            try
+            {
+                subject.OnNext(value);
+                while (later.Count > 0)
+                    subject.OnNext(later.Dequeue());
+            }
+            finally { hearing.Remove(this); }
         }
+
+        [ThreadStatic] static Dictionary<Channel<T>, Queue<T>> Hearing;
 
         /// <summary>Subscribers get each new value (not the current one: the nodes that need it add it themselves).</summary>
         public IDisposable Subscribe(IObserver<T> observer) => subject.Subscribe(observer);
