@@ -131,8 +131,8 @@ namespace Kairos.Example
 
         static Launcher1D_C Launcher(NodeContext ctx, out string id)
         {
-            var calm = SceneModel_Launcher1D_R.Create(ctx.CreateSubContext("Example", "Calm"));
-            var storm = SceneModel_Launcher1D_R.Create(ctx.CreateSubContext("Example", "Storm"));
+            var calm = SceneModel_Launcher1D_R.Create(ctx.CreateSubContext("Example", "Calm")).SetName("Calm");
+            var storm = SceneModel_Launcher1D_R.Create(ctx.CreateSubContext("Example", "Storm")).SetName("Storm");
             calm.GetID_(out var calmId);
             storm.GetID_(out var stormId);
             IClipModel_Launcher1D_I Clip(string sceneId, float value, string name)
