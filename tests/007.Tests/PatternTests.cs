@@ -25,9 +25,9 @@ namespace _007.Tests
             public Spread<Spread<Spread<float>>> Fx;
             public int StepCount;
 
-            public void Frame(string project, Spread<Spread<float>> live, bool refresh = false, bool bang = false, float step = 0, bool save = false, bool add = false, bool remove = false, bool editing = true)
+            public void Frame(string project, Spread<Spread<float>> live, bool refresh = false, bool bang = false, float step = 0, bool save = false, bool add = false, bool remove = false, bool editing = true, int track = 0)
             {
-                Node = Node.Update(0, project, default(VL.Lib.IO.Path), editing, live,
+                Node = Node.Update(track, project, default(VL.Lib.IO.Path), editing, live,
                     Spread.Create(bang, false, false, false, false, false, false, false), Repeat(0f, 8), Repeat(0f, 8),
                     Spread.Create(Spread.Create(step, save ? 1f : 0f, add ? 1f : 0f, remove ? 1f : 0f)), refresh,
                     Spread<Spread<float>>.Empty, Spread<Spread<float>>.Empty, 0f, Spread<Spread<string>>.Empty, false, Spread<Spread<float>>.Empty,
@@ -127,5 +127,41 @@ namespace _007.Tests
             Assert.Equal(3, s.StepCount);
         }
 
+        // - STEP with the first of three steps selected in the editor (its radio entry "1", index 0) takes that step out,
+        // and the editor then edits the step that took its place (it kept the values of the step taken out, which SAVE
+        // wrote over that step: 1, 3 were left), so SAVE writes steps 2 and 3.
+        [Fact]
+        public void RemoveStepTakesOutTheSelectedStep()
+        {
+            Spread<Spread<float>> Step(float v) => Spread.Create(Spread.Create(0f), Spread.Create(v, v), Spread.Create(v));
+            _System_Serialization_.System.Serialization._Operations_.Serialize(Spread.Create(Step(0.1f), Step(0.5f), Step(0.9f)), Root, true, out var xml);
+            var file = PatternFile("Removed", 0, 0);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            xml.Save(file);
+            var s = new Sequencer();
+            var editor = EditorUI_KJSCJdATUg1M6NBpx7CF3G.Create(Root);
+            void Frame(int track = 0, bool refresh = false, bool save = false, bool remove = false)
+            {
+                editor = editor.Update(1, s.StepCount, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty, new Stride.Core.Mathematics.Vector2(6, 4),
+                    Spread<Spread<Spread<string>>>.Empty, track, s.Readed ?? Spread<Spread<Spread<Spread<float>>>>.Empty, Spread<Spread<Spread<float>>>.Empty, false,
+                    Spread<bool>.Empty, Spread.Create(save, false, remove), 0, out _, out var live, out var controls, out _, out _);
+                s.Frame("Removed", live, refresh, step: controls[0], save: controls[1] == 1, remove: controls[3] == 1, track: track);
+                System.Threading.Thread.Sleep(20);
+            }
+            // the read pattern reaches the editor on a change of track
+            var until = DateTime.UtcNow.AddSeconds(4);
+            for (int i = 0; DateTime.UtcNow < until && (s.Readed == null || s.Readed.Count == 0 || s.Readed[0].Count != 3); i++)
+                Frame(refresh: i == 1);
+            foreach (var track in new[] { 1, 0, 0, 0, 0 })
+                Frame(track);
+            Assert.Equal(3, s.StepCount);
+            foreach (var press in new[] { "remove", "save" })
+            {
+                Frame(remove: press == "remove", save: press == "save");
+                for (int i = 0; i < 8; i++)
+                    Frame();
+            }
+            Assert.Equal(new[] { 0.5f, 0.9f }, ReadPattern("Removed", 0, 0).Select(step => step[2][0]));
+        }
     }
 }

@@ -36,6 +36,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         readonly List<List<(SliderWidget slider, TextWidget label)>> valueWidgets = new List<List<(SliderWidget, TextWidget)>>();
         int editedTrack = -1, editedStep = -1;
         Spread<Spread<Spread<Spread<float>>>> editedSource;
+        List<int> readSteps = new List<int>();
+        int mappedTrack = -1;
+        Spread<Spread<Spread<float>>> mappedPattern;
         int stepEntries = -1;
         bool editorLaidOut;
         float laidOutWidth;
@@ -77,16 +80,23 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 if (StepManagerButs_In.Count > 2) removeStep |= StepManagerButs_In[2];
             }
 
-            // the values of the step: set the sliders again when the track, the step or the read patterns change
+            // the values of the step: set the sliders again when the track, the step or the read patterns change. A step shows
+            // the read step it holds: after - STEP (the selected step taken out) the steps from there on hold the read steps
+            // one further on until the pattern is read again
             var trackPattern = Slice(ReadedParameters_In, SelectedTrack_In);
-            var stepRows = Slice(trackPattern, selectedStep);
+            if (SelectedTrack_In != mappedTrack || !ReferenceEquals(trackPattern, mappedPattern))
+                (readSteps, mappedTrack, mappedPattern) = (new List<int>(System.Linq.Enumerable.Range(0, trackPattern?.Count ?? 0)), SelectedTrack_In, trackPattern);
+            if (removeStep && selectedStep < readSteps.Count)
+                readSteps.RemoveAt(selectedStep);
+            var readStep = selectedStep < readSteps.Count ? readSteps[selectedStep] : -1;
+            var stepRows = Slice(trackPattern, readStep);
             var newStep = stepRows == null && selectedStep < StepCount_In && valueWidgets.Count > 0;
             var loaded = false;
-            if (!newStep && (SelectedTrack_In != editedTrack || selectedStep != editedStep || !ReferenceEquals(ReadedParameters_In, editedSource) || !SameShape(stepRows)))
+            if (!newStep && (SelectedTrack_In != editedTrack || readStep != editedStep || !ReferenceEquals(ReadedParameters_In, editedSource) || !SameShape(stepRows)))
             {
                 LoadStep(context, stepRows, Slice(ParametersNames_In, SelectedTrack_In), width);
                 editedTrack = SelectedTrack_In;
-                editedStep = selectedStep;
+                editedStep = readStep;
                 editedSource = ReadedParameters_In;
                 loaded = true;
             }
