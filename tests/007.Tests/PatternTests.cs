@@ -24,6 +24,7 @@ namespace _007.Tests
             public Spread<Spread<float>> Source;
             public Spread<Spread<Spread<float>>> Fx;
             public int StepCount;
+            public Spread<VL.Lib.IO.Path> Videos, Images;
 
             public void Frame(string project, Spread<Spread<float>> live, bool refresh = false, bool bang = false, float step = 0, bool save = false, bool add = false, bool remove = false, bool editing = true, int track = 0)
             {
@@ -32,7 +33,7 @@ namespace _007.Tests
                     Spread.Create(Spread.Create(step, save ? 1f : 0f, add ? 1f : 0f, remove ? 1f : 0f)), refresh,
                     Spread<Spread<float>>.Empty, Spread<Spread<float>>.Empty, 0f, Spread<Spread<string>>.Empty, false, Spread<Spread<float>>.Empty,
                     false, "", "", false,
-                    out _, out Source, out Fx, out StepCount, out Readed, out _, out _, out _, out _, out _);
+                    out _, out Source, out Fx, out StepCount, out Readed, out _, out _, out _, out Videos, out Images);
             }
         }
 
@@ -162,6 +163,30 @@ namespace _007.Tests
                     Frame();
             }
             Assert.Equal(new[] { 0.5f, 0.9f }, ReadPattern("Removed", 0, 0).Select(step => step[2][0]));
+        }
+
+        // A project saved with an imported video and image (SETUP: their names in VideosValues.xml and ImageValues.xml,
+        // the files in its Videos and Images folders), opened by a new sequencer (a restart), hands the engine their paths.
+        [Fact]
+        public void SavedImportsReachTheEngineAfterARestart()
+        {
+            var project = Path.Combine(TestHome.Folder, "AuRea4", "TC", "Imported");
+            foreach (var (folder, file, list) in new[] { ("Videos", "clipA.mp4", "VideosValues.xml"), ("Images", "picA.png", "ImageValues.xml") })
+            {
+                Directory.CreateDirectory(Path.Combine(project, folder));
+                File.WriteAllText(Path.Combine(project, folder, file), "");
+                _System_Serialization_.System.Serialization._Operations_.Serialize(Spread.Create(Path.GetFileNameWithoutExtension(file)), Root, true, out var xml);
+                xml.Save(Path.Combine(project, list));
+            }
+            var s = new Sequencer();
+            var until = DateTime.UtcNow.AddSeconds(4);
+            for (int i = 0; DateTime.UtcNow < until && !(s.Videos?.Count > 0 && s.Images?.Count > 0); i++)
+            {
+                s.Frame("Imported", Spread<Spread<float>>.Empty, refresh: i == 1);
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.EndsWith("clipA.mp4", Assert.Single(s.Videos).ToString());
+            Assert.EndsWith("picA.png", Assert.Single(s.Images).ToString());
         }
     }
 }

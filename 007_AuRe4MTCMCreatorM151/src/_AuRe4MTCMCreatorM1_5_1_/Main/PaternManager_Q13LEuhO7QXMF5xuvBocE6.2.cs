@@ -921,12 +921,11 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             var videoDir = __p_ACecaUKiWFnOTap6DNlUjp;
             videoDir = videoDir.Update(videoFolderPath, "*.*", false, false, VideoListLoaded, out var videoPaths);
 
-            // Indices are recomputed only when the listed files change, not when the saved names
-            // change.
+            // Indices are recomputed when the listed files or the saved names change.
             var videoIndexCache = __cache_I3L0hQbRxpoPCq2jlRQf1o;
             if (videoIndexCache is null)
-                videoIndexCache = new CacheManager<System.ValueTuple<Spread<VL.Lib.IO.Path>>, System.ValueTuple<Spread<int>>>(System.ValueTuple.Create(SpreadOps.CreateDefault<int>()));
-            var videoIndexInputs = System.ValueTuple.Create(videoPaths);
+                videoIndexCache = new CacheManager<System.ValueTuple<Spread<VL.Lib.IO.Path>, Spread<string>>, System.ValueTuple<Spread<int>>>(System.ValueTuple.Create(SpreadOps.CreateDefault<int>()));
+            var videoIndexInputs = System.ValueTuple.Create(videoPaths, SavedImportedVideoString);
             var videoIndexOutputs = videoIndexCache.Outputs;
             if (videoIndexCache.InputsChanged(videoIndexInputs))
             {
@@ -977,8 +976,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 
             var imageIndexCache = __cache_BVnsLcHUlO9MU7Wy1yYDJr;
             if (imageIndexCache is null)
-                imageIndexCache = new CacheManager<System.ValueTuple<Spread<VL.Lib.IO.Path>>, System.ValueTuple<Spread<int>>>(System.ValueTuple.Create(SpreadOps.CreateDefault<int>()));
-            var imageIndexInputs = System.ValueTuple.Create(imagePaths);
+                imageIndexCache = new CacheManager<System.ValueTuple<Spread<VL.Lib.IO.Path>, Spread<string>>, System.ValueTuple<Spread<int>>>(System.ValueTuple.Create(SpreadOps.CreateDefault<int>()));
+            var imageIndexInputs = System.ValueTuple.Create(imagePaths, savedImageNames);
             var imageIndexOutputs = imageIndexCache.Outputs;
             if (imageIndexCache.InputsChanged(imageIndexInputs))
             {
