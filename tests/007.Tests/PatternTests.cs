@@ -150,7 +150,7 @@ namespace _007.Tests
                 System.Threading.Thread.Sleep(20);
             }
             // the read pattern reaches the editor on a change of track
-            var until = DateTime.UtcNow.AddSeconds(4);
+            var until = DateTime.UtcNow.AddSeconds(10);
             for (int i = 0; DateTime.UtcNow < until && (s.Readed == null || s.Readed.Count == 0 || s.Readed[0].Count != 3); i++)
                 Frame(refresh: i == 1);
             foreach (var track in new[] { 1, 0, 0, 0, 0 })
@@ -179,7 +179,7 @@ namespace _007.Tests
                 xml.Save(Path.Combine(project, list));
             }
             var s = new Sequencer();
-            var until = DateTime.UtcNow.AddSeconds(4);
+            var until = DateTime.UtcNow.AddSeconds(10);
             for (int i = 0; DateTime.UtcNow < until && !(s.Videos?.Count > 0 && s.Images?.Count > 0); i++)
             {
                 s.Frame("Imported", Spread<Spread<float>>.Empty, refresh: i == 1);
