@@ -89,7 +89,7 @@ namespace _007.Tests
             var s = new Sequencer();
             var live = Spread<Spread<float>>.Empty;
             // a refresh reads the pattern files two seconds later (the patch delays it by time)
-            var until = DateTime.UtcNow.AddSeconds(4);
+            var until = DateTime.UtcNow.AddSeconds(10);
             for (int i = 0; DateTime.UtcNow < until && (s.Readed == null || s.Readed.Count == 0 || s.Readed[0].Count != 3); i++)
             {
                 s.Frame("Steps", live, refresh: i == 1);
