@@ -42,7 +42,8 @@ namespace _AuRe4MSTMCreatorM1_4_.Main
             {
                 // The field is assigned before __CreateDefault__ runs, so any CreateDefault call
                 // made during that setup finds it set and takes the recursive branch.
-                return __instanceBeingConstructed__ = new ControlUI_VshWDvZ9FLIPBY9CJ20LQf(NodeContext.CurrentRoot.WithDefinitionId("QmsOHtKvTHCPglLVWMHYLA", "VshWDvZ9FLIPBY9CJ20LQf"), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                __instanceBeingConstructed__ = new ControlUI_VshWDvZ9FLIPBY9CJ20LQf(NodeContext.CurrentRoot.WithDefinitionId("QmsOHtKvTHCPglLVWMHYLA", "VshWDvZ9FLIPBY9CJ20LQf"), VL.Core.PatchedObject.NewIdentity());
+                return __instanceBeingConstructed__.__CreateDefault__();
             }
             finally
             {
