@@ -39,7 +39,7 @@ namespace _AuRe4MTCMCreatorM1_5_3_.Main
 		[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		[VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
 		public static TexturePreviewUI_HwjXJunJ6dwMJneboinIZT CreateDefault()
-		{if (__instanceBeingConstructed__ != null) return VL.AppServices.CompilationHelper.ReportRecursive<TexturePreviewUI_HwjXJunJ6dwMJneboinIZT>(__instanceBeingConstructed__);try { return __instanceBeingConstructed__ = new TexturePreviewUI_HwjXJunJ6dwMJneboinIZT(NodeContext.CurrentRoot.WithDefinitionId("JlpPWjmi3SdOxvTjetMJ84", "HwoYFfzA7ilKFjhufveFDL"), PatchedObject.NewIdentity()).__CreateDefault__();}finally{__instanceBeingConstructed__ = null;}}
+		{if (__instanceBeingConstructed__ != null) return VL.AppServices.CompilationHelper.ReportRecursive<TexturePreviewUI_HwjXJunJ6dwMJneboinIZT>(__instanceBeingConstructed__);try { return (__instanceBeingConstructed__ = new TexturePreviewUI_HwjXJunJ6dwMJneboinIZT(NodeContext.CurrentRoot.WithDefinitionId("JlpPWjmi3SdOxvTjetMJ84", "HwoYFfzA7ilKFjhufveFDL"), PatchedObject.NewIdentity())).__CreateDefault__();}finally{__instanceBeingConstructed__ = null;}}
 		
 	}
 	
