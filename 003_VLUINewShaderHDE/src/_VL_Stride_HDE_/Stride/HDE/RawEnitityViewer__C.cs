@@ -247,10 +247,10 @@ namespace _VL_Stride_HDE_.Stride.HDE
             // The camera height scales with the box height through the Y pin and is then lifted by
             // the box centre. With height 1, Y 0.65 and centre Y 0.5, this gives 1.15.
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(cameraHeight, centerY, out var cameraY);
-            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Join(orbitX, cameraY, orbitZ, out var cameraOffset);
+            _CoreLibBasics_._3D.Vector3._Operations_.Vector_Join(orbitX, cameraHeight, orbitZ, out var cameraOffset);
             // Adding the box centre again places the orbit around the object rather than around
-            // the origin. The Y term gains the centre a second time, so the example above ends at
-            // 1.65 in world space.
+            // the origin. The offset uses the scaled height without the centre, so the example
+            // above ends at 1.15 in world space.
             _CoreLibBasics_._3D.Vector3._Operations_.OperatorPlus(cameraOffset, boxCenter, out var cameraPosition);
 
             // Position and target are damped separately with the same time. When the inspected
