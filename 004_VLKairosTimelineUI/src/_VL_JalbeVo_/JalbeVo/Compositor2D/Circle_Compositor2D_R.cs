@@ -294,7 +294,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out);
-                return null;
+                return this;
             }
         }
     }
