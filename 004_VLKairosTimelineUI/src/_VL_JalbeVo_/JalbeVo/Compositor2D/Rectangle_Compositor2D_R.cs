@@ -191,8 +191,8 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
 		}
 		
 		/// <summary>
-		/// The interface wrappers make the app host current if none is, and they return this
-		/// instance instead of the copy that the setter builds.
+		/// The interface wrappers make the app host current if none is, and the setter wrappers
+		/// return the copy that the setter builds.
 		/// </summary>
 		ICompositor2DShape_I<T> ICompositor2DShape_I<T>.GetLayer(out ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_Out)
 		{
@@ -223,8 +223,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
 		{
 			using (__GetAppHost__().MakeCurrentIfNone())
 			{
-				SetLayer_(Layer_In);
-				return this;
+				return SetLayer_(Layer_In);
 			}
 		}
 
@@ -247,8 +246,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
 		{
 			using (__GetAppHost__().MakeCurrentIfNone())
 			{
-				SetStackIndex_(Stack_Index_In);
-				return this;
+				return SetStackIndex_(Stack_Index_In);
 			}
 		}
 
@@ -403,15 +401,14 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
 		}
 
 		/// <summary>
-		/// This explicit interface path runs the sample and passes Value_Out through, but returns
-		/// null rather than the instance.
+		/// This explicit interface path runs the sample and passes Value_Out through, and returns
+		/// the instance that Sample_ returns.
 		/// </summary>
 		ILayer_I<T, Stride.Core.Mathematics.Vector2> ILayer_I<T, Stride.Core.Mathematics.Vector2>.Sample(_VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider_I<T> Background_Provider_In, _Stride_Core_Mathematics::Vector2 Sampling_Position_In, _VL_JalbeVo_.JalbeVo.Alpha.IAlphaFunction_I Alpha_Function_In, out T Value_Out)
 		{
 			using (__GetAppHost__().MakeCurrentIfNone())
 			{
-				Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out);
-				return null;
+				return Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out);
 			}
 		}
 
@@ -454,8 +451,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
 		{
 			using (__GetAppHost__().MakeCurrentIfNone())
 			{
-				SetEnabled_(Enabled_In);
-				return this;
+				return SetEnabled_(Enabled_In);
 			}
 		}
 
