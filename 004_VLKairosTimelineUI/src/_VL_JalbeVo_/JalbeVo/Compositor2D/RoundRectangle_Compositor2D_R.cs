@@ -802,8 +802,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
-                SetLayer_(Layer_In);
-                return this;
+                return SetLayer_(Layer_In);
             }
         }
 
@@ -811,8 +810,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
-                SetStackIndex_(Stack_Index_In);
-                return this;
+                return SetStackIndex_(Stack_Index_In);
             }
         }
 
@@ -838,8 +836,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
-                SetEnabled_(Enabled_In);
-                return this;
+                return SetEnabled_(Enabled_In);
             }
         }
 
@@ -874,8 +871,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         {
             using (var frame = this.__GetAppHost__().MakeCurrentIfNone())
             {
-                Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out);
-                return default;
+                return Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out);
             }
         }
         #endregion explicit interface JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2>
