@@ -294,6 +294,8 @@ Upper_Index = result_Upper_Index;
 Interpolation_Scalar = result_Interpolation_Scalar;
 // The hit test runs on the lower keyframe of the filtered list. A true result later makes
 // Interpolate skip blending.
+hitTest_Value = false;
+if (list_FastAccessor.Count > 0)
 list_FastAccessor[field].HitTest(Sampling_Position_In, out hitTest_Value, out hitTest_Result);
 Hit_Test_Result = hitTest_Value;
 Within_Range_Out = result_Isassigned;
