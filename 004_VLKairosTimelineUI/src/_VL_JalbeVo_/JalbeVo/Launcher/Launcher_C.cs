@@ -218,9 +218,9 @@ namespace _VL_JalbeVo_.JalbeVo.Launcher
             // written to the clip.
             if (!offsetMode && resetPositionOnLaunch)
             {
-                // This targets the clip being left, the old index, not the newly launched one,
-                // handing it the current sampling position as its transport offset.
-                _VL_Collections_.Collections.Spread._Operations_.GetSlice<Clip_Launcher_C<T, TDomain>>(slots, _VL_JalbeVo_.JalbeVo.Launcher.Clip_Launcher._Operations_.CreateDefault<T, TDomain, AdM>(), previousActiveSlotIndex, out var opSelect);
+                // This targets the newly launched clip, handing it the current sampling position
+                // as its transport offset.
+                _VL_Collections_.Collections.Spread._Operations_.GetSlice<Clip_Launcher_C<T, TDomain>>(slots, _VL_JalbeVo_.JalbeVo.Launcher.Clip_Launcher._Operations_.CreateDefault<T, TDomain, AdM>(), Active_Slot_Index_In, out var opSelect);
                 _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)opSelect, out var opIsAssigned, out _);
                 if (opIsAssigned)
                 {
@@ -232,8 +232,8 @@ namespace _VL_JalbeVo_.JalbeVo.Launcher
             _CoreLibBasics_.Primitive.Integer32._Operations_.Inc(slotCounter, out var opIncrement);
             cout = opIncrement;
             __slot_I46SG6vhIc7ON5ickvCOn0 = opIncrement;
-            // Assigned last, after the old clip was updated, so Sample_ blends from the clip just
-            // left.
+            // Assigned last, after the launched clip was updated, so Sample_ blends from the clip
+            // just left.
             Previous_Slot_Index = previousActiveSlotIndex;
             return this;
         }
