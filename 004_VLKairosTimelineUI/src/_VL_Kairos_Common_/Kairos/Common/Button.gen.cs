@@ -160,6 +160,16 @@ namespace _VL_Kairos_Common_.Kairos.Common
             this.__slot_CErpreD96bNPlbvZbhq2NC = Update_In;
             Size = Size_In;
             this.__slot_B78cYh0ZXz1OWliri32R7W = Channel_In;
+            var __customRegion = this.__customRegion_RrZtHx8v0ZDLUH5i4io4Yp;
+            if (__customRegion != null)
+            {
+                __customRegion.BeginChanges();
+                __customRegion.AddInput("", typeof(global::System.Reactive.Unit), 0);
+                __customRegion.AddIncomingLink(typeof(global::VL.Lib.Reactive.IChannel<bool>), 0);
+                __customRegion.SetInputValues(new object[] { this.__slot_HAOagAosQs5ODTxYEoC6C6 });
+                __customRegion.SetIncomingLinkValues(new object[] { Channel_In });
+                __customRegion.EndChanges();
+            }
                 var __local_B78cYh0ZXz1OWliri32R7W = Channel_In;
                 var __local___c25YH2tpsVRaQLyIrbXzt = "";
                 // The empty string is passed as the author argument. Set_Value_In is the force
@@ -323,7 +333,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             // This guards against stack overflow when nested patches create each other deeply.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var __adaptive = default(AdM);
-            var __local_B78cYh0ZXz1OWliri32R7W = this.__slot_B78cYh0ZXz1OWliri32R7W;
+            var __local_B78cYh0ZXz1OWliri32R7W = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
             // Click channel, starting with a default Unit value.
             var __local_F3FgmRrfjwEQLeAwicx7vz = global::_VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<global::System.Reactive.Unit>.Create<__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(__region.nc_3.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "F3RobZpfxiKOOlNevhx9fg"), default(global::System.Reactive.Unit));
             this.__p_F3FgmRrfjwEQLeAwicx7vz = __local_F3FgmRrfjwEQLeAwicx7vz;
@@ -340,13 +350,13 @@ namespace _VL_Kairos_Common_.Kairos.Common
             this.__customRegion_RrZtHx8v0ZDLUH5i4io4Yp = __customRegion;
             __customRegion.newPatchSymbol = 40821808;
             __customRegion.BeginChanges();
-            // One input, the Unit click signal. One incoming link, the bool channel captured when
-            // __Create__ ran.
+            // One input, the Unit click signal. One incoming link, the bool channel, which Update
+            // replaces with the caller's channel.
             __customRegion.AddInput("", typeof(global::System.Reactive.Unit), 0);
             __customRegion.AddIncomingLink(typeof(global::VL.Lib.Reactive.IChannel<bool>), 0);
             __customRegion.SetInputValues(new object[] { __global___Channel_HAOagAosQs5ODTxYEoC6C6 });
-            // The linked channel is this instance's current slot value at creation time, which is
-            // the value read just above.
+            // The linked channel starts as the default channel created just above, which is also
+            // stored in the slot below.
             __customRegion.SetIncomingLinkValues(new object[] { __local_B78cYh0ZXz1OWliri32R7W });
             __customRegion.EndChanges();
             // The app host is captured now, so region callbacks that fire outside a frame can
@@ -370,7 +380,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             this.__p_Vm3yoApPJU6PQ3t03JG1LD = global::VL.AppServices.CompilationHelper.CreateNodeById(__region.nc_3, "GetItemRectMin", "ImGui.Queries");
             this.__slot_CErpreD96bNPlbvZbhq2NC = global::_CoreLibBasics_.Primitive.Delegates.Delegate__5_MG_1._Operations_.CreateDefault<TState, global::VL.ImGui.Context, global::Stride.Core.Mathematics.RectangleF, bool, global::VL.Lib.Reactive.IChannel<bool>, global::System.Tuple<TState, global::VL.Skia.ILayer>, AdM>();
             this.__slot_RRNyirA5uZsOOyqSQzlseG = global::_CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
-            this.__slot_B78cYh0ZXz1OWliri32R7W = global::_VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<bool>();
+            this.__slot_B78cYh0ZXz1OWliri32R7W = __local_B78cYh0ZXz1OWliri32R7W;
             // The adaptive implementation supplies the default State for TState.
             __adaptive.CreateDefault(out TState State);
             this.State = State;
@@ -701,7 +711,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 {
                     var state = VL.AppServices.CompilationHelper.Restore<Button_SkiaDraw_C<TState>.__C5rZOeF9fdaLLXhPS0Ah9A>(stateInput_15, nc_3);
                     var __global___Signal_6390017125Ra7SqBQ10OUV = (global::System.Reactive.Unit)inputs_16[0];
-                    // This casts the incoming link to the bool channel wired in __Create__.
+                    // This casts the incoming link to the bool channel wired in __Create__ or Update.
                     global::_VL_Reactive_.Reactive.Channel._Operations_.Value(((global::VL.Lib.Reactive.IChannel<bool>)incomingLinks_18[0]), out var __global___Channel_NnJ1yRgpbtCSLYKSCU4Xhq, out var __global___Value_6yOBShru7yOv9sBcdQEDkZ);
                     global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(__global___Value_6yOBShru7yOv9sBcdQEDkZ, out var __global___Not_EZHeYQYbO8qw0f11mzSzn2);
                     var __global____ebWGS66YzQI7xATsMDG8w = "";
