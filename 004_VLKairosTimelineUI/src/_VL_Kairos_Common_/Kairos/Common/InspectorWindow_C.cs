@@ -693,9 +693,8 @@ namespace _VL_Kairos_Common_.Kairos.Common
         {
             using (global::VL.Core.AppHost.Frame frame = base.__GetAppHost__().MakeCurrentIfNone())
             {
-                // GetModelStream returns a fresh default channel, not the stored Model_Stream.
-                // Callers through the interface never see the model passed to Create.
-                Model_Stream_Out = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<IAppWindowModel_I>();
+                // GetModelStream returns the stored Model_Stream passed to Create.
+                Model_Stream_Out = Model_Stream;
                 return this;
             }
         }
