@@ -466,8 +466,8 @@ namespace _VL_Kairos_Common_.Kairos.Common
             _CoreLibBasics_._3D.Vector3._Operations_.X(ScaleVector36, out XComponent37);
 
             global::System.Single Divide32;
-            // The lower clamp limit is the first zoom setting divided by the current X scale, and
-            // the upper limit is the second divided by the current Y scale. This turns absolute
+            // Each axis's lower clamp limit is the first zoom setting divided by that axis's current
+            // scale, and its upper limit is the second divided by the same scale. This turns absolute
             // scale limits into limits on this frame's relative factor. Example: first setting
             // 0.1, second 10, current scale (2, 2) allow a factor between 0.05 and 5.
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(Output1_88266fa1_5fbd_40a5_87d6_c860a04e8248, XComponent37, out Divide32);
@@ -494,7 +494,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             {
 
                 global::System.Single Clamp31;
-                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<System.Single, __AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(Add30, Divide32, Divide34, out Clamp31);
+                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<System.Single, __AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(Add30, Divide32, Output2_c3ad8748_be71_4af1_b9eb_ba19df17d9e1 / XComponent37, out Clamp31);
                 ApplyIf1_3e19de2c_c0d3_4a6b_b2b4_a6bf4b72e597 = Clamp31;
             }
 
@@ -505,9 +505,8 @@ namespace _VL_Kairos_Common_.Kairos.Common
             {
 
                 global::System.Single Clamp33;
-                // Both axes share one clamp range, whose bounds mix the X and Y scales, so the
-                // limits are exact only while both scales are equal.
-                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<System.Single, __AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(Add30, Divide32, Divide34, out Clamp33);
+                // The vertical clamp range is derived from the Y scale alone.
+                _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<System.Single, __AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(Add30, Output1_88266fa1_5fbd_40a5_87d6_c860a04e8248 / YComponent38, Divide34, out Clamp33);
                 ApplyIf2_73e72516_00cb_456d_8826_f64b49421300 = Clamp33;
             }
 
