@@ -712,7 +712,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
          Stride.Core.Mathematics.Color4 resetColor;
          // The flash state picks the colour. Hover alone does not change the arrow colour outside
          // the 0.1 flash.
-         _CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(resetFlash, resetHoverColor, resetIdleColor, out resetColor);
+         _CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(resetFlash, resetIdleColor, resetHoverColor, out resetColor);
          // The loop threads the context through each triangle pair. After the loop it holds the
          // last outline's context, and that context becomes `Context_Out`.
          var loopContext = resetHoverContext;
