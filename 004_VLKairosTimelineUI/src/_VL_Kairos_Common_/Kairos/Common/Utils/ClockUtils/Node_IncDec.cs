@@ -395,8 +395,8 @@ namespace _VL_Kairos_Common_.Kairos.Common.Utils.ClockUtils
             // or below.
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<int, __AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(__cr__Djgj9rCGubuQyaBnNH29xY_OUT, MaxCount_In, out __cr__lmaTFtTI2ClO0IGkRp5mUx_OUT);
             VL.Lib.Collections.Spread<T> __cr__SrSlIzmsUQk2eE1dErppRV_OUT;
-            // Takes n items starting at offset n from the current list.
-            _VL_Collections_.Collections.Spread._Operations_.GetSpread<T>(__cr__EUMag9KoLLZNr1oZuLIUMs_OUT, __cr__lmaTFtTI2ClO0IGkRp5mUx_OUT, __cr__lmaTFtTI2ClO0IGkRp5mUx_OUT, out __cr__SrSlIzmsUQk2eE1dErppRV_OUT);
+            // Takes the last n items of the current list.
+            _VL_Collections_.Collections.Spread._Operations_.GetSpread<T>(__cr__EUMag9KoLLZNr1oZuLIUMs_OUT, __cr__Djgj9rCGubuQyaBnNH29xY_OUT - __cr__lmaTFtTI2ClO0IGkRp5mUx_OUT, __cr__lmaTFtTI2ClO0IGkRp5mUx_OUT, out __cr__SrSlIzmsUQk2eE1dErppRV_OUT);
             VL.Lib.Collections.Spread<T> __PRIVATE_j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN__;
             
             // Without Insert the trimmed list is stored as is, so the stored list can change even
@@ -411,11 +411,11 @@ namespace _VL_Kairos_Common_.Kairos.Common.Utils.ClockUtils
             {
                 __PRIVATE_j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN__ = __cr__SrSlIzmsUQk2eE1dErppRV_OUT;
             }
-            int __j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN___rjj8x611u1XefwcisSiN3c_IN__X__gmfH8KjxIVlvgwSUDmtmcl_0zFKRBmQ1iLAOVgHJuLCY_XM0YnqhRm2fXS5sCJyin_OUT__ =  0;
+            int __j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN___rjj8x611u1XefwcisSiN3c_IN__X__gmfH8KjxIVlvgwSUDmtmcl_0zFKRBmQ1iLAOVgHJuLCY_XM0YnqhRm2fXS5sCJyin_OUT__ =  Math.Max(0, __PRIVATE_j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN__.Count - MaxCount_In);
             VL.Lib.Collections.Spread<T> __cr__d82yYE42c7iOWjnTpKsA4S_OUT;
-            // The output pin is at most n items from index 0 of the stored list, with n taken from
-            // the pre-insert count.
-            _VL_Collections_.Collections.Spread._Operations_.GetSpread<T>(__PRIVATE_j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN__, __j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN___rjj8x611u1XefwcisSiN3c_IN__X__gmfH8KjxIVlvgwSUDmtmcl_0zFKRBmQ1iLAOVgHJuLCY_XM0YnqhRm2fXS5sCJyin_OUT__, __cr__lmaTFtTI2ClO0IGkRp5mUx_OUT, out __cr__d82yYE42c7iOWjnTpKsA4S_OUT);
+            // The output pin is at most MaxCount items from the end of the stored list, including
+            // an item inserted this frame.
+            _VL_Collections_.Collections.Spread._Operations_.GetSpread<T>(__PRIVATE_j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN__, __j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN___rjj8x611u1XefwcisSiN3c_IN__X__gmfH8KjxIVlvgwSUDmtmcl_0zFKRBmQ1iLAOVgHJuLCY_XM0YnqhRm2fXS5sCJyin_OUT__, __PRIVATE_j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN__.Count - __j8a6fA39LYdQTM0FGteSqy_x88jMKswEy9XqRt_QjJ8_IN___rjj8x611u1XefwcisSiN3c_IN__X__gmfH8KjxIVlvgwSUDmtmcl_0zFKRBmQ1iLAOVgHJuLCY_XM0YnqhRm2fXS5sCJyin_OUT__, out __cr__d82yYE42c7iOWjnTpKsA4S_OUT);
             Output_Out = __cr__d82yYE42c7iOWjnTpKsA4S_OUT;
             var RESULT = this;
             // In an immutable context a copy is made only when the stored spread differs by the
