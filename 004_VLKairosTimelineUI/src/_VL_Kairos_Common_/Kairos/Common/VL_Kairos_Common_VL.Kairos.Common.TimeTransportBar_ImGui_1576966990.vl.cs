@@ -330,9 +330,9 @@ namespace _VL_Kairos_Common_.Kairos.Common
                     __if13.__p_MWzYMuMb1FRMZbxoWmtl2F = __local_146;
                     __if13.__if_SAMdEL4hJz5QNWRR4GJmlb = __local_151;
                 }
-                // The context out of this branch is null, not the field editor's context. The next
-                // spacing node therefore receives null whenever time-field mode is active.
-                __local_131 = null;
+                // The context out of this branch is the field editor's context. The next spacing
+                // node therefore continues the chain whenever time-field mode is active.
+                __local_131 = __local_150;
             }
             else
             {
