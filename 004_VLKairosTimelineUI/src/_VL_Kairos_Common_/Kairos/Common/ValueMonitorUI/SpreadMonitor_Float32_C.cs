@@ -70,7 +70,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("Draw")]
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
-        public _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.SpreadMonitor_Float32_C Draw_(VL.Lib.Collections.Spread<System.Single> Value_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0, 0, 0", false)] float Minimum_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] float Maximum_In, Stride.Core.Mathematics.RectangleF Bounds_In, _VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_In, out VL.Skia.ILayer Output_Out)
+        public _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI.SpreadMonitor_Float32_C Draw_(VL.Lib.Collections.Spread<System.Single> Value_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)] float Minimum_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] float Maximum_In, Stride.Core.Mathematics.RectangleF Bounds_In, _VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_In, out VL.Skia.ILayer Output_Out)
         {
             // The preview hands back a draw context that this monitor does not pass on, so it is
             // captured only to satisfy the out parameter.
