@@ -283,7 +283,7 @@ public sealed class Launcher1DRecordingMasterManager_OE0F94qO4KMLFkacGTjVZt : Pa
     {
         switch(key)
         {
-            case "__p_RuVLsWHDB3jRZY1qZdkt9w":
+            case nameof(__p_RuRGnORHP6rPCR8qAwky7a):
                 return __p_RuRGnORHP6rPCR8qAwky7a;
             default:
                 // Unknown keys yield null rather than throwing.
