@@ -69,10 +69,10 @@ public sealed partial class Launcher1DUI_C : VL.Core.PatchedObject<Launcher1DUI_
         // Keeps the ensured untyped channel, not the raw input, so later updates see the same
         // channel instance the cast was built on.
         __slot_DtH6P4DyL4sOZCFJE5HkEp = ensuredModelStream;
-        // Reads the current model from Model_Stream_In and casts it to IIDProvider_I, so this
+        // Reads the current model from the ensured model stream and casts it to IIDProvider_I, so this
         // assumes every model reaching this node carries an ID. A model type that does not
         // implement it fails the cast here.
-        _VL_Reactive_.Reactive.Channel._Operations_.Value<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>(Model_Stream_In, out _, out var currentModel);
+        _VL_Reactive_.Reactive.Channel._Operations_.Value<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>(ensuredModelStream, out _, out var currentModel);
         ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)currentModel).GetID(out var id);
         ID = id;
         Standalone = Standalone_In;
