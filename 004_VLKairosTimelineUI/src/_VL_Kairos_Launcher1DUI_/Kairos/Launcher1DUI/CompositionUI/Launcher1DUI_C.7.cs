@@ -78,7 +78,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                     stateOutput_171 = ___state___;
 
                     // Set initial outputs
-                    initialOutputs_172 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Kairos_Runtime_Core_.Kairos.Sampling.Clock_Kairos._Operations_.CreateDefault(), 0});
+                    initialOutputs_172 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_VL_Kairos_Runtime_Core_.Kairos.Sampling.Clock_Kairos._Operations_.CreateDefault(), 0d});
 
 
                 }
