@@ -331,9 +331,11 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                     {
                         // When the routing table has more entries than scenes, scenes are reused
                         // by index modulo the scene count; with no scenes at all the scene is null
-                        // and the following call receives null.
+                        // and the slot gets an empty scene ID.
                         SceneUIModel scene = hasAllScenes ? scenes[i] : availableScenes > 0 ? scenes[i % availableScenes] : null;
-                        scene.GetID_(out string sceneId);
+                        string sceneId = string.Empty;
+                        if (scene != null)
+                            scene.GetID_(out sceneId);
                         IControllerUI slot = CompositionTrackSlotUI.Create(context.CreateSubContext(PatchDocumentId, "AviPxzx9eRjNV4P3Y45inf"), launcherUI, sceneId);
                         slotsBuilder.Add(slot);
                     }
