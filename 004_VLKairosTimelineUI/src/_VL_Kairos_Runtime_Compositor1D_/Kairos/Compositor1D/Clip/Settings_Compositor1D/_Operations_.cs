@@ -43,9 +43,8 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.Settings_Com
                         "FEUU1pNQcOGNskodvahIZg",
                         "DJABNThFS48LtxGyjOfhvP"));
 
-            // The input's case value from Split is not carried over. The result always uses case
-            // 0.
-            int caseMode = 0;
+            // The input's case value from Split is carried over to the result.
+            int caseMode = nCase;
 
             // Join takes the weight before the models and the case last, unlike the order Split
             // returns them in.
@@ -73,8 +72,8 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.Settings_Com
             CompositingModel_R compositingModel;
             Source_In.Split(out nA, out nB, out nCase, out nW, out blendingModel, out compositingModel);
 
-            // As with cloning, Source_In's case value is ignored and 0 is written instead.
-            int caseMode = 0;
+            // As with cloning, Source_In's case value is carried over.
+            int caseMode = nCase;
             Settings_Compositor1D_R s = Input_In.Join(nA, nB, nW, blendingModel, compositingModel, caseMode);
 
             Output_Out = s;
