@@ -177,10 +177,10 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Controller
         {
             System.Double __Bounds_Min_Out__;
             System.Double __Bounds_Max_Out__;
-            // Bounds come only from Keyframe_Settings. Settings and Sampling_Settings have no
+            // Bounds come only from Settings. Keyframe_Settings and Sampling_Settings have no
             // effect, and the result is whatever GetPosition and GetEndPosition report. For
             // example, position 2 and end position 5 give min 2 and max 5.
-            var __Keyframe_Settings_Position__ = Keyframe_Settings;
+            var __Keyframe_Settings_Position__ = Settings;
             {
                 __Keyframe_Settings_Position__.GetPosition(out var Position);
                 __Keyframe_Settings_Position__.GetEndPosition(out var End_Position);
