@@ -85,11 +85,10 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel
             var Composition_000 = Input_In.GetTracks(out var Tracks_001);
             _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(Model_of_Track_In, out var Parameter_Path_000);
             var Contains_001 = Tracks_001.ContainsKey(Key_In);
-            // Presence is checked under Key_In, but the track is written under its own parameter
-            // path. If the two differ, the entry at Key_In stays as it was and the path entry is
-            // added or overwritten. If Key_In is absent, the composition is returned with its
+            // Presence is checked under Key_In, and the track is stored under Key_In whatever its
+            // own parameter path is. If Key_In is absent, the composition is returned with its
             // tracks unchanged.
-            var Dictionary_002 = Contains_001 ? Tracks_001.SetItem(Parameter_Path_000, Model_of_Track_In) : Tracks_001;
+            var Dictionary_002 = Contains_001 ? Tracks_001.SetItem(Key_In, Model_of_Track_In) : Tracks_001;
             var Output_Out_000 = Composition_000.SetTracks(Dictionary_002);
             Output_Out = Output_Out_000;
         }
