@@ -126,7 +126,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Composition {
             _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<ICompositionModel_I> _Channel;
             // The sub-context is keyed by the document and persistent id, which gives the channel
             // a stable identity inside this node.
-            _Channel = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<ICompositionModel_I>.Create<__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(subContext.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "P6G0sWJXmAECC2gHaj4rHA"), Model_In);
+            _Channel = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<ICompositionModel_I>.Create<__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>(subContext.CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "P6G0sWJXmAECC2gHaj4rHA"), FallbackInputModel);
             VL.Lib.Reactive.IChannel<ICompositionModel_I> Model_Channel;
             // Channel returns both the interface view and the updated channel. Both are stored
             // below so that the slot and the managed field refer to the same channel.
