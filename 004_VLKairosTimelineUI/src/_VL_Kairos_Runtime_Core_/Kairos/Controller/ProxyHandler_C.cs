@@ -118,9 +118,10 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Controller
             {
                 using (global::VL.Core.AppHost.Frame appFrame = fallbackAppHost.MakeCurrentIfNone())
                 {
-                    // Removes by ID alone. If the same ID was registered again meanwhile, ending
-                    // this older subscription still removes the newer entry.
-                    instance.RemoveProxy(Proxy_ID_In);
+                    // Removes only the entry made by this registration. If the same ID was
+                    // registered again meanwhile, the newer entry is kept.
+                    if (instance.Proxies.TryGetValue(Proxy_ID_In, out var currentEntry) && global::System.Object.ReferenceEquals(currentEntry, proxyEntry))
+                        instance.RemoveProxy(Proxy_ID_In);
                 }
             }));
             Subscription_Out = subscription;
