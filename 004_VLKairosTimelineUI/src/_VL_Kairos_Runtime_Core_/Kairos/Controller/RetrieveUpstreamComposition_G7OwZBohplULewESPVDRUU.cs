@@ -96,7 +96,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Controller
 
             // On a missing value or a type mismatch the cast yields Default_Composition_2 from the
             // static slot, which is shared by every instance with the same TComposition and is
-            // never assigned here, so it keeps the type's default.
+            // filled with the adaptive default on creation.
             _CoreLibBasics_.Primitive.Object._Operations_.CastAs<TComposition>(Value_5, Default_Composition_2, out Composition_Out_6, out Valid_Composition_7);
             bool On_8;
             
@@ -165,6 +165,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Controller
             // The channel is taken from the caller and kept for the node's lifetime; Update only
             // writes to it and never replaces it.
             __slot_TAxzrARpcgIPWDMekrheqN = Upstream_Composition_Channel_In;
+            default(AdM).CreateDefault(out __slot_NLYlANFZydOMRdgcBHCn86);
             this.__p_BWobd5G6AIsPmJ9npvINGc = __p_BWobd5G6AIsPmJ9npvINGc;
             // Both flags start false, so nothing counts as valid before the first Update.
             __slot_CJf1PoFOckCN89fsK9rirN = false;
@@ -182,6 +183,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Controller
             // With no channel supplied, a fresh default channel is created so that Update always
             // has something to write to.
             __slot_TAxzrARpcgIPWDMekrheqN = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<TComposition>();
+            default(AdM).CreateDefault(out __slot_NLYlANFZydOMRdgcBHCn86);
             __p_BWobd5G6AIsPmJ9npvINGc = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<object>.CreateDefault<__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
             return __result__;
         }
