@@ -121,11 +121,11 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Embedding
         public Embedding1D_R SetParentEmbedding(Embedding1D_R Parent_Embedding_In)
         {
             
-            // Min is offset by the parent's global min and max by the parent's global max, each on
-            // its own. With local bounds 2..5 and a parent at 10..20 globally, the result is
-            // 12..25.
+            // Min and max are both offset by the parent's global min. With local bounds 2..5 and
+            // a parent at 10..20 globally, the result is
+            // 12..15.
             var Global_Bounds_Min = this.Bounds_Min + Parent_Embedding_In.Global_Bounds_Min;
-            var Global_Bounds_Max = this.Bounds_Max + Parent_Embedding_In.Global_Bounds_Max;
+            var Global_Bounds_Max = this.Bounds_Max + Parent_Embedding_In.Global_Bounds_Min;
             var @this = this;
             // The parent's global bounds are read once, here. If the parent later changes, this
             // instance keeps the old offsets until this method is called again with the new
@@ -167,9 +167,9 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Embedding
             
             // With no parent, the lifted addition yields null and the fallback keeps the local
             // value. Bounds 3..7 under no parent give global 3..7; under a parent at 10..20 they
-            // give 13..27.
+            // give 13..17.
             var Global_Bounds_Min = Parent_Embedding?.Global_Bounds_Min + Min_Bound_In ?? Min_Bound_In;
-            var Global_Bounds_Max = Parent_Embedding?.Global_Bounds_Max + Max_Bound_In ?? Max_Bound_In;
+            var Global_Bounds_Max = Parent_Embedding?.Global_Bounds_Min + Max_Bound_In ?? Max_Bound_In;
             var @this = this;
             // The local and the global pair are both compared, so a changed parent offset alone is
             // enough to produce a new instance.
