@@ -51,7 +51,8 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Embedding
             IEmbeddable1D_I? Embeddable_Item_In)
         {
             // Runs only when the upstream item changes (another composition or null)
-            if (!initialized || !EqualityComparer<IEmbeddable1D_I?>.Default.Equals(Embeddable_Item_In, linkedEmbeddableItem))
+            var itemChanged = !initialized || !EqualityComparer<IEmbeddable1D_I?>.Default.Equals(Embeddable_Item_In, linkedEmbeddableItem);
+            if (itemChanged)
             {
                 initialized = true;
                 linkedEmbeddableItem = Embeddable_Item_In;
@@ -62,6 +63,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Embedding
                 // New composition connected: add embeddings
                 if (Embeddable_Item_In is not null)
                     AddEmbeddings(Embeddable_Item_In, Cloned_Embeddings_In.Value);
+            }
 
                 // Every cloned embedding event: update the upstream composition
                 if (!ReferenceEquals(Cloned_Embeddings_In, clonedEmbeddingsSource))
@@ -83,6 +85,8 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Embedding
                     removedEmbeddingsSubscription = To_Be_Removed_Embeddings_Channel_In?.Subscribe(OnRemovedEmbedding);
                 }
 
+            if (itemChanged)
+            {
                 // Remove all the local embeddings from the previous composition (if assigned)
                 var previousEmbeddableItem = delayedEmbeddableItem;
                 // The previous item is read before being overwritten, so on a swap the old item
