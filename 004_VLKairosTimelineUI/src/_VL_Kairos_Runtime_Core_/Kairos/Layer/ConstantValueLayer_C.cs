@@ -231,9 +231,9 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Layer
             using (__GetAppHost__().MakeCurrentIfNone())
             {
                 Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out);
-                // Returns default rather than this, so callers through ILayer_I receive null after
-                // sampling and must take the result only from Value_Out.
-                return default;
+                // Returns this, so callers through ILayer_I receive the layer after sampling and
+                // take the sampled result from Value_Out.
+                return this;
             }
         }
         #endregion ILayer.Sample
