@@ -178,9 +178,9 @@ Value_Out		)
 		{
 			using var frame = __GetAppHost__().MakeCurrentIfNone();
 			Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out);
-			// Unlike the IKairosLayer_I entry, this ILayer_I entry returns null instead of this,
-			// so callers must not chain on its result.
-			return null;
+			// Like the IKairosLayer_I entry, this ILayer_I entry returns this,
+			// so callers may chain on its result.
+			return this;
 		}
 
 			[VL.Core.CompilerServices.Smell((VL.Core.SymbolSmell)24)]
