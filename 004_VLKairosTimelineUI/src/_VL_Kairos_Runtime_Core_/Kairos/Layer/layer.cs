@@ -427,7 +427,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Layer
         {
             using (var __frame__ = __GetAppHost__().MakeCurrentIfNone())
             {
-                Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out); return null;
+                Sample_(Background_Provider_In, Sampling_Position_In, Alpha_Function_In, out Value_Out); return this;
             }
         }
 
