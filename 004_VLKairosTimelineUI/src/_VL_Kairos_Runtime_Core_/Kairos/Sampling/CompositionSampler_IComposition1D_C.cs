@@ -549,10 +549,10 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Sampling
             this.Composition = null;
             ID = "";
             Outputs = _VL_Collections_.Collections.Builder.DictionaryBuilder._Operations_.CreateDefault<string, object>();
-            // The default instance has no embedding or cache. `Update` calls
-            // `SetSamplingPositionProvider_` on the embedding field directly, so the embedding has
-            // to be assigned before `Update` can run on an instance built here.
-            __p_CxrQmLvvVFpLDwvOVbPT5a = null;
+            // The default instance has no cache. `Update` calls
+            // `SetSamplingPositionProvider_` on the embedding field directly, so the embedding is
+            // created here as well.
+            __p_CxrQmLvvVFpLDwvOVbPT5a = Embedding1D_R.Create(__GetContext__().CreateSubContext("UGMRoymtuJwOZIPywH1U3x", "CxnJfEygUBdWRdgOFwAF6j"), this);
             __cache_FmG5FJ6gAtmNe6X99jTEBs = null;
             __p_Ch2RHRBCNQXOe8UfdSxMWe = _VL_Kairos_Runtime_Core_.Kairos.Embedding.EmbedUpstreamEmbeddable1DItem_Mpe82tnxgc3PnDmTrUm7St.CreateDefault();
             __p_M01d6lrHAamNQHbnJek36k = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<CompositionSamplerModel_R>.CreateDefault<__AdaptiveImplementations__UGMRoymtuJwOZIPywH1U3x>();
