@@ -372,9 +372,8 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Controller
         }
 
         /// <summary>
-        /// Only the model returned by CreateRuntime_ reaches the caller here; the controller it
-        /// builds is discarded and Runtime_Out is always null, so callers of this overload must not
-        /// expect a clip runtime from it.
+        /// The controller built by CreateRuntime_ is no clip runtime (CompositionClip_Launcher1D_C
+        /// is a controller only), so it is disposed here and Runtime_Out is always null.
         /// </summary>
         global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.IClipModel_Launcher1D_I.CreateRuntime(VL.Core.IVLTypeInfo Type_In, out global::_VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip.IClip_Launcher1D_Ungeneric_I Runtime_Out)
         {
@@ -383,6 +382,7 @@ namespace _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Controller
                 global::_VL_Kairos_Runtime_Core_.Kairos.Controller.IController_I __runtime__;
                 var tmp = CreateRuntime_(out __runtime__);
                 Runtime_Out = null;
+                (__runtime__ as IDisposable)?.Dispose();
                 return tmp;
             }
         }
