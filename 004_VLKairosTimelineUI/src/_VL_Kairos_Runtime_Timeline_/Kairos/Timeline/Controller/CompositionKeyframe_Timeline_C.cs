@@ -266,9 +266,11 @@ namespace _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Controller
                         _VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split<string, _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline_I>(pair, out var key3, out var keyframeModel);
                         _VL_Kairos_Runtime_Core_.Kairos.Common.IAuthorable._Operations_.ContainsAuthorID(keyframeModel, compositionID, out var hasAuthorID);
                         
-                        itemsKeyToRemove = key3;
-                        
-                        if (hasAuthorID) break;
+                        if (hasAuthorID)
+                        {
+                            itemsKeyToRemove = key3;
+                            break;
+                        }
                     }
                     
                     // The key removed is the one held when the loop stopped, so the break on a
