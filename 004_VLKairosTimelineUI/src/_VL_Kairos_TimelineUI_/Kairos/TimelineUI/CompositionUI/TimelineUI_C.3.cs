@@ -86,10 +86,10 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
             // single model source for the camera, recording, syncing and the UI region.
             __p_U4lyixtbei5PsurzZkhWid = __p_U4lyixtbei5PsurzZkhWid.Update<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(castModelStream, 0.5d, Standalone_In, true, out var uiModelStream);
             __slot_NILaLPTGH7IPZToN3cIiQN = nodeUIModelStream;
-            // The ID is read from Model_Stream_In, not from the ensured channel, and its value is
+            // The ID is read from the ensured channel, and its value is
             // cast to IIDProvider_I. A model that does not implement that interface fails here
             // with an InvalidCastException.
-            _VL_Reactive_.Reactive.Channel._Operations_.Value<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>(Model_Stream_In, out _, out var nodeUIModel);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>(nodeUIModelStream, out _, out var nodeUIModel);
             ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)nodeUIModel).GetID(out var id);
             ID = id;
             Standalone = Standalone_In;
