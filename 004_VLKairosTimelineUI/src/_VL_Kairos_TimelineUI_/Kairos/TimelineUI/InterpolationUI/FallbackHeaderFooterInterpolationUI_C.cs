@@ -153,10 +153,9 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI
         {
             using var frame = __GetAppHost__().MakeCurrentIfNone();
             Draw_(Draw_Context_In, Camera_In, Client_Bounds_In, out Interactive_Object_Out);
-            // Unlike the header/footer interface members, this IInterpolationUI_I Draw always
-            // returns null instead of this, so callers chaining through the base interface get no
-            // instance back.
-            return null;
+            // Like the header/footer interface members, this IInterpolationUI_I Draw returns
+            // this, so callers chaining through the base interface get the instance back.
+            return this;
         }
 
         IInterpolationUI_I<T> IInterpolationUI_I<T>.SetModel(_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolationModel_I Model_In)
@@ -171,9 +170,9 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI
         {
             using var frame = __GetAppHost__().MakeCurrentIfNone();
             SetA_(A_In);
-            // Same SetA_ as the header/footer overload, but through IInterpolationUI_I the result
-            // is always null rather than this.
-            return null;
+            // Same SetA_ as the header/footer overload, and through IInterpolationUI_I the result
+            // is also this.
+            return this;
         }
 
     }
