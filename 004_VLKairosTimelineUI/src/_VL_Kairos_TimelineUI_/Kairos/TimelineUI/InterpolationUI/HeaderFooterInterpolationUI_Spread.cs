@@ -137,14 +137,14 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI
         }
         
         /// <summary>
-        /// Unlike the header/footer interface methods, these IInterpolationUI methods return null,
-        /// not this. A caller that chains on their result gets null.
+        /// Unlike the header/footer interface methods, the IInterpolationUI SetModel returns null,
+        /// not this. A caller that chains on its result gets null.
         /// </summary>
         IInterpolationUI_I<VL.Lib.Collections.Spread<T>> IInterpolationUI_I<VL.Lib.Collections.Spread<T>>.Draw(_VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_In, _VL_Kairos_Common_.Kairos.Common.TimelineKairosCamera_C Camera_In, Stride.Core.Mathematics.RectangleF Client_Bounds_In, out _VL_Touchy_.Touchy.Object.IInteractiveObject_I Interactive_Object_Out)
         {
             using var __frame__ = base.__GetAppHost__().MakeCurrentIfNone();
             this.Draw_(Draw_Context_In,Camera_In,Client_Bounds_In,out Interactive_Object_Out);
-            return default(IInterpolationUI_I<VL.Lib.Collections.Spread<T>>);
+            return this;
         }
         
         /// <summary>
@@ -157,13 +157,13 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI
         }
         
         /// <summary>
-        /// The keyframe is still stored, even though the return value is null.
+        /// The keyframe is stored and this instance is returned.
         /// </summary>
         IInterpolationUI_I<VL.Lib.Collections.Spread<T>> IInterpolationUI_I<VL.Lib.Collections.Spread<T>>.SetA(_VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.IKeyframeUI_I<VL.Lib.Collections.Spread<T>> A_In)
         {
             using var __frame__ = base.__GetAppHost__().MakeCurrentIfNone();
             this.SetA_(A_In);
-            return default(IInterpolationUI_I<VL.Lib.Collections.Spread<T>>);
+            return this;
         }
         
         public HeaderFooterInterpolationUI_Spread_C()
