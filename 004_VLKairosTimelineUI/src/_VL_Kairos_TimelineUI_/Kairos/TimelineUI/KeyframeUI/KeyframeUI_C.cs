@@ -341,10 +341,9 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
       this.Source_Runtime = Source_Runtime;
       this.ID = Local_ID;
       this.Is_Sampler_Keyframe = Is_Sampler_Keyframe_In;
-      // The model always starts null here even though Initial_Model_In was passed in; it is
-      // consumed only by the component configuration, so SetModel must run before GetModel or
-      // GetSourceSettings return anything useful.
-      this.Model = null;
+      // The model starts as Initial_Model_In, which is also consumed by the component
+      // configuration; SetModel can replace it later.
+      this.Model = Initial_Model_In;
       this.Is_Visible = false;
       this.Is_Active = false;
 
