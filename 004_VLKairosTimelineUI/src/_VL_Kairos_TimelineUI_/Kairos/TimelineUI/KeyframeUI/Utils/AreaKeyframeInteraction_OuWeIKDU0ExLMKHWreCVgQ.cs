@@ -1533,8 +1533,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils
             }
 
             /// <summary>
-            /// Gives the end handle's drag origin: its x is the area end plus half the handler
-            /// width, and its y is fixed at 0. WriteEndPosition uses only the x, so a vertical drag
+            /// Gives the end handle's drag origin: its x is the area end (PositionX + SizeX),
+            /// and its y is fixed at 0. WriteEndPosition uses only the x, so a vertical drag
             /// never changes the duration.
             /// </summary>
             internal Stride.Core.Mathematics.Vector2 GetEndPosition(VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.DragLeftGesture_C> gestures)
@@ -1543,7 +1543,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils
                 {
                     float y = 0f;
                     Stride.Core.Mathematics.Vector2 endPosition;
-                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(EndHandlerX, y, out endPosition);
+                    _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(PositionX + SizeX, y, out endPosition);
                     return endPosition;
                 }
             }
