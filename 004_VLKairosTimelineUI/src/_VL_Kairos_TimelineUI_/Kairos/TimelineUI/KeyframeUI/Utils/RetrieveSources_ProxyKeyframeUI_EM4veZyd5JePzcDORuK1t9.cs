@@ -94,8 +94,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils
     		
     		IKeyframe_Timeline_I<T> __p_5;
     		// The source model's ID must be a key of the track's keyframe dictionary.
-    		// TryGetValue's result is not checked, so on a miss __p_5 holds the default value and
-    		// is still used for GetLayer below.
+    		// On a miss __p_5 holds the default value, GetLayer below is skipped and both
+    		// outputs stay at their default values.
     		__p_1.TryGetValue(__p_4, out __p_5);
     		
     		TimelineUI_C __p_6;
@@ -119,11 +119,12 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils
     		// path is relative to the composition and not to the UI tree.
     		__p_11 = __p_11.Update<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(__p_10, __p_3, out var Source_Model_Channel, out var Source_Model_Path);
     		
-    		IKeyframe_Timeline_I<T> __p_12;
-    		Keyframe_Interpolator1D_C<T> __p_13;
+    		IKeyframe_Timeline_I<T> __p_12 = default;
+    		Keyframe_Interpolator1D_C<T> __p_13 = default;
     		// GetLayer returns the keyframe itself, which becomes Source_Runtime_Out, and hands
     		// out the Interpolator1D layer separately.
-    		__p_12 = __p_5.GetLayer(out __p_13);
+    		if (__p_5 != null)
+    			__p_12 = __p_5.GetLayer(out __p_13);
     		
     		
     		Source_Runtime_Out = __p_12;
