@@ -436,8 +436,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
             // work over the same per-component strokes.
             IKeyframeInteraction_I<T> Value_302_Out = PointKeyframeInteraction_C<T>.Create<AdM>(Value_388_In, Value_80_Out_Out, Keyframe_Drawable_Stroke_Path_Names_In, Value_389_In);
             IKeyframeDrawing_I<T> Value_422_Out = Value_80_Out_Out;
-            // The trailing flag comes from a slot that holds false. Live keeps false too, while
-            // layer and proxy pass true, so changing it alters one keyframe kind only.
+            // The trailing flag comes from a slot that holds false. Live, layer and proxy pass
+            // true, so changing it alters one keyframe kind only.
             IKeyframeUI_I<T> Value_118_Out = KeyframeUI_C<T>.Create<AdM>(Value_112_In.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "UDj4SGNyUASTJa98DvW5Lb"), Parent_In, Value_239_In, Value_302_Out, Value_422_Out, Value_379_In);
             Output_Out = Value_118_Out;
         }
@@ -463,8 +463,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI
             IKeyframeInteraction_I<T> Value_235_Out = AreaKeyframeInteraction_C<T>.Create<AdM>(Value_211_In.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "Rq57z9NQq92N6uqLJmlUy8"));
             IKeyframeDrawing_I<T> Value_220_Out = LiveValueKeyframeDrawing_C<T>.Create<AdM>(Value_211_In.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "SFBvPGOFz6SYwAmwrG721h"), Keyframe_Drawable_Path_Names_In);
             NodeContext Value_218_In = Value_211_In.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "K6q5L3gYf4JIPkD9i7O3YS");
-            // False here, unlike the layer and proxy variants, which pass true.
-            bool Value_219_In = false;
+            // True here, as in the layer and proxy variants.
+            bool Value_219_In = true;
             IKeyframeUI_I<T> Value_208_Out = KeyframeUI_C<T>.Create<AdM>(Value_218_In, Parent_In, Value_249_In, Value_235_Out, Value_220_Out, Value_219_In);
             Output_Out = Value_208_Out;
         }
