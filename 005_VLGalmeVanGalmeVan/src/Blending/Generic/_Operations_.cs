@@ -30,14 +30,14 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Generic
             AM.OperatorMultiply_Scale(T_One,Value,out var T_Half);
             AM.OperatorGreater(Background_In,T_Half, out var Background_In_Greater_Half);
             AM.CreateDefault(out var T_0);
-            AM.OperatorMinus(Value_In,Background_In, out var Value_In_Minus_Background_In);
+            AM.OperatorMinus(T_One,Background_In, out var One_Minus_Background_In);
             var Value_In_0 = 2.0f;
-            AM.OperatorMultiply_Scale(Value_In_Minus_Background_In,Value_In_0,out var Value_In_2_Times_Value_In_Minus_Background_In);
-            AM.OperatorMultiply(Value_In_2_Times_Value_In_Minus_Background_In,Value_In,out var Value_In_2_Times_Value_In_Minus_Background_In_Times_Value_In);
-            AM.OperatorMinus(Background_In,Value_In_Minus_Background_In,out var Background_In_Minus_Value_In_Minus_Background_In);
-            AM.OperatorPlus(Value_In_2_Times_Value_In_Minus_Background_In_Times_Value_In,Background_In_Minus_Value_In_Minus_Background_In, out var Output_Out_0);
-            // The background > half branch. Example with b=0.75 and v=0.5: v-b=-0.25, times 2
-            // gives -0.5, times v gives -0.25; b-(v-b)=1.0; the sum is 0.75.
+            AM.OperatorMultiply_Scale(One_Minus_Background_In,Value_In_0,out var One_Minus_Background_In_2_Times);
+            AM.OperatorMinus(T_One,Value_In, out var One_Minus_Value_In);
+            AM.OperatorMultiply(One_Minus_Background_In_2_Times,One_Minus_Value_In,out var One_Minus_Background_In_2_Times_One_Minus_Value_In);
+            AM.OperatorMinus(T_One,One_Minus_Background_In_2_Times_One_Minus_Value_In, out var Output_Out_0);
+            // The background > half branch is 1-2(1-b)(1-v). Example with b=0.75 and v=0.5:
+            // 1-b=0.25, times 2 gives 0.5, times 1-v gives 0.25; 1-0.25 is 0.75.
             var Switch = Background_In_Greater_Half ? Output_Out_0 : T_0;
             _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Background_In_Greater_Half, out var Background_In_Less_Equal_Half);
             var Value_In_0_0 = 2.0f;
