@@ -233,7 +233,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending
             var blendingMode__30 = Blending_Model;
             var __count_0__ = default(int); _VL_Collections_.Collections.Spread._Operations_.Count<T>(A_In, out __count_0__);
             var __count_1__ = default(int); _VL_Collections_.Collections.Spread._Operations_.Count<T>(B_In, out __count_1__);
-            var __blendedSpreadCount_2__ = default(int); blender__30.Blend(__count_0__, __count_1__, out __blendedSpreadCount_2__);
+            var __blendedSpreadCount_2__ = default(int); ((_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<int>)blender__30).Interpolate(__count_0__, __count_1__, Scalar_In, out __blendedSpreadCount_2__);
             // Sized the same way as in Blend: the maximum of A count, B count and blended count.
             var __spreadCount__ = default(int); _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(__count_0__, __count_1__, out __spreadCount__);
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(__spreadCount__, __blendedSpreadCount_2__, out __spreadCount__);
@@ -347,7 +347,7 @@ namespace _VL_GalmeVan_.GalmeVan.Blending
                     else
                         value = B_In[i];
                     T blendedValue;
-                    blender.Blend(background, value, out blendedValue);
+                    ((_VL_GalmeVan_.GalmeVan.Interpolation.IInterpolator_I<T>)blender).Interpolate(background, value, Scalar_In, out blendedValue);
                     __result__0__builder__20.Add(blendedValue);
                 }
             }
