@@ -239,9 +239,9 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Matrix
         {
             var __p_CixAZWa6STWPlkhon9FSSX = VL.AppServices.CompilationHelper.GetValueOrExisting<OscillatorInterpolator_C<Stride.Core.Mathematics.Vector3>>(values, "__p_CixAZWa6STWPlkhon9FSSX", ref this.__p_CixAZWa6STWPlkhon9FSSX);
 
-            var __p_PTP84zx8VZPMqPR4JVej7D = VL.AppServices.CompilationHelper.GetValueOrExisting<@_VL_GalmeVan_ .GalmeVan.Interpolation.TypeSpecific.Quaternion.OscillatorInterpolator_Quaternion_C>(values, "__p_PTG80nm2BAPCnOU7FXlt9M", ref this.__p_PTP84zx8VZPMqPR4JVej7D);
+            var __p_PTP84zx8VZPMqPR4JVej7D = VL.AppServices.CompilationHelper.GetValueOrExisting<@_VL_GalmeVan_ .GalmeVan.Interpolation.TypeSpecific.Quaternion.OscillatorInterpolator_Quaternion_C>(values, "__p_PTP84zx8VZPMqPR4JVej7D", ref this.__p_PTP84zx8VZPMqPR4JVej7D);
 
-            var __p_PKSTdTqjINcMi2SAOQO5l8 = VL.AppServices.CompilationHelper.GetValueOrExisting<OscillatorInterpolator_C<Stride.Core.Mathematics.Vector3>>(values, "__p_PKUMqSvtZIoKx9NGYCK8t4", ref this.__p_PKSTdTqjINcMi2SAOQO5l8);
+            var __p_PKSTdTqjINcMi2SAOQO5l8 = VL.AppServices.CompilationHelper.GetValueOrExisting<OscillatorInterpolator_C<Stride.Core.Mathematics.Vector3>>(values, "__p_PKSTdTqjINcMi2SAOQO5l8", ref this.__p_PKSTdTqjINcMi2SAOQO5l8);
             return __WITH__(__p_CixAZWa6STWPlkhon9FSSX, __p_PTP84zx8VZPMqPR4JVej7D, __p_PKSTdTqjINcMi2SAOQO5l8);
         }
 
