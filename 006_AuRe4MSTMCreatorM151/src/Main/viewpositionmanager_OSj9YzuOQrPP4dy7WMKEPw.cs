@@ -131,7 +131,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(tmp1681, out tmp1684_2, out tmp1685_2);
             tmp1684 = tmp1681;
             float tmp1687 = __slot_IfMSDQitNr5NfiwhpcMa9q;
-            float tmp1689_2 = this.ZoomRatio;
+            float tmp1689_2 = ZoomRatio_In;
             float tmp1690_2;
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorDivide(tmp1687, tmp1689_2, out tmp1690_2);
             float tmp1694_2;
