@@ -934,9 +934,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     tunnelState.__p_SXik25fiUwRPjLKkUBxoLY = Helper.CreateNodeById(c, "Ripple", "Stride.Textures.Mixer");
                     tunnelState.__p_NApMBFD5ZUDPkIOe6592FE = CopyTexture.Create(c.CreateSubContext(documentId, "NApMBFD5ZUDPkIOe6592FE"));
                 }
-                // The slowdown is read from this stage's own state, not from the Adsr input of the
-                // method.
-                float tunnelAdsr = tunnelState.Adsr;
+                // The slowdown is read from the stored Adsr value, as in the flow and glow stages.
+                float tunnelAdsr = Adsr;
                 SpreadOps.Decons<float>(kaleidoscopeData, out Spread<float> tunnelParams);
                 IReadOnlyList<float> tunnelList = tunnelParams;
                 float tunnel0 = ListValues.ValueOrDefault(tunnelList, 0);
