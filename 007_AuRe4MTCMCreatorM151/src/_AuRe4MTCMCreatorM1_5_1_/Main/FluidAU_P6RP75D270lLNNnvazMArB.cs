@@ -176,6 +176,10 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             var ToVector2_Out = default(Stride.Core.Mathematics.Vector2);
             _CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(output_In, out ToVector2_Out);
             var __p_GO3gwiDrjRIOqvZYnVeXV6_flipflop_Out = __p_GO3gwiDrjRIOqvZYnVeXV6;
+            if (equals_Out)
+            {
+                __p_GO3gwiDrjRIOqvZYnVeXV6_flipflop_Out = __p_GO3gwiDrjRIOqvZYnVeXV6_flipflop_Out.Reset();
+            };
             if (Bang_In)
             {
                 __p_GO3gwiDrjRIOqvZYnVeXV6_flipflop_Out = __p_GO3gwiDrjRIOqvZYnVeXV6_flipflop_Out.Set();
