@@ -261,7 +261,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			_CoreLibBasics_.Primitive.Float32._Operations_.Frac(float32_076, out int32_013, out float32_077);
 			global::Fuse.SDF.CombineSDF canColor;
 			
-			_CoreLibBasics_.Primitive.Enum._Operations_.Enum2Ord<global::Fuse.SDF.CombineSDF>(int32_013, out canColor);
+			canColor = (global::Fuse.SDF.CombineSDF)int32_013;
 			var combineSDF_001 = this.__p_HpgsnpUf83bMvhQaY20g09;
 			
 			var pinGroupBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(this.__pin_group_Input_In_HpgsnpUf83bMvhQaY20g09, 2);
