@@ -157,7 +157,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             // every frame.
             __p_K6RoWR4NTa3ORMiaSm5R73 = __p_K6RoWR4NTa3ORMiaSm5R73.Update(__v_IMXDP6R9BEcP6CfKT7bfps, __v_TgHtDT5w3zoNo791Pv2uij, __v_Q8pG4xhEbATOjk8YlFZLCf, __v_1semsq0RXieNpM8t9A5kGR, __v_JZZqGDAwUWGNTyTtbL0jGY, true, __v_VreXTyleyhjN1kHRl6zT7G, out Stride.Rendering.Material Material_Out, out string Name_Out1);
             __p_Vxw2BAngDvnP63iqKxxkaQ = __p_Vxw2BAngDvnP63iqKxxkaQ.SetMaterial(Material_Out);
-            __p_Vxw2BAngDvnP63iqKxxkaQ = __p_Vxw2BAngDvnP63iqKxxkaQ.SetEnabled(true);
+            __p_Vxw2BAngDvnP63iqKxxkaQ = __p_Vxw2BAngDvnP63iqKxxkaQ.SetEnabled(this.Enable);
             __p_Vxw2BAngDvnP63iqKxxkaQ = __p_Vxw2BAngDvnP63iqKxxkaQ.Update(out Stride.Engine.Entity Entity);
             _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __p_UCGVyAVOqXvLtJtfUOYoT0 = this.__p_UCGVyAVOqXvLtJtfUOYoT0;
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Engine.Entity> __v_UCGVyAVOqXvLtJtfUOYoT0 = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Child_In_UCGVyAVOqXvLtJtfUOYoT0, 2);
