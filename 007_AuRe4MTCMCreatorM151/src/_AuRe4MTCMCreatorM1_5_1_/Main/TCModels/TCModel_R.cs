@@ -104,9 +104,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main.TCModels
 			var NodeContext_TCEditorModel_R = Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "VdMarRVnNdlMeZ1tKeDfoz");
 			var NodeContext_TCPaternModel_R = Node_Context.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "NaYHCCXUJ2tX6IaN7XBKf2");
  			var _TCModel_R = this;
-			TCEditor = _AuRe4MTCMCreatorM1_5_1_.Main.TCModels.TCEditorModel_R.Create(NodeContext_TCMainModel_R);
-			TCPaterns = _AuRe4MTCMCreatorM1_5_1_.Main.TCModels.TCPaternModel_R.Create(NodeContext_TCEditorModel_R);
-			TCMain = _AuRe4MTCMCreatorM1_5_1_.Main.TCModels.TCMainModel_R.Create(NodeContext_TCPaternModel_R);
+			TCEditor = _AuRe4MTCMCreatorM1_5_1_.Main.TCModels.TCEditorModel_R.Create(NodeContext_TCEditorModel_R);
+			TCPaterns = _AuRe4MTCMCreatorM1_5_1_.Main.TCModels.TCPaternModel_R.Create(NodeContext_TCPaternModel_R);
+			TCMain = _AuRe4MTCMCreatorM1_5_1_.Main.TCModels.TCMainModel_R.Create(NodeContext_TCMainModel_R);
 			return _TCModel_R;
 		}
 		
