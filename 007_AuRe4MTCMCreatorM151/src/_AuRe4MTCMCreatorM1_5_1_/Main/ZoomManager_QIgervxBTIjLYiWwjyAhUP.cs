@@ -69,7 +69,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
            _CoreLibBasics_.Control._Operations_.Switch<float, _AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(coarseIndex, coarseSpread, out DefaultZoomStepIncrement);
            float fineLimit = 0.01f;
            System.Boolean belowFineLimit;
-           _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLessThan(DefaultZoomStepIncrement, fineLimit, out belowFineLimit);
+           _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLessThan(currentRatio, fineLimit, out belowFineLimit);
            int fineIndex = global::System.Convert.ToInt32(belowFineLimit);
            var fineBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<float>(this.__pin_group_Input_In_R07NVwwAPBOPjy4BUxb3HH, 2);
            fineBuilder.Add(DefaultZoomStepIncrement);
