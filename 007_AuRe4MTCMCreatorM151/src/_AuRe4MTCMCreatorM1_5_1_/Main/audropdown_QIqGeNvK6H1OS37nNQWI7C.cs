@@ -457,7 +457,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 dg = dg.GetOutput(out _VL_Elementa_Core_.Elementa.Component.IComponent_I dj);
                 
                 #line 834 "x:\documents\_088_dev\new_7.0.0-0394\JitExamples\AlneRel-TC-Creator-1.5.2\AlneRel-TC-Creator-1.5.2\Main.vl"
-                _VL_Elementa_Core_.Elementa.Component.IComponent_I dk = null;
+                _VL_Elementa_Core_.Elementa.Component.IComponent_I dk = __p_CulakmX6KNSNjcIbCVjHXC;
 
                 
                 #line 833 "x:\documents\_088_dev\new_7.0.0-0394\JitExamples\AlneRel-TC-Creator-1.5.2\AlneRel-TC-Creator-1.5.2\Main.vl"
