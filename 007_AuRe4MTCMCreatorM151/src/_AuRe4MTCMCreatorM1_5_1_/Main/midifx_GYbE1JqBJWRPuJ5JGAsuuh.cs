@@ -135,6 +135,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                             }
                             _CoreLibBasics_.Primitive.Float32._Operations_.TryParse(minText, out _, out float minValue);
                             _CoreLibBasics_.Primitive.Float32._Operations_.TryParse(maxText, out _, out float maxValue);
+                            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(minValue, 0f, 127f, 0f, 1f, out float minNormalized);
                             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Map<System.Single, _AuRe4MTCMCreatorM1_5_2_.__AdaptiveImplementations__JlpPWjmi3SdOxvTjetMJ84>(maxValue, 0f, 127f, 0f, 1f, out float maxNormalized);
                             _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(modeText, "Endless", out bool isEndlessMode);
                             _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(modeText, "EndlessIncrease", out bool isEndlessIncreaseMode);
@@ -154,7 +155,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                                 settingState.__slot_IjxJs9GwA8AK9iC9LADJCO = speedValue;
                             }
                             settingIterator.Update(settingState);
-                            minBuilder.Add(minValue);
+                            minBuilder.Add(minNormalized);
                             maxBuilder.Add(maxNormalized);
                             endlessBuilder.Add(isEndlessMode);
                             endlessIncreaseBuilder.Add(isEndlessIncreaseMode);
