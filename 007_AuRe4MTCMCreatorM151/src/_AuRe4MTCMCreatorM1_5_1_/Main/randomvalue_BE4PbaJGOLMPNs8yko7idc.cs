@@ -257,8 +257,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                         liteLoopManager = liteIterator.Commit();
                         liteSpread = liteBuilder.Commit();
                     }
-                    OBJSpreadOut_Out = previousObjSpread;
-                    LiteSpreadOut_Out = previousLiteSpread;
+                    OBJSpreadOut_Out = objSpread;
+                    LiteSpreadOut_Out = liteSpread;
                     var result = this;
                     if (this.__GetContext__().IsImmutable)
                     {
