@@ -133,12 +133,12 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         public SDF2DSelector_ABj67uIAKbRQI0zllMpvvw Update(int Selector_In, Vector2 Pose_In, Vector2 Size_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("0.09", false)] float Parameter1_In, Vector2Node TDomain_In, out FloatNode ShaderOutput_Out)
         {
             var context = base.__GetContext__();
-            // The shapes are driven by the values stored on the previous call; the inputs are stored at the end.
-            int selector = Selector;
-            Vector2 pose = Pose;
-            Vector2 size = Size;
-            float parameter = Parameter1;
-            Vector2Node domain = TDomain;
+            // The shapes are driven by the current inputs; the inputs are stored at the end.
+            int selector = Selector_In;
+            Vector2 pose = Pose_In;
+            Vector2 size = Size_In;
+            float parameter = Parameter1_In;
+            Vector2Node domain = TDomain_In;
 
             // 0: rectangle
             var rectanglePosition = Set(__monadicValue_DCqgz83ZLuTLaDjFLMC9gv, pose);
