@@ -205,9 +205,9 @@ namespace _VL_IO_Midi_.IO.Midi.MessageFilter
             Result = global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::Sanford.Multimedia.Midi.ChannelMessage>();
             __p_H3dsVav2RPpMMz0HGqQmGn = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.IObservable<global::Sanford.Multimedia.Midi.IMidiMessage>>.CreateDefault<__AdaptiveImplementations__JzJFIntts4AMlaOlsmHyRh>();
             __p_HNxg3HFF8BLNXNMYJ1jYs4 = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.Collections.Spread<System.Int32>>.CreateDefault<__AdaptiveImplementations__JzJFIntts4AMlaOlsmHyRh>();
-            // The default instance has no switch node, so Update must not be called on an instance
+            // The default instance gets its own switch node, so Update can be called on an instance
             // made only by CreateDefault.
-            __p_KlHceG5NQdXQXXSvtzKqeO = null;
+            global::_VL_Reactive_.Reactive.ToObservable_Switch._Operations_.Create<global::Sanford.Multimedia.Midi.ChannelMessage>(this.__GetContext__().CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "KlIhpO8SNuYJYIPzidXogZ"), out __p_KlHceG5NQdXQXXSvtzKqeO);
             return @as;
         }
         
