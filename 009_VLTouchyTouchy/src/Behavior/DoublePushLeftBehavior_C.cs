@@ -177,7 +177,7 @@ namespace _VL_Touchy_.Touchy.Behavior
                 {
                     hitTestCondition = false;
                     GestureOut = GestureDefault;
-                    isHit = false;
+                    isHit = GestureIsDefault_;
                 }
                 bool tmpBool;
                 global::_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(hitTestCondition, out tmpBool);
@@ -189,9 +189,9 @@ namespace _VL_Touchy_.Touchy.Behavior
                 //output Gesture
 
                 GestureDefault = GestureOut;
-                // This is overwritten for every gesture, so after the loop it holds only the last
-                // gesture's result. If a double push hits but a later gesture in the same list is
-                // not a double push, the action is not invoked for that dispatch.
+                // This is overwritten for every double push, so after the loop it holds only the
+                // last double push's result. Gestures of other types carry the previous value
+                // forward.
                 GestureIsDefault_ = isHit;
                 iterateIndex++;
             }
