@@ -75,7 +75,7 @@ namespace _VL_Touchy_.Touchy.Behavior
             {
                 // Even when the inputs are unchanged, the cache is still told about this call, so
                 // its bookkeeping stays in step on every frame.
-                cache.Update(inputTuple001, node_context.IsImmutable, flag001);
+                cache = cache.Update(inputTuple001, node_context.IsImmutable, flag001);
             }
             var hovered004 = outputs.Item1;
             Hovered_Out = hovered004;
