@@ -207,7 +207,11 @@ namespace _VL_Touchy_.Touchy.Behavior{
                             // The hit test uses the provider captured by SetInteractiveObject.
                             // That provider is set only when the interactive object also
                             // implements IHitTestProvider_I.
-                            hitTestProvider.HitTest(_GetPosition_Node_Output, out _HitTest_Node_Output);
+                            _HitTest_Node_Output = false;
+                            if (__slot_VXEE43hYpqIN8XKV7juS8A && hitTestProvider != null)
+                            {
+                                hitTestProvider.HitTest(_GetPosition_Node_Output, out _HitTest_Node_Output);
+                            }
                         }
                         VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.IGesture_I> _Add_Node_Output = engagedGestures;
                         // Only gestures that hit the object count as engaged. A miss leaves the
