@@ -148,7 +148,7 @@ namespace _VL_Touchy_.Touchy.Device
                     var pastedState = copiedState;
                     if (Paste)
                     {
-                        pastedState = copiedState.Paste("");
+                        pastedState = copiedState.Paste(clipboardText);
                     }
                     item.Insert(out var Insert_Tab, out var Insert_New_Line, out var charText, out var Insert_Char);
                     var tabState = pastedState;
