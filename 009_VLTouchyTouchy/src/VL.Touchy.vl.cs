@@ -196,7 +196,7 @@ namespace _VL_Touchy_.Touchy
                     // Every device receives the notification, whatever an earlier device answered.
                     // No device can stop the others from seeing it.
                     device.Value.Notify(Notification_In, Caller_In, out deviceResult);
-                    handled = deviceResult;
+                    handled = handled || deviceResult;
                 }
                 // Gesture recognition runs once per notification, after all devices have updated.
                 // This lets the processor see the combined device state for this event. It runs
