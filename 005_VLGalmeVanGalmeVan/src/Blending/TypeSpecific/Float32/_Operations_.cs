@@ -198,14 +198,14 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float32
             
             if (isBright) // TicmtWxNJ1pPYp0T4ei8YW
             { // TicmtWxNJ1pPYp0T4ei8YW
-                // Bright branch: 2 * (v - b) * v + (b - (v - b)); with b = 0.75f and v = 0.5f this
+                // Bright branch: 1 - 2 * (1 - b) * (1 - v); with b = 0.75f and v = 0.5f this
                 // gives 0.75f.
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(Value_In, Background_In, out Single delta); // TicmtWxNJ1pPYp0T4ei8YW
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(1F, Background_In, out Single invBackground); // TicmtWxNJ1pPYp0T4ei8YW
                 Single brightFactor = 2F; // TicmtWxNJ1pPYp0T4ei8YW
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply_Scale(delta, brightFactor, out Single scaledDelta); // TicmtWxNJ1pPYp0T4ei8YW
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(scaledDelta, Value_In, out Single weightedDelta); // TicmtWxNJ1pPYp0T4ei8YW
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(Background_In, delta, out Single shiftedBackground); // TicmtWxNJ1pPYp0T4ei8YW
-                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(weightedDelta, shiftedBackground, out Single brightSum); // TicmtWxNJ1pPYp0T4ei8YW
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply_Scale(invBackground, brightFactor, out Single scaledInvBackground); // TicmtWxNJ1pPYp0T4ei8YW
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(1F, Value_In, out Single invValue); // TicmtWxNJ1pPYp0T4ei8YW
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(scaledInvBackground, invValue, out Single invProduct); // TicmtWxNJ1pPYp0T4ei8YW
+                _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMinus(1F, invProduct, out Single brightSum); // TicmtWxNJ1pPYp0T4ei8YW
                 brightResult = brightSum; // TicmtWxNJ1pPYp0T4ei8YW
             } // TicmtWxNJ1pPYp0T4ei8YW
             else // TicmtWxNJ1pPYp0T4ei8YW

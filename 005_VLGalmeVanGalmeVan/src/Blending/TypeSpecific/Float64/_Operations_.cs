@@ -204,14 +204,14 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.TypeSpecific.Float64
             
             if (isBright) // DB2hsEIGm3MNkaAUHopJn5
             { // DB2hsEIGm3MNkaAUHopJn5
-                // The bright branch computes 2 * (v - b) * v + (b - (v - b)); with b = 0.75 and v
-                // = 0.5, delta is -0.25, giving -0.25 + 1.0 = 0.75.
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(Value_In, Background_In, out double delta); // DB2hsEIGm3MNkaAUHopJn5
+                // The bright branch computes 1 - 2 * (1 - b) * (1 - v); with b = 0.75 and v = 0.5,
+                // 1 - b is 0.25, giving 1 - 2 * 0.25 * 0.5 = 0.75.
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(one, Background_In, out double invBackground); // DB2hsEIGm3MNkaAUHopJn5
                 Single brightFactor = 2F; // DB2hsEIGm3MNkaAUHopJn5
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply_Scale(delta, brightFactor, out double scaledDelta); // DB2hsEIGm3MNkaAUHopJn5
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply(scaledDelta, Value_In, out double weightedDelta); // DB2hsEIGm3MNkaAUHopJn5
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(Background_In, delta, out double shiftedBackground); // DB2hsEIGm3MNkaAUHopJn5
-                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorPlus(weightedDelta, shiftedBackground, out double brightSum); // DB2hsEIGm3MNkaAUHopJn5
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply_Scale(invBackground, brightFactor, out double scaledInvBackground); // DB2hsEIGm3MNkaAUHopJn5
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(one, Value_In, out double invValue); // DB2hsEIGm3MNkaAUHopJn5
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMultiply(scaledInvBackground, invValue, out double invProduct); // DB2hsEIGm3MNkaAUHopJn5
+                _CoreLibBasics_.Primitive.Float64._Operations_.OperatorMinus(one, invProduct, out double brightSum); // DB2hsEIGm3MNkaAUHopJn5
                 brightResult = brightSum; // DB2hsEIGm3MNkaAUHopJn5
             } // DB2hsEIGm3MNkaAUHopJn5
             else // DB2hsEIGm3MNkaAUHopJn5
