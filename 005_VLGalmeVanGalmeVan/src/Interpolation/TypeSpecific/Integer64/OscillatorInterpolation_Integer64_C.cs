@@ -176,7 +176,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Integer64
 
             var Filter_Time = VL.AppServices.CompilationHelper.GetValueOrExisting<System.Single>(values, "Filter_Time", ref this.Filter_Time);
 
-            var __p_RsAve2YbyfdMWayrf21Wx5 = VL.AppServices.CompilationHelper.GetValueOrExisting<OscillatorInterpolator_C<double>>(values, "__p_RsAak3CbikgJCybxg75Rx1", ref this.__p_RsAve2YbyfdMWayrf21Wx5);
+            var __p_RsAve2YbyfdMWayrf21Wx5 = VL.AppServices.CompilationHelper.GetValueOrExisting<OscillatorInterpolator_C<double>>(values, "__p_RsAve2YbyfdMWayrf21Wx5", ref this.__p_RsAve2YbyfdMWayrf21Wx5);
             return __WITH__(Cycles, Cyclic, Filter_Time, __p_RsAve2YbyfdMWayrf21Wx5);
         }
 
