@@ -238,9 +238,9 @@ __p_CdHO4PEjIo2LPPQ7sDM8OO = null;return Data;
             return __WITH__(
             global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "Off_Message", ref Off_Message)
             , 
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_N1FKjhp0O46B6jTAOqTjad", ref __p_N1ROmlf0W80O8kQNElYrei)
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_N1ROmlf0W80O8kQNElYrei", ref __p_N1ROmlf0W80O8kQNElYrei)
             , 
-            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_CdVB7SBzUa2HVAS8eBC6VZ", ref __p_CdHO4PEjIo2LPPQ7sDM8OO)
+            global::VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_CdHO4PEjIo2LPPQ7sDM8OO", ref __p_CdHO4PEjIo2LPPQ7sDM8OO)
             );
         }
         internal NoteOut_Bt5EJCzt24dLRpVTxPypL8 __WITH__(
