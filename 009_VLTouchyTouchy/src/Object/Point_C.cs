@@ -561,7 +561,7 @@ namespace _VL_Touchy_.Touchy.Object
         {
             var position = Position;
             global::Stride.Core.Mathematics.Vector2 size;
-            _CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(Radius, out size);
+            _CoreLibBasics_._2D.Vector2._Operations_.ToVector2_Float32(Radius * 2f, out size);
             var anchor = __v_HeiFhcdRs11NT8KX0l58CC;
             global::Stride.Core.Mathematics.RectangleF bounds;
             _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(position, size, anchor, out bounds);
