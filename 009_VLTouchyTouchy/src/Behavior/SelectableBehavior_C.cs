@@ -148,9 +148,8 @@ namespace _VL_Touchy_.Touchy.Behavior
               }
               // The position comes from the gesture itself. hitTestProvider is the slot set by
               // SetInteractiveObject, and it stays null when the interactive object does not
-              // implement IHitTestProvider_I. So a push gesture reaching this point with no
-              // provider set would call HitTest on null.
-              _VL_Touchy_.Touchy.Gesture.PushLeftGesture_C positioned;Stride.Core.Mathematics.Vector2 position;positioned = pushLeft.GetPosition_(out position);bool hit;hitTestProvider.HitTest(position, out hit);VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.PushLeftGesture_C> withGesture = accumulated;
+              // implement IHitTestProvider_I. With no provider set the gesture does not hit.
+              _VL_Touchy_.Touchy.Gesture.PushLeftGesture_C positioned;Stride.Core.Mathematics.Vector2 position;positioned = pushLeft.GetPosition_(out position);bool hit = false;if (hitTestProvider != null) hitTestProvider.HitTest(position, out hit);VL.Lib.Collections.Spread<_VL_Touchy_.Touchy.Gesture.PushLeftGesture_C> withGesture = accumulated;
               // Only gestures whose position hits the object are appended to the engaged spread. A
               // miss leaves the accumulated spread unchanged, so one pass can engage several push
               // gestures, one after another.
