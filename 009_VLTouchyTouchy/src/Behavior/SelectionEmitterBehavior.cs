@@ -268,11 +268,12 @@ public global::_VL_Touchy_.Touchy.Behavior.SelectionEmitterBehavior_C ProcessGes
                     // original input instance.
                     var positionedGesture = pushLeftGesture.GetPosition_(out var position);
                     
-                    // This dereferences the hit-test provider unconditionally. It is only assigned
-                    // in SetInteractiveObject_, and becomes null when the interactive object does
-                    // not implement IHitTestProvider_I, so SetInteractiveObject_ with such an
-                    // object must precede any enabled dispatch of a push-left gesture.
-                    hitTestProvider.HitTest(position, out var hit);
+                    // The hit-test provider is only assigned in SetInteractiveObject_, and is null
+                    // when the interactive object does not implement IHitTestProvider_I; then the
+                    // gesture does not hit.
+                    var hit = false;
+                    if (hitTestProvider != null)
+                        hitTestProvider.HitTest(position, out hit);
                     
                     var addedGestures = gestures;
                     
