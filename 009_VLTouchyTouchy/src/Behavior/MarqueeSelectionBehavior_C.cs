@@ -267,8 +267,10 @@ namespace _VL_Touchy_.Touchy.Behavior
                             // The drag position is taken from the gesture itself and tested
                             // against the parent's hit area.
                             __p_ijeTKqK55D5MqC88bsOoPP__ = __p_qXmKAFDwHUZUJIwS6ckFyp__.GetPosition_(out __p_eLXBrnj1gRSPL1BPXE3FeZ__);
-                            bool __p_X9XdLj7BvUMOzqlit097vK__;
-                            __p_ORXt02TACPZPJWUHRQAaop__.HitTest(__p_eLXBrnj1gRSPL1BPXE3FeZ__, out __p_X9XdLj7BvUMOzqlit097vK__);
+                            // An interactive object that is no hit-test provider is never hit.
+                            bool __p_X9XdLj7BvUMOzqlit097vK__ = false;
+                            if (__p_ORXt02TACPZPJWUHRQAaop__ != null)
+                                __p_ORXt02TACPZPJWUHRQAaop__.HitTest(__p_eLXBrnj1gRSPL1BPXE3FeZ__, out __p_X9XdLj7BvUMOzqlit097vK__);
                             bool __p_eBIqu3S9PpsPJ5YMh7UETx__;
                             // A hit alone does not capture the drag. With Opaque false no drag is
                             // ever engaged here, and all gestures are passed on.
