@@ -191,8 +191,10 @@ namespace _VL_Touchy_.Touchy.Behavior
                             // The lookup runs on every left press, hit or miss, and throws if
                             // Target_Object is null.
                             _VL_Touchy_.Touchy.Behavior._Operations_.GetSelectableBehavior(__PointToSelectableBehavior_TargetObject__, out Behavior_Out, out Behavior_Found_Out);
-                            Boolean __StridePhysics__HitTest__bool_out__;
-                            __PointToSelectableBehavior_HitTestProvider__.HitTest(Position_Out, out __StridePhysics__HitTest__bool_out__);
+                            // An interactive object that is no hit-test provider is never hit.
+                            Boolean __StridePhysics__HitTest__bool_out__ = false;
+                            if (__PointToSelectableBehavior_HitTestProvider__ != null)
+                                __PointToSelectableBehavior_HitTestProvider__.HitTest(Position_Out, out __StridePhysics__HitTest__bool_out__);
                             Boolean if_AND_out__;
                             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(__StridePhysics__HitTest__bool_out__, Behavior_Found_Out, out if_AND_out__);
                             // A hit subscribes the selectable behavior even when Opaque is false.
