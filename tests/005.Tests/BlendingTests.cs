@@ -55,6 +55,17 @@ namespace GalmeVan.Tests
         }
 
         [Fact]
+        public void Overlay_on_a_bright_background_is_the_screen_of_twice_the_values()
+        {
+            var blender = Blender_L5begNqGqkWNQbhLfpqTgL<float>.Create(Context);
+            // above one half: 1 - 2 (1 - b) (1 - v)
+            blender = blender.Update<__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(1f, 0f, OverlayBlendingModel_R.Create(Context), out var white);
+            blender = blender.Update<__AdaptiveImplementations__Hatf0vcG0RkNzMrtWROKa9>(0.75f, 0.25f, OverlayBlendingModel_R.Create(Context), out var light);
+            Assert.Equal(1f, white);
+            Assert.Equal(0.625f, light);
+        }
+
+        [Fact]
         public void Factories_are_found_by_their_display_name()
         {
             var factory = _System_Reflection_.System.Reflection.IVLFactory._Operations_.CreateDefault_H();
