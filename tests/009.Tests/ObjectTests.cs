@@ -65,6 +65,20 @@ namespace VLTouchy.Tests
         }
 
         [Fact]
+        public void AHoverableBehaviorOnAGroupIsNeverHovered()
+        {
+            using (var scene = new Scene())
+            {
+                var hoverable = HoverableBehavior_C.Create(scene.Context).Update(false, true);
+                scene.Group.SetBehaviors(Spread.Create<IObjectBehavior_I>(hoverable));   // a group is no hit-test provider
+
+                scene.MoveTo(220, 190);
+                hoverable.GetHovered(out var hovered);
+                Assert.False(hovered);
+            }
+        }
+
+        [Fact]
         public void DraggingAMoveableRectangleMovesIt()
         {
             using (var scene = new Scene())
