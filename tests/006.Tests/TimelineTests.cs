@@ -68,6 +68,17 @@ namespace STCreator.Tests
             }
         }
 
+        /// <summary>The view manager's first frame (zoom 1) gives the view position a number, not NaN.</summary>
+        [Fact]
+        public void The_first_view_position_is_a_number()
+        {
+            using (var app = new TestApp())
+            {
+                viewpositionmanager_OSj9YzuOQrPP4dy7WMKEPw.Create(app.Context).Update(Vector2.Zero, 1f, out var viewPosition);
+                Assert.Equal(5.5f, viewPosition.X);
+            }
+        }
+
         [Fact]
         public void A_key_dragged_in_the_timeline_window_is_edited_at_its_new_time()
         {
