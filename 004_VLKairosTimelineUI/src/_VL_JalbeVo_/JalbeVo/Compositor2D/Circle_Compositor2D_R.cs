@@ -208,7 +208,8 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         }
         /// <summary>
         /// The explicit interface members below all follow one pattern: enter the app host, forward
-        /// to the matching abstract member, then return this.
+        /// to the matching abstract member, then return this; the setters return the copy the
+        /// setter builds.
         /// </summary>
         JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.GetLayer(out _VL_JalbeVo_.JalbeVo.ILayer_I<T, Stride.Core.Mathematics.Vector2> Layer_Out)
         {
@@ -226,16 +227,14 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
-                SetLayer_(Layer_In);
-                return this;
+                return SetLayer_(Layer_In);
             }
         }
         JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.SetStackIndex(int Stack_Index_In)
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
-                SetStackIndex_(Stack_Index_In);
-                return this;
+                return SetStackIndex_(Stack_Index_In);
             }
         }
         JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.GetStackIndex(out int Stack_Index_Out)
@@ -258,8 +257,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         {
             using (__GetAppHost__().MakeCurrentIfNone())
             {
-                SetEnabled_(Enabled_In);
-                return this;
+                return SetEnabled_(Enabled_In);
             }
         }
         JalbeVo.Compositor2D.ICompositor2DShape_I<T> JalbeVo.Compositor2D.ICompositor2DShape_I<T>.HitTest(Stride.Core.Mathematics.Vector2 Position_In, out bool Result_Out)
