@@ -70,7 +70,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "DtB1sAuTwf7MpboMgQn2vP", PersistentId = "DhBof68139QOuLlF3TZxKr", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
-        public SpreadPreview_Float32_JTyzz9UNCX6QGKKsWRL6A0 Update(global::VL.Lib.Collections.Spread<float> Input_In, global::Stride.Core.Mathematics.RectangleF Bounds_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0, 0, 0", false)] float Input_Minimum_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] float Input_Maximum_In, _VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_In, out _VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_Out)
+        public SpreadPreview_Float32_JTyzz9UNCX6QGKKsWRL6A0 Update(global::VL.Lib.Collections.Spread<float> Input_In, global::Stride.Core.Mathematics.RectangleF Bounds_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)] float Input_Minimum_In, [global::VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] float Input_Maximum_In, _VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_In, out _VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_Out)
         {
             var @ctx = base.__GetContext__();
 
