@@ -61,7 +61,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "DtB1sAuTwf7MpboMgQn2vP", PersistentId = "Jmef0kMNA5nMPXDvDxhmrL", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [global::VL.Core.CompilerServices.SmellAttribute(SymbolSmell.Node)]
-        public SpreadPreview_Integer32_EyyO10oypMEM1biz7FiTRT Update(global::VL.Lib.Collections.Spread<int> Input_In, global::Stride.Core.Mathematics.RectangleF Bounds_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0, 0, 0, 0", false)]float Input_Minimum_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)]float Input_Maximum_In, global::_VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_In, out global::_VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_Out)
+        public SpreadPreview_Integer32_EyyO10oypMEM1biz7FiTRT Update(global::VL.Lib.Collections.Spread<int> Input_In, global::Stride.Core.Mathematics.RectangleF Bounds_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0", false)]float Input_Minimum_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)]float Input_Maximum_In, global::_VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_In, out global::_VL_Kairos_Common_.Kairos.Common.Skia.DrawContext_C Draw_Context_Out)
         {
             var __node__ = __GetContext__();
             int invalidreg0 = default;
