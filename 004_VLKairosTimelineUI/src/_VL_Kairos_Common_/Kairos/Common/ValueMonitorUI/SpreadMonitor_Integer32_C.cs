@@ -82,7 +82,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.ValueMonitorUI
         [Name("Draw")]
         public SpreadMonitor_Integer32_C Draw_(
                 VL.Lib.Collections.Spread<int> Value_In,
-                [SerializedDefaultValue("0, 0, 0, 0", false)] float Minimum_In,
+                [SerializedDefaultValue("0", false)] float Minimum_In,
                 [SerializedDefaultValue("1", false)] float Maximum_In,
                 RectangleF Bounds_In,
                 DrawContext_C Draw_Context_In,
