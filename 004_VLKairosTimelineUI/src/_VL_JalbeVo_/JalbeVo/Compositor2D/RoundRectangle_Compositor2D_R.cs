@@ -371,7 +371,7 @@ namespace _VL_JalbeVo_.JalbeVo.Compositor2D
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "Q5gxGPO5irXPMzGPkC28oK", PersistentId = "FbAiaSIpyY6MuBSzKs4kW1", Name = "Update")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)4)]
-        public JalbeVo.Compositor2D.RoundRectangle_Compositor2D_R<T> Update(Stride.Core.Mathematics.Vector2 Position_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.2, 0.2", false)] Stride.Core.Mathematics.Vector2 Size_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("Center", false)] VL.Lib.Mathematics.RectangleAnchor Anchor_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.2, 0.2", false)] float Radius_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] float Alpha_In)
+        public JalbeVo.Compositor2D.RoundRectangle_Compositor2D_R<T> Update(Stride.Core.Mathematics.Vector2 Position_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.2, 0.2", false)] Stride.Core.Mathematics.Vector2 Size_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("Center", false)] VL.Lib.Mathematics.RectangleAnchor Anchor_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("0.2", false)] float Radius_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] float Alpha_In)
         {
             VL.Core.AppHost fallbackAppHost;
             var node_context = __GetContext__();
