@@ -13,6 +13,7 @@ using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip;
 using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track;
 using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Utils;
 using Compositor = _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D;
+using Adaptive = _VL_JalbeVo_.__AdaptiveImplementations__Q5gxGPO5irXPMzGPkC28oK;
 using KeyframeOps = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_;
 
 namespace Kairos.Runtime.Tests
@@ -39,6 +40,17 @@ namespace Kairos.Runtime.Tests
             Assert.Equal(2.5f, Sample(timeline, id, 1), 4);   // halfway, eased in: 0.5² of the way
             Assert.Equal(10f, Sample(timeline, id, 2), 4);
             Assert.Equal(10f, Sample(timeline, id, 5), 4);    // after the last keyframe it holds
+        }
+
+        [Fact]
+        public void Interpolator_whose_keyframes_are_all_disabled_gives_the_background()
+        {
+            var keyframe = _VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<float>.Create<Adaptive>(Node("Keyframe")).SetPosition(1).SetEnabled(false);
+            var interpolator = _VL_JalbeVo_.JalbeVo.Interpolator1D.Interpolator1D_C<float>.Create<Adaptive>(Node("Interpolator")).SetClips(Spread.Create(keyframe));
+            var background = _VL_JalbeVo_.JalbeVo.Background.IBackgroundProvider._Operations_.CreateDefault<float, Adaptive>();
+
+            interpolator.Sample_(background, 1.5, _VL_JalbeVo_.JalbeVo.Alpha.IAlphaFunction._Operations_.CreateDefault(), out var value);
+            Assert.Equal(0f, value);
         }
 
         [Fact]
