@@ -716,9 +716,9 @@ namespace _VL_Kairos_CompositionSamplerUI_.Kairos.CompositionSamplerUI
             __slot_A3BbnoDOgLhN11bfy4tuwJ = modelStream;
             VL.Lib.Reactive.IChannel<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I> channelOut;
             _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I model;
-            // The ID is read from the model in the incoming channel and cast to IIDProvider. The
+            // The ID is read from the model in the ensured channel and cast to IIDProvider. The
             // cast throws if the model does not implement that interface.
-            _VL_Reactive_.Reactive.Channel._Operations_.Value<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>(Model_Stream_In, out channelOut, out model);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUIModel_I>(modelStream, out channelOut, out model);
             string modelID;
             ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)model).GetID(out modelID);
             ID = modelID;
