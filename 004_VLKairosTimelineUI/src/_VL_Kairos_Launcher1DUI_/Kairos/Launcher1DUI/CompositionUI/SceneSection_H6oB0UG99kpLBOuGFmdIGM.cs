@@ -1416,16 +1416,16 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                 case "Launcher_UI":
                     return this.Launcher_UI;
 
-                case "__p_L10QImIWVf9LTxCEqtkcj8":
+                case "__p_L11ETyGCBm9ODgMPrnghz0":
                     return this.__p_L11ETyGCBm9ODgMPrnghz0;
 
                 case "__if_CIuEby32FcnOwstbXBdIIS":
                     return this.__if_CIuEby32FcnOwstbXBdIIS;
 
-                case "__p_JZP01rMOPNOYa7b1N4lUWk":
+                case "__p_JZI46tOKJTXNc7x2U8cZFf":
                     return this.__p_JZI46tOKJTXNc7x2U8cZFf;
 
-                case "__p_KY2Yl99qGu5UwQIpsebpjW":
+                case "__p_KY6Id82xQi2OcEXvaqbirE":
                     return this.__p_KY6Id82xQi2OcEXvaqbirE;
 
                 case "__loop_MsSnw7Z24WYN6pI8iuFfvU":
@@ -1437,37 +1437,37 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                 case "__cp_JY8N2bwJCQDNgs7zgmTnKu":
                     return this.__cp_JY8N2bwJCQDNgs7zgmTnKu;
 
-                case "__p_IsysEW2GM3vXhaE6uouVm3":
+                case "__p_IskbJI9YA3pMdfE8mlwJf9":
                     return this.__p_IskbJI9YA3pMdfE8mlwJf9;
 
-                case "__p_G4dvuoo5BfuBGsb9I0W73x":
+                case "__p_G4dbpky4KvfOTsu4M1S35v":
                     return this.__p_G4dbpky4KvfOTsu4M1S35v;
 
-                case "__pin_group_Input_In_G4dvuoo5BfuBGsb9I0W73x":
+                case "__pin_group_Input_In_G4dbpky4KvfOTsu4M1S35v":
                     return this.__pin_group_Input_In_G4dbpky4KvfOTsu4M1S35v;
 
-                case "__p_QclDMGGTDePRwIak7Ilzgb":
+                case "__p_QczYXIGKZhTOoAxs4Reswe":
                     return this.__p_QczYXIGKZhTOoAxs4Reswe;
 
-                case "__p_OgOmVy1DTjzGWSpEHl154U":
+                case "__p_OgKwDe2JPguQEBcLCg063B":
                     return this.__p_OgKwDe2JPguQEBcLCg063B;
 
-                case "__p_MyfQcICkqaPTJX9bbQ3ezn":
+                case "__p_MycChIOvmpVLRW0qwB0nbn":
                     return this.__p_MycChIOvmpVLRW0qwB0nbn;
 
-                case "__pin_group_Input_In_MyfQcICkqaPTJX9bbQ3ezn":
+                case "__pin_group_Input_In_MycChIOvmpVLRW0qwB0nbn":
                     return this.__pin_group_Input_In_MycChIOvmpVLRW0qwB0nbn;
 
-                case "__p_Bw3yBWVf5TJRyXt5dJ4zGQ":
+                case "__p_Bw8sGHBo2EGMwVo3gV6qSZ":
                     return this.__p_Bw8sGHBo2EGMwVo3gV6qSZ;
 
-                case "__p_J8qnmHonbzARENcsrDXbqL":
+                case "__p_J8zieLkmozXMTNmhgARsgY":
                     return this.__p_J8zieLkmozXMTNmhgARsgY;
 
-                case "__p_R4KfinlMRHyYBcHN8JL9Hc":
+                case "__p_R4StnlxDXNpLRySX4XU5Ml":
                     return this.__p_R4StnlxDXNpLRySX4XU5Ml;
 
-                case "__p_NMGHWqKJeHlMvJV3UtAAuB":
+                case "__p_NMUXJgIOhYfMdPC0JoTNpT":
                     return this.__p_NMUXJgIOhYfMdPC0JoTNpT;
 
                 case "__pin_group_Input_In_KTS09pS67o0N2cKty3Fbck":
