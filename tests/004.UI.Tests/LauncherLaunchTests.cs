@@ -83,5 +83,20 @@ namespace Kairos.UI.Tests
             layer.Dispose();
             window.Dispose();
         }
+
+        [Fact]
+        public void ALauncherEditorMadeWithoutAModelChannel_TakesTheFallbackModel()
+        {
+            // No incoming UI model channel: the editor makes one with a default model and takes its ID.
+            var ctx = Node("Launcher");
+            var launcher = Launcher1D_C.Create(ctx, Launcher1DModel_R.Create(ctx), "Test");
+            var window = NodeWindow(launcher);
+            var editor = Launcher1DUI_C.Create(Node("Editor"), null, true, launcher, window);
+            editor.GetModelStream_(out var modelStream);
+            ((_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I)modelStream.Value).GetID(out var id);
+            Assert.Equal(id, editor.ID);
+            editor.Dispose();
+            window.Dispose();
+        }
     }
 }
