@@ -274,8 +274,8 @@ namespace _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Controller {
                         _VL_Collections_.Collections.Common.KeyValuePair._Operations_.Split<string, _VL_Kairos_Runtime_Compositor1D_.Kairos.Compositor1D.Clip.IClipModel_Compositor1D_I>(node_48ECD245, out stru_5DE80BA2, out stru_65A4398C);
                         bool stru_6DAC58C4;
                         _VL_Kairos_Runtime_Core_.Kairos.Common.IAuthorable._Operations_.ContainsAuthorID(stru_65A4398C, stru_1408A23B, out stru_6DAC58C4);
-                        text = stru_5DE80BA2;
                         if (stru_6DAC58C4) {
+                            text = stru_5DE80BA2;
                             break;
                         }
                     }
