@@ -134,7 +134,7 @@ namespace  _VL_Kairos_Runtime_Core_.Kairos.Common.Factory
             _VL_Kairos_Runtime_Core_.Kairos.Common.IKairosNode._Operations_.GetNodePath(Node_In, out var Path_1, out Path_String_2);
             _VL_Reactive_.Reactive.Channel._Operations_.Value(AddTo__110, out var Channel_90, out var Value_89);
             // SetItem replaces any existing node with the same path, so the last registration
-            // wins. Removal by the older subscription would then also drop the newer node.
+            // wins. Removal by the older subscription then leaves the newer node in place.
             var SetItem_87 = Value_89.SetItem(Path_String_2, Node_In);
             var Value_85 = "";
             var Value_86 = true;
@@ -151,8 +151,10 @@ namespace  _VL_Kairos_Runtime_Core_.Kairos.Common.Factory
                 using(var __host__ = __fallback__.MakeCurrentIfNone())
                 {
                     // Uses the path string captured at registration, not a fresh one, so removal
-                    // hits the key that was added even if the node's path changes later.
-                    Instance_10.RemoveInstance(Path_String_2);
+                    // hits the key that was added even if the node's path changes later; only
+                    // while that key still holds this node.
+                    if (Instance_10.Instance_Stream.Value.TryGetValue(Path_String_2, out var current) && ReferenceEquals(current, Node_In))
+                        Instance_10.RemoveInstance(Path_String_2);
                 }
             }));
             Subscription_Out = Subscription_7;
