@@ -4,6 +4,7 @@ using VL.Lib.Collections;
 using VL.Lib.Mathematics;
 using Xunit;
 using _VL_GalmeVan_.GalmeVan.Interpolation;
+using _VL_Kairos_Runtime_Core_.Kairos.Embedding;
 using _VL_Kairos_Runtime_Core_.Kairos.Track;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline;
 using _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe;
@@ -122,6 +123,19 @@ namespace Kairos.Runtime.Tests
             Assert.Equal(7f, Sample(compositor, id, 2), 4);
             Assert.Equal(0f, Sample(compositor, id, 0.5), 4);
             Assert.Equal(0f, Sample(compositor, id, 3.5), 4);
+        }
+
+        [Fact]
+        public void Embedding_spans_its_local_bounds_from_its_parents_start()
+        {
+            var parent = Embedding1D_R.Create(Node("Parent"), null).SetBounds(10, 20);
+            var attached = Embedding1D_R.Create(Node("Child"), null).SetBounds(2, 5).SetParentEmbedding(parent);
+            var resized = attached.SetBounds(3, 7);
+
+            attached.GetGlobalEmbeddingBounds(out var min, out var max);
+            resized.GetGlobalEmbeddingBounds(out var resizedMin, out var resizedMax);
+            Assert.Equal((12d, 15d), (min, max));
+            Assert.Equal((13d, 17d), (resizedMin, resizedMax));
         }
     }
 }
