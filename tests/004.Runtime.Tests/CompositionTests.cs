@@ -126,6 +126,16 @@ namespace Kairos.Runtime.Tests
         }
 
         [Fact]
+        public void Compositor_composition_clip_reports_the_bounds_of_its_settings()
+        {
+            var settings = Compositor.Clip.Settings_Compositor1D_R.Create(Node("ClipSettings")).SetPosition(1).SetDuration(2);
+            var clip = Compositor.Controller.CompositionClipModel_Compositor1D_R.Create(Node("Clip"), "Test").SetSettings_(settings);
+
+            clip.GetBounds_(out var min, out var max);
+            Assert.Equal((1d, 3d), (min, max));
+        }
+
+        [Fact]
         public void Embedding_spans_its_local_bounds_from_its_parents_start()
         {
             var parent = Embedding1D_R.Create(Node("Parent"), null).SetBounds(10, 20);
