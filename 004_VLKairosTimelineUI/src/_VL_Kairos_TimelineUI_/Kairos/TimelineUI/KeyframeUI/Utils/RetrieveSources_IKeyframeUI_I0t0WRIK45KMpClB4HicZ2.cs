@@ -101,8 +101,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils {
             // share the same ID.
             VL_Kairos_Runtime_Timeline__Kairos_Timeline_Keyframe_IKeyframeModel_Timeline_I.GetID(out var VL_CoreLib__System_String);
             // TryGetValue's result is ignored: when the keyframe ID is not in the track's
-            // dictionary, the runtime keyframe stays at its default and is still passed on to
-            // GetLayer below, so a missing ID is not reported here.
+            // dictionary, the runtime keyframe stays at its default, GetLayer below is skipped
+            // and both outputs stay at their default values.
             VL_CoreLib__Collections_Immutable_ImmutableDictionary_System_String__VL_Kairos_Runtime_Timeline__Kairos_Timeline_Keyframe_IKeyframe_Timeline_I.TryGetValue(
                 VL_CoreLib__System_String,
                 out var VL_Kairos_Runtime_Timeline__Kairos_Timeline_Keyframe_IKeyframe_Timeline_I);
@@ -141,8 +141,9 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.KeyframeUI.Utils {
             // GetLayer returns the keyframe itself plus its interpolation layer; the returned
             // keyframe, not the one from the dictionary lookup, is what goes out as
             // Source_Runtime_Out.
-            var VL_Kairos_Runtime_Timeline__Kairos_Timeline_Keyframe_IKeyframe_Timeline_I1 = VL_Kairos_Runtime_Timeline__Kairos_Timeline_Keyframe_IKeyframe_Timeline_I.GetLayer(
-                out var VL_JalbeVo__JalbeVo_Interpolator1D_Keyframe_Interpolator1D_C_T);
+            global::_VL_JalbeVo_.JalbeVo.Interpolator1D.Keyframe_Interpolator1D_C<T> VL_JalbeVo__JalbeVo_Interpolator1D_Keyframe_Interpolator1D_C_T = default;
+            var VL_Kairos_Runtime_Timeline__Kairos_Timeline_Keyframe_IKeyframe_Timeline_I1 = VL_Kairos_Runtime_Timeline__Kairos_Timeline_Keyframe_IKeyframe_Timeline_I?.GetLayer(
+                out VL_JalbeVo__JalbeVo_Interpolator1D_Keyframe_Interpolator1D_C_T);
             Timeline_UI_Out = VL_Kairos_TimelineUI__Kairos_TimelineUI_CompositionUI_TimelineUI_C;
             Source_Runtime_Out = VL_Kairos_Runtime_Timeline__Kairos_Timeline_Keyframe_IKeyframe_Timeline_I1;
             Interpolator1DLayer_Out = VL_JalbeVo__JalbeVo_Interpolator1D_Keyframe_Interpolator1D_C_T;
