@@ -72,8 +72,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			// heldTrack keeps the last captured track.
 			trackHolder = trackHolder.SetValue(activeTrack, trackEdgeDown);
 			trackHolder = trackHolder.GetValue(out var heldTrack);
-			// When the shared-model source is on, the selector is forced to the held track every
-			// call, so manual picks are overridden.
+			// When the shared-model source is on, the selector takes the held track whenever that
+			// changes; a manual pick stays until then.
 			if (midiactivate)
 				trackSelector = trackSelector.SetValue(heldTrack, false, false);
 			var staticElementA = this.__slot_MBZ2Jhq9nkXPoIcBfL5RTG;
