@@ -35,7 +35,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
     		if (__instanceBeingConstructed__ is object)
     			return VL.AppServices.CompilationHelper.ReportRecursive<OverlapControls_I0kbAdzGrgBLFzkUtghp3H>(__instanceBeingConstructed__);
     		else
-    			try { return __instanceBeingConstructed__ = new OverlapControls_I0kbAdzGrgBLFzkUtghp3H(NodeContext.CurrentRoot.WithDefinitionId("QmsOHtKvTHCPglLVWMHYLA", "I0kbAdzGrgBLFzkUtghp3H"), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__(); }
+    			try { return (__instanceBeingConstructed__ = new OverlapControls_I0kbAdzGrgBLFzkUtghp3H(NodeContext.CurrentRoot.WithDefinitionId("QmsOHtKvTHCPglLVWMHYLA", "I0kbAdzGrgBLFzkUtghp3H"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__(); }
     			finally { __instanceBeingConstructed__ = null; }
         }
         #pragma warning restore 1591

@@ -77,7 +77,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             try
             {
-                return __instanceBeingConstructed__ = new EditEntry_AnM3ymWmsZfMl46VLY0Vez(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("DtB1sAuTwf7MpboMgQn2vP", "AnW3iyNprFbEn89KPS9Ahi"), NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new EditEntry_AnM3ymWmsZfMl46VLY0Vez(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("DtB1sAuTwf7MpboMgQn2vP", "AnW3iyNprFbEn89KPS9Ahi"), NewIdentity())).__CreateDefault__();
             }
             finally
             {

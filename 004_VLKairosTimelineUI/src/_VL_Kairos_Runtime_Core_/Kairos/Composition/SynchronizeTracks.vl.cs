@@ -68,7 +68,7 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Composition
 
             try
             {
-                return __instanceBeingConstructed__ = new SynchronizeTracks_AEKbPVcaWidOFgKq3g2laS(NodeContext.CurrentRoot.WithDefinitionId("UGMRoymtuJwOZIPywH1U3x", "AEBuXXhvBivEOtVq5w1fiZ"), NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new SynchronizeTracks_AEKbPVcaWidOFgKq3g2laS(NodeContext.CurrentRoot.WithDefinitionId("UGMRoymtuJwOZIPywH1U3x", "AEBuXXhvBivEOtVq5w1fiZ"), NewIdentity())).__CreateDefault__();
             }
             finally
             {

@@ -231,10 +231,10 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils
                 return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             try
             {
-                return __instanceBeingConstructed__ = new CastAs_Channel_S3SXI1EwaFRQMQ7R9ZukQL<A,B>(
+                return (__instanceBeingConstructed__ = new CastAs_Channel_S3SXI1EwaFRQMQ7R9ZukQL<A,B>(
                     VL.Core.NodeContext.CurrentRoot.WithDefinitionId("UGMRoymtuJwOZIPywH1U3x", "S3KES6MpzNQIRI6Y7XzkXK"),
                     NewIdentity()
-                ).__CreateDefault__<AdM>();
+                )).__CreateDefault__<AdM>();
             }
             finally
             {

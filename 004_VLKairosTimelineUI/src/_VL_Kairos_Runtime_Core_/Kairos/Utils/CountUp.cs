@@ -107,10 +107,10 @@ namespace _VL_Kairos_Runtime_Core_.Kairos.Utils
                 return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             try
             {
-                return __instanceBeingConstructed__ = new CountUp_Debug_I8iLyDIYWbKLVHQt89Y9q2(
+                return (__instanceBeingConstructed__ = new CountUp_Debug_I8iLyDIYWbKLVHQt89Y9q2(
                     VL.Core.NodeContext.CurrentRoot.WithDefinitionId("UGMRoymtuJwOZIPywH1U3x", "I8wRgEXBGuNXNHIj42C5r6"),
                     NewIdentity()
-                ).__CreateDefault__();
+                )).__CreateDefault__();
             }
             finally
             {

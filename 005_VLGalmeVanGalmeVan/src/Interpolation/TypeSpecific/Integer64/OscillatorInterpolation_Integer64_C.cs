@@ -59,7 +59,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Integer64
         public static OscillatorInterpolation_Integer64_C CreateDefault()
         {
             if (__instanceBeingConstructed__ != null) return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
-            try { return __instanceBeingConstructed__ = new OscillatorInterpolation_Integer64_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("Hatf0vcG0RkNzMrtWROKa9", "NowPzU1Teb3XGby7B3kGCs").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__(); }
+            try { return (__instanceBeingConstructed__ = new OscillatorInterpolation_Integer64_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("Hatf0vcG0RkNzMrtWROKa9", "NowPzU1Teb3XGby7B3kGCs").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__(); }
             finally { __instanceBeingConstructed__ = null; }
         }
 

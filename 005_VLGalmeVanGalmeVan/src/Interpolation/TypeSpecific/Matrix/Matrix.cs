@@ -74,7 +74,7 @@ namespace _VL_GalmeVan_.GalmeVan.Interpolation.TypeSpecific.Matrix
             if (__instanceBeingConstructed__ != null) return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             // The assignment and the return happen in one expression. The finally always resets
             // the guard, even when construction throws.
-            try { return __instanceBeingConstructed__ = new OscillatorInterpolation_Matrix_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("Hatf0vcG0RkNzMrtWROKa9", "IGa7nZ5WcHdQE2xw1NfzJF").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__(); }
+            try { return (__instanceBeingConstructed__ = new OscillatorInterpolation_Matrix_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("Hatf0vcG0RkNzMrtWROKa9", "IGa7nZ5WcHdQE2xw1NfzJF").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__(); }
             finally { __instanceBeingConstructed__ = null; }
         }
 

@@ -68,7 +68,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI
 					// The instance is published before __CreateDefault__ runs, so a nested
 					// CreateDefault call on this thread sees it and reports recursion instead of
 					// looping.
-					return __instanceBeingConstructed__ = new LayerClipUIModel_R(NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "NRa9QFWlPYfWvlm8K1sgbK").WithIsImmutable(true), PatchedObject.NewIdentity()).__CreateDefault__();
+					return (__instanceBeingConstructed__ = new LayerClipUIModel_R(NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "NRa9QFWlPYfWvlm8K1sgbK").WithIsImmutable(true), PatchedObject.NewIdentity())).__CreateDefault__();
 				}
 				finally
 				{

@@ -66,7 +66,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ClipUI
 				{
 					// Publishes the instance being built so that re-entrant default creation on
 					// this thread reports recursion instead of recursing.
-					return __instanceBeingConstructed__ = new ProxyClipUIModel_R(NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "DfHKVn4m8QdU1jJyWyEiKW").WithIsImmutable(true), PatchedObject.NewIdentity()).__CreateDefault__();
+					return (__instanceBeingConstructed__ = new ProxyClipUIModel_R(NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "DfHKVn4m8QdU1jJyWyEiKW").WithIsImmutable(true), PatchedObject.NewIdentity())).__CreateDefault__();
 				}
 				finally
 				{

@@ -44,7 +44,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI
             {
                 try
                 {
-                    return __instanceBeingConstructed__ = new _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.CompositionClipUIModel_R(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "UeZ4usTXHGpBr6R1I9oSWC").WithIsImmutable(true), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                    return (__instanceBeingConstructed__ = new _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.CompositionClipUIModel_R(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "UeZ4usTXHGpBr6R1I9oSWC").WithIsImmutable(true), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
                 }
                 finally
                 {

@@ -44,7 +44,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI
             
             try
             {
-	            return __instanceBeingConstructed__ = new ImGuiTrackLayer_CrKEjbGRbbeQIbIfNQ7Wug(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "CrQHnrCXwnnVMeOiOP6Btd"), VL.Core.PatchedObject.NewIdentity())
+	            return (__instanceBeingConstructed__ = new ImGuiTrackLayer_CrKEjbGRbbeQIbIfNQ7Wug(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "CrQHnrCXwnnVMeOiOP6Btd"), VL.Core.PatchedObject.NewIdentity()))
                     .__CreateDefault__();
             }
             finally

@@ -125,7 +125,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.TrackUI
                     // The marker is set from the expression value, after __CreateDefault__ has
                     // returned. Recursion is caught through the shared __DEFAULT__ path, not
                     // during the constructor itself.
-                    return __instanceBeingConstructed__ = new TimelineTrackUIModel_R(NodeContext.CurrentRoot.WithDefinitionId("JoNrxeEff3sMvD8L6qrDA8", "TrosnsbOP4COOXknhln093").WithIsImmutable(true), PatchedObject.NewIdentity()).__CreateDefault__();
+                    return (__instanceBeingConstructed__ = new TimelineTrackUIModel_R(NodeContext.CurrentRoot.WithDefinitionId("JoNrxeEff3sMvD8L6qrDA8", "TrosnsbOP4COOXknhln093").WithIsImmutable(true), PatchedObject.NewIdentity())).__CreateDefault__();
                 }
                 finally
                 {

@@ -62,7 +62,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Utils
                 return VL.AppServices.CompilationHelper.ReportRecursive<_VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Utils.EvaluateTrackWidth_AhXrYvU4ND8PSH02v3df8y>(__instanceBeingConstructed__);
             try
             {
-                return __instanceBeingConstructed__ = new _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Utils.EvaluateTrackWidth_AhXrYvU4ND8PSH02v3df8y(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "AhSoKoL7SQ0CHV72q4mp9x"), VL.Core.PatchedObject.NewIdentity()).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI.Utils.EvaluateTrackWidth_AhXrYvU4ND8PSH02v3df8y(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("NFgpLJ5sA5wLLiT0CPNcMc", "AhSoKoL7SQ0CHV72q4mp9x"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {
