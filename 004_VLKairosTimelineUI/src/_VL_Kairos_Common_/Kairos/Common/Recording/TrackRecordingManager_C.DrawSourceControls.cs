@@ -16,14 +16,14 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
         where TTrackUIModel : class, ITrackUIModel_I
         where TTrackModel : _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel_I
     {
-        private sealed partial class ia
+        private sealed partial class DrawClosure
         {
             // The delegates each region gets, made once and kept (updator, disposer, creator).
             internal VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator aru, arx, asa, asd, asg, asj, asm;
             internal VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer arv, ary, asb, ase, ash, ask, asn;
             internal VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator arw, arz, asc, asf, asi, asl, aso;
 
-            internal void asq(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
+            internal void UpdateSourceControls(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
             {
                 using (__fallback___80.MakeCurrentIfNone())
                 {
@@ -279,7 +279,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
                 }
             }
 
-            internal void asx(object stateInput, IReadOnlyList<object> inputs)
+            internal void DisposeSourceControls(object stateInput, IReadOnlyList<object> inputs)
             {
                 using (__fallback___80.MakeCurrentIfNone())
                 {
@@ -288,9 +288,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             }
 
             /// <summary>
-            /// Creates every node used by asq once, so that per-frame updates only reuse them.
+            /// Creates every node used by UpdateSourceControls once, so that per-frame updates only reuse them.
             /// </summary>
-            internal void asy(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
+            internal void CreateSourceControls(IReadOnlyList<object> initialInputs, out object stateOutput, out Spread<object> initialOutputs)
             {
                 using (__fallback___80.MakeCurrentIfNone())
                 {
@@ -312,7 +312,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Wraps the object editor in a Disabled region that is always passed false, so the
             /// editor is never greyed out.
             /// </summary>
-            internal void asz(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
+            internal void UpdateEditorChild(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out Spread<object> outputs)
             {
                 using (__fallback___80.MakeCurrentIfNone())
                 {
@@ -330,7 +330,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
                     region.EndChanges();
                     region.PatchUpdator = asd ?? (asd = new RegionPatchUpdator(UpdateObjectEditor));
                     region.PatchDisposer = ase ?? (ase = new RegionPatchDisposer(DisposeObjectEditor));
-                    region.PatchCreator = asf ?? (asf = new RegionPatchCreator(atc));
+                    region.PatchCreator = asf ?? (asf = new RegionPatchCreator(CreateObjectEditor));
 
                     Context noContext = null;
                     IStyle noStyle = null;

@@ -17,7 +17,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16ul)]
         public TrackRecordingManager_C<TTrackUIModel, TTrackModel> Draw(global::Stride.Core.Mathematics.RectangleF Bounds_In, global::VL.ImGui.Context ImGui_Context_In, out global::VL.Skia.ILayer Output_Out, out global::VL.ImGui.Context Context_Out)
         {
-            var scope_84 = new ia();
+            var scope_84 = new DrawClosure();
             scope_84.nc_84 = __GetContext__();
             var cs_84_0 = Enabled_Channel;
             var cs_84_1 = Rec_New_Item_Type;
@@ -143,9 +143,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             // The current AppHost is captured so the window patch callbacks can fall back to it
             // when they run later.
             scope_84.__fallback___80 = AppHost.Current;
-            cs_84_60.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope_84.asp);
-            cs_84_60.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope_84.atl);
-            cs_84_60.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope_84.atm);
+            cs_84_60.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope_84.UpdateWindow);
+            cs_84_60.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope_84.DisposeWindow);
+            cs_84_60.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope_84.CreateWindow);
             // The context that comes out of the window region becomes this method's Context_Out.
             // Any ImGui calls made after this point have to use that context.
             cs_84_59 = cs_84_59.Update(cs_84_41, cs_84_60, "", cs_84_57, WindowCollapsed, global::VL.AppServices.CompilationHelper.Deserialize<IChannel<global::System.Reactive.Unit>>("<DummyChannel p1:IsDummy=\"true\" xmlns:p1=\"reflection\" />", true, "DtB1sAuTwf7MpboMgQn2vP", "GYuShB0JsfDOzMX1XFepS1"), WindowBounds, cs_84_21, cs_84_58, WindowLifespan, out var cs_84_62, out _, out _);
@@ -165,9 +165,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             cs_84_66.SetInputValues(new object[]{cs_84_45});
             cs_84_66.SetIncomingLinkValues(new object[]{cs_84_1});
             cs_84_66.EndChanges();
-            cs_84_66.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope_84.atn);
-            cs_84_66.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope_84.ato);
-            cs_84_66.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope_84.atp);
+            cs_84_66.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope_84.UpdateItemType);
+            cs_84_66.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope_84.DisposeItemType);
+            cs_84_66.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope_84.CreateItemType);
             cs_84_63 = cs_84_63.Update(cs_84_66, cs_84_64, cs_84_65);
             __p_CpEdeix1lngLYgC8NMVNRt = cs_84_63;
             var cs_84_67 = __p_AwZAk9zTHuJPfM0u6BKHkH;
@@ -232,7 +232,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16ul)]
         public TrackRecordingManager_C<TTrackUIModel, TTrackModel> Initialize(IChannel<TTrackUIModel> TrackUI_Model_Channel_In, IChannel<TTrackModel> Track_Model_Channel_In, IRecordingMasterManagerUngeneric_I Recording_Master_Manager_In)
         {
-            var scope_19 = new ib();
+            var scope_19 = new InitializeClosure();
             scope_19.nc_19 = __GetContext__();
             var cs_19_0 = __slot_NDYRLJU9JXYM3aytHgz2Z0;
             var cs_19_1 = Channels;
@@ -266,9 +266,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             cs_19_12.SetIncomingLinkValues(new object[]{cs_19_1});
             cs_19_12.EndChanges();
             scope_19.__fallback___15 = AppHost.Current;
-            cs_19_12.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope_19.atq);
-            cs_19_12.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope_19.atr);
-            cs_19_12.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope_19.ats);
+            cs_19_12.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope_19.UpdateValidSource);
+            cs_19_12.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope_19.DisposeValidSource);
+            cs_19_12.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope_19.CreateValidSource);
             cs_19_9 = cs_19_9.Update(cs_19_12, cs_19_10, cs_19_11);
             __p_NvoAG72NrSqM1Z26oXjgU8 = cs_19_9;
             // The output is cast to IChannel<bool>, even though it was declared with the bool

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace _VL_Kairos_Common_.Kairos.Common.Recording {
 	public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel> : VL.Core.PatchedObject<TrackRecordingManager_C<TTrackUIModel, TTrackModel>>, System.IDisposable where TTrackUIModel : class, ITrackUIModel_I where TTrackModel : _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel_I
 	{
-		private sealed partial class ia
+		private sealed partial class DrawClosure
 		{
 			/// <summary>
 			/// Per-frame update of the recording panel: draws the record toggle, and when visible,
@@ -11,7 +11,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording {
 			/// channel name. State is restored from and written back to stateInput/stateOutput; no
 			/// data outputs are produced.
 			/// </summary>
-			internal void asp(object stateInput_83, IReadOnlyList<object> inputs_85, IReadOnlyList<object> incomingLinks_86, out object stateOutput_107, out VL.Lib.Collections.Spread<object> outputs_108)
+			internal void UpdateWindow(object stateInput_83, IReadOnlyList<object> inputs_85, IReadOnlyList<object> incomingLinks_86, out object stateOutput_107, out VL.Lib.Collections.Spread<object> outputs_108)
 			{
 				VL.Lib.Collections.Spread<string> collectedNames = default;
 				using VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone();
@@ -327,9 +327,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording {
 					// or reordering a link requires changing both lists together.
 					disabledRegion.SetIncomingLinkValues(new object[]{disabledRegionStyle, channelNames, regionChannelA, regionChannelB, (object)hasParameterChannel, parameterPath, (object)remainingWidth, (object)marginA, (object)marginVector, (object)marginVector, selectionChannel});
 					disabledRegion.EndChanges();
-					disabledRegion.PatchUpdator = asa ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(asq);
-					disabledRegion.PatchDisposer = asb ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(asx);
-					disabledRegion.PatchCreator = asc ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(asy);
+					disabledRegion.PatchUpdator = asa ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateSourceControls);
+					disabledRegion.PatchDisposer = asb ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(DisposeSourceControls);
+					disabledRegion.PatchCreator = asc ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(CreateSourceControls);
 					// The region is drawn disabled when no channel matched the parameter type.
 					disabledNode = disabledNode.Update((VL.Core.PublicAPI.ICustomRegion)disabledRegion, labelContext, disabledStyle, noMatchingChannels, out disabledContext);
 					_VL_Reactive_.Reactive.ChannelHub._Operations_.Channels((VL.Core.Reactive.IChannelHub)null, out allChannels);
@@ -417,9 +417,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording {
 						childRegion.SetInputValues(System.Array.Empty<object>());
 						childRegion.SetIncomingLinkValues(new object[]{selectedChannelUntyped});
 						childRegion.EndChanges();
-						childRegion.PatchUpdator = asg ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(asz);
-						childRegion.PatchDisposer = ash ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(atd);
-						childRegion.PatchCreator = asi ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(ate);
+						childRegion.PatchUpdator = asg ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateEditorChild);
+						childRegion.PatchDisposer = ash ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(DisposeEditorChild);
+						childRegion.PatchCreator = asi ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(CreateEditorChild);
 						childWindowNode = childWindowNode.Update(dummyContext, (VL.Core.PublicAPI.ICustomRegion)childRegion, childTitle, childSize, childOptions, childFlags, childWindowStyle, out childContext, out childOpen);
 						childWindowState.__customRegion_GL9ZXHZZe8kOAYaCwKkXKW = childRegion;
 						childWindowState.__p_GL9ZXHZZe8kOAYaCwKkXKW = childWindowNode;
@@ -447,9 +447,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording {
 					forEachRegion.SetInputValues(new object[]{forEachInputChannel});
 					forEachRegion.SetIncomingLinkValues(new object[]{recordNameChannelOut, recordName});
 					forEachRegion.EndChanges();
-					forEachRegion.PatchUpdator = asj ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(atf);
-					forEachRegion.PatchDisposer = ask ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(atg);
-					forEachRegion.PatchCreator = asl ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(ath);
+					forEachRegion.PatchUpdator = asj ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateChannelList);
+					forEachRegion.PatchDisposer = ask ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(DisposeChannelList);
+					forEachRegion.PatchCreator = asl ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(CreateChannelList);
 					forEachNode = forEachNode.Update((VL.Core.PublicAPI.ICustomRegion)forEachRegion, forEachFlagA, forEachFlagB);
 					// The lifetime manager keeps one state object per iteration index; surplus
 					// states from a previous longer list are released on Commit, and missing ones
@@ -489,9 +489,9 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording {
 							channelRegion.SetInputValues(new object[]{channel});
 							channelRegion.SetIncomingLinkValues(new object[]{(object)found, name, loopLinkChannel, channelUntyped});
 							channelRegion.EndChanges();
-							channelRegion.PatchUpdator = asm ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(ati);
-							channelRegion.PatchDisposer = asn ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(atj);
-							channelRegion.PatchCreator = aso ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(atk);
+							channelRegion.PatchUpdator = asm ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(UpdateChannelEntry);
+							channelRegion.PatchDisposer = asn ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(DisposeChannelEntry);
+							channelRegion.PatchCreator = aso ??= new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(CreateChannelEntry);
 							channelForEachNode = channelForEachNode.Update((VL.Core.PublicAPI.ICustomRegion)channelRegion, channelFlagA, channelFlagB);
 							iterationState.__customRegion_PatJBRkUWsIM6lwgfPAjeA = channelRegion;
 							iterationState.__p_PatJBRkUWsIM6lwgfPAjeA = channelForEachNode;

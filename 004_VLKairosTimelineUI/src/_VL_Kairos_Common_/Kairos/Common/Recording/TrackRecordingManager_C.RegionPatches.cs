@@ -2,7 +2,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
 {
     public sealed partial class TrackRecordingManager_C<TTrackUIModel, TTrackModel> : VL.Core.PatchedObject<TrackRecordingManager_C<TTrackUIModel, TTrackModel>>, System.IDisposable where TTrackUIModel : class, ITrackUIModel_I where TTrackModel : _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel_I
     {
-        private sealed partial class ia
+        private sealed partial class DrawClosure
         {
             public VL.Core.AppHost __fallback___80;
             public VL.Core.NodeContext nc_84;
@@ -11,7 +11,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Creates the state for the editor node and builds its ObjectEditor under a
             /// sub-context, which gives it a stable identity under this node's context.
             /// </summary>
-            internal void atc(System.Collections.Generic.IReadOnlyList<object> initialInputs_442, out object stateOutput_443, out VL.Lib.Collections.Spread<object> initialOutputs_444) 
+            internal void CreateObjectEditor(System.Collections.Generic.IReadOnlyList<object> initialInputs_442, out object stateOutput_443, out VL.Lib.Collections.Spread<object> initialOutputs_444) 
             {
                 // Makes the fallback app host current only when no frame is active, so every
                 // handler below runs inside a host frame.
@@ -33,7 +33,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Restores the state and does nothing more, because this node keeps no per-frame
             /// output.
             /// </summary>
-            internal void atd(object stateInput_449, System.Collections.Generic.IReadOnlyList<object> inputs_450) 
+            internal void DisposeEditorChild(object stateInput_449, System.Collections.Generic.IReadOnlyList<object> inputs_450) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -46,7 +46,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Creates the state for the disabled-region node and builds its Disabled widget under
             /// its own sub-context.
             /// </summary>
-            internal void ate(System.Collections.Generic.IReadOnlyList<object> initialInputs_452, out object stateOutput_453, out VL.Lib.Collections.Spread<object> initialOutputs_454) 
+            internal void CreateEditorChild(System.Collections.Generic.IReadOnlyList<object> initialInputs_452, out object stateOutput_453, out VL.Lib.Collections.Spread<object> initialOutputs_454) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -65,7 +65,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// value currently linked in, so an unchanged value causes no channel write and no
             /// downstream notification on every frame.
             /// </summary>
-            internal void atf(object stateInput_473, System.Collections.Generic.IReadOnlyList<object> inputs_474, System.Collections.Generic.IReadOnlyList<object> incomingLinks_476, out object stateOutput_479, out VL.Lib.Collections.Spread<object> outputs_480) 
+            internal void UpdateChannelList(object stateInput_473, System.Collections.Generic.IReadOnlyList<object> inputs_474, System.Collections.Generic.IReadOnlyList<object> incomingLinks_476, out object stateOutput_479, out VL.Lib.Collections.Spread<object> outputs_480) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -93,7 +93,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Restores the state and reads the string input only for its type cast; an input of
             /// another type throws here.
             /// </summary>
-            internal void atg(object stateInput_485, System.Collections.Generic.IReadOnlyList<object> inputs_486) 
+            internal void DisposeChannelList(object stateInput_485, System.Collections.Generic.IReadOnlyList<object> inputs_486) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -107,7 +107,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Builds an empty state for the change-gated string writer; the initial input is only
             /// cast, never used.
             /// </summary>
-            internal void ath(System.Collections.Generic.IReadOnlyList<object> initialInputs_489, out object stateOutput_491, out VL.Lib.Collections.Spread<object> initialOutputs_492) 
+            internal void CreateChannelList(System.Collections.Generic.IReadOnlyList<object> initialInputs_489, out object stateOutput_491, out VL.Lib.Collections.Spread<object> initialOutputs_492) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -125,7 +125,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// author check, a value this manager wrote itself would be echoed back into the
             /// target.
             /// </summary>
-            internal void ati(object stateInput_509, System.Collections.Generic.IReadOnlyList<object> inputs_510, System.Collections.Generic.IReadOnlyList<object> incomingLinks_512, out object stateOutput_517, out VL.Lib.Collections.Spread<object> outputs_518) 
+            internal void UpdateChannelEntry(object stateInput_509, System.Collections.Generic.IReadOnlyList<object> inputs_510, System.Collections.Generic.IReadOnlyList<object> incomingLinks_512, out object stateOutput_517, out VL.Lib.Collections.Spread<object> outputs_518) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -162,7 +162,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// <summary>
             /// Restores the state and ignores the input.
             /// </summary>
-            internal void atj(object stateInput_527, System.Collections.Generic.IReadOnlyList<object> inputs_528) 
+            internal void DisposeChannelEntry(object stateInput_527, System.Collections.Generic.IReadOnlyList<object> inputs_528) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -175,7 +175,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// <summary>
             /// Builds an empty state for the author-filtered writer; the initial input is not used.
             /// </summary>
-            internal void atk(System.Collections.Generic.IReadOnlyList<object> initialInputs_531, out object stateOutput_533, out VL.Lib.Collections.Spread<object> initialOutputs_534) 
+            internal void CreateChannelEntry(System.Collections.Generic.IReadOnlyList<object> initialInputs_531, out object stateOutput_533, out VL.Lib.Collections.Spread<object> initialOutputs_534) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -190,7 +190,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// <summary>
             /// Restores the state and does nothing more.
             /// </summary>
-            internal void atl(object stateInput_538, System.Collections.Generic.IReadOnlyList<object> inputs_539) 
+            internal void DisposeWindow(object stateInput_538, System.Collections.Generic.IReadOnlyList<object> inputs_539) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -203,7 +203,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Creates the state holding a latest-value holder and a toggle widget, each under its
             /// own sub-context.
             /// </summary>
-            internal void atm(System.Collections.Generic.IReadOnlyList<object> initialInputs_541, out object stateOutput_542, out VL.Lib.Collections.Spread<object> initialOutputs_543) 
+            internal void CreateWindow(System.Collections.Generic.IReadOnlyList<object> initialInputs_541, out object stateOutput_542, out VL.Lib.Collections.Spread<object> initialOutputs_543) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -230,7 +230,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Looks up a track item type by index in the static type list and always writes it to
             /// the type channel, whether or not it changed.
             /// </summary>
-            internal void atn(object stateInput_558, System.Collections.Generic.IReadOnlyList<object> inputs_559, System.Collections.Generic.IReadOnlyList<object> incomingLinks_561, out object stateOutput_563, out VL.Lib.Collections.Spread<object> outputs_564) 
+            internal void UpdateItemType(object stateInput_558, System.Collections.Generic.IReadOnlyList<object> inputs_559, System.Collections.Generic.IReadOnlyList<object> incomingLinks_561, out object stateOutput_563, out VL.Lib.Collections.Spread<object> outputs_564) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -260,7 +260,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Restores the state and casts the index input, so a non-int input throws even though
             /// the value is unused.
             /// </summary>
-            internal void ato(object stateInput_572, System.Collections.Generic.IReadOnlyList<object> inputs_573) 
+            internal void DisposeItemType(object stateInput_572, System.Collections.Generic.IReadOnlyList<object> inputs_573) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -273,7 +273,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// <summary>
             /// Builds an empty state for the item type selector; the index input is only cast here.
             /// </summary>
-            internal void atp(System.Collections.Generic.IReadOnlyList<object> initialInputs_576, out object stateOutput_578, out VL.Lib.Collections.Spread<object> initialOutputs_579) 
+            internal void CreateItemType(System.Collections.Generic.IReadOnlyList<object> initialInputs_576, out object stateOutput_578, out VL.Lib.Collections.Spread<object> initialOutputs_579) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___80.MakeCurrentIfNone())
                 {
@@ -312,12 +312,12 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             }
         }
 
-        private sealed class ib
+        private sealed class InitializeClosure
         {
             public VL.Core.AppHost __fallback___15;
             public VL.Core.NodeContext nc_19;
             
-            public ib()
+            public InitializeClosure()
             {
             }
             
@@ -325,7 +325,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Reports whether the key is registered in the dictionary arriving on the first
             /// incoming link and returns that flag as the single output.
             /// </summary>
-            internal void atq(object stateInput_18, System.Collections.Generic.IReadOnlyList<object> inputs_20, System.Collections.Generic.IReadOnlyList<object> incomingLinks_23, out object stateOutput_25, out VL.Lib.Collections.Spread<object> outputs_26) 
+            internal void UpdateValidSource(object stateInput_18, System.Collections.Generic.IReadOnlyList<object> inputs_20, System.Collections.Generic.IReadOnlyList<object> incomingLinks_23, out object stateOutput_25, out VL.Lib.Collections.Spread<object> outputs_26) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___15.MakeCurrentIfNone())
                 {
@@ -344,7 +344,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// <summary>
             /// Restores the state and casts the key input to string without using it.
             /// </summary>
-            internal void atr(object stateInput_29, System.Collections.Generic.IReadOnlyList<object> inputs_30) 
+            internal void DisposeValidSource(object stateInput_29, System.Collections.Generic.IReadOnlyList<object> inputs_30) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___15.MakeCurrentIfNone())
                 {
@@ -359,7 +359,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             /// Creates the state and starts the output at false, so the key counts as absent until
             /// the first update runs the lookup.
             /// </summary>
-            internal void ats(System.Collections.Generic.IReadOnlyList<object> initialInputs_34, out object stateOutput_37, out VL.Lib.Collections.Spread<object> initialOutputs_38) 
+            internal void CreateValidSource(System.Collections.Generic.IReadOnlyList<object> initialInputs_34, out object stateOutput_37, out VL.Lib.Collections.Spread<object> initialOutputs_38) 
             {
                 using (VL.Core.AppHost.Frame frame = __fallback___15.MakeCurrentIfNone())
                 {
