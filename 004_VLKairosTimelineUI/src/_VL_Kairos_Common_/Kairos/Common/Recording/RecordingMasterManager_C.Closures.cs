@@ -23,7 +23,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording;
 
 public sealed partial class RecordingMasterManager_C<TUIModel, TClipModel> : PatchedObject<RecordingMasterManager_C<TUIModel, TClipModel>>, IRecordingMasterManagerUngeneric_I, IVLObject, IDisposable where TUIModel : class
 {
-    private sealed partial class hy<AdM> where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TClipModel>
+    private sealed partial class UpdateClosure<AdM> where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TClipModel>
     {
         /// <summary>
         /// Records the latest change of a channel as a track item, unless the change came from the ignored author.

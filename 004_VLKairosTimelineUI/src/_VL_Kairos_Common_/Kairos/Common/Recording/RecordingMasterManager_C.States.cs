@@ -199,7 +199,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             void IDisposable.Dispose() { }
         }
 
-        private sealed partial class hy<AdM> where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TClipModel>
+        private sealed partial class UpdateClosure<AdM> where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TClipModel>
         {
             public NodeContext nc_23;
 
@@ -211,7 +211,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
             public RegionPatchDisposer aqx;
             public RegionPatchCreator aqy;
 
-            public hy() { }
+            public UpdateClosure() { }
 
             /// <summary>
             /// Region body. inputs[0] is the enabled flag, inputs[1] the fallback channel list,

@@ -59,7 +59,7 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording
                         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "DtB1sAuTwf7MpboMgQn2vP", PersistentId = "HUBJslP12VqN5VphLWSSMk", Name="Update")]
                         public RecordingMasterManager_C<TUIModel, TClipModel> Update<AdM>() where AdM : struct, IAdaptiveCreateDefault<TClipModel>
                         {
-            var __s = new hy<AdM>();
+            var __s = new UpdateClosure<AdM>();
             __s.nc_23 = __GetContext__();
             __s.w_0 = default(AdM);
             var recordAllGlobalChannels = Recording_All_Global_Channels;
