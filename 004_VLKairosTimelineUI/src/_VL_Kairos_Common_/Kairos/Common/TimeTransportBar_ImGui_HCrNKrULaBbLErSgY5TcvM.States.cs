@@ -200,10 +200,10 @@ namespace _VL_Kairos_Common_.Kairos.Common
         /// Holds the node context, owner and fallback host used by the create, update and restore
         /// delegates of the region.
         /// </summary>
-        private sealed class hh
+        private sealed class DragFieldClosure
         {
             public VL.Core.NodeContext nc_103;
-            public TimeTransportBar_ImGui_HCrNKrULaBbLErSgY5TcvM anu;
+            public TimeTransportBar_ImGui_HCrNKrULaBbLErSgY5TcvM owner;
             public VL.Core.AppHost __fallback___264;
 
             /// <summary>
@@ -211,7 +211,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             /// channel, then keeps the next item on the same line. Outputs are always an empty
             /// spread.
             /// </summary>
-            internal void anv(object stateInput_267, IReadOnlyList<object> inputs_268, IReadOnlyList<object> incomingLinks_269, out object stateOutput_275, out VL.Lib.Collections.Spread<object> outputs_276)
+            internal void UpdateDragField(object stateInput_267, IReadOnlyList<object> inputs_268, IReadOnlyList<object> incomingLinks_269, out object stateOutput_275, out VL.Lib.Collections.Spread<object> outputs_276)
             {
                 // Makes the fallback app host current only if none is current, and restores it
                 // when the frame is disposed.
@@ -290,7 +290,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
                     // When the context is immutable the incoming state object must not be mutated,
                     // so a copy is made only if a node reference differs; otherwise the same
                     // instance is passed on unchanged.
-                    if (anu.__GetContext__().IsImmutable)
+                    if (owner.__GetContext__().IsImmutable)
                     {
                         TimeTransportBar_ImGui_HCrNKrULaBbLErSgY5TcvM.__Nvd9MJERA2cNAyh3slXxLk newState;
                         // All three nodes are read from state at the top of this method and never
@@ -326,7 +326,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             /// <summary>
             /// Restores the state and does nothing else with it.
             /// </summary>
-            internal void anw(object stateInput_300, IReadOnlyList<object> inputs_301)
+            internal void DisposeDragField(object stateInput_300, IReadOnlyList<object> inputs_301)
             {
                 using (VL.Core.AppHost.Frame frame_304 = __fallback___264.MakeCurrentIfNone())
                 {
@@ -338,7 +338,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
             /// Creates the state for the first frame: the three nodes are built by name and
             /// category and stored so later updates reuse the same instances.
             /// </summary>
-            internal void anx(IReadOnlyList<object> initialInputs_303, out object stateOutput_304, out VL.Lib.Collections.Spread<object> initialOutputs_305)
+            internal void CreateDragField(IReadOnlyList<object> initialInputs_303, out object stateOutput_304, out VL.Lib.Collections.Spread<object> initialOutputs_305)
             {
                 using (VL.Core.AppHost.Frame frame_306 = __fallback___264.MakeCurrentIfNone())
                 {
