@@ -465,11 +465,11 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                         ga,
                         lg});
             ll.EndChanges();
-            // the region's patch is the closure d (ControlUI_.cs): update, dispose, create
-            var regionScope = new d { __fallback___301 = VL.Core.AppHost.Current, nc_305 = nc_305, ab = this };
-            ll.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regionScope.ac);
-            ll.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regionScope.ad);
-            ll.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regionScope.ae);
+            // the region's patch is the closure ProcessorRegionPatch (ControlUI_VshWDvZ9FLIPBY9CJ20LQf_.cs): update, dispose, create
+            var regionScope = new ProcessorRegionPatch { __fallback___301 = VL.Core.AppHost.Current, nc_305 = nc_305, Owner = this };
+            ll.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regionScope.UpdatePatch);
+            ll.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regionScope.DisposePatch);
+            ll.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regionScope.CreatePatch);
             _CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q sf = li;
             bool lm;
             bool ln;

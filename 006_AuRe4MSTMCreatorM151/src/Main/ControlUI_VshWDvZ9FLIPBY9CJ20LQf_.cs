@@ -66,17 +66,17 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
  		}
 	}
 
-		private sealed class d
+		private sealed class ProcessorRegionPatch
 		{
 			public global::VL.Core.AppHost __fallback___301;
 			public global::VL.Core.NodeContext nc_305;
-			public global::_AuRe4MSTMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf ab;
+			public global::_AuRe4MSTMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf Owner;
 
-			public d()
+			public ProcessorRegionPatch()
 			{
 			}
 
-			internal void ac(
+			internal void UpdatePatch(
 			global::System.Object stateInput_304, 
 			global::System.Collections.Generic.IReadOnlyList<System.Object> inputs_306, global::System.Collections.Generic.IReadOnlyList<System.Object> incomingLinks_308, out global::System.Object stateOutput_312, out global::VL.Lib.Collections.Spread<System.Object> outputs_313)
 			{
@@ -97,7 +97,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 			{
 			_operand_294 = _operand_294.SetComponentProcessorSettings(__pin_group_Component_Processor_Settings_In_298);
 			}
-			if (ab.__GetContext__().IsImmutable)
+			if (Owner.__GetContext__().IsImmutable)
 			{
 			__Pg6BICpUFpYLrtKguZ1BxE __state_16516__395;
 				if (global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl>.Default.Equals(_operand_294, s_303.__p_KPKZkYAerETO9emsAUoseK) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I>>.Default.Equals(__pin_group_Component_Processor_Settings_In_298, s_303.__pin_group_Component_Processor_Settings_In_KPKZkYAerETO9emsAUoseK))
@@ -121,7 +121,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 		}
 			}
 
-			internal void ad(global::System.Object stateInput_321, global::System.Collections.Generic.IReadOnlyList<System.Object> inputs_322)
+			internal void DisposePatch(global::System.Object stateInput_321, global::System.Collections.Generic.IReadOnlyList<System.Object> inputs_322)
 			{
 		using (global::VL.Core.AppHost.Frame c__6 = __fallback___301.MakeCurrentIfNone())
 		{
@@ -131,7 +131,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 		}
 			}
 
-			internal void ae(global::System.Collections.Generic.IReadOnlyList<System.Object> initialInputs_325, out global::System.Object stateOutput_327, out global::VL.Lib.Collections.Spread<System.Object> initialOutputs_328)
+			internal void CreatePatch(global::System.Collections.Generic.IReadOnlyList<System.Object> initialInputs_325, out global::System.Object stateOutput_327, out global::VL.Lib.Collections.Spread<System.Object> initialOutputs_328)
 			{
 		using (global::VL.Core.AppHost.Frame c__9 = __fallback___301.MakeCurrentIfNone())
 		{
@@ -154,21 +154,21 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 			}
 		}
 
-		private sealed class e
+		private sealed class HoverQueries
 		{
 			public global::VL.Core.AppHost __fallback___375;
 
-			public e()
+			public HoverQueries()
 			{
 			}
-				internal global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R af(global::_VL_Elementa_Core_.Elementa.Core.IElementum_I Arg_In_377) 
+				internal global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R ForegroundHovered(global::_VL_Elementa_Core_.Elementa.Core.IElementum_I Arg_In_377) 
 				{
 		using (global::VL.Core.AppHost.Frame c__0 = __fallback___375.MakeCurrentIfNone())
 		{
 		string Arg_State_378 = __slot_JGBiAU3s503NheBhNZ2ezI; global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R Out_Validation_379;global::_VL_Elementa_Query_.Elementa.Query.Validation._Operations_.InState(Arg_In_377, Arg_State_378, out Out_Validation_379);					return Out_Validation_379;
 		}
 				}
-				internal global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R ag(global::_VL_Elementa_Core_.Elementa.Core.IElementum_I Arg_In_394) 
+				internal global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R BackgroundHovered(global::_VL_Elementa_Core_.Elementa.Core.IElementum_I Arg_In_394) 
 				{
 		using (global::VL.Core.AppHost.Frame c__0 = __fallback___375.MakeCurrentIfNone())
 		{

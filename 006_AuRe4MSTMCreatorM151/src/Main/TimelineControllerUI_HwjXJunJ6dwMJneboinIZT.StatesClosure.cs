@@ -46,20 +46,20 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             }
         }
         
-        private sealed class f
+        private sealed class TryRegionPatch
         {
             
             public VL.Core.AppHost __fallback___210;
             
             public VL.Core.NodeContext nc_214;
             
-            public TimelineControllerUI_HwjXJunJ6dwMJneboinIZT ah;
+            public TimelineControllerUI_HwjXJunJ6dwMJneboinIZT Owner;
             
-            public f()
+            public TryRegionPatch()
             {
             }
             
-            internal void ai(object stateInput_213, System.Collections.Generic.IReadOnlyList<object> inputs_215, System.Collections.Generic.IReadOnlyList<object> incomingLinks_217, out object stateOutput_221, out Spread<object> outputs_222)
+            internal void UpdatePatch(object stateInput_213, System.Collections.Generic.IReadOnlyList<object> inputs_215, System.Collections.Generic.IReadOnlyList<object> incomingLinks_217, out object stateOutput_221, out Spread<object> outputs_222)
             {
                 using (VL.Core.AppHost.Frame @uyRJYvlB3WnRIryzQ1uWQvzt = __fallback___210.MakeCurrentIfNone())
                 {
@@ -91,7 +91,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     __Elementa1 = __Elementa1.SetClipLayerToViewport(__Boolean25);
                     bool __Boolean26 = false;
                     __Elementa1 = __Elementa1.SetViewportHelperEnabled(__Boolean26);
-                    if (ah.__GetContext__().IsImmutable)
+                    if (Owner.__GetContext__().IsImmutable)
                     {
                         __AetlSdywzOQM1rVzKGMPpz new_state = null;
                         if (global::System.Collections.Generic.EqualityComparer<_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl>.Default.Equals(__Elementa1, state_input.__p_OHjmwJ1u14jQTnVmWiFiS1) && global::System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I>>.Default.Equals(__pin_group_Component_Processor_Settings_In__Spread21, state_input.__pin_group_Component_Processor_Settings_In_OHjmwJ1u14jQTnVmWiFiS1))
@@ -116,7 +116,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 }
             }
             
-            internal void aj(object stateInput_233, global::System.Collections.Generic.IReadOnlyList<object> inputs_234)
+            internal void DisposePatch(object stateInput_233, global::System.Collections.Generic.IReadOnlyList<object> inputs_234)
             {
                 using (VL.Core.AppHost.Frame @uyRJYvlB3WnRIryzQ1uWQvzt = __fallback___210.MakeCurrentIfNone())
                 {
@@ -126,7 +126,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 }
             }
             
-            internal void ak(global::System.Collections.Generic.IReadOnlyList<object> initialInputs_237, out object stateOutput_239, out global::VL.Lib.Collections.Spread<object> initialOutputs_240)
+            internal void CreatePatch(global::System.Collections.Generic.IReadOnlyList<object> initialInputs_237, out object stateOutput_239, out global::VL.Lib.Collections.Spread<object> initialOutputs_240)
             {
                 using (VL.Core.AppHost.Frame @uyRJYvlB3WnRIryzQ1uWQvzt = __fallback___210.MakeCurrentIfNone())
                 {

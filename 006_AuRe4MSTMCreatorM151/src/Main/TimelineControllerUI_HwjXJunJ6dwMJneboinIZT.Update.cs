@@ -34,8 +34,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public TimelineControllerUI_HwjXJunJ6dwMJneboinIZT Update(Spread<Color4> GradientColors_In, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R> LocalStyleRules_In, RectangleF ClientBounds_In, bool Open_In, int ProjectDuration_In, bool Asread_In, bool Play_In, bool ResetClock_In, bool StopClock_In, Spread<int> LoopStartEnd_In, bool LoopActive_In, int Bpmvalue_In, Spread<bool> ZoomValues_In, float ZoomSlidervalue_In, int OBJAmount_In, Spread<Spread<Spread<Spread<float>>>> OBJTracksValues_In, int LightAmount_In, Spread<Spread<Spread<Spread<float>>>> LightsTracksValues_In, Spread<Spread<Spread<Spread<float>>>> TCTracksValuesIn_In, Spread<string> ObjNames_In, Spread<int> ActualOBJsended_In, Spread<int> ActualLightSended_In, Spread<int> ActualTCSended_In, out double ClockPosition_Out, out bool ClockBeat_Out, out VL.Lib.IO.IMouse Mouse_Out, out float ZoomRatio_Out, out Vector2 ViewPosition_Out, out Spread<bool> PannelHoverd_Out, out Spread<Spread<bool>> A43DObjectTrackscontrol_Out, out Spread<int> A43DOBJHoveredSliceIndex_Out, out int OBJSelectedTrack_Out, out int ObjSelectedKey_Out, out Spread<Spread<bool>> A43DlightsTrackControl_Out, out Spread<int> A43DlightsHoveredSliceIndex_Out, out int LightSelectedTrack_Out, out int LightSelectedKey_Out, out Spread<Spread<bool>> A4TCTracksControls_Out, out Spread<int> A4TCHoveredSliceIndex_Out, out int TCSelectedtrack_Out, out int TCSelectedKey_Out, out Spread<int> ObjSpreadOut_Out, out Spread<int> LiteSpreadOut_Out, out Spread<int> texturespreadout_Out)
         {
-            var scope = new f(); // the Try region's closure (piece .10)
-            scope.ah = this;
+            var scope = new TryRegionPatch(); // the Try region's closure
+            scope.Owner = this;
             scope.nc_214 = base.__GetContext__();
 
             // Snapshot of the previous call's results. The _Out parameters at the end are filled
@@ -199,9 +199,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             region.SetIncomingLinkValues(new object[] { (object)contentBounds, (object)contentTransform, styleSettings });
             region.EndChanges();
             scope.__fallback___210 = VL.Core.AppHost.Current;
-            region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope.ai);
-            region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope.aj);
-            region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope.ak);
+            region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(scope.UpdatePatch);
+            region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(scope.DisposePatch);
+            region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(scope.CreatePatch);
             tryNode = tryNode.Update((VL.Core.PublicAPI.ICustomRegion)region, false, false, out bool _, out bool _, out string _, out Exception _);
             // The region declares a single output; slot 0 is the rendered master layer.
             var masterLayer = (VL.Skia.ILayer)((IReadOnlyList<object>)region.OutputValues)[0];
