@@ -73,10 +73,10 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var TakeBuildFolder_Out = this.TakeBang;
             // Enabled picks between LeftColumn_In and RightColumn_In when the panel is positioned
             // further down.
-            var UseOnOffSwitch_In = this.Enabled;
+            var panelColumnIndex = this.Enabled;
             var LeftColumn_In = __slot_B7q4Rd6yfIrQFceNdud9i4;
             var RightColumn_In = __slot_PXeQxFNXu9ULrrR67TB89n;
-            var BeamerUIStatus_In = this.Viewport_Size;
+            var panelViewportSize = this.Viewport_Size;
             var ActualStyle_In = this.LocalStyleRules;
             var ActualViewPortSize_In = this.Viewport_Size;
             var GridPositions_In = this.CellPositions;
@@ -464,12 +464,12 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var panelPositions = panelPositionsBuilder.Commit();
             // Switch uses the Enabled integer as an index into the two column positions. 0 selects
             // the left column and 1 selects the right one.
-            ControlOps.Switch<Vector2, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(UseOnOffSwitch_In, panelPositions, out var myActualResolution_Out3);
+            ControlOps.Switch<Vector2, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(panelColumnIndex, panelPositions, out var panelPosition);
 
             var panelAnchor = __v_RfFLnhepKBrMXv6hQAGJlA;
             // The panel is sized to the stored viewport size from the previous call, not to
             // Viewport_Size_In.
-            panel = panel.SetPositionSize(myActualResolution_Out3, BeamerUIStatus_In, panelAnchor);
+            panel = panel.SetPositionSize(panelPosition, panelViewportSize, panelAnchor);
             // Update must run after input and position are set, and before the external components
             // are attached below.
             panel = panel.Update();
@@ -721,12 +721,12 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var onOffToggle = this.__p_HoKWh2y2uXUMeoNaJmVdoR;
             var onOffAnchor = __v_M1OjBGrip94NqRnJ8mlu4m;
             onOffToggle = onOffToggle.SetPositionSize(onOffPosition, onOffSize, onOffAnchor);
-            var FrameDelayComputerInit_In = this.__p_A3noqdjDyKjM6UlMkm8B3O;
+            var onOffFrameDelay = this.__p_A3noqdjDyKjM6UlMkm8B3O;
             // This holds the toggle state from the previous call. It has to be read before the
             // toggle is evaluated, so the label chosen below reflects that earlier state.
-            FrameDelayComputerInit_In = FrameDelayComputerInit_In.GetValue(out var previousOnOff);
+            onOffFrameDelay = onOffFrameDelay.GetValue(out var previousOnOff);
             // The flag converts to 0 or 1, which Switch uses as an index into the two labels.
-            var FrameDelayComputerValueFrameBefore_Out = Convert.ToInt32(previousOnOff);
+            var onOffLabelIndex = Convert.ToInt32(previousOnOff);
 
             var toggleLabelsBuilder = Builders.GetBuilder<string>(this.__pin_group_Input_In_PNlgpsUH9OlO1iA5NTOMY9, 2);
             toggleLabelsBuilder.Add(ThisPilotHmiSignal_In);
@@ -734,8 +734,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var toggleLabels = toggleLabelsBuilder.Commit();
             // Index 0 selects the first label and 1 the second. When the toggle was on during the
             // last call, the second label is shown.
-            ControlOps.Switch<string, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(FrameDelayComputerValueFrameBefore_Out, toggleLabels, out var ThisBeamerSignal_Out);
-            onOffToggle = onOffToggle.SetDisplayText(ThisBeamerSignal_Out);
+            ControlOps.Switch<string, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(onOffLabelIndex, toggleLabels, out var onOffLabel);
+            onOffToggle = onOffToggle.SetDisplayText(onOffLabel);
             var ComponentValue_In = false;
             var Component_In = false;
             var Trigger_In = false;
@@ -762,7 +762,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // The new state is stored here, after the label was chosen. Moving this step above the
             // label lookup would make the label track the current state instead of the previous
             // one.
-            FrameDelayComputerInit_In = FrameDelayComputerInit_In.SetValue(onOffState);
+            onOffFrameDelay = onOffFrameDelay.SetValue(onOffState);
             var entriesStyleDefault = __v_IlTEn8DJvSFOk4UnezrsFm;
             // The dropdowns combine style index 5 with index 2, in that order, so index 2 is
             // applied after index 5.
@@ -1675,7 +1675,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                     && Same(rotationEditorComponents, this.__pin_group_Component_In_PppEtDO9XhZOulUF6jwBDY)
                     && !(Rotation_Out != SensorRotation)
                     && Same(onOffToggle, this.__p_HoKWh2y2uXUMeoNaJmVdoR)
-                    && Same(FrameDelayComputerInit_In, this.__p_A3noqdjDyKjM6UlMkm8B3O)
+                    && Same(onOffFrameDelay, this.__p_A3noqdjDyKjM6UlMkm8B3O)
                     && Same(toggleLabels, this.__pin_group_Input_In_PNlgpsUH9OlO1iA5NTOMY9)
                     && Same(onOffRules, this.__pin_group_Style_Rule_In_ROnaR3fKVEBLR72vuLGl2v)
                     && Same(onOffStyle, this.__p_ROnaR3fKVEBLR72vuLGl2v)
@@ -1817,7 +1817,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             thisOp.__pin_group_Component_In_PppEtDO9XhZOulUF6jwBDY = rotationEditorComponents;
             thisOp.SensorRotation = Rotation_Out;
             thisOp.__p_HoKWh2y2uXUMeoNaJmVdoR = onOffToggle;
-            thisOp.__p_A3noqdjDyKjM6UlMkm8B3O = FrameDelayComputerInit_In;
+            thisOp.__p_A3noqdjDyKjM6UlMkm8B3O = onOffFrameDelay;
             thisOp.__pin_group_Input_In_PNlgpsUH9OlO1iA5NTOMY9 = toggleLabels;
             thisOp.__pin_group_Style_Rule_In_ROnaR3fKVEBLR72vuLGl2v = onOffRules;
             thisOp.__p_ROnaR3fKVEBLR72vuLGl2v = onOffStyle;
