@@ -17,9 +17,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     
     public sealed partial class PaternManager_Q13LEuhO7QXMF5xuvBocE6 : global::VL.Core.PatchedObject<PaternManager_Q13LEuhO7QXMF5xuvBocE6>, System.IDisposable
     {
-        private sealed partial class m
+        private sealed partial class FallbackPatterns
         {
-            internal global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>> ba()
+            internal global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<float>>> DefaultPattern()
             {
                 using (VL.Core.AppHost.Frame __currentFrame__ = __fallback___158.MakeCurrentIfNone())
                 {
@@ -419,7 +419,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 }
             }
             
-            internal VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> bb()
+            internal VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<float>>> StoredGeneralPattern()
             {
                 using (VL.Core.AppHost.Frame __currentFrame__ = __fallback___158.MakeCurrentIfNone())
                 {

@@ -100,10 +100,10 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             {
             }
         }
-        private sealed partial class m
+        private sealed partial class FallbackPatterns
         {
             public global::VL.Core.AppHost __fallback___158;
-            public m() {}
+            public FallbackPatterns() {}
         }
     }
     #pragma warning restore 1591
