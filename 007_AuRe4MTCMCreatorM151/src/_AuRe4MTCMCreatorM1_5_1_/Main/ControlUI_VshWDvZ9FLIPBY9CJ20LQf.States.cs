@@ -58,16 +58,16 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			{
 			}
 		}
-		private sealed class @f
+		private sealed class TryRegionClosure
 		{
 			
 			public global::VL.Core.AppHost __fallback___159;
-			public global::VL.Core.NodeContext @nc_176;
-			public global::_AuRe4MTCMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf @ae;
+			public global::VL.Core.NodeContext NodeContext;
+			public global::_AuRe4MTCMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf Owner;
 			
-			public @f() {}
+			public TryRegionClosure() {}
 			
-			internal bool @af
+			internal bool IsActive
 			 (global::_VL_Elementa_Core_.Elementa.Core.Context_C @Arg_In_161) {
 			using (VL.Core.AppHost.Frame @_c = __fallback___159.MakeCurrentIfNone())
 			{
@@ -75,13 +75,13 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			}}
 			
 			
-			internal void @ag
+			internal void UpdatePatch
 			 (object @stateInput_175, global::System.Collections.Generic.IReadOnlyList<object> @inputs_177, global::System.Collections.Generic.IReadOnlyList<object> @incomingLinks_179, out object @stateOutput_182, out global::VL.Lib.Collections.Spread<object> @outputs_183) {
 			using (global::VL.Core.AppHost.Frame @_c = __fallback___159.MakeCurrentIfNone())
 			{
 				global::_AuRe4MTCMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf.__R5UtBgvzT5dOEMzO7mvkh5 @s;
 				
-				@s = VL.AppServices.CompilationHelper.Restore<global::_AuRe4MTCMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf.__R5UtBgvzT5dOEMzO7mvkh5>(@stateInput_175, @nc_176);
+				@s = VL.AppServices.CompilationHelper.Restore<global::_AuRe4MTCMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf.__R5UtBgvzT5dOEMzO7mvkh5>(@stateInput_175, NodeContext);
 				
 				var @_Arg_In_161979281 = @inputs_177[(int) 0];
 				var @__Arg_In_161979280 = (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I)@_Arg_In_161979281;
@@ -111,7 +111,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 				{
 					@Elementa_J1lJDylClB7MlilR16FNCl = @Elementa_J1lJDylClB7MlilR16FNCl.SetComponentProcessorSettings(@Component_Processor_Settings_In4uB2OSMx2fBP5LUOSzggmN10004);
 				}
-				if(@ae.__GetContext__().IsImmutable)
+				if(Owner.__GetContext__().IsImmutable)
 				{
 					global::_AuRe4MTCMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf.__R5UtBgvzT5dOEMzO7mvkh5 @__copy_s;
 					if ((global::System.Collections.Generic.EqualityComparer<global::_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl>.Default.Equals(@Elementa_J1lJDylClB7MlilR16FNCl,@s.@__p_KPKZkYAerETO9emsAUoseK) && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I>>.Default.Equals(@Component_Processor_Settings_In4uB2OSMx2fBP5LUOSzggmN10004,@s.@__pin_group_Component_Processor_Settings_In_KPKZkYAerETO9emsAUoseK)))
@@ -139,20 +139,20 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 				@Layer);
 			}}
 			
-			internal void @ah
+			internal void DisposePatch
 			 (object @stateInput_192, global::System.Collections.Generic.IReadOnlyList<object> @inputs_193) {
 			using (global::VL.Core.AppHost.Frame @_c = __fallback___159.MakeCurrentIfNone())
 			{
 				global::_AuRe4MTCMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf.__R5UtBgvzT5dOEMzO7mvkh5 @s;
 				
 				@s = VL.AppServices.CompilationHelper.Restore<global::_AuRe4MTCMCreatorM1_5_1_.Main.ControlUI_VshWDvZ9FLIPBY9CJ20LQf.__R5UtBgvzT5dOEMzO7mvkh5>(@stateInput_192
-					, @nc_176);
+					, NodeContext);
 				
 				var @_Arg_In_1619792800 = @inputs_193[(int) 0];
 				var @__Arg_In_1619792800 = (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I)@_Arg_In_1619792800;
 			}}
 			
-			internal void @ai
+			internal void CreatePatch
 			 (global::System.Collections.Generic.IReadOnlyList<object> @initialInputs_196, out object @stateOutput_198, out global::VL.Lib.Collections.Spread<object> @initialOutputs_199) {
 			using (global::VL.Core.AppHost.Frame @_c = __fallback___159.MakeCurrentIfNone())
 			{
@@ -166,7 +166,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 				
 				var @Elementa_J1lJDylClB7MlilR16FNCl = @s.@__p_KPKZkYAerETO9emsAUoseK;
 				
-				@Elementa_J1lJDylClB7MlilR16FNCl = global::_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(@nc_176.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "KPQCzSVcxPCF3rqfDSgmqB"));
+				@Elementa_J1lJDylClB7MlilR16FNCl = global::_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.Create(NodeContext.CreateSubContext("JlpPWjmi3SdOxvTjetMJ84", "KPQCzSVcxPCF3rqfDSgmqB"));
 				@s.@__p_KPKZkYAerETO9emsAUoseK = @Elementa_J1lJDylClB7MlilR16FNCl;
 				
 				@stateOutput_198 = @s;
@@ -177,14 +177,14 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 				global::_VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault());
 			}}
 		}
-		private sealed class @g
+		private sealed class HoveredClosure
 		{
 			
 			public global::VL.Core.AppHost __fallback___131;
 			
-			public @g() {}
+			public HoveredClosure() {}
 			
-			internal global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R @aj
+			internal global::_VL_Elementa_Query_.Elementa.Query.Validation.Validation_R IsHovered
 			 (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I @Arg_In_133) {
 			using (VL.Core.AppHost.Frame @_c = __fallback___131.MakeCurrentIfNone())
 			{

@@ -50,9 +50,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             // The closure carries this instance and its node context into the activation and
             // try-region delegates wired further down, so it has to be filled before they are
             // created.
-            var closure = new ControlUI_VshWDvZ9FLIPBY9CJ20LQf.f();
-            closure.ae = this;
-            closure.nc_176 = base.__GetContext__();
+            var closure = new ControlUI_VshWDvZ9FLIPBY9CJ20LQf.TryRegionClosure();
+            closure.Owner = this;
+            closure.NodeContext = base.__GetContext__();
 
             // These snapshots are what the out parameters receive at the end. Every output
             // therefore reports the state from before this call. A value a panel produces now
@@ -262,7 +262,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 
             // Processor settings for the UI region
             closure.__fallback___159 = VL.Core.AppHost.Current;
-            var activationFunction = new System.Func<_VL_Elementa_Core_.Elementa.Core.Context_C, bool>(closure.af);
+            var activationFunction = new System.Func<_VL_Elementa_Core_.Elementa.Core.Context_C, bool>(closure.IsActive);
             _VL_Elementa_Component_ScrollableValue_.Elementa.Component.Processor.ScrollableValueProcessorSettings_C scrollSettings = __p_DVjMSnSaJ2lMwBb57aapiq;
             // Set the activation function before Update so this call's settings already use it.
             scrollSettings = scrollSettings.SetActivationFunction(activationFunction);
@@ -291,9 +291,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             tryRegion.EndChanges();
             // The creator, updater and disposer delegates run the inner patch. They all share the
             // closure built at the top.
-            tryRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.ag);
-            tryRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.ah);
-            tryRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.ai);
+            tryRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.UpdatePatch);
+            tryRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.DisposePatch);
+            tryRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.CreatePatch);
             _CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q previousTryNode = tryNode;
             bool trySucceeded, tryErrorChanged;
             string tryErrorMessage;

@@ -1,4 +1,4 @@
-// Own gap of 007: the closure the texture preview's Update creates (class h): the scroll activation function and
+// Own gap of 007: the closure the texture preview's Update creates (class TryRegionClosure): the scroll activation function and
 // the three functions of its Try region, which turns the panel's element into the Elementa layer. Written after
 // the same closure in ControlUI (TC-Creator-1.5.2.CS.cs, class f), with the four incoming links this region
 // declares: bounds, open, style settings and scroll settings.
@@ -73,25 +73,25 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             return this;
         }
 
-        private sealed class h
+        private sealed class TryRegionClosure
         {
             public global::VL.Core.AppHost __fallback___459;
-            public global::VL.Core.NodeContext nc_8;
-            public TexturePreviewUI_HwjXJunJ6dwMJneboinIZT ak;
+            public global::VL.Core.NodeContext NodeContext;
+            public TexturePreviewUI_HwjXJunJ6dwMJneboinIZT Owner;
 
             /// <summary>The scroll processor is always active.</summary>
-            internal bool al(global::_VL_Elementa_Core_.Elementa.Core.Context_C context)
+            internal bool IsActive(global::_VL_Elementa_Core_.Elementa.Core.Context_C context)
             {
                 using (__fallback___459.MakeCurrentIfNone())
                     return true;
             }
 
             /// <summary>Each frame: the element goes into the Elementa node, shown while open, with the style and scroll settings.</summary>
-            internal void am(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out global::VL.Lib.Collections.Spread<object> outputs)
+            internal void UpdatePatch(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out global::VL.Lib.Collections.Spread<object> outputs)
             {
                 using (__fallback___459.MakeCurrentIfNone())
                 {
-                    var s = global::VL.AppServices.CompilationHelper.Restore<__KAVdbiw28tnMQwBRDfJVyD>(stateInput, nc_8) ?? Create(nc_8);
+                    var s = global::VL.AppServices.CompilationHelper.Restore<__KAVdbiw28tnMQwBRDfJVyD>(stateInput, NodeContext) ?? Create(NodeContext);
                     var element = (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I)inputs[0];
                     var bounds = incomingLinks[0] is global::Stride.Core.Mathematics.RectangleF r ? r : default;
                     var open = incomingLinks[1] is bool b && b;
@@ -108,7 +108,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                     elementa = elementa.GetLayer(out var layer);
                     elementa = elementa.SetComponentProcessorSettings(settings);
 
-                    if (ak.__GetContext__().IsImmutable
+                    if (Owner.__GetContext__().IsImmutable
                         && !(ReferenceEquals(elementa, s.__p_OHjmwJ1u14jQTnVmWiFiS1) && ReferenceEquals(settings, s.__pin_group_Component_Processor_Settings_In_OHjmwJ1u14jQTnVmWiFiS1)))
                         s = new __KAVdbiw28tnMQwBRDfJVyD(s);
                     s.__p_OHjmwJ1u14jQTnVmWiFiS1 = elementa;
@@ -118,15 +118,15 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 }
             }
 
-            internal void an(object stateInput, IReadOnlyList<object> inputs)
+            internal void DisposePatch(object stateInput, IReadOnlyList<object> inputs)
             {
             }
 
-            internal void ao(IReadOnlyList<object> initialInputs, out object stateOutput, out global::VL.Lib.Collections.Spread<object> initialOutputs)
+            internal void CreatePatch(IReadOnlyList<object> initialInputs, out object stateOutput, out global::VL.Lib.Collections.Spread<object> initialOutputs)
             {
                 using (__fallback___459.MakeCurrentIfNone())
                 {
-                    stateOutput = Create(nc_8);
+                    stateOutput = Create(NodeContext);
                     initialOutputs = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(global::_VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault());
                 }
             }

@@ -38,9 +38,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			static bool Same<T>(T left, T right) => System.Collections.Generic.EqualityComparer<T>.Default.Equals(left, right);
 
 			var _context = this.__GetContext__();
-			var closure = new h();
-			closure.ak = this;
-			closure.nc_8 = _context;
+			var closure = new TryRegionClosure();
+			closure.Owner = this;
+			closure.NodeContext = _context;
 			// These are snapshotted before any recomputation so that the outputs further down can
 			// hand back last call's values.
 			var previousSelectedTrack = SelectedTrack;
@@ -774,7 +774,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			// The closure keeps the current app host as a fallback for the scroll activation
 			// function it provides.
 			closure.__fallback___459 = VL.Core.AppHost.Current;
-			var activationFunction = new Func<_VL_Elementa_Core_.Elementa.Core.Context_C, bool>(closure.al);
+			var activationFunction = new Func<_VL_Elementa_Core_.Elementa.Core.Context_C, bool>(closure.IsActive);
 			var scrollSettings = this.__p_CRN19D3CFrJQPpeTtEA9IC;
 			scrollSettings = scrollSettings.SetActivationFunction(activationFunction);
 			scrollSettings = scrollSettings.Update();
@@ -794,9 +794,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			region.SetInputValues(new object[] { rootElement });
 			region.SetIncomingLinkValues(new object[] { clientRect, open, styleSettings, scrollSettings });
 			region.EndChanges();
-			region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.am);
-			region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.an);
-			region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.ao);
+			region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.UpdatePatch);
+			region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.DisposePatch);
+			region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.CreatePatch);
 			tryNode = tryNode.Update(region, false, false, out var _, out var _, out var _, out var _);
 			// The region's single output is the Elementa layer, and it is cast back from object.
 			var elementaLayer = (VL.Skia.ILayer)region.OutputValues[0];
