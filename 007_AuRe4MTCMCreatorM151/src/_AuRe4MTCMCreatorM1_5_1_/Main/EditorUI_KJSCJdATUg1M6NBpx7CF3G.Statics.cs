@@ -1,4 +1,4 @@
-// Own gap of 007: the 219 static values EditorUI's __Create__ (EditorUI_KJSC….2.cs) uses and no piece declares
+// The 219 static values EditorUI's __Create__ (EditorUI_KJSC….Create.cs) uses and no piece declares
 // (80 slots, 139 values). Their originals are lost; these are plain values of the types the calls take:
 // positions at the origin and a row-sized default size (the Update lays the panel out again each frame),
 // top-left anchors, light text on dark cells, the default font, the labels of the header buttons

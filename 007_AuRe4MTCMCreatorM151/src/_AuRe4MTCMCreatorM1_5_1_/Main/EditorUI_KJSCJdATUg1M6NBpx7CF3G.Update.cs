@@ -1,4 +1,4 @@
-// Own gap of 007: EditorUI's Update, which ControlUI calls and no piece holds (nor 002's copy).
+// EditorUI's Update, which ControlUI calls and no piece holds (nor 002's copy).
 // The editor of the selected track's pattern step. What it does, from what its callers do with its outputs:
 // - the step selector (the radio group of __Create__) has one entry per step of the edited pattern (StepCount);
 //   the selected step comes out as SelectedStep and as slot 0 of ControlParameters;

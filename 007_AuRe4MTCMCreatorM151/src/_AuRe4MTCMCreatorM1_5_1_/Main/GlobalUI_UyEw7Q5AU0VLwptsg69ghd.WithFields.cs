@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-// Own gap of 007: __WITH__, which __With__ calls, written from that call and the fields it names.
+// __WITH__, which __With__ calls, written from that call and the fields it names.
 using System;
 using VL.Lib.Basics.Resources;
 using VL.Core;

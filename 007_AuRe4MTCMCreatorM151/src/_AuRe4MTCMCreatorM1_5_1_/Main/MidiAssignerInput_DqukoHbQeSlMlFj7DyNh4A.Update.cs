@@ -1,5 +1,5 @@
-// Own gap of 007: MidiAssignerInput's Update, which MiDiControllerManagement calls and no piece holds, and the two
-// loop fields its channel-reader state disposes (MidiAssigner_Input_….vl.cs) but nobody declares.
+// MidiAssignerInput's Update, which MiDiControllerManagement calls and no piece holds, and the two
+// loop fields its channel-reader state disposes (MidiAssignerInput_….OutputStates.cs) but nobody declares.
 //
 // What it does, from what the class holds and what its caller does with the outputs:
 // - it owns the model channel (created in __Create__ with a fresh TCModel) and sends it under "TCModels", where
@@ -21,11 +21,11 @@
 //   MidiAssignements; PaternState is one row: the pattern each of the 8 tracks plays and the global one (last),
 //   which PaternsUI shows as the clips while MIDI CONTROLLER is on;
 // - each MIDI output device in OutDeviceList (the first port when the list is empty) gets the class's SysEx state
-//   (MidiAssigner_Input_….vl.cs): its MidiSysExManager sends the setup SysEx once the port is connected, and its
+//   (MidiAssignerInput_….OutputStates.cs): its MidiSysExManager sends the setup SysEx once the port is connected, and its
 //   second port sends the feedback: a control change (controller n, on the channel it last came in on) whenever
 //   the model value of map row n changes, its value mapped back from the row's range (the controller's own position).
 // Left unused, their other end being in no part: the all-notes-off sender and its "AllNotesOFF" channel, the
-// "sendsysex" channel, the MIDI outputs with SendController (.8.cs) and SendNoteOnOff (.vl.cs), NoteState and
+// "sendsysex" channel, the MIDI outputs with SendController (.SendControllerStates.cs) and SendNoteOnOff (.OutputStates.cs), NoteState and
 // ChannelFilter (stand-ins without members, which nothing in the parts calls).
 #pragma warning disable 1591
 using System;

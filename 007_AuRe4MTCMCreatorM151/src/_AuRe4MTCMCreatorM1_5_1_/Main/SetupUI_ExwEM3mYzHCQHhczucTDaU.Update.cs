@@ -1,5 +1,5 @@
-// Own gap of 007: SetupUI's Update, which ControlUI calls and no piece holds. It reads the widgets __Create__
-// (SetupUI.cs) builds and keeps: the MIDI controller section (toggle, Load, MIDI file), the video and image
+// SetupUI's Update, which ControlUI calls and no piece holds. It reads the widgets __Create__
+// (SetupUI_ExwEM3mYzHCQHhczucTDaU.Create.cs) builds and keeps: the MIDI controller section (toggle, Load, MIDI file), the video and image
 // importers (Import to project, path), the RS/ST/IS activator toggles, the INT/EXT radios, the RS and ST IP
 // fields (the first field and radio sit on the "RS IP" row, the second on "ST IP") and the X/Y resolution.
 // While the panel is open (the caller passes 1) its widgets come out as one group; closed, an empty element.

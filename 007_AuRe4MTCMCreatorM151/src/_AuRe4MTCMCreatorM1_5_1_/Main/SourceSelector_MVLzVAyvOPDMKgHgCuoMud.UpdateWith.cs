@@ -23,7 +23,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         /// (XPose, YPose, XSize, YSize, Rotation), the two colours (Hue, Saturation, Value, Alpha each) and
         /// Parameter1 to Parameter10. SourceType picks the source; the rest sets its pose, colours and
         /// parameters. The texture is the one the selected source gave last. The sources whose state the patch keeps
-        /// (the closures of .7.cs: 12 particles, 13 SDF shapes, 15 fluid, 16 smoke, 17 text, 18 video, 19 camera, 20 image;
+        /// (the closures of .SourceStates.cs: 12 particles, 13 SDF shapes, 15 fluid, 16 smoke, 17 text, 18 video, 19 camera, 20 image;
         /// their caches, in the patch's order, are the last nine) run while selected, with Parameter1 to Parameter10 on
         /// their own parameter inputs in order, whose names come out; the others (14, the noise, too) are GPU graphs only
         /// and name "ParameterN".
@@ -154,7 +154,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         }
 
         /// <summary>
-        /// Runs one source of the selector: its state (a closure of .7.cs) is made the first time the source is selected and
+        /// Runs one source of the selector: its state (a closure of .SourceStates.cs) is made the first time the source is selected and
         /// kept in the source's cache, then stepped on every update while selected. The caches are in source order.
         /// </summary>
         global::Stride.Graphics.Texture Run<TState>(ref global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple, global::System.ValueTuple<global::Stride.Graphics.Texture>> cache, global::System.Func<TState> create, global::System.Func<TState, global::Stride.Graphics.Texture> step) where TState : class

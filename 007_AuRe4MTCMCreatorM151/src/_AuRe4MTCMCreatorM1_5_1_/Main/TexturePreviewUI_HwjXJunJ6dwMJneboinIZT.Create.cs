@@ -1,6 +1,6 @@
-// Own gap of 007: the closure the texture preview's Update creates (class TryRegionClosure): the scroll activation function and
+// The closure the texture preview's Update creates (class TryRegionClosure): the scroll activation function and
 // the three functions of its Try region, which turns the panel's element into the Elementa layer. Written after
-// the same closure in ControlUI (TC-Creator-1.5.2.CS.cs, class f), with the four incoming links this region
+// the same closure in ControlUI (ControlUI_VshWDvZ9FLIPBY9CJ20LQf.States.cs, class TryRegionClosure), with the four incoming links this region
 // declares: bounds, open, style settings and scroll settings.
 #pragma warning disable 1591
 using System.Collections.Generic;
@@ -12,7 +12,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
     public sealed partial class TexturePreviewUI_HwjXJunJ6dwMJneboinIZT
     {
         /// <summary>
-        /// Own gap of 007: Create (L/TimeCodeMidiClockCreator.Plugin.cs) calls __Create__, which no piece holds. The nodes
+        /// Create (TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.Factories.cs) calls __Create__, which no piece holds. The nodes
         /// come from __CreateDefault__; what Update reads once made is built here from the patch's fields and constants:
         /// the track selector over the thumbnails (8 entries), the volume sliders' group, the "Source" labels, the bus
         /// preview selector (BUS 1-8, GLOBAL), the BUS SETUP toggle, the 8 row positions of the blend and bang rows, the
