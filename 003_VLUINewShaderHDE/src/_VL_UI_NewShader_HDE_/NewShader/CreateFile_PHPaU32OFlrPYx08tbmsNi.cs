@@ -56,15 +56,15 @@ namespace _VL_UI_NewShader_HDE_
             public global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion __customRegion_A9xj4o04RlQLco06LGRL77;
 
             /// <summary>
-            /// This is the closure carrying context into the region callbacks. The au field refers
-            /// back to the owning node so av can query its immutability.
+            /// This is the closure carrying context into the region callbacks. The owner field refers
+            /// back to the owning node so UpdateRegionPatch can query its immutability.
             /// </summary>
-            private sealed class i
+            private sealed class RegionPatches
             {
                 public global::VL.Core.ServiceRegistry __fallback___24;
                 public global::VL.Core.NodeContext __nodeContext;
-                public CreateFile_PHPaU32OFlrPYx08tbmsNi au;
-                public i()
+                public CreateFile_PHPaU32OFlrPYx08tbmsNi owner;
+                public RegionPatches()
                 {
                 }
 
@@ -72,7 +72,7 @@ namespace _VL_UI_NewShader_HDE_
                 /// This is the region body, run by the Do node. It writes the incoming text to the
                 /// incoming path, then passes the path through as output.
                 /// </summary>
-                internal void av(object stateInput_27, global::System.Collections.Generic.IReadOnlyList<object> inputs_28, global::System.Collections.Generic.IReadOnlyList<object> incomingLinks_30, out object stateOutput_32, out global::VL.Lib.Collections.Spread<object> outputs_33)
+                internal void UpdateRegionPatch(object stateInput_27, global::System.Collections.Generic.IReadOnlyList<object> inputs_28, global::System.Collections.Generic.IReadOnlyList<object> incomingLinks_30, out object stateOutput_32, out global::VL.Lib.Collections.Spread<object> outputs_33)
                 {
                     using (VL.Core.ServiceRegistry.CurrentSubscription _source1 = this.__fallback___24.MakeCurrentIfNone())
                     {
@@ -95,7 +95,7 @@ namespace _VL_UI_NewShader_HDE_
                         // In an immutable context the state is copied rather than mutated, so
                         // earlier snapshots keep their writer. A new state object is made only
                         // when the writer instance actually changed.
-                        if (this.au.__GetContext__().IsImmutable)
+                        if (this.owner.__GetContext__().IsImmutable)
                         {
                             CreateFile_PHPaU32OFlrPYx08tbmsNi.__JfqfakOv2raPzSlATdk5NE _local39;
                             if (System.Collections.Generic.EqualityComparer<global::_VL_CoreLib_IO_.IO.FileWriter_String_RhzHb4NoVZQP8wGq101JDK>.Default.Equals(_id13, _state2.__p_TwJeLsOISAmNei9O6Gazxb))
@@ -122,9 +122,9 @@ namespace _VL_UI_NewShader_HDE_
 
                 /// <summary>
                 /// This creates the region's state on first use. It builds a fresh FileWriter under
-                /// its own sub-context and reports a default path until av runs.
+                /// its own sub-context and reports a default path until UpdateRegionPatch runs.
                 /// </summary>
-                internal void aw(global::System.Collections.Generic.IReadOnlyList<object> initialInputs_40, out object stateOutput_42, out global::VL.Lib.Collections.Spread<object> initialOutputs_43)
+                internal void CreateRegionPatch(global::System.Collections.Generic.IReadOnlyList<object> initialInputs_40, out object stateOutput_42, out global::VL.Lib.Collections.Spread<object> initialOutputs_43)
                 {
                     using (VL.Core.ServiceRegistry.CurrentSubscription _source1 = this.__fallback___24.MakeCurrentIfNone())
                     {
@@ -203,9 +203,9 @@ namespace _VL_UI_NewShader_HDE_
             {
                 // A new closure is built on every call, so the delegates set on the region always
                 // see this call's node and context.
-                CreateFile_PHPaU32OFlrPYx08tbmsNi.i _i26 = new CreateFile_PHPaU32OFlrPYx08tbmsNi.i();
-                _i26.au = this;
-                _i26.__nodeContext = this.__GetContext__();
+                CreateFile_PHPaU32OFlrPYx08tbmsNi.RegionPatches regionPatches = new CreateFile_PHPaU32OFlrPYx08tbmsNi.RegionPatches();
+                regionPatches.owner = this;
+                regionPatches.__nodeContext = this.__GetContext__();
                 string _id2_expression = __slot_BJXRLSDuehKP6ywkRXU4IQ;
                 string _id5_Template, _id6_Template, _id7_Template, _id8_Template, _id9_Template;
                 Template_In.Split(out _id5_Template, out _id6_Template, out _id7_Template, out _id8_Template, out _id9_Template);
@@ -262,7 +262,7 @@ namespace _VL_UI_NewShader_HDE_
                 _id25_Region.AddInput("", typeof(global::VL.Lib.IO.Path), 0);
                 _id25_Region.AddIncomingLink(typeof(string), 0);
                 _id25_Region.AddOutput("", typeof(global::VL.Lib.IO.Path), 0);
-                // Input 0 is the file path, and incoming link 0 is the rewritten text. The av
+                // Input 0 is the file path, and incoming link 0 is the rewritten text. The UpdateRegionPatch
                 // delegate reads them in exactly this order, so both lists must stay index-aligned
                 // with it.
                 _id25_Region.SetInputValues(new object [] { _id11_File });
@@ -270,17 +270,17 @@ namespace _VL_UI_NewShader_HDE_
                 _id25_Region.EndChanges();
                 // The service registry current at this call is captured here, so the region body
                 // can make it current later when it runs outside this call stack.
-                _i26.__fallback___24 = VL.Core.ServiceRegistry.CurrentOrGlobal;
-                _id25_Region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(_i26.av);
-                _id25_Region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(_i26.aw);
+                regionPatches.__fallback___24 = VL.Core.ServiceRegistry.CurrentOrGlobal;
+                _id25_Region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regionPatches.UpdateRegionPatch);
+                _id25_Region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regionPatches.CreateRegionPatch);
                 _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA _id20_Do = __p_A9xj4o04RlQLco06LGRL77;
                 if (_id29_changed)
                 {
                     _id20_Do = __p_A9xj4o04RlQLco06LGRL77.Update((VL.Core.PublicAPI.ICustomRegion) _id25_Region);
                 }
 
-                // The output is the value the region body emitted. av echoes the file path it
-                // received, and aw emits a default path before the first update.
+                // The output is the value the region body emitted. UpdateRegionPatch echoes the file path it
+                // received, and CreateRegionPatch emits a default path before the first update.
                 global::VL.Lib.IO.Path _id23_Value = (global::VL.Lib.IO.Path)((global::System.Collections.Generic.IReadOnlyList<object>)_id25_Region.OutputValues)[0];
                 Output_Out = _id23_Value;
                 CreateFile_PHPaU32OFlrPYx08tbmsNi _id0 = this;
