@@ -69,24 +69,24 @@ namespace _VL_Stride_HDE_.Stride.HDE.Pooled
 		{
 			global::System.Collections.Generic.Queue<T> Free = this.Free;
 			global::System.Collections.Generic.List<T> Blocked = this.Blocked;
-			T dk;
-			// On an empty queue TryDequeue fails and dk holds default(T). That default still goes
+			T dequeued;
+			// On an empty queue TryDequeue fails and dequeued holds default(T). That default still goes
 			// out as the item, so callers must check the pool before use rather than rely on a
 			// non-default value.
-			var dm = Free.TryDequeue(out dk);
-			T dl;
-			dl = dk;
+			var wasDequeued = Free.TryDequeue(out dequeued);
+			T item;
+			item = dequeued;
 			// Only an item that was really dequeued is recorded in Blocked. A failed lend leaves
 			// both collections as they were.
-			if (dm)
+			if (wasDequeued)
 			{
-				Blocked.Add(dk);
+				Blocked.Add(dequeued);
 			}
 			// The slots are pointed at the same live collections as Free and Blocked, not at
 			// copies.
 			__slot_D4DuF5kIiO0N9ZrwClL0iI = Free;
 			__slot_PU7QmOcwyvbPrpsdFLSWoI = Blocked;
-			Item_Out = dl;
+			Item_Out = item;
 			return this;
 		}
 		
@@ -134,12 +134,12 @@ namespace _VL_Stride_HDE_.Stride.HDE.Pooled
 		{
 			global::System.Collections.Generic.Queue<T> Free = this.Free;
 			global::System.Collections.Generic.List<T> Blocked = this.Blocked;
-			bool by;
+			bool freeDisposed;
 			// Both collections are handed to TryDispose_Sequence, so lent items still in Blocked
 			// are disposed as well as the free ones. Neither collection is cleared here.
-			_CoreLibBasics_.Primitive.IDisposable._Operations_.TryDispose_Sequence(Free, out by);
-			bool dk;
-			_CoreLibBasics_.Primitive.IDisposable._Operations_.TryDispose_Sequence(Blocked, out dk);
+			_CoreLibBasics_.Primitive.IDisposable._Operations_.TryDispose_Sequence(Free, out freeDisposed);
+			bool lentDisposed;
+			_CoreLibBasics_.Primitive.IDisposable._Operations_.TryDispose_Sequence(Blocked, out lentDisposed);
 			return this;
 		}
 		
@@ -232,35 +232,35 @@ namespace _VL_Stride_HDE_.Stride.HDE.EntityViewer
 		{
 			// The input is enumerated twice, once by Skip and once by FirstOrDefault, so a
 			// one-shot sequence or one with side effects will not fold as expected.
-			global::System.Collections.Generic.IEnumerable<T> dv = Input_In;
-			var @as = 1;
-			global::System.Collections.Generic.IEnumerable<T> by;
-			_VL_Collections_.Collections.Sequence._Operations_.Skip<T>(dv, @as, out by);
-			T2 dw = Input_In;
-			T dk = Default_Value_In;
-			T2 dl;
-			T dm;
+			global::System.Collections.Generic.IEnumerable<T> sequence = Input_In;
+			var skipCount = 1;
+			global::System.Collections.Generic.IEnumerable<T> rest;
+			_VL_Collections_.Collections.Sequence._Operations_.Skip<T>(sequence, skipCount, out rest);
+			T2 input = Input_In;
+			T defaultValue = Default_Value_In;
+			T2 inputPassed;
+			T first;
 			// The seed is the first element, or Default Value when the input is empty. The fold
 			// then runs over the rest, which Skip(1) produced. For example, with input 3, 4, 5 and
 			// addition, the result is 3+4+5=12. With input 7 alone the accumulator never runs and
 			// the output is 7. With an empty input the output is Default Value.
-			_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<T2, T>(dw, dk, out dl, out dm);
-			global::System.Func<T, T, T> dn = Accumulator_In;
-			T @do = dm;
-			// dp counts the accumulator calls but is never read.
-			var dp = 0;
-			foreach (T dx in by)
+			_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<T2, T>(input, defaultValue, out inputPassed, out first);
+			global::System.Func<T, T, T> accumulator = Accumulator_In;
+			T accumulated = first;
+			// calls counts the accumulator runs but is never read.
+			var calls = 0;
+			foreach (T item in rest)
 			{
-				T ds = @do;
-				T dt = dx;
-				T du;
-				_CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.Invoke<T, T, T>(dn, ds, dt, out du);
-				@do = du;
-				dp += 1;
+				T left = accumulated;
+				T right = item;
+				T sum;
+				_CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.Invoke<T, T, T>(accumulator, left, right, out sum);
+				accumulated = sum;
+				calls += 1;
 			}
-			T dr;
-			dr = @do;
-			Output_Out = dr;
+			T result;
+			result = accumulated;
+			Output_Out = result;
 		}
 	}
 }
@@ -279,51 +279,51 @@ namespace _VL_Stride_HDE_.Stride.HDE.TextureViewer
 		{
 			// This holds the TextureDimension deserialized from "Texture3D" and serves as the
 			// value Dimension is compared against.
-			global::Stride.Graphics.TextureDimension @as = __slot_QtuqQ6yw1x4M6z1PujTd61;
-			int by;
-			int dk;
+			global::Stride.Graphics.TextureDimension texture3D = __slot_QtuqQ6yw1x4M6z1PujTd61;
+			int width;
+			int height;
 			// Int2_Split yields X then Y, which gives the order "XxY". For example, Size (512,256)
 			// with Depth 4 gives "512x256x4". With Depth 1 on a 2D texture it gives "512x256".
-			_CoreLibBasics_.Primitive.Int2._Operations_.Int2_Split(Size_In, out by, out dk);
-			string dl;
-			_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)by, out dl);
-			string dm;
-			_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)dk, out dm);
-			var dn = "x";
-			string @do;
-			_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(dl, dn, out @do);
-			_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(@do, dm, out @do);
-			var dz = Depth_In;
-			var dp = 1;
-			bool dq;
+			_CoreLibBasics_.Primitive.Int2._Operations_.Int2_Split(Size_In, out width, out height);
+			string widthText;
+			_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)width, out widthText);
+			string heightText;
+			_CoreLibBasics_.Primitive.Object._Operations_.ToString((object)height, out heightText);
+			var separator = "x";
+			string sizeText;
+			_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(widthText, separator, out sizeText);
+			_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(sizeText, heightText, out sizeText);
+			var depth = Depth_In;
+			var one = 1;
+			bool depthAboveOne;
 			// Depth is shown when it is above 1 or when the texture is 3D. A 3D texture with depth
 			// 1 still prints "WxHx1".
-			_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(dz, dp, out dq);
-			var dr = Dimension_In == @as;
-			bool ds;
+			_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(depth, one, out depthAboveOne);
+			var is3D = Dimension_In == texture3D;
+			bool showDepth;
 			// Both operands are already computed, so it makes no difference whether OR
 			// short-circuits.
-			_CoreLibBasics_.Primitive.Boolean._Operations_.OR(dq, dr, out ds);
-			object dt = Depth_In;
-			string du;
-			string dv;
-			if (ds)
+			_CoreLibBasics_.Primitive.Boolean._Operations_.OR(depthAboveOne, is3D, out showDepth);
+			object depthObject = Depth_In;
+			string chosen;
+			string text;
+			if (showDepth)
 			{
-				string ea = @do;
-				string dw;
-				_CoreLibBasics_.Primitive.Object._Operations_.ToString(dt, out dw);
-				var dx = "x";
-				string dy;
-				_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(ea, dx, out dy);
-				_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(dy, dw, out dy);
-				du = dy;
+				string withoutDepth = sizeText;
+				string depthText;
+				_CoreLibBasics_.Primitive.Object._Operations_.ToString(depthObject, out depthText);
+				var depthSeparator = "x";
+				string withDepth;
+				_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(withoutDepth, depthSeparator, out withDepth);
+				_CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(withDepth, depthText, out withDepth);
+				chosen = withDepth;
 			}
 			else
 			{
-				du = @do;
+				chosen = sizeText;
 			}
-			dv = du;
-			Output_Out = dv;
+			text = chosen;
+			Output_Out = text;
 		}
 	}
 }
