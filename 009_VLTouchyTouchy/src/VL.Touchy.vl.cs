@@ -28,8 +28,8 @@ namespace _VL_Touchy_.Touchy
         public static Touchy_C Create(NodeContext Node_Context, IEnumerable<IInputDevice_I> Input_Devices_In)
         {
             Node_Context = Node_Context.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "MD4VIxkMiWfVpbeDfMWgoE").WithIsImmutable(false);
-            var h = new Touchy_C(Node_Context, NewIdentity());
-            return h.__Create__(Node_Context, Input_Devices_In);
+            var instance = new Touchy_C(Node_Context, NewIdentity());
+            return instance.__Create__(Node_Context, Input_Devices_In);
         }
 
         [CreateDefault]
@@ -42,8 +42,8 @@ namespace _VL_Touchy_.Touchy
             // thread-static and is cleared in finally, so a throw during construction cannot leave
             // it set.
             if (__instanceBeingConstructed__ != null) { return CompilationHelper.ReportRecursive(__instanceBeingConstructed__); }
-            var h = new Touchy_C(NodeContext.CurrentRoot.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "MD4VIxkMiWfVpbeDfMWgoE").WithIsImmutable(false), NewIdentity());
-            try { __instanceBeingConstructed__ = h; return h.__CreateDefault__(); }
+            var instance = new Touchy_C(NodeContext.CurrentRoot.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "MD4VIxkMiWfVpbeDfMWgoE").WithIsImmutable(false), NewIdentity());
+            try { __instanceBeingConstructed__ = instance; return instance.__CreateDefault__(); }
             finally { __instanceBeingConstructed__ = null; }
         }
         

@@ -32,13 +32,13 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.AdditiveBlendingModel
         {
             // A new blender per call under a child context with a fixed id; AdM is the struct that
             // adds values of type T.
-            var of = AdditiveBlender_C<T>.Create<AdM>
+            var blender = AdditiveBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "In59Ngko4PWTtG1QKJNsUG")
             );
             // Exposed as a blender; CreateInterpolator returns the same blender class as an
             // interpolator.
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
         
@@ -57,11 +57,11 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.AdditiveBlendingModel
          where AdM : struct, IAdaptiveAddBlend<T>
         {
             // Uses a sub-context id distinct from the blender node so each gets its own context.
-            var of = AdditiveBlender_C<T>.Create<AdM>
+            var blender = AdditiveBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "B1e2MNsCYdkVIV4VBuAWxJ")
             );
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
     }

@@ -32,13 +32,13 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.DifferenceBlendingModel
         {
             // A fresh blender per call, created under a child context with its own fixed id; AdM
             // provides the difference operation for T as a struct.
-            var of = DifferenceBlender_C<T>.Create<AdM>
+            var blender = DifferenceBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "NT5ZRLKCuILKGR6z9uDFN1")
             );
             // The returned object is typed as a blender here, while CreateInterpolator exposes the
             // same kind of object as an interpolator.
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
         
@@ -58,11 +58,11 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.DifferenceBlendingModel
         {
             // The sub-context id differs from the blender one, so both nodes get separate contexts
             // even inside the same patch.
-            var of = DifferenceBlender_C<T>.Create<AdM>
+            var blender = DifferenceBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "IqtLhEwRnOTLRsP8f7mUJr")
             );
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
     }

@@ -32,13 +32,13 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.DivideBlendingModel
         {
             // Builds a new blender per call under a child context with a fixed id; AdM must be a
             // struct implementing the divide operation for T.
-            var of = DivideBlender_C<T>.Create<AdM>
+            var blender = DivideBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "Vwyzj4S5yWbBhOfh7H26wf")
             );
             // Exposed as a blender; the interpolator node returns the same blender class under its
             // interpolator interface.
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
         
@@ -57,11 +57,11 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.DivideBlendingModel
          where AdM : struct, IAdaptiveDivideBlend<T>
         {
             // A separate sub-context id keeps this node apart from the blender node's context.
-            var of = DivideBlender_C<T>.Create<AdM>
+            var blender = DivideBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "ToxM1wbtFMMCNf7fl2QwMN")
             );
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
     }

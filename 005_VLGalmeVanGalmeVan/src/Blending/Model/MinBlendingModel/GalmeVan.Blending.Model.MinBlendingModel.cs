@@ -32,13 +32,13 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.MinBlendingModel
         {
             // Each call builds a new blender from a child context with its own fixed id, so nodes
             // never share blender state. AdM supplies the per-type min operation as a struct.
-            var of = MinBlender_C<T>.Create<AdM>
+            var blender = MinBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "QS6unfim8dmCR5B8m6L2JL")
             );
             // The same MinBlender_C object serves both as blender and interpolator; only the
             // declared output type differs.
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
         
@@ -58,11 +58,11 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.MinBlendingModel
         {
             // Uses a different sub-context id from CreateBlender so the two nodes stay distinct in
             // the node context tree.
-            var of = MinBlender_C<T>.Create<AdM>
+            var blender = MinBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "RH1GZohgeqNL9Hnnptf2oN")
             );
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
     }

@@ -32,13 +32,13 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.MultiplyBlendingModel
         {
             // Creates a new blender for each call under a child context with a fixed id; AdM is
             // the struct giving multiplication for T.
-            var of = MultiplyBlender_C<T>.Create<AdM>
+            var blender = MultiplyBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "IP5a0eR6abCBIw6Ron1D7q")
             );
             // The blender is returned as a blender here, while CreateInterpolator returns the same
             // class as an interpolator.
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
         
@@ -58,11 +58,11 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.MultiplyBlendingModel
         {
             // Uses its own sub-context id, distinct from CreateBlender, so each node has a
             // separate context.
-            var of = MultiplyBlender_C<T>.Create<AdM>
+            var blender = MultiplyBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "OHYJKDrdp6wPXFTp1vsqro")
             );
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
     }

@@ -30,13 +30,13 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.NormalBlendingModel
         {
             // Creates a new blender per call under a child context with a fixed id. Input_In and
             // Model_In are unused and only fix T and the overload.
-            var of = NormalBlender_C<T>.Create
+            var blender = NormalBlender_C<T>.Create
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "Cn2FfNtc6B7QG1tCyUqpkc")
             );
             // The same blender class is exposed here as a blender and in CreateInterpolator as an
             // interpolator.
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
         
@@ -54,11 +54,11 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.NormalBlendingModel
         )
         {
             // Its own sub-context id keeps it apart from the blender node's context.
-            var of = NormalBlender_C<T>.Create
+            var blender = NormalBlender_C<T>.Create
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "PCwjJ8YvvxDR5rUYdqESUg")
             );
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
     }

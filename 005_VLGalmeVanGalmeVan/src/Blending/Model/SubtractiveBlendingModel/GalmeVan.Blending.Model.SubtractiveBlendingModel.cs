@@ -32,13 +32,13 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.SubtractiveBlendingModel
         {
             // Builds a fresh blender under a child context with a fixed id; AdM is the struct
             // providing subtraction for T.
-            var of = SubtractiveBlender_C<T>.Create<AdM>
+            var blender = SubtractiveBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "PwFFecHLuJZXGie28fHuRh")
             );
             // Returned as a blender; the interpolator node exposes the same blender class under
             // its interpolator interface.
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
         
@@ -58,11 +58,11 @@ namespace _VL_GalmeVan_.GalmeVan.Blending.Model.SubtractiveBlendingModel
         {
             // This sub-context id is unlike the blender one, keeping both nodes' contexts
             // separate.
-            var of = SubtractiveBlender_C<T>.Create<AdM>
+            var blender = SubtractiveBlender_C<T>.Create<AdM>
             (
                Node_Context_In.CreateSubContext("Hatf0vcG0RkNzMrtWROKa9", "Bn4QxK3Xbu0O3poWGWoFLl")
             );
-            Output_Out = of; 
+            Output_Out = blender; 
         }
         
     }
