@@ -286,8 +286,8 @@ namespace _VL_Stride_HDE_.Stride.HDE
             global::VL.UI.IWidget Input_Widget_21 = EmptyWidget_node;
             
             global::VL.UI.IWidget SpreadBuilder_Widgets_4;
-            // The first texture widget is the value taken when the flag is true, so the empty
-            // widget appears only while OnOpen fires.
+            // The texture widget is the value taken when the flag is false and the empty widget
+            // when it is true, so the empty widget appears only while OnOpen fires.
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<global::VL.UI.IWidget>(Reset_OnOpen_5, Input_Widget_20, Input_Widget_21, out SpreadBuilder_Widgets_4);
             
             Widget_Out = SpreadBuilder_Widgets_4;
