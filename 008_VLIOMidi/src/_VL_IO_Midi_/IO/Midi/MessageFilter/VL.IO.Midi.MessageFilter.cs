@@ -85,118 +85,118 @@ namespace _VL_IO_Midi_.IO.Midi.MessageFilter
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "Update", DocumentId = "JzJFIntts4AMlaOlsmHyRh", PersistentId = "Bx0aJfNjZDWM6n5EHeeUr3")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public _VL_IO_Midi_.IO.Midi.MessageFilter.Notes_KbryZHuCP9XN1IhEVPalAR Update(System.IObservable<global::Sanford.Multimedia.Midi.IMidiMessage> Value_In, VL.Lib.Collections.Spread<System.Int32> Notes_In, out System.IObservable<global::Sanford.Multimedia.Midi.ChannelMessage> Result_Out) {
-            var by = Result;
-            var ca = __p_H3dsVav2RPpMMz0HGqQmGn;
-            ca = ca.Update(Value_In, out var cb, out var cc);
-            var cd = __p_HNxg3HFF8BLNXNMYJ1jYs4;
-            cd = cd.Update(Notes_In, out var ce, out var cf);
-            global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(cb, ce, out var cg);
+            var previousResult = Result;
+            var valueChangedNode = __p_H3dsVav2RPpMMz0HGqQmGn;
+            valueChangedNode = valueChangedNode.Update(Value_In, out var valueChanged, out var valueUnchanged);
+            var notesChangedNode = __p_HNxg3HFF8BLNXNMYJ1jYs4;
+            notesChangedNode = notesChangedNode.Update(Notes_In, out var notesChanged, out var notesUnchanged);
+            global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(valueChanged, notesChanged, out var rebuild);
             // The stream is widened to object so OfType can pick out ChannelMessage instances;
             // sys-common, realtime and sysex messages are dropped here, before the note test.
-            System.IObservable<object> ch = Value_In;
-            IObservable<global::Sanford.Multimedia.Midi.ChannelMessage> ci;
+            System.IObservable<object> messages = Value_In;
+            IObservable<global::Sanford.Multimedia.Midi.ChannelMessage> filtered;
             // The filter is rebuilt only when the input stream or the note set changed since the
             // last call; otherwise the previously built stream in Result is reused, so subscribers
             // are not switched to a new pipeline on every frame.
-            if (cg)
+            if (rebuild)
             {
-                global::_VL_Reactive_.Reactive.Observable._Operations_.OfType<global::Sanford.Multimedia.Midi.ChannelMessage>(ch, out var cn);
+                global::_VL_Reactive_.Reactive.Observable._Operations_.OfType<global::Sanford.Multimedia.Midi.ChannelMessage>(messages, out var channelMessages);
                 var __fallback___12 = global::VL.Core.AppHost.Current;
                 // The predicate closes over Notes_In from the call that built it, so a later
                 // change to the note set only takes effect because the changed flag forces a
                 // rebuild here.
-                global::_VL_Reactive_.Reactive.Observable._Operations_.Where<global::Sanford.Multimedia.Midi.ChannelMessage>(cn, new System.Func<global::Sanford.Multimedia.Midi.ChannelMessage, System.Boolean>(delegate(global::Sanford.Multimedia.Midi.ChannelMessage Arg_In_14) {
+                global::_VL_Reactive_.Reactive.Observable._Operations_.Where<global::Sanford.Multimedia.Midi.ChannelMessage>(channelMessages, new System.Func<global::Sanford.Multimedia.Midi.ChannelMessage, System.Boolean>(delegate(global::Sanford.Multimedia.Midi.ChannelMessage Arg_In_14) {
                     // The predicate runs on whatever thread the MIDI source emits on, so the app
                     // host captured at build time is made current when none is, so that calls
                     // inside the predicate can reach it.
                     using (__fallback___12.MakeCurrentIfNone())
                     {
-                        var cq = global::_VL_IO_Midi_.IO.Midi.MessageFilter.Notes_KbryZHuCP9XN1IhEVPalAR.__slot_NvfRyuW4NE1QJ1M5Kyf62U;
-                        var cr = global::_VL_IO_Midi_.IO.Midi.MessageFilter.Notes_KbryZHuCP9XN1IhEVPalAR.__slot_KWhbu3mL6ZpN8YeSbfxRVr;
-                        var cz = Arg_In_14.Command;
+                        var noteOn = global::_VL_IO_Midi_.IO.Midi.MessageFilter.Notes_KbryZHuCP9XN1IhEVPalAR.__slot_NvfRyuW4NE1QJ1M5Kyf62U;
+                        var noteOff = global::_VL_IO_Midi_.IO.Midi.MessageFilter.Notes_KbryZHuCP9XN1IhEVPalAR.__slot_KWhbu3mL6ZpN8YeSbfxRVr;
+                        var command = Arg_In_14.Command;
                         // A message passes only if its command is NoteOn or NoteOff and its first
                         // data byte, the note number, is in Notes_In. For example, with Notes_In
                         // holding 60 and 64, a NoteOn for note 60 passes and a NoteOn for note 61
                         // is dropped.
-                        var cs = cz == cq;
-                        var ct = cz == cr;
-                        global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(cs, ct, out var cu);
-                        var cv = Arg_In_14.Data1;
+                        var isNoteOn = command == noteOn;
+                        var isNoteOff = command == noteOff;
+                        global::_CoreLibBasics_.Primitive.Boolean._Operations_.OR(isNoteOn, isNoteOff, out var isNote);
+                        var noteNumber = Arg_In_14.Data1;
                         // An empty note set makes Contains false for every message, so the result
                         // then emits nothing.
-                        global::_VL_Collections_.Collections.Spread._Operations_.Contains<int>(Notes_In, cv, out var cw);
-                        global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(cu, cw, out var cx);
-                        return cx;
+                        global::_VL_Collections_.Collections.Spread._Operations_.Contains<int>(Notes_In, noteNumber, out var noteListed);
+                        global::_CoreLibBasics_.Primitive.Boolean._Operations_.AND(isNote, noteListed, out var passes);
+                        return passes;
                     }
-                }), out var co);
-                ci = co;
+                }), out var rebuilt);
+                filtered = rebuilt;
             }
             else
             {
-                ci = by;
+                filtered = previousResult;
             }
-            var cj = ci;
-            var ck = __p_KlHceG5NQdXQXXSvtzKqeO;
+            var switchInput = filtered;
+            var switchNode = __p_KlHceG5NQdXQXXSvtzKqeO;
             // The switch node receives the changed flag, so a newly built filter stream replaces
             // the old one for downstream subscribers instead of being added beside it.
-            global::_VL_Reactive_.Reactive.ToObservable_Switch._Operations_.Update<global::Sanford.Multimedia.Midi.ChannelMessage>(ck, cj, cg, out ck, out var cl);
-            Result_Out = cl;
-            var cm = this;
+            global::_VL_Reactive_.Reactive.ToObservable_Switch._Operations_.Update<global::Sanford.Multimedia.Midi.ChannelMessage>(switchNode, switchInput, rebuild, out switchNode, out var switched);
+            Result_Out = switched;
+            var result = this;
             // In an immutable context the instance is never mutated: a copy is returned when any
             // field changed, and the same instance when all four fields compare equal. In a
             // mutable context the fields are written in place.
             if (this.__GetContext__().IsImmutable)
             {
-                Notes_KbryZHuCP9XN1IhEVPalAR cp;
+                Notes_KbryZHuCP9XN1IhEVPalAR copy;
                 // All four fields must be equal for the current instance to be reused; a change in
                 // any single one produces a new copy.
-                if (EqualityComparer<global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.IObservable<global::Sanford.Multimedia.Midi.IMidiMessage>>>.Default.Equals(ca, this.__p_H3dsVav2RPpMMz0HGqQmGn) && EqualityComparer<global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.Collections.Spread<System.Int32>>>.Default.Equals(cd, this.__p_HNxg3HFF8BLNXNMYJ1jYs4) && EqualityComparer<IObservable<global::Sanford.Multimedia.Midi.ChannelMessage>>.Default.Equals(ci, this.Result) && EqualityComparer<global::VL.Lib.Reactive.ToObservableSwitch<global::Sanford.Multimedia.Midi.ChannelMessage>>.Default.Equals(ck, this.__p_KlHceG5NQdXQXXSvtzKqeO))
-                    cp = cm;
+                if (EqualityComparer<global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.IObservable<global::Sanford.Multimedia.Midi.IMidiMessage>>>.Default.Equals(valueChangedNode, this.__p_H3dsVav2RPpMMz0HGqQmGn) && EqualityComparer<global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.Collections.Spread<System.Int32>>>.Default.Equals(notesChangedNode, this.__p_HNxg3HFF8BLNXNMYJ1jYs4) && EqualityComparer<IObservable<global::Sanford.Multimedia.Midi.ChannelMessage>>.Default.Equals(filtered, this.Result) && EqualityComparer<global::VL.Lib.Reactive.ToObservableSwitch<global::Sanford.Multimedia.Midi.ChannelMessage>>.Default.Equals(switchNode, this.__p_KlHceG5NQdXQXXSvtzKqeO))
+                    copy = result;
                 else
                 {
-                    cp = new Notes_KbryZHuCP9XN1IhEVPalAR(this);
-                    cp.__p_H3dsVav2RPpMMz0HGqQmGn = ca;
-                    cp.__p_HNxg3HFF8BLNXNMYJ1jYs4 = cd;
-                    cp.Result = ci;
-                    cp.__p_KlHceG5NQdXQXXSvtzKqeO = ck;
+                    copy = new Notes_KbryZHuCP9XN1IhEVPalAR(this);
+                    copy.__p_H3dsVav2RPpMMz0HGqQmGn = valueChangedNode;
+                    copy.__p_HNxg3HFF8BLNXNMYJ1jYs4 = notesChangedNode;
+                    copy.Result = filtered;
+                    copy.__p_KlHceG5NQdXQXXSvtzKqeO = switchNode;
                 }
-                cm = cp;
+                result = copy;
             }
             else
             {
-                __p_H3dsVav2RPpMMz0HGqQmGn = ca;
-                __p_HNxg3HFF8BLNXNMYJ1jYs4 = cd;
-                Result = ci;
-                __p_KlHceG5NQdXQXXSvtzKqeO = ck;
+                __p_H3dsVav2RPpMMz0HGqQmGn = valueChangedNode;
+                __p_HNxg3HFF8BLNXNMYJ1jYs4 = notesChangedNode;
+                Result = filtered;
+                __p_KlHceG5NQdXQXXSvtzKqeO = switchNode;
             }
-            return cm;
+            return result;
         }
         
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
         public _VL_IO_Midi_.IO.Midi.MessageFilter.Notes_KbryZHuCP9XN1IhEVPalAR __Create__(global::VL.Core.NodeContext Node_Context) {
-            var cd = Node_Context;
+            var context = Node_Context;
             // Guards against stack overflow when nested patches create each other deeply.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var @as = __p_H3dsVav2RPpMMz0HGqQmGn;
-            var ce = cd.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "H3ndMkn4ZOwGSn5HLcKkYu");
+            var valueChangedNode = __p_H3dsVav2RPpMMz0HGqQmGn;
+            var valueChangedContext = context.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "H3ndMkn4ZOwGSn5HLcKkYu");
             // True is passed to both change detectors, so the first Update reports a change and
             // the filter is built at once.
-            var by = true;
-            @as = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.IObservable<global::Sanford.Multimedia.Midi.IMidiMessage>>.Create<__AdaptiveImplementations__JzJFIntts4AMlaOlsmHyRh>(ce, by);
-            var ca = __p_HNxg3HFF8BLNXNMYJ1jYs4;
-            var cf = cd.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "HNpi2WYX9AJKTBYHF0aPj0");
-            var cb = true;
-            ca = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.Collections.Spread<System.Int32>>.Create<__AdaptiveImplementations__JzJFIntts4AMlaOlsmHyRh>(cf, cb);
-            var cc = __p_KlHceG5NQdXQXXSvtzKqeO;
-            global::_VL_Reactive_.Reactive.ToObservable_Switch._Operations_.Create<global::Sanford.Multimedia.Midi.ChannelMessage>(cd.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "KlIhpO8SNuYJYIPzidXogZ"), out cc);
-            var cg = this;
-            __p_H3dsVav2RPpMMz0HGqQmGn = @as;
-            __p_HNxg3HFF8BLNXNMYJ1jYs4 = ca;
-            __p_KlHceG5NQdXQXXSvtzKqeO = cc;
+            var initialChanged = true;
+            valueChangedNode = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.IObservable<global::Sanford.Multimedia.Midi.IMidiMessage>>.Create<__AdaptiveImplementations__JzJFIntts4AMlaOlsmHyRh>(valueChangedContext, initialChanged);
+            var notesChangedNode = __p_HNxg3HFF8BLNXNMYJ1jYs4;
+            var notesChangedContext = context.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "HNpi2WYX9AJKTBYHF0aPj0");
+            var initialNotesChanged = true;
+            notesChangedNode = global::_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.Collections.Spread<System.Int32>>.Create<__AdaptiveImplementations__JzJFIntts4AMlaOlsmHyRh>(notesChangedContext, initialNotesChanged);
+            var switchNode = __p_KlHceG5NQdXQXXSvtzKqeO;
+            global::_VL_Reactive_.Reactive.ToObservable_Switch._Operations_.Create<global::Sanford.Multimedia.Midi.ChannelMessage>(context.CreateSubContext("JzJFIntts4AMlaOlsmHyRh", "KlIhpO8SNuYJYIPzidXogZ"), out switchNode);
+            var result = this;
+            __p_H3dsVav2RPpMMz0HGqQmGn = valueChangedNode;
+            __p_HNxg3HFF8BLNXNMYJ1jYs4 = notesChangedNode;
+            __p_KlHceG5NQdXQXXSvtzKqeO = switchNode;
             // Result starts as a default stream, so before the first build the else branch of
             // Update still hands the switch a valid observable.
             Result = global::_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<global::Sanford.Multimedia.Midi.ChannelMessage>();
-            return cg;
+            return result;
         }
         
         [global::VL.Core.CompilerServices.SmellAttribute((global::VL.Core.SymbolSmell)8)]
