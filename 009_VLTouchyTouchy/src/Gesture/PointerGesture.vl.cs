@@ -163,52 +163,52 @@ namespace _VL_Touchy_.Touchy.Gesture
         public _VL_Touchy_.Touchy.Gesture.PointerGesture_C Update(Stride.Core.Mathematics.Vector2 Position_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("Update", false)] global::Touchy.Utils.GestureState State_In)
         {
             var nodeContext = this.__GetContext__();
-            var am = this.Gesture_Processor;
+            var processor = this.Gesture_Processor;
             // Position and State are written before the cache check, so they update every call
             // even when the processor is unchanged and registration is skipped.
             Position = Position_In;
             State = State_In;
-            int at = 0;
-            bool an = false;
-            var ao = this.__cache_KOsjI0CrNRnPNW3MvvNgUz;
-            if (ao is null)
+            int forceRun = 0;
+            bool disposeOutputs = false;
+            var cache = this.__cache_KOsjI0CrNRnPNW3MvvNgUz;
+            if (cache is null)
             {
-                ao = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<_VL_Touchy_.Touchy.GestureProcessor_C>, System.ValueTuple>((System.ValueTuple.Create()));
+                cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<_VL_Touchy_.Touchy.GestureProcessor_C>, System.ValueTuple>((System.ValueTuple.Create()));
             }
-            var ap = System.ValueTuple.Create(am);
-            var aq = ao.Outputs;
+            var cacheInputs = System.ValueTuple.Create(processor);
+            var cacheOutputs = cache.Outputs;
             // The cache keys on the gesture processor alone, so registration with AddActiveGesture
             // runs on the first call and again only when Gesture_Processor is swapped for another
             // instance; position and state changes never re-register.
-            if (at != 0 || ao.InputsChanged(ap))
+            if (forceRun != 0 || cache.InputsChanged(cacheInputs))
             {
-                // an is always false here, so earlier cached outputs are never disposed on this
-                // path; the cache holds an empty tuple as output in any case.
-                if (an)
+                // disposeOutputs is always false here, so earlier cached outputs are never disposed
+                // on this path; the cache holds an empty tuple as output in any case.
+                if (disposeOutputs)
                 {
-                    ao.DisposeOutputs();
+                    cache.DisposeOutputs();
                 }
                 // The scope object is restored from the cache's saved state, or created fresh when
                 // none exists, so the cache always has a scope to keep for the next call.
-                var ar_Scope = VL.AppServices.CompilationHelper.Restore<__KhZUCeAociYO6Mdour4TO2>(ao.State, nodeContext);
-                if (ar_Scope is null)
+                var scope = VL.AppServices.CompilationHelper.Restore<__KhZUCeAociYO6Mdour4TO2>(cache.State, nodeContext);
+                if (scope is null)
                 {
-                    ar_Scope = new __KhZUCeAociYO6Mdour4TO2();
+                    scope = new __KhZUCeAociYO6Mdour4TO2();
                 }
                 
-                var ar = ar_Scope.__p_KaSH2b8KyWcLefWasGA9M7;
+                var scopeNode = scope.__p_KaSH2b8KyWcLefWasGA9M7;
                 
-                _VL_Touchy_.Touchy.Gesture.IGesture_I @as = this;
-                am.AddActiveGesture(@as);
+                _VL_Touchy_.Touchy.Gesture.IGesture_I gesture = this;
+                processor.AddActiveGesture(gesture);
                 
-                aq = System.ValueTuple.Create();
-                ao = ao.Update(ap, nodeContext.IsImmutable, an, ar_Scope, aq);
+                cacheOutputs = System.ValueTuple.Create();
+                cache = cache.Update(cacheInputs, nodeContext.IsImmutable, disposeOutputs, scope, cacheOutputs);
             }
             else
             {
-                ao.Update(ap, nodeContext.IsImmutable, an);
+                cache.Update(cacheInputs, nodeContext.IsImmutable, disposeOutputs);
             }
-            this.__cache_KOsjI0CrNRnPNW3MvvNgUz = ao;
+            this.__cache_KOsjI0CrNRnPNW3MvvNgUz = cache;
             return this;
         }
 
@@ -227,33 +227,33 @@ namespace _VL_Touchy_.Touchy.Gesture
         [VL.Core.CompilerServices.NameAttribute("Draw")]
         public _VL_Touchy_.Touchy.Gesture.PointerGesture_C Draw_(out VL.Skia.ILayer Output_Out)
         {
-            var c = this.Position;
-            // The circle radius is the shared static slot (0.03), so changing it alters every
+            var position = this.Position;
+            // The circle diameter is the shared static slot (0.03), so changing it alters every
             // pointer gesture drawn.
-            var am = __slot_Q1CX5u8IFbiPZoyTI1qQQq;
-            var an = this.__p_HfibPkTVMgILidvliRzLeR;
+            var diameter = __slot_Q1CX5u8IFbiPZoyTI1qQQq;
+            var stroke = this.__p_HfibPkTVMgILidvliRzLeR;
             
             // The stroke uses default paint and color, width 0.01, miter joins and butt caps; the
-            // last argument is 0.
-            var ao = __v_IqWmtKSThRkLt1RluvXtgb;var ap = __v_HMbDyopCUrNLBm8mNHJ1ct;var aq = 0.01f;var ar = __v_JvsoFMrrLUxOInk6yk8TIs;var @as = __v_QxWIo82OwdUOdqPkLV3Lkj;var at = 0f;
+            // miter is 0.
+            var paintInput = __v_IqWmtKSThRkLt1RluvXtgb;var strokeColor = __v_HMbDyopCUrNLBm8mNHJ1ct;var strokeWidth = 0.01f;var strokeJoin = __v_JvsoFMrrLUxOInk6yk8TIs;var strokeCap = __v_QxWIo82OwdUOdqPkLV3Lkj;var strokeMiter = 0f;
             
             // The stroke node is stateful, so its returned instance is written back to the field
             // to keep that state for the next draw.
-            var au = an.Update(ao, ap, aq, ar, @as, at, out var au_out);an = au;
-            __p_HfibPkTVMgILidvliRzLeR = an;
+            var strokeResult = stroke.Update(paintInput, strokeColor, strokeWidth, strokeJoin, strokeCap, strokeMiter, out var strokePaint);stroke = strokeResult;
+            __p_HfibPkTVMgILidvliRzLeR = stroke;
             
-            var av = this.__p_HJXq2uxl88iOpeS7BkEcQZ;
-            var aw = __v_SnEcr2YO8RxPpJmfBEqBgV;
+            var circle = this.__p_HJXq2uxl88iOpeS7BkEcQZ;
+            var anchor = __v_SnEcr2YO8RxPpJmfBEqBgV;
             
-            var ax = au_out;
+            var circlePaint = strokePaint;
             
             // The circle layer is always enabled; it is centred on Position because the anchor is
             // Center.
-            var ay = true;
+            var enabled = true;
             
-            var az = av.Update(c, am, aw, ax, ay, out var az_out);av = az;
-            __p_HJXq2uxl88iOpeS7BkEcQZ = av;
-            Output_Out = az_out;
+            var circleResult = circle.Update(position, diameter, anchor, circlePaint, enabled, out var circleLayer);circle = circleResult;
+            __p_HJXq2uxl88iOpeS7BkEcQZ = circle;
+            Output_Out = circleLayer;
             return this;
         }
 
