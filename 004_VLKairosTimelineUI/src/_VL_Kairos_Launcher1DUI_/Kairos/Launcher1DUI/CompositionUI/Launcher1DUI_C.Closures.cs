@@ -22,7 +22,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
 {
     public sealed partial class Launcher1DUI_C
     {
-        private sealed partial class fi
+        private sealed partial class CreateClosure
         {
             internal void __SamplingProvider_GetSamplingPositionProvider_1__(object stateInput_152, System.Collections.Generic.IReadOnlyList<object>inputs_153, System.Collections.Generic.IReadOnlyList<object>incomingLinks_155, out object stateOutput_156, out VL.Lib.Collections.Spread<object> outputs_157)
             {

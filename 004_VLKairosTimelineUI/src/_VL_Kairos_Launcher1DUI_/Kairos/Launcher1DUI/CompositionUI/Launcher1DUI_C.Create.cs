@@ -132,8 +132,8 @@ public sealed partial class Launcher1DUI_C : VL.Core.PatchedObject<Launcher1DUI_
         UI_Tracks = trackUIs;
         var controllerUIs = new System.Collections.Generic.Dictionary<System.String, _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ControllerUI.IControllerUI_Launcher1D_I>();
         UI_Controllers = controllerUIs;
-        // The track model factory and the bodies of the clock and do regions live in the closure fi.
-        var __closure__ = new fi { __fallback___13 = VL.Core.AppHost.Current, nc_0 = Node_Context_In, __auto_31 = modelStream, __auto_95 = trackUIs, __auto_97 = controllerUIs, Instance_99 = this };
+        // The track model factory and the bodies of the clock and do regions live in CreateClosure.
+        var __closure__ = new CreateClosure { __fallback___13 = VL.Core.AppHost.Current, nc_0 = Node_Context_In, __auto_31 = modelStream, __auto_95 = trackUIs, __auto_97 = controllerUIs, Instance_99 = this };
         _ = __p_QXipIHU77BXMMIQbSSAysZ;
         __p_FJr56f7zW8yO7hEunQKQ1z = _VL_Kairos_Common_.Kairos.Common.CompositionLayoutManager_C.Create(Node_Context_In.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc","FJo65l1zN5qD9kLngFDN7a"), __expose_line_timeline);
         __p_OLzKXAv1k4lOOdoWwIDTmh = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context_In, "GetContentRegionAvail", "ImGui.Queries");
@@ -142,7 +142,7 @@ public sealed partial class Launcher1DUI_C : VL.Core.PatchedObject<Launcher1DUI_
         __p_S2fZRsxALcBOzzRjPcR3vL = _CoreLibBasics_.Control.Do_U1j88uAkZsUOzMjOAd4WQA.Create(Node_Context_In.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc","S2fSLsePAcDMqxUdBgC5aA"));
         __p_NaCa7RGhkb8PQtQwkozQx4 = SceneSection_H6oB0UG99kpLBOuGFmdIGM.Create(Node_Context_In.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc","NaMn9AKysi4ANpVpvkvKk9"), this);
         __p_P9gTWXEOhooPKQEDCF1y40 = TracksSection_FmG16bWvkAoObMuvaLQ4lQ.Create(Node_Context_In.CreateSubContext("NFgpLJ5sA5wLLiT0CPNcMc","P9gTWXEOhooPKQEDCF1y40"), this);
-        var trackModelFactory = new System.Func<_VL_Kairos_Runtime_Core_.Kairos.Track.Parameter_R, _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track.TrackModel_Launcher1D_R>(__closure__.afi);
+        var trackModelFactory = new System.Func<_VL_Kairos_Runtime_Core_.Kairos.Track.Parameter_R, _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track.TrackModel_Launcher1D_R>(__closure__.CreateTrackModel);
         // Undo/redo tracks the launcher's own model stream, not the UI model, so camera or layout
         // changes in the UI model are not part of undo history.
         Launcher_In.GetModelStream_(out var undoModelStream);

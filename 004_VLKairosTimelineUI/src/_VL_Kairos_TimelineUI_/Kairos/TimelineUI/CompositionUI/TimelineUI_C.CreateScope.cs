@@ -11,16 +11,16 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
 
     public sealed partial class TimelineUI_C
     {
-        // __Create__'s scope hands its callbacks on to the closure ap, built from the scope's fields when first called
+        // __Create__'s scope hands its callbacks on to CreateClosure, built from the scope's fields when first called
         // (by then __Create__ has filled them). The fallback model is made earlier, while __Create__ ensures its model
         // channel, so it uses a closure of its own that holds only the host and the context.
         private sealed partial class CreateScope
         {
-            ap? closure;
+            CreateClosure? closure;
 
-            ap Closure => closure ??= new ap { __fallback___13 = AppHost, nc_0 = NodeContext, __auto_62 = UIModelStream!, __auto_122 = TrackUIs, __auto_124 = ControllerUIs, Instance_126 = Instance };
+            CreateClosure Closure => closure ??= new CreateClosure { __fallback___13 = AppHost, nc_0 = NodeContext, __auto_62 = UIModelStream!, __auto_122 = TrackUIs, __auto_124 = ControllerUIs, Instance_126 = Instance };
 
-            internal TimelineUIModel_R CreateFallbackModel() => new ap { __fallback___13 = AppHost, nc_0 = NodeContext }.CreateFallbackModel();
+            internal TimelineUIModel_R CreateFallbackModel() => new CreateClosure { __fallback___13 = AppHost, nc_0 = NodeContext }.CreateFallbackModel();
 
             internal global::_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R CreateTrackModel(global::_VL_Kairos_Runtime_Core_.Kairos.Track.Parameter_R parameter)
                 => Closure.CreateTrackModel(parameter);
@@ -42,7 +42,7 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
                 => Closure.CreateProcessor(initialInputs, out stateOutput, out initialOutputs);
         }
 
-        private sealed partial class ap
+        private sealed partial class CreateClosure
         {
             /// <summary>Host made current when a callback comes from outside a frame.</summary>
             public VL.Core.AppHost __fallback___13 = null!;

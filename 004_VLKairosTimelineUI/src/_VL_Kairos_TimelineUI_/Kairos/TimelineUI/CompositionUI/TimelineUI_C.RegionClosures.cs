@@ -13,7 +13,7 @@ namespace _VL_Kairos_TimelineUI_
         
         public sealed partial class TimelineUI_C : global::VL.Core.PatchedObject<global::_VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.TimelineUI_C>, global::_VL_Kairos_Runtime_Core_.Kairos.Common.IIDProvider_I, global::VL.Core.IVLObject, global::_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUI_I, global::_VL_Kairos_Common_.Kairos.Common.ICompositionUI_I, global::System.IDisposable
         {
-            private sealed partial class ap
+            private sealed partial class CreateClosure
             {
                 /// <summary>
                 /// Restores the snapshotter state and casts the first input only so a wrong type
