@@ -106,20 +106,20 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
             bool clearDrawContext = __slot_NVQy5TEze27Orgb8dxvYnf;
             GetSectionBounds_V_Iiq0WrmU1jZPiDllmi3kDs _p_CqIGLdsYQYROJIsdtXIRGj = this.__p_CqIGLdsYQYROJIsdtXIRGj;
             _p_CqIGLdsYQYROJIsdtXIRGj = _p_CqIGLdsYQYROJIsdtXIRGj.Update(Composition_Layout_Manager_In, Bounds_In, false,
-                out Stride.Core.Mathematics.RectangleF Output_Out2, out Stride.Core.Mathematics.RectangleF Header_Bounds_Out,
-                out Stride.Core.Mathematics.RectangleF Content_Bounds_Out, out bool Initial_Collapsed_Out,
-                out Stride.Core.Mathematics.RectangleF Full_Bounds_Out, out bool Full_Bounds_Changed_Out);
+                out Stride.Core.Mathematics.RectangleF headersSectionBounds, out Stride.Core.Mathematics.RectangleF bodySectionBounds,
+                out Stride.Core.Mathematics.RectangleF outputMonitorSectionBounds, out bool outputMonitorFolding,
+                out Stride.Core.Mathematics.RectangleF recordingSectionBounds, out bool recordingSectionFolding);
             GlobalSettings_HQoYfKra556QDXXoJe0cxe _p_L11ETyGCBm9ODgMPrnghz0 = this.__p_L11ETyGCBm9ODgMPrnghz0;
             VL.Skia.ILayer Graphics;
-            _p_L11ETyGCBm9ODgMPrnghz0 = _p_L11ETyGCBm9ODgMPrnghz0.Update(Output_Out2, Master_Recording_Manager_In, out Graphics);
+            _p_L11ETyGCBm9ODgMPrnghz0 = _p_L11ETyGCBm9ODgMPrnghz0.Update(headersSectionBounds, Master_Recording_Manager_In, out Graphics);
             VL.ImGui.Context Context_Out2;
             // Restore yields null when there is no window state yet. The null is handled when the
             // bounds first change.
             __DE99xiSelEJMatEx1VpYg3 windowState = VL.AppServices.CompilationHelper.Restore<__DE99xiSelEJMatEx1VpYg3>(this.__if_CIuEby32FcnOwstbXBdIIS, nodeContext);
-            // The recording window is only set up and submitted on frames where the full section
-            // bounds changed. On all other frames the ImGui context passes through untouched and
-            // no window is drawn for that frame.
-            if (Full_Bounds_Changed_Out)
+            // The recording window is only set up and submitted on frames where the recording
+            // section's folding flag is set. On all other frames the ImGui context passes through
+            // untouched and no window is drawn for that frame.
+            if (recordingSectionFolding)
             {
                 // The window state is built lazily on the first frame that needs it. The style,
                 // the ImGui helper nodes, the window and the open channel are all created once
@@ -206,9 +206,9 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                 VL.AppServices.CompilationHelper.ReadPin(outputs[0], out VL.ImGui.Context cursorContext);
                 VL.AppServices.CompilationHelper.ReadPin(outputs[1], out Stride.Core.Mathematics.Vector2 cursorScreenPos);
                 VL.Lib.Mathematics.RectangleAnchor Anchor = __v_Bu7rlC6R6oaNH6ZCmbOqsu;
-                // The window is placed at the full bounds' anchor position, shifted down by the
-                // current ImGui cursor Y, and sized to the full bounds. The cursor X is ignored.
-                _CoreLibBasics_._2D.Rectangle._Operations_.Split(Full_Bounds_Out, Anchor, out var windowPosition, out var windowSize);
+                // The window is placed at the recording section bounds' anchor position, shifted down by
+                // the current ImGui cursor Y, and sized to those bounds. The cursor X is ignored.
+                _CoreLibBasics_._2D.Rectangle._Operations_.Split(recordingSectionBounds, Anchor, out var windowPosition, out var windowSize);
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(cursorScreenPos, out var x, out var y);
                 _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0f, y, out var verticalOffset);
                 _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(windowPosition, verticalOffset, out var positionIn);
@@ -359,8 +359,8 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
             Rectangle_Bounds_C _p_JZI46tOKJTXNc7x2U8cZFf = this.__p_JZI46tOKJTXNc7x2U8cZFf;
             bool headerEnabled = true;
             VL.Skia.ILayer Layer_Out;
-            _p_JZI46tOKJTXNc7x2U8cZFf = _p_JZI46tOKJTXNc7x2U8cZFf.Update(Header_Bounds_Out, headerPaint, headerEnabled, out Layer_Out);
-            _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(Header_Bounds_Out, out var Output_Out10);
+            _p_JZI46tOKJTXNc7x2U8cZFf = _p_JZI46tOKJTXNc7x2U8cZFf.Update(bodySectionBounds, headerPaint, headerEnabled, out Layer_Out);
+            _CoreLibBasics_._2D.Rectangle._Operations_.TopLeft(bodySectionBounds, out var Output_Out10);
             // Row pitch is the scene height plus the panel margin. Both come from the theme once
             // at creation, so later theme changes are not picked up by an existing instance.
             _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(num, num2, out var Output_Out11);
@@ -371,7 +371,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
             // Only the Y part of this camera value is used, as a vertical scroll offset added to
             // every row's top. The X part is discarded.
             _CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(Output_5_Out, out var X_Out, out var Output_8_Out);
-            _CoreLibBasics_._2D.Rectangle._Operations_.Width(Header_Bounds_Out, out var width);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Width(bodySectionBounds, out var width);
             Launcher_UI.GetModel(out var Scene_UI_Model_Out);
             Scene_UI_Model_Out.GetScenes(out var Scene_Models_Out);
             Launcher_UI.GetLauncher(out var Launcher_Out);
@@ -436,7 +436,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(Output_10_Out, Output_8_Out, out var Output_11_Out2);
                     _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(0f, Output_11_Out2, out var Output_12_Out2);
                     _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(Output_Out10, Output_12_Out2, out var Output_13_Out2);
-                    // Each row is as wide as the header bounds and as tall as the theme scene
+                    // Each row is as wide as the body section bounds and as tall as the theme scene
                     // height, without the margin. The margin only shows up as the gap between
                     // rows.
                     _CoreLibBasics_._2D.Vector2._Operations_.Vector_Join(width, num, out var Output_14_Out);
@@ -503,7 +503,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
                 value4_, out Layer_Out2);
             // The draw context is rendered only after every row has written into it during the
             // loop. Moving this call before the loop would draw an empty context.
-            Draw_Context_Out.Draw(Camera_In, Header_Bounds_Out, out var Layer_Out3);
+            Draw_Context_Out.Draw(Camera_In, bodySectionBounds, out var Layer_Out3);
             Group_TKtMtIW1WMIOfh4AlYkjTy _p_G4dbpky4KvfOTsu4M1S35v = this.__p_G4dbpky4KvfOTsu4M1S35v;
             bool value5_ = false;
             bool value6_ = true;
@@ -523,13 +523,13 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
             VL.Skia.ILayer Layer_Out5;
             // The header background, the rows and the draw output are all clipped to the header
             // bounds, so rows scrolled out of view are cut off.
-            _p_QczYXIGKZhTOoAxs4Reswe = _p_QczYXIGKZhTOoAxs4Reswe.Update(Layer_Out4, Header_Bounds_Out,
+            _p_QczYXIGKZhTOoAxs4Reswe = _p_QczYXIGKZhTOoAxs4Reswe.Update(Layer_Out4, bodySectionBounds,
                 Layer_Use_Bounds_, Layer_Enabled_, out Layer_Out5);
             Rectangle_Bounds_C _p_OgKwDe2JPguQEBcLCg063B = this.__p_OgKwDe2JPguQEBcLCg063B;
             VL.Skia.ILayer Layer_Out6;
-            // The content background's enabled input is the initial-collapsed flag.
-            _p_OgKwDe2JPguQEBcLCg063B = _p_OgKwDe2JPguQEBcLCg063B.Update(Content_Bounds_Out,
-                contentPaint, Initial_Collapsed_Out, out Layer_Out6);
+            // The content background's enabled input is the output monitor folding flag.
+            _p_OgKwDe2JPguQEBcLCg063B = _p_OgKwDe2JPguQEBcLCg063B.Update(outputMonitorSectionBounds,
+                contentPaint, outputMonitorFolding, out Layer_Out6);
             Group_TKtMtIW1WMIOfh4AlYkjTy _p_MycChIOvmpVLRW0qwB0nbn = this.__p_MycChIOvmpVLRW0qwB0nbn;
             VL.Skia.ILayer value11 = _VL_Skia_.Graphics.Skia.Layer._Operations_.CreateDefault();
             bool value7_ = false;
@@ -548,7 +548,7 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI
             VL.Lib.Mathematics.RectangleAnchor Anchor3 = __v_I8hcvasqZH8O5CYlLh47bT;
             // The canvas takes the header's anchor position and size. Its children are the rows'
             // interactive objects, in the same order as the rows.
-            _CoreLibBasics_._2D.Rectangle._Operations_.Split(Header_Bounds_Out, Anchor3, out var Output_20_Out, out var Output_21_Out);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Split(bodySectionBounds, Anchor3, out var Output_20_Out, out var Output_21_Out);
             Canvas_C _p_Bw8sGHBo2EGMwVo3gV6qSZ = this.__p_Bw8sGHBo2EGMwVo3gV6qSZ;
             _p_Bw8sGHBo2EGMwVo3gV6qSZ = _p_Bw8sGHBo2EGMwVo3gV6qSZ.Update(Output_20_Out, Output_21_Out);
             _p_Bw8sGHBo2EGMwVo3gV6qSZ = _p_Bw8sGHBo2EGMwVo3gV6qSZ.SetChildren(spread2);
