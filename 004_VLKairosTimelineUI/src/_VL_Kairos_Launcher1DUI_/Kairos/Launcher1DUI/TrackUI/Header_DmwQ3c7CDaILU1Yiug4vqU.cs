@@ -499,17 +499,17 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI
             // a 2 x 0.5 rectangle becomes 1.94 x 0.44, which is the inner area the text is placed
             // in.
             _CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Uniform(Bounds_In, -0.03f, out global::Stride.Core.Mathematics.RectangleF headerInner);
-            // Text rectangle used while the track is unfolded: 0.19 is taken off the inner width
-            // and nothing off the height, keeping the text clear of the folding button at the
-            // header's edge.
+            // Text rectangle the switch below takes when folded is true: 0.19 is taken off the
+            // inner width and nothing off the height, keeping the text clear of the folding button
+            // at the header's edge.
             _CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Centered(headerInner, -0.19f, 0f, out global::Stride.Core.Mathematics.RectangleF buttonInsetBounds);
             Model_In.GetFolding_(out bool folded);
-            // Text rectangle used while the track is folded: a small 0.01 horizontal and a larger
-            // 0.15 vertical inset. Because the switch below picks this rectangle when folded is
-            // true, swapping the two arguments inverts which layout belongs to which state.
+            // Text rectangle the switch below takes when folded is false: a small 0.01 horizontal
+            // and a larger 0.15 vertical inset. Swapping the two arguments inverts which layout
+            // belongs to which state.
             _CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Centered(headerInner, -0.01f, -0.15f, out global::Stride.Core.Mathematics.RectangleF marginInsetBounds);
-            // Switch returns the first rectangle when folded is true and the second otherwise, so
-            // the text position follows the folding flag of the model passed in this frame.
+            // Switch (Boolean) returns its first input when folded is false and its second when true,
+            // so the text position follows the folding flag of the model passed in this frame.
             _CoreLibBasics_.Control._Operations_.Switch_Boolean<global::Stride.Core.Mathematics.RectangleF>(folded, marginInsetBounds, buttonInsetBounds, out global::Stride.Core.Mathematics.RectangleF textBounds);
 
             // The label is the path of the track's parameter. The delete command later reads the
