@@ -199,8 +199,8 @@ namespace _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.ImGui
                     // on to the toggle so clicks write back into it, and its current bool, which
                     // only picks the label.
                     _VL_Reactive_.Reactive.Channel._Operations_.Value<bool>(foldingIn, out IChannel<bool> channel, out bool folded);
-                    // When folded is true the label is "v", otherwise ">". For example, a folded
-                    // track shows "v" and an unfolded one shows ">".
+                    // Switch (Boolean) takes its first input for false: when folded is false the
+                    // label is "v", and when it is true ">".
                     _CoreLibBasics_.Control._Operations_.Switch_Boolean<string>(folded, labelDown, labelRight, out string label);
                     var node = stateInput.__p_EVjLzLvPZ31LBkd0Ei9cnC;
                     VL.ImGui.Context? context = null;

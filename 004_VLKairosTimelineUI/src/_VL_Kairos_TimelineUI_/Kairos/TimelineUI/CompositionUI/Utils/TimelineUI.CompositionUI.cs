@@ -195,8 +195,8 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI.Utils
             Input_In.GetFolding_(out var Folding);
             Input_In.GetHeight(out var Height);
 
-            // When the track is folded, the themed height replaces the track's own height, which
-            // is still read but unused.
+            // Switch (Boolean) takes its first input for false: when the folding flag is false the
+            // themed folded height is used, and when it is true the track's own height.
             Control._Operations_.Switch_Boolean(Folding, x, Height, out var z);
 
             Height_Out = z;
