@@ -1,5 +1,5 @@
-// Pieces of the timeline editor (TimelineUI_C) the first commit left out, written from their callers and from the
-// launcher editor (Launcher1DUI_C), whose patch the timeline editor shares: the closure of __Create__ (its context,
+// Pieces of the timeline editor (TimelineUI_C), laid out like those of the launcher editor (Launcher1DUI_C), whose
+// patch the timeline editor shares: the closure of __Create__ (its context,
 // the model channel, the track and controller views, the factories and the clock region's body), the states of the
 // regions and the patch's values.
 #nullable enable
