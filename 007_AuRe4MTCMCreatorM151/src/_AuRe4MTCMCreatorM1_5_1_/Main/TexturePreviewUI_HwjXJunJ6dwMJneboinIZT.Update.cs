@@ -76,10 +76,10 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			// changes; a manual pick stays until then.
 			if (midiactivate)
 				trackSelector = trackSelector.SetValue(heldTrack, false, false);
-			var staticElementA = this.__slot_MBZ2Jhq9nkXPoIcBfL5RTG;
+			var trackSelectorElement = this.__slot_MBZ2Jhq9nkXPoIcBfL5RTG;
 			var rowPositions = this.__slot_QZVn775uGA3NaUYeuPaJZI;
-			var staticElementB = this.__slot_CryrxnKyxv3NvmP4TeQvGB;
-			var staticElementC = this.__slot_PgfsKVSuHK1P18jvnqVGKF;
+			var volumeSlidersElement = this.__slot_CryrxnKyxv3NvmP4TeQvGB;
+			var sourceLabelsElement = this.__slot_PgfsKVSuHK1P18jvnqVGKF;
 			// This gives 0 or 1 and is used as the index for every Switch below. 0 selects the
 			// stored pattern values and 1 selects the values coming from the model channel (damped
 			// for blend and bang).
@@ -202,8 +202,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			}
 			var sliderGroup = this.__p_E56w8fcnv1QMnlCohduxt3;
 			sliderGroup = sliderGroup.SetInput(sliderElements);
-			var staticElementD = this.__slot_BdmEdNMhiWQPNsZi6CqCIJ;
-			var staticElementE = this.__slot_T5SbjwfNkD7LeoZ1WvhA3m;
+			var busPreviewElement = this.__slot_BdmEdNMhiWQPNsZi6CqCIJ;
+			var busSetupToggleElement = this.__slot_T5SbjwfNkD7LeoZ1WvhA3m;
 			var skiaSpace = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_O9i5xvC4gCJMT103rkPPUI;
 			var uiRenderStage = TexturePreviewUI_HwjXJunJ6dwMJneboinIZT.__slot_UdljBMklQ0bOudIiHfZ8zd;
 			var open = Open;
@@ -752,16 +752,16 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
 			var emptyElementA = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 			var emptyElementB = _VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault();
 			var layoutBuilder = CollectionBuilders.GetBuilder<ElementaElement>(this.__pin_group_Input_In_URRl3hgTiiALXN4mkevC4z, 10);
-			layoutBuilder.Add(staticElementA);
+			layoutBuilder.Add(trackSelectorElement);
 			layoutBuilder.Add(emptyElementA);
-			layoutBuilder.Add(staticElementB);
-			layoutBuilder.Add(staticElementC);
+			layoutBuilder.Add(volumeSlidersElement);
+			layoutBuilder.Add(sourceLabelsElement);
 			layoutBuilder.Add(emptyElementB);
-			layoutBuilder.Add(staticElementD);
+			layoutBuilder.Add(busPreviewElement);
 			layoutBuilder.Add(blendGroupElement);
 			layoutBuilder.Add(bangGroupElement);
 			layoutBuilder.Add(busSetupElement);
-			layoutBuilder.Add(staticElementE);
+			layoutBuilder.Add(busSetupToggleElement);
 			var layoutInputs = layoutBuilder.Commit();
 			SpreadOps.Cons<ElementaElement>(layoutInputs, out var layoutElements);
 			var rootGroup = this.__p_H9PtYTeQrAgQMGQHH3WvuQ;
