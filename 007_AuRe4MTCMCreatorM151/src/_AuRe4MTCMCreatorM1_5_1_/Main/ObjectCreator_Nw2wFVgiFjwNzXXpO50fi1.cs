@@ -65,74 +65,66 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             int SliceIndex_In,
             out Spread<Spread<Spread<float>>> ObjectValuesOut_Out)
         {
-            var oldValue = this.MyObjects;
-            var __outThisInstance0 = this.__slot_S1udh0VfLe5NILZZloTurQ;
-            var enumerable_0 = Items_In;
-            var output_0 = oldValue;
+            var storedSteps = this.MyObjects;
+            var defaultSteps = this.__slot_S1udh0VfLe5NILZZloTurQ;
+            var loadedSteps = storedSteps;
             if (Load_In)
             {
-                _VL_Collections_.Collections.Spread._Operations_.AddRange<Spread<Spread<float>>>(oldValue, enumerable_0, out output_0);
+                _VL_Collections_.Collections.Spread._Operations_.AddRange<Spread<Spread<float>>>(storedSteps, Items_In, out loadedSteps);
             }
-            var output_1 = output_0;
+            var clearedSteps = loadedSteps;
             if (Clear_In)
             {
-                _VL_Collections_.Collections.Spread._Operations_.Clear<Spread<Spread<float>>>(output_0, out output_1);
+                _VL_Collections_.Collections.Spread._Operations_.Clear<Spread<Spread<float>>>(loadedSteps, out clearedSteps);
             }
-            Spread<Spread<Spread<float>>> output_2, output_3, output_4, outThisInstance1;
-            bool __flag1__;
-            ObjectCreator_Nw2wFVgiFjwNzXXpO50fi1 outputThis;
+            Spread<Spread<Spread<float>>> addedSteps, remainingSteps, newSteps, stepsOrDefault;
+            ObjectCreator_Nw2wFVgiFjwNzXXpO50fi1 result;
             if (ADD_In)
             {
-                Spread<Spread<Spread<float>>> outResult_0;
-                _VL_Collections_.Collections.Spread._Operations_.Add<Spread<Spread<float>>>(output_1, Tupple_In, out outResult_0);
-                output_2 = outResult_0;
+                _VL_Collections_.Collections.Spread._Operations_.Add<Spread<Spread<float>>>(clearedSteps, Tupple_In, out addedSteps);
             }
             else
             {
-                output_2 = output_1;
+                addedSteps = clearedSteps;
             }
             if (remove_In)
             {
-                Spread<Spread<Spread<float>>> outResult_1;
-                _VL_Collections_.Collections.Spread._Operations_.RemoveSliceAt<Spread<Spread<float>>>(output_2, Index_In, out outResult_1);
-                output_3 = outResult_1;
+                _VL_Collections_.Collections.Spread._Operations_.RemoveSliceAt<Spread<Spread<float>>>(addedSteps, Index_In, out remainingSteps);
             }
             else
             {
-                output_3 = output_2;
+                remainingSteps = addedSteps;
             }
             if (SetSlice_In)
             {
-                Spread<Spread<Spread<float>>> outResult_2;
-                _VL_Collections_.Collections.Spread._Operations_.SetSlice<Spread<Spread<float>>>(output_3, SliceValue_In, SliceIndex_In, out outResult_2);
-                output_4 = outResult_2;
+                _VL_Collections_.Collections.Spread._Operations_.SetSlice<Spread<Spread<float>>>(remainingSteps, SliceValue_In, SliceIndex_In, out newSteps);
             }
             else
             {
-                output_4 = output_3;
+                newSteps = remainingSteps;
             }
-            _VL_Collections_.Collections.Spread._Operations_.AvoidEmpty<Spread<Spread<float>>>(output_4, __outThisInstance0, out outThisInstance1, out __flag1__);
-            ObjectValuesOut_Out = outThisInstance1;
-            outputThis = this;
-            var __input_copyOnWrite_1 = outputThis;
+            _VL_Collections_.Collections.Spread._Operations_.AvoidEmpty<Spread<Spread<float>>>(newSteps, defaultSteps, out stepsOrDefault, out _);
+            ObjectValuesOut_Out = stepsOrDefault;
+            result = this;
+            var current = result;
             if (__GetContext__().IsImmutable)
             {
-                if (Object.Equals(output_4, this.MyObjects))
+                if (Object.Equals(newSteps, this.MyObjects))
                 {
-                    outputThis = __input_copyOnWrite_1;
+                    result = current;
                 }
                 else
                 {
-                    outputThis = new ObjectCreator_Nw2wFVgiFjwNzXXpO50fi1(this);
-                    outputThis.MyObjects = output_4;
+                    result = new ObjectCreator_Nw2wFVgiFjwNzXXpO50fi1(this);
+                    result.MyObjects = newSteps;
                 }
-                __input_copyOnWrite_1 = outputThis;
+                current = result;
             }
             else
             {
-                __input_copyOnWrite_1.MyObjects = output_4;
+                current.MyObjects = newSteps;
             }
-            return outputThis;
+            return result;
         }
         
         public ObjectCreator_Nw2wFVgiFjwNzXXpO50fi1(NodeContext context, uint identity) : base(context, identity)
@@ -256,479 +248,342 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
         public ObjectCreator_Nw2wFVgiFjwNzXXpO50fi1 __Create__(NodeContext Node_Context)
         {
             #region Begin
-            var Node_Context_0 = Node_Context;
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            int IterationCount_1 = 1;
-            var __lptracked_0 = __loop_AEFuRupty5GO2DvK8nDx0O ?? new ImmutableLifetimeManager(null);
-            var __lpout_0 = __lptracked_0.GetIterator(Node_Context_0);
-            var SpreadBuilder_2 = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<float>>(__cp_SU1OVYZlvUHLnOlzZzxpz5, 16);
-            Spread<Spread<float>> __cp_SU1OVYZlvUHLnOlzZzxpz5__0;
-            var SpreadBuilder_1 = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<Spread<float>>>(__cp_OuDm2IzTKlLLSTb4MO4y1r, 16);
-            Spread<Spread<Spread<float>>> __cp_OuDm2IzTKlLLSTb4MO4y1r__0;
+            int iterationCount = 1;
+            var stepLoop = __loop_AEFuRupty5GO2DvK8nDx0O ?? new ImmutableLifetimeManager(null);
+            var stepIterator = stepLoop.GetIterator(Node_Context);
+            var sourceRowsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<float>>(__cp_SU1OVYZlvUHLnOlzZzxpz5, 16);
+            Spread<Spread<float>> sourceRows;
+            var defaultStepsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<Spread<float>>>(__cp_OuDm2IzTKlLLSTb4MO4y1r, 16);
+            Spread<Spread<Spread<float>>> defaultSteps;
             try
             {
-                for (int i = 0; i < IterationCount_1; i++)
+                for (int i = 0; i < iterationCount; i++)
                 {
-                    if (!__lpout_0.MoveNext<__DfV1I0225ThQHSYwWqCx9f>(out var __lpoutput_0))
+                    if (!stepIterator.MoveNext<__DfV1I0225ThQHSYwWqCx9f>(out var stepState))
                     {
-                        __lpoutput_0 = new __DfV1I0225ThQHSYwWqCx9f();
-                        __lpout_0.Add(__lpoutput_0);
+                        stepState = new __DfV1I0225ThQHSYwWqCx9f();
+                        stepIterator.Add(stepState);
                     }
-                    var Int32ToSingle_0 = __slot_D0CEvLJ3THPNEaRMEEHOZR;
-                    var outThisInstance0 = __slot_MgPz6BMgSJtMbAax0bxtFE;
-                    var outThisInstance1 = __slot_Qrt2iH7qZ1KOx9NNSbB3sQ;
-                    var outThisInstance2 = __slot_D25ZhYFgAyUL1POog1mIPw;
-                    var outThisInstance3 = __slot_HLMtjXOCKIDQPH5tAWIKzP;
-                    var outThisInstance4 = __slot_Sy5ucrIMGzWOH4xCiCkIPF;
-                    var outThisInstance5 = __slot_VdARUVScU1IL0V4GsU1V9a;
-                    var outThisInstance6 = __slot_HEiuXEdDC23LBcHU95RA21;
-                    var outThisInstance7 = __slot_Bo4Y1yxqo9hNYgaQ0DU8TS;
-                    var outThisInstance8 = __slot_Ud3lAKvReNJOM3UxvUuoHL;
-                    var outThisInstance9 = __slot_CnXjwXjDT60QNr7piDrKvF;
-                    var outThisInstance10 = __slot_K5JLpZ9tBZmMjy2HtWMTsR;
-                    var outThisInstance11 = __slot_DM3NXph3PXJPDmeo0y8f6T;
-                    var outThisInstance12 = __slot_P4q9ZX6M2NqLbpWFqiL6VZ;
-                    var outThisInstance13 = __slot_FVMS92fy3S2QVsvVIvpQWT;
-                    var outThisInstance14 = __slot_Hd4Y16q6FSHQSYfWakw3cH;
-                    var outThisInstance15 = __slot_CF3lezqNeUdQQa41Ujbrph;
-                    var outThisInstance16 = __slot_MnDqwo0D5ZnMNyGjEVJknx;
-                    var outThisInstance17 = __slot_Q8uyRUbcV3LO7eQxXxHdNk;
-                    var outThisInstance18 = __slot_NWf2wJvtFLnO8VDp1mOKhm;
-                    var outThisInstance19 = __slot_TEfucwJBnM0LkK4FDtoqGk;
-                    _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(Int32ToSingle_0, out var valueToAdd1);
-                    var valueToAdd2 = 0.2f;
-                    var SpreadBuilder_0 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_IyXMUV21FVNNqeeuu4dL2g, 8);
-                    SpreadBuilder_0.Add(valueToAdd1);
-                    SpreadBuilder_0.Add(outThisInstance0);
-                    SpreadBuilder_0.Add(outThisInstance1);
-                    SpreadBuilder_0.Add(outThisInstance2);
-                    SpreadBuilder_0.Add(outThisInstance3);
-                    SpreadBuilder_0.Add(outThisInstance4);
-                    SpreadBuilder_0.Add(outThisInstance5);
-                    SpreadBuilder_0.Add(valueToAdd2);
-                    var outThisInstance20 = SpreadBuilder_0.Commit();
-                    Spread<float> outResult_0;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance20, out outResult_0);
-                    var enumerable_0 = outResult_0;
-                    var valueToAdd3 = 1.13f;
-                    var valueToAdd4 = 1.00f;
-                    var valueToAdd5 = 0.94f;
-                    var valueToAdd6 = 0.78f;
-                    var valueToAdd7 = 0.99f;
-                    var SpreadBuilder_3 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_ESUvQCVbmhAOaofbomeGoJ, 8);
-                    SpreadBuilder_3.Add(valueToAdd3);
-                    SpreadBuilder_3.Add(valueToAdd4);
-                    SpreadBuilder_3.Add(outThisInstance6);
-                    SpreadBuilder_3.Add(valueToAdd5);
-                    SpreadBuilder_3.Add(valueToAdd6);
-                    SpreadBuilder_3.Add(valueToAdd7);
-                    SpreadBuilder_3.Add(outThisInstance7);
-                    SpreadBuilder_3.Add(outThisInstance8);
-                    var outThisInstance21 = SpreadBuilder_3.Commit();
-                    Spread<float> outResult_1;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance21, out outResult_1);
-                    var enumerable_1 = outResult_1;
-                    var valueToAdd8 = 0.24f;
-                    var valueToAdd9 = 0.06f;
-                    var SpreadBuilder_4 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_ObMyo0xLcK2POTwqQmW8aH, 8);
-                    SpreadBuilder_4.Add(outThisInstance9);
-                    SpreadBuilder_4.Add(outThisInstance10);
-                    SpreadBuilder_4.Add(outThisInstance11);
-                    SpreadBuilder_4.Add(outThisInstance12);
-                    SpreadBuilder_4.Add(outThisInstance13);
-                    SpreadBuilder_4.Add(outThisInstance14);
-                    SpreadBuilder_4.Add(valueToAdd8);
-                    SpreadBuilder_4.Add(valueToAdd9);
-                    var outThisInstance22 = SpreadBuilder_4.Commit();
-                    Spread<float> outResult_2;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance22, out outResult_2);
-                    var enumerable_2 = outResult_2;
-                    var SpreadBuilder_5 = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(__lpoutput_0.__pin_group_Input_In_GiBdNiRL1JUMWCZtV7AvG9, 3);
-                    SpreadBuilder_5.Add(enumerable_0);
-                    SpreadBuilder_5.Add(enumerable_1);
-                    SpreadBuilder_5.Add(enumerable_2);
-                    var outThisInstance23 = SpreadBuilder_5.Commit();
-                    Spread<float> outResult_3;
-                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(outThisInstance23, out outResult_3);
-                    var valueToAdd10 = 0.02f;
-                    var valueToAdd11 = 0.90f;
-                    var valueToAdd12 = 0.59f;
-                    var valueToAdd13 = 0.27f;
-                    var valueToAdd14 = 0.53f;
-                    var valueToAdd15 = 0.29f;
-                    var valueToAdd16 = 0.52f;
-                    var SpreadBuilder_6 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_Sb6lRjXvizQM6HwuJhfcz6, 8);
-                    SpreadBuilder_6.Add(outThisInstance16);
-                    SpreadBuilder_6.Add(valueToAdd10);
-                    SpreadBuilder_6.Add(valueToAdd11);
-                    SpreadBuilder_6.Add(valueToAdd12);
-                    SpreadBuilder_6.Add(valueToAdd13);
-                    SpreadBuilder_6.Add(valueToAdd14);
-                    SpreadBuilder_6.Add(valueToAdd15);
-                    SpreadBuilder_6.Add(valueToAdd16);
-                    var outThisInstance24 = SpreadBuilder_6.Commit();
-                    Spread<float> outResult_4;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance24, out outResult_4);
-                    var enumerable_3 = outResult_4;
-                    var valueToAdd17 = -0.88f;
-                    var valueToAdd18 = 0.73f;
-                    var valueToAdd19 = 0.00f;
-                    var valueToAdd20 = 0.00f;
-                    var valueToAdd21 = 0.00f;
-                    var valueToAdd22 = 0.70f;
-                    var valueToAdd23 = 0.03f;
-                    var valueToAdd24 = 0.83f;
-                    var SpreadBuilder_7 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_IpH8Pz1hG31M3PwnMrxqVv, 8);
-                    SpreadBuilder_7.Add(valueToAdd17);
-                    SpreadBuilder_7.Add(valueToAdd18);
-                    SpreadBuilder_7.Add(valueToAdd19);
-                    SpreadBuilder_7.Add(valueToAdd20);
-                    SpreadBuilder_7.Add(valueToAdd21);
-                    SpreadBuilder_7.Add(valueToAdd22);
-                    SpreadBuilder_7.Add(valueToAdd23);
-                    SpreadBuilder_7.Add(valueToAdd24);
-                    var outThisInstance25 = SpreadBuilder_7.Commit();
-                    Spread<float> outResult_5;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance25, out outResult_5);
-                    var enumerable_4 = outResult_5;
-                    var valueToAdd25 = 0.92f;
-                    var valueToAdd26 = 0.77f;
-                    var valueToAdd27 = 0.02f;
-                    var valueToAdd28 = 0.18f;
-                    var valueToAdd29 = 0.33f;
-                    var valueToAdd30 = 0.65f;
-                    var valueToAdd31 = 0.83f;
-                    var valueToAdd32 = 0.60f;
-                    var SpreadBuilder_8 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_EsqFJruqa5lNxtzkxbsqBM, 8);
-                    SpreadBuilder_8.Add(valueToAdd25);
-                    SpreadBuilder_8.Add(valueToAdd26);
-                    SpreadBuilder_8.Add(valueToAdd27);
-                    SpreadBuilder_8.Add(valueToAdd28);
-                    SpreadBuilder_8.Add(valueToAdd29);
-                    SpreadBuilder_8.Add(valueToAdd30);
-                    SpreadBuilder_8.Add(valueToAdd31);
-                    SpreadBuilder_8.Add(valueToAdd32);
-                    var outThisInstance26 = SpreadBuilder_8.Commit();
-                    Spread<float> outResult_6;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance26, out outResult_6);
-                    var enumerable_5 = outResult_6;
-                    var SpreadBuilder_9 = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(__lpoutput_0.__pin_group_Input_In_TYu7QhGQZnvM3XOiAjCgLr, 3);
-                    SpreadBuilder_9.Add(enumerable_3);
-                    SpreadBuilder_9.Add(enumerable_4);
-                    SpreadBuilder_9.Add(enumerable_5);
-                    var outThisInstance27 = SpreadBuilder_9.Commit();
-                    Spread<float> outResult_7;
-                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(outThisInstance27, out outResult_7);
-                    var valueToAdd33 = 0.35f;
-                    var valueToAdd34 = 0.61f;
-                    var valueToAdd35 = 0.27f;
-                    var valueToAdd36 = 0.24f;
-                    var valueToAdd37 = 0.53f;
-                    var valueToAdd38 = 0.29f;
-                    var valueToAdd39 = 0.52f;
-                    var SpreadBuilder_10 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_V1nN3gJRk3iPLhLcSwp6cq, 8);
-                    SpreadBuilder_10.Add(outThisInstance17);
-                    SpreadBuilder_10.Add(valueToAdd33);
-                    SpreadBuilder_10.Add(valueToAdd34);
-                    SpreadBuilder_10.Add(valueToAdd35);
-                    SpreadBuilder_10.Add(valueToAdd36);
-                    SpreadBuilder_10.Add(valueToAdd37);
-                    SpreadBuilder_10.Add(valueToAdd38);
-                    SpreadBuilder_10.Add(valueToAdd39);
-                    var outThisInstance28 = SpreadBuilder_10.Commit();
-                    Spread<float> outResult_8;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance28, out outResult_8);
-                    var enumerable_6 = outResult_8;
-                    var valueToAdd40 = -0.88f;
-                    var valueToAdd41 = 0.73f;
-                    var valueToAdd42 = 0.00f;
-                    var valueToAdd43 = 0.00f;
-                    var valueToAdd44 = 0.00f;
-                    var valueToAdd45 = 0.70f;
-                    var valueToAdd46 = 0.03f;
-                    var valueToAdd47 = 0.83f;
-                    var SpreadBuilder_11 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_KTfxuMbEuziMp6B5TeZ537, 8);
-                    SpreadBuilder_11.Add(valueToAdd40);
-                    SpreadBuilder_11.Add(valueToAdd41);
-                    SpreadBuilder_11.Add(valueToAdd42);
-                    SpreadBuilder_11.Add(valueToAdd43);
-                    SpreadBuilder_11.Add(valueToAdd44);
-                    SpreadBuilder_11.Add(valueToAdd45);
-                    SpreadBuilder_11.Add(valueToAdd46);
-                    SpreadBuilder_11.Add(valueToAdd47);
-                    var outThisInstance29 = SpreadBuilder_11.Commit();
-                    Spread<float> outResult_9;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance29, out outResult_9);
-                    var enumerable_7 = outResult_9;
-                    var valueToAdd48 = 0.92f;
-                    var valueToAdd49 = 0.77f;
-                    var valueToAdd50 = 0.02f;
-                    var valueToAdd51 = 0.18f;
-                    var valueToAdd52 = 0.33f;
-                    var valueToAdd53 = 0.65f;
-                    var valueToAdd54 = 0.83f;
-                    var valueToAdd55 = 0.60f;
-                    var SpreadBuilder_12 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_L8ZsMEj8AOWMjhK9BZVLJP, 8);
-                    SpreadBuilder_12.Add(valueToAdd48);
-                    SpreadBuilder_12.Add(valueToAdd49);
-                    SpreadBuilder_12.Add(valueToAdd50);
-                    SpreadBuilder_12.Add(valueToAdd51);
-                    SpreadBuilder_12.Add(valueToAdd52);
-                    SpreadBuilder_12.Add(valueToAdd53);
-                    SpreadBuilder_12.Add(valueToAdd54);
-                    SpreadBuilder_12.Add(valueToAdd55);
-                    var outThisInstance30 = SpreadBuilder_12.Commit();
-                    Spread<float> outResult_10;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance30, out outResult_10);
-                    var enumerable_8 = outResult_10;
-                    var SpreadBuilder_13 = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(__lpoutput_0.__pin_group_Input_In_ItyDHEMtXHhQFdP71WTSxs, 3);
-                    SpreadBuilder_13.Add(enumerable_6);
-                    SpreadBuilder_13.Add(enumerable_7);
-                    SpreadBuilder_13.Add(enumerable_8);
-                    var outThisInstance31 = SpreadBuilder_13.Commit();
-                    Spread<float> outResult_11;
-                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(outThisInstance31, out outResult_11);
-                    var valueToAdd56 = 0.02f;
-                    var valueToAdd57 = 0.90f;
-                    var valueToAdd58 = 0.59f;
-                    var valueToAdd59 = 0.27f;
-                    var valueToAdd60 = 0.53f;
-                    var valueToAdd61 = 0.29f;
-                    var valueToAdd62 = 0.52f;
-                    var SpreadBuilder_14 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_CzfNfuaCmjmO0NwFS53scK, 8);
-                    SpreadBuilder_14.Add(outThisInstance18);
-                    SpreadBuilder_14.Add(valueToAdd56);
-                    SpreadBuilder_14.Add(valueToAdd57);
-                    SpreadBuilder_14.Add(valueToAdd58);
-                    SpreadBuilder_14.Add(valueToAdd59);
-                    SpreadBuilder_14.Add(valueToAdd60);
-                    SpreadBuilder_14.Add(valueToAdd61);
-                    SpreadBuilder_14.Add(valueToAdd62);
-                    var outThisInstance32 = SpreadBuilder_14.Commit();
-                    Spread<float> outResult_12;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance32, out outResult_12);
-                    var enumerable_9 = outResult_12;
-                    var valueToAdd63 = -0.88f;
-                    var valueToAdd64 = 0.73f;
-                    var valueToAdd65 = 0.00f;
-                    var valueToAdd66 = 0.00f;
-                    var valueToAdd67 = 0.00f;
-                    var valueToAdd68 = 0.70f;
-                    var valueToAdd69 = 0.03f;
-                    var valueToAdd70 = 0.83f;
-                    var SpreadBuilder_15 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_EYdUag3hTIpMLgzWaWkawi, 8);
-                    SpreadBuilder_15.Add(valueToAdd63);
-                    SpreadBuilder_15.Add(valueToAdd64);
-                    SpreadBuilder_15.Add(valueToAdd65);
-                    SpreadBuilder_15.Add(valueToAdd66);
-                    SpreadBuilder_15.Add(valueToAdd67);
-                    SpreadBuilder_15.Add(valueToAdd68);
-                    SpreadBuilder_15.Add(valueToAdd69);
-                    SpreadBuilder_15.Add(valueToAdd70);
-                    var outThisInstance33 = SpreadBuilder_15.Commit();
-                    Spread<float> outResult_13;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance33, out outResult_13);
-                    var enumerable_10 = outResult_13;
-                    var valueToAdd71 = 0.92f;
-                    var valueToAdd72 = 0.77f;
-                    var valueToAdd73 = 0.02f;
-                    var valueToAdd74 = 0.18f;
-                    var valueToAdd75 = 0.33f;
-                    var valueToAdd76 = 0.65f;
-                    var valueToAdd77 = 0.83f;
-                    var valueToAdd78 = 0.60f;
-                    var SpreadBuilder_16 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_CZaVmI0ycyINLbHH5zITBN, 8);
-                    SpreadBuilder_16.Add(valueToAdd71);
-                    SpreadBuilder_16.Add(valueToAdd72);
-                    SpreadBuilder_16.Add(valueToAdd73);
-                    SpreadBuilder_16.Add(valueToAdd74);
-                    SpreadBuilder_16.Add(valueToAdd75);
-                    SpreadBuilder_16.Add(valueToAdd76);
-                    SpreadBuilder_16.Add(valueToAdd77);
-                    SpreadBuilder_16.Add(valueToAdd78);
-                    var outThisInstance34 = SpreadBuilder_16.Commit();
-                    Spread<float> outResult_14;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance34, out outResult_14);
-                    var enumerable_11 = outResult_14;
-                    var SpreadBuilder_17 = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(__lpoutput_0.__pin_group_Input_In_IiKdHVNxl89LRszQODI67E, 3);
-                    SpreadBuilder_17.Add(enumerable_9);
-                    SpreadBuilder_17.Add(enumerable_10);
-                    SpreadBuilder_17.Add(enumerable_11);
-                    var outThisInstance35 = SpreadBuilder_17.Commit();
-                    Spread<float> outResult_15;
-                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(outThisInstance35, out outResult_15);
-                    var valueToAdd79 = 0.02f;
-                    var valueToAdd80 = 0.90f;
-                    var valueToAdd81 = 0.59f;
-                    var valueToAdd82 = 0.27f;
-                    var valueToAdd83 = 0.53f;
-                    var valueToAdd84 = 0.29f;
-                    var valueToAdd85 = 0.52f;
-                    var SpreadBuilder_18 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_ANeR2Ans6uyPiFngsKlg3B, 8);
-                    SpreadBuilder_18.Add(outThisInstance19);
-                    SpreadBuilder_18.Add(valueToAdd79);
-                    SpreadBuilder_18.Add(valueToAdd80);
-                    SpreadBuilder_18.Add(valueToAdd81);
-                    SpreadBuilder_18.Add(valueToAdd82);
-                    SpreadBuilder_18.Add(valueToAdd83);
-                    SpreadBuilder_18.Add(valueToAdd84);
-                    SpreadBuilder_18.Add(valueToAdd85);
-                    var outThisInstance36 = SpreadBuilder_18.Commit();
-                    Spread<float> outResult_16;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance36, out outResult_16);
-                    var enumerable_12 = outResult_16;
-                    var valueToAdd86 = -0.88f;
-                    var valueToAdd87 = 0.73f;
-                    var valueToAdd88 = 0.00f;
-                    var valueToAdd89 = 0.00f;
-                    var valueToAdd90 = 0.00f;
-                    var valueToAdd91 = 0.70f;
-                    var valueToAdd92 = 0.03f;
-                    var valueToAdd93 = 0.83f;
-                    var SpreadBuilder_19 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_LqVq2cFM0vsOIs1S3TxgwU, 8);
-                    SpreadBuilder_19.Add(valueToAdd86);
-                    SpreadBuilder_19.Add(valueToAdd87);
-                    SpreadBuilder_19.Add(valueToAdd88);
-                    SpreadBuilder_19.Add(valueToAdd89);
-                    SpreadBuilder_19.Add(valueToAdd90);
-                    SpreadBuilder_19.Add(valueToAdd91);
-                    SpreadBuilder_19.Add(valueToAdd92);
-                    SpreadBuilder_19.Add(valueToAdd93);
-                    var outThisInstance37 = SpreadBuilder_19.Commit();
-                    Spread<float> outResult_17;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance37, out outResult_17);
-                    var enumerable_13 = outResult_17;
-                    var valueToAdd94 = 0.92f;
-                    var valueToAdd95 = 0.77f;
-                    var valueToAdd96 = 0.02f;
-                    var valueToAdd97 = 0.18f;
-                    var valueToAdd98 = 0.33f;
-                    var valueToAdd99 = 0.65f;
-                    var valueToAdd100 = 0.83f;
-                    var valueToAdd101 = 0.60f;
-                    var SpreadBuilder_20 = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__lpoutput_0.__pin_group_Input_In_UMjvFICDGeiOiXsTW8XWVz, 8);
-                    SpreadBuilder_20.Add(valueToAdd94);
-                    SpreadBuilder_20.Add(valueToAdd95);
-                    SpreadBuilder_20.Add(valueToAdd96);
-                    SpreadBuilder_20.Add(valueToAdd97);
-                    SpreadBuilder_20.Add(valueToAdd98);
-                    SpreadBuilder_20.Add(valueToAdd99);
-                    SpreadBuilder_20.Add(valueToAdd100);
-                    SpreadBuilder_20.Add(valueToAdd101);
-                    var outThisInstance38 = SpreadBuilder_20.Commit();
-                    Spread<float> outResult_18;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(outThisInstance38, out outResult_18);
-                    var enumerable_14 = outResult_18;
-                    var SpreadBuilder_21 = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(__lpoutput_0.__pin_group_Input_In_DXU70vic8euL4Ce70am3U0, 3);
-                    SpreadBuilder_21.Add(enumerable_12);
-                    SpreadBuilder_21.Add(enumerable_13);
-                    SpreadBuilder_21.Add(enumerable_14);
-                    var outThisInstance39 = SpreadBuilder_21.Commit();
-                    Spread<float> outResult_19;
-                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(outThisInstance39, out outResult_19);
-                    var SpreadBuilder_22 = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<float>>(__lpoutput_0.__pin_group_Input_In_AXs11Ll2X1TMNzf8Qy7E3I, 6);
-                    SpreadBuilder_22.Add(outThisInstance15);
-                    SpreadBuilder_22.Add(outResult_7);
-                    SpreadBuilder_22.Add(outResult_11);
-                    SpreadBuilder_22.Add(outResult_15);
-                    SpreadBuilder_22.Add(outResult_19);
-                    SpreadBuilder_22.Add(outResult_3);
-                    var outThisInstance40 = SpreadBuilder_22.Commit();
-                    Spread<Spread<float>> outResult_20;
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<Spread<float>>(outThisInstance40, out outResult_20);
+                    _CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(__slot_D0CEvLJ3THPNEaRMEEHOZR, out var sourceType);
+                    var sourceRowPartABuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_IyXMUV21FVNNqeeuu4dL2g, 8);
+                    sourceRowPartABuilder.Add(sourceType);
+                    sourceRowPartABuilder.Add(__slot_MgPz6BMgSJtMbAax0bxtFE);
+                    sourceRowPartABuilder.Add(__slot_Qrt2iH7qZ1KOx9NNSbB3sQ);
+                    sourceRowPartABuilder.Add(__slot_D25ZhYFgAyUL1POog1mIPw);
+                    sourceRowPartABuilder.Add(__slot_HLMtjXOCKIDQPH5tAWIKzP);
+                    sourceRowPartABuilder.Add(__slot_Sy5ucrIMGzWOH4xCiCkIPF);
+                    sourceRowPartABuilder.Add(__slot_VdARUVScU1IL0V4GsU1V9a);
+                    sourceRowPartABuilder.Add(0.2f);
+                    var sourceRowPartAInputs = sourceRowPartABuilder.Commit();
+                    Spread<float> sourceRowPartA;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(sourceRowPartAInputs, out sourceRowPartA);
+                    var sourceRowPartBBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_ESUvQCVbmhAOaofbomeGoJ, 8);
+                    sourceRowPartBBuilder.Add(1.13f);
+                    sourceRowPartBBuilder.Add(1.00f);
+                    sourceRowPartBBuilder.Add(__slot_HEiuXEdDC23LBcHU95RA21);
+                    sourceRowPartBBuilder.Add(0.94f);
+                    sourceRowPartBBuilder.Add(0.78f);
+                    sourceRowPartBBuilder.Add(0.99f);
+                    sourceRowPartBBuilder.Add(__slot_Bo4Y1yxqo9hNYgaQ0DU8TS);
+                    sourceRowPartBBuilder.Add(__slot_Ud3lAKvReNJOM3UxvUuoHL);
+                    var sourceRowPartBInputs = sourceRowPartBBuilder.Commit();
+                    Spread<float> sourceRowPartB;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(sourceRowPartBInputs, out sourceRowPartB);
+                    var sourceRowPartCBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_ObMyo0xLcK2POTwqQmW8aH, 8);
+                    sourceRowPartCBuilder.Add(__slot_CnXjwXjDT60QNr7piDrKvF);
+                    sourceRowPartCBuilder.Add(__slot_K5JLpZ9tBZmMjy2HtWMTsR);
+                    sourceRowPartCBuilder.Add(__slot_DM3NXph3PXJPDmeo0y8f6T);
+                    sourceRowPartCBuilder.Add(__slot_P4q9ZX6M2NqLbpWFqiL6VZ);
+                    sourceRowPartCBuilder.Add(__slot_FVMS92fy3S2QVsvVIvpQWT);
+                    sourceRowPartCBuilder.Add(__slot_Hd4Y16q6FSHQSYfWakw3cH);
+                    sourceRowPartCBuilder.Add(0.24f);
+                    sourceRowPartCBuilder.Add(0.06f);
+                    var sourceRowPartCInputs = sourceRowPartCBuilder.Commit();
+                    Spread<float> sourceRowPartC;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(sourceRowPartCInputs, out sourceRowPartC);
+                    var sourceRowPartsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(stepState.__pin_group_Input_In_GiBdNiRL1JUMWCZtV7AvG9, 3);
+                    sourceRowPartsBuilder.Add(sourceRowPartA);
+                    sourceRowPartsBuilder.Add(sourceRowPartB);
+                    sourceRowPartsBuilder.Add(sourceRowPartC);
+                    var sourceRowParts = sourceRowPartsBuilder.Commit();
+                    Spread<float> sourceRow;
+                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(sourceRowParts, out sourceRow);
+                    var effectRow1PartABuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_Sb6lRjXvizQM6HwuJhfcz6, 8);
+                    effectRow1PartABuilder.Add(__slot_MnDqwo0D5ZnMNyGjEVJknx);
+                    effectRow1PartABuilder.Add(0.02f);
+                    effectRow1PartABuilder.Add(0.90f);
+                    effectRow1PartABuilder.Add(0.59f);
+                    effectRow1PartABuilder.Add(0.27f);
+                    effectRow1PartABuilder.Add(0.53f);
+                    effectRow1PartABuilder.Add(0.29f);
+                    effectRow1PartABuilder.Add(0.52f);
+                    var effectRow1PartAInputs = effectRow1PartABuilder.Commit();
+                    Spread<float> effectRow1PartA;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow1PartAInputs, out effectRow1PartA);
+                    var effectRow1PartBBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_IpH8Pz1hG31M3PwnMrxqVv, 8);
+                    effectRow1PartBBuilder.Add(-0.88f);
+                    effectRow1PartBBuilder.Add(0.73f);
+                    effectRow1PartBBuilder.Add(0.00f);
+                    effectRow1PartBBuilder.Add(0.00f);
+                    effectRow1PartBBuilder.Add(0.00f);
+                    effectRow1PartBBuilder.Add(0.70f);
+                    effectRow1PartBBuilder.Add(0.03f);
+                    effectRow1PartBBuilder.Add(0.83f);
+                    var effectRow1PartBInputs = effectRow1PartBBuilder.Commit();
+                    Spread<float> effectRow1PartB;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow1PartBInputs, out effectRow1PartB);
+                    var effectRow1PartCBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_EsqFJruqa5lNxtzkxbsqBM, 8);
+                    effectRow1PartCBuilder.Add(0.92f);
+                    effectRow1PartCBuilder.Add(0.77f);
+                    effectRow1PartCBuilder.Add(0.02f);
+                    effectRow1PartCBuilder.Add(0.18f);
+                    effectRow1PartCBuilder.Add(0.33f);
+                    effectRow1PartCBuilder.Add(0.65f);
+                    effectRow1PartCBuilder.Add(0.83f);
+                    effectRow1PartCBuilder.Add(0.60f);
+                    var effectRow1PartCInputs = effectRow1PartCBuilder.Commit();
+                    Spread<float> effectRow1PartC;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow1PartCInputs, out effectRow1PartC);
+                    var effectRow1PartsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(stepState.__pin_group_Input_In_TYu7QhGQZnvM3XOiAjCgLr, 3);
+                    effectRow1PartsBuilder.Add(effectRow1PartA);
+                    effectRow1PartsBuilder.Add(effectRow1PartB);
+                    effectRow1PartsBuilder.Add(effectRow1PartC);
+                    var effectRow1Parts = effectRow1PartsBuilder.Commit();
+                    Spread<float> effectRow1;
+                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(effectRow1Parts, out effectRow1);
+                    var effectRow2PartABuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_V1nN3gJRk3iPLhLcSwp6cq, 8);
+                    effectRow2PartABuilder.Add(__slot_Q8uyRUbcV3LO7eQxXxHdNk);
+                    effectRow2PartABuilder.Add(0.35f);
+                    effectRow2PartABuilder.Add(0.61f);
+                    effectRow2PartABuilder.Add(0.27f);
+                    effectRow2PartABuilder.Add(0.24f);
+                    effectRow2PartABuilder.Add(0.53f);
+                    effectRow2PartABuilder.Add(0.29f);
+                    effectRow2PartABuilder.Add(0.52f);
+                    var effectRow2PartAInputs = effectRow2PartABuilder.Commit();
+                    Spread<float> effectRow2PartA;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow2PartAInputs, out effectRow2PartA);
+                    var effectRow2PartBBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_KTfxuMbEuziMp6B5TeZ537, 8);
+                    effectRow2PartBBuilder.Add(-0.88f);
+                    effectRow2PartBBuilder.Add(0.73f);
+                    effectRow2PartBBuilder.Add(0.00f);
+                    effectRow2PartBBuilder.Add(0.00f);
+                    effectRow2PartBBuilder.Add(0.00f);
+                    effectRow2PartBBuilder.Add(0.70f);
+                    effectRow2PartBBuilder.Add(0.03f);
+                    effectRow2PartBBuilder.Add(0.83f);
+                    var effectRow2PartBInputs = effectRow2PartBBuilder.Commit();
+                    Spread<float> effectRow2PartB;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow2PartBInputs, out effectRow2PartB);
+                    var effectRow2PartCBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_L8ZsMEj8AOWMjhK9BZVLJP, 8);
+                    effectRow2PartCBuilder.Add(0.92f);
+                    effectRow2PartCBuilder.Add(0.77f);
+                    effectRow2PartCBuilder.Add(0.02f);
+                    effectRow2PartCBuilder.Add(0.18f);
+                    effectRow2PartCBuilder.Add(0.33f);
+                    effectRow2PartCBuilder.Add(0.65f);
+                    effectRow2PartCBuilder.Add(0.83f);
+                    effectRow2PartCBuilder.Add(0.60f);
+                    var effectRow2PartCInputs = effectRow2PartCBuilder.Commit();
+                    Spread<float> effectRow2PartC;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow2PartCInputs, out effectRow2PartC);
+                    var effectRow2PartsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(stepState.__pin_group_Input_In_ItyDHEMtXHhQFdP71WTSxs, 3);
+                    effectRow2PartsBuilder.Add(effectRow2PartA);
+                    effectRow2PartsBuilder.Add(effectRow2PartB);
+                    effectRow2PartsBuilder.Add(effectRow2PartC);
+                    var effectRow2Parts = effectRow2PartsBuilder.Commit();
+                    Spread<float> effectRow2;
+                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(effectRow2Parts, out effectRow2);
+                    var effectRow3PartABuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_CzfNfuaCmjmO0NwFS53scK, 8);
+                    effectRow3PartABuilder.Add(__slot_NWf2wJvtFLnO8VDp1mOKhm);
+                    effectRow3PartABuilder.Add(0.02f);
+                    effectRow3PartABuilder.Add(0.90f);
+                    effectRow3PartABuilder.Add(0.59f);
+                    effectRow3PartABuilder.Add(0.27f);
+                    effectRow3PartABuilder.Add(0.53f);
+                    effectRow3PartABuilder.Add(0.29f);
+                    effectRow3PartABuilder.Add(0.52f);
+                    var effectRow3PartAInputs = effectRow3PartABuilder.Commit();
+                    Spread<float> effectRow3PartA;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow3PartAInputs, out effectRow3PartA);
+                    var effectRow3PartBBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_EYdUag3hTIpMLgzWaWkawi, 8);
+                    effectRow3PartBBuilder.Add(-0.88f);
+                    effectRow3PartBBuilder.Add(0.73f);
+                    effectRow3PartBBuilder.Add(0.00f);
+                    effectRow3PartBBuilder.Add(0.00f);
+                    effectRow3PartBBuilder.Add(0.00f);
+                    effectRow3PartBBuilder.Add(0.70f);
+                    effectRow3PartBBuilder.Add(0.03f);
+                    effectRow3PartBBuilder.Add(0.83f);
+                    var effectRow3PartBInputs = effectRow3PartBBuilder.Commit();
+                    Spread<float> effectRow3PartB;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow3PartBInputs, out effectRow3PartB);
+                    var effectRow3PartCBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_CZaVmI0ycyINLbHH5zITBN, 8);
+                    effectRow3PartCBuilder.Add(0.92f);
+                    effectRow3PartCBuilder.Add(0.77f);
+                    effectRow3PartCBuilder.Add(0.02f);
+                    effectRow3PartCBuilder.Add(0.18f);
+                    effectRow3PartCBuilder.Add(0.33f);
+                    effectRow3PartCBuilder.Add(0.65f);
+                    effectRow3PartCBuilder.Add(0.83f);
+                    effectRow3PartCBuilder.Add(0.60f);
+                    var effectRow3PartCInputs = effectRow3PartCBuilder.Commit();
+                    Spread<float> effectRow3PartC;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow3PartCInputs, out effectRow3PartC);
+                    var effectRow3PartsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(stepState.__pin_group_Input_In_IiKdHVNxl89LRszQODI67E, 3);
+                    effectRow3PartsBuilder.Add(effectRow3PartA);
+                    effectRow3PartsBuilder.Add(effectRow3PartB);
+                    effectRow3PartsBuilder.Add(effectRow3PartC);
+                    var effectRow3Parts = effectRow3PartsBuilder.Commit();
+                    Spread<float> effectRow3;
+                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(effectRow3Parts, out effectRow3);
+                    var effectRow4PartABuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_ANeR2Ans6uyPiFngsKlg3B, 8);
+                    effectRow4PartABuilder.Add(__slot_TEfucwJBnM0LkK4FDtoqGk);
+                    effectRow4PartABuilder.Add(0.02f);
+                    effectRow4PartABuilder.Add(0.90f);
+                    effectRow4PartABuilder.Add(0.59f);
+                    effectRow4PartABuilder.Add(0.27f);
+                    effectRow4PartABuilder.Add(0.53f);
+                    effectRow4PartABuilder.Add(0.29f);
+                    effectRow4PartABuilder.Add(0.52f);
+                    var effectRow4PartAInputs = effectRow4PartABuilder.Commit();
+                    Spread<float> effectRow4PartA;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow4PartAInputs, out effectRow4PartA);
+                    var effectRow4PartBBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_LqVq2cFM0vsOIs1S3TxgwU, 8);
+                    effectRow4PartBBuilder.Add(-0.88f);
+                    effectRow4PartBBuilder.Add(0.73f);
+                    effectRow4PartBBuilder.Add(0.00f);
+                    effectRow4PartBBuilder.Add(0.00f);
+                    effectRow4PartBBuilder.Add(0.00f);
+                    effectRow4PartBBuilder.Add(0.70f);
+                    effectRow4PartBBuilder.Add(0.03f);
+                    effectRow4PartBBuilder.Add(0.83f);
+                    var effectRow4PartBInputs = effectRow4PartBBuilder.Commit();
+                    Spread<float> effectRow4PartB;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow4PartBInputs, out effectRow4PartB);
+                    var effectRow4PartCBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<float>(stepState.__pin_group_Input_In_UMjvFICDGeiOiXsTW8XWVz, 8);
+                    effectRow4PartCBuilder.Add(0.92f);
+                    effectRow4PartCBuilder.Add(0.77f);
+                    effectRow4PartCBuilder.Add(0.02f);
+                    effectRow4PartCBuilder.Add(0.18f);
+                    effectRow4PartCBuilder.Add(0.33f);
+                    effectRow4PartCBuilder.Add(0.65f);
+                    effectRow4PartCBuilder.Add(0.83f);
+                    effectRow4PartCBuilder.Add(0.60f);
+                    var effectRow4PartCInputs = effectRow4PartCBuilder.Commit();
+                    Spread<float> effectRow4PartC;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<float>(effectRow4PartCInputs, out effectRow4PartC);
+                    var effectRow4PartsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<System.Collections.Generic.IEnumerable<float>>(stepState.__pin_group_Input_In_DXU70vic8euL4Ce70am3U0, 3);
+                    effectRow4PartsBuilder.Add(effectRow4PartA);
+                    effectRow4PartsBuilder.Add(effectRow4PartB);
+                    effectRow4PartsBuilder.Add(effectRow4PartC);
+                    var effectRow4Parts = effectRow4PartsBuilder.Commit();
+                    Spread<float> effectRow4;
+                    _VL_Collections_.Collections.Spread._Operations_.Concat<float>(effectRow4Parts, out effectRow4);
+                    var stepRowsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<float>>(stepState.__pin_group_Input_In_AXs11Ll2X1TMNzf8Qy7E3I, 6);
+                    stepRowsBuilder.Add(__slot_CF3lezqNeUdQQa41Ujbrph);
+                    stepRowsBuilder.Add(effectRow1);
+                    stepRowsBuilder.Add(effectRow2);
+                    stepRowsBuilder.Add(effectRow3);
+                    stepRowsBuilder.Add(effectRow4);
+                    stepRowsBuilder.Add(sourceRow);
+                    var stepRows = stepRowsBuilder.Commit();
+                    Spread<Spread<float>> defaultStep;
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<Spread<float>>(stepRows, out defaultStep);
                     if (__GetContext__().IsImmutable)
                     {
                         if (!(
-                            Object.Equals(outThisInstance20, __lpoutput_0.__pin_group_Input_In_IyXMUV21FVNNqeeuu4dL2g)
-                            && Object.Equals(outThisInstance21, __lpoutput_0.__pin_group_Input_In_ESUvQCVbmhAOaofbomeGoJ)
-                            && Object.Equals(outThisInstance22, __lpoutput_0.__pin_group_Input_In_ObMyo0xLcK2POTwqQmW8aH)
-                            && Object.Equals(outThisInstance23, __lpoutput_0.__pin_group_Input_In_GiBdNiRL1JUMWCZtV7AvG9)
-                            && Object.Equals(outThisInstance24, __lpoutput_0.__pin_group_Input_In_Sb6lRjXvizQM6HwuJhfcz6)
-                            && Object.Equals(outThisInstance25, __lpoutput_0.__pin_group_Input_In_IpH8Pz1hG31M3PwnMrxqVv)
-                            && Object.Equals(outThisInstance26, __lpoutput_0.__pin_group_Input_In_EsqFJruqa5lNxtzkxbsqBM)
-                            && Object.Equals(outThisInstance27, __lpoutput_0.__pin_group_Input_In_TYu7QhGQZnvM3XOiAjCgLr)
-                            && Object.Equals(outThisInstance28, __lpoutput_0.__pin_group_Input_In_V1nN3gJRk3iPLhLcSwp6cq)
-                            && Object.Equals(outThisInstance29, __lpoutput_0.__pin_group_Input_In_KTfxuMbEuziMp6B5TeZ537)
-                            && Object.Equals(outThisInstance30, __lpoutput_0.__pin_group_Input_In_L8ZsMEj8AOWMjhK9BZVLJP)
-                            && Object.Equals(outThisInstance31, __lpoutput_0.__pin_group_Input_In_ItyDHEMtXHhQFdP71WTSxs)
-                            && Object.Equals(outThisInstance32, __lpoutput_0.__pin_group_Input_In_CzfNfuaCmjmO0NwFS53scK)
-                            && Object.Equals(outThisInstance33, __lpoutput_0.__pin_group_Input_In_EYdUag3hTIpMLgzWaWkawi)
-                            && Object.Equals(outThisInstance34, __lpoutput_0.__pin_group_Input_In_CZaVmI0ycyINLbHH5zITBN)
-                            && Object.Equals(outThisInstance35, __lpoutput_0.__pin_group_Input_In_IiKdHVNxl89LRszQODI67E)
-                            && Object.Equals(outThisInstance36, __lpoutput_0.__pin_group_Input_In_ANeR2Ans6uyPiFngsKlg3B)
-                            && Object.Equals(outThisInstance37, __lpoutput_0.__pin_group_Input_In_LqVq2cFM0vsOIs1S3TxgwU)
-                            && Object.Equals(outThisInstance38, __lpoutput_0.__pin_group_Input_In_UMjvFICDGeiOiXsTW8XWVz)
-                            && Object.Equals(outThisInstance39, __lpoutput_0.__pin_group_Input_In_DXU70vic8euL4Ce70am3U0)
-                            && Object.Equals(outThisInstance40, __lpoutput_0.__pin_group_Input_In_AXs11Ll2X1TMNzf8Qy7E3I)
+                            Object.Equals(sourceRowPartAInputs, stepState.__pin_group_Input_In_IyXMUV21FVNNqeeuu4dL2g)
+                            && Object.Equals(sourceRowPartBInputs, stepState.__pin_group_Input_In_ESUvQCVbmhAOaofbomeGoJ)
+                            && Object.Equals(sourceRowPartCInputs, stepState.__pin_group_Input_In_ObMyo0xLcK2POTwqQmW8aH)
+                            && Object.Equals(sourceRowParts, stepState.__pin_group_Input_In_GiBdNiRL1JUMWCZtV7AvG9)
+                            && Object.Equals(effectRow1PartAInputs, stepState.__pin_group_Input_In_Sb6lRjXvizQM6HwuJhfcz6)
+                            && Object.Equals(effectRow1PartBInputs, stepState.__pin_group_Input_In_IpH8Pz1hG31M3PwnMrxqVv)
+                            && Object.Equals(effectRow1PartCInputs, stepState.__pin_group_Input_In_EsqFJruqa5lNxtzkxbsqBM)
+                            && Object.Equals(effectRow1Parts, stepState.__pin_group_Input_In_TYu7QhGQZnvM3XOiAjCgLr)
+                            && Object.Equals(effectRow2PartAInputs, stepState.__pin_group_Input_In_V1nN3gJRk3iPLhLcSwp6cq)
+                            && Object.Equals(effectRow2PartBInputs, stepState.__pin_group_Input_In_KTfxuMbEuziMp6B5TeZ537)
+                            && Object.Equals(effectRow2PartCInputs, stepState.__pin_group_Input_In_L8ZsMEj8AOWMjhK9BZVLJP)
+                            && Object.Equals(effectRow2Parts, stepState.__pin_group_Input_In_ItyDHEMtXHhQFdP71WTSxs)
+                            && Object.Equals(effectRow3PartAInputs, stepState.__pin_group_Input_In_CzfNfuaCmjmO0NwFS53scK)
+                            && Object.Equals(effectRow3PartBInputs, stepState.__pin_group_Input_In_EYdUag3hTIpMLgzWaWkawi)
+                            && Object.Equals(effectRow3PartCInputs, stepState.__pin_group_Input_In_CZaVmI0ycyINLbHH5zITBN)
+                            && Object.Equals(effectRow3Parts, stepState.__pin_group_Input_In_IiKdHVNxl89LRszQODI67E)
+                            && Object.Equals(effectRow4PartAInputs, stepState.__pin_group_Input_In_ANeR2Ans6uyPiFngsKlg3B)
+                            && Object.Equals(effectRow4PartBInputs, stepState.__pin_group_Input_In_LqVq2cFM0vsOIs1S3TxgwU)
+                            && Object.Equals(effectRow4PartCInputs, stepState.__pin_group_Input_In_UMjvFICDGeiOiXsTW8XWVz)
+                            && Object.Equals(effectRow4Parts, stepState.__pin_group_Input_In_DXU70vic8euL4Ce70am3U0)
+                            && Object.Equals(stepRows, stepState.__pin_group_Input_In_AXs11Ll2X1TMNzf8Qy7E3I)
                         ))
                         {
-                            __lpoutput_0 = new __DfV1I0225ThQHSYwWqCx9f(__lpoutput_0);
-                            __lpoutput_0.__pin_group_Input_In_IyXMUV21FVNNqeeuu4dL2g = outThisInstance20;
-                            __lpoutput_0.__pin_group_Input_In_ESUvQCVbmhAOaofbomeGoJ = outThisInstance21;
-                            __lpoutput_0.__pin_group_Input_In_ObMyo0xLcK2POTwqQmW8aH = outThisInstance22;
-                            __lpoutput_0.__pin_group_Input_In_GiBdNiRL1JUMWCZtV7AvG9 = outThisInstance23;
-                            __lpoutput_0.__pin_group_Input_In_Sb6lRjXvizQM6HwuJhfcz6 = outThisInstance24;
-                            __lpoutput_0.__pin_group_Input_In_IpH8Pz1hG31M3PwnMrxqVv = outThisInstance25;
-                            __lpoutput_0.__pin_group_Input_In_EsqFJruqa5lNxtzkxbsqBM = outThisInstance26;
-                            __lpoutput_0.__pin_group_Input_In_TYu7QhGQZnvM3XOiAjCgLr = outThisInstance27;
-                            __lpoutput_0.__pin_group_Input_In_V1nN3gJRk3iPLhLcSwp6cq = outThisInstance28;
-                            __lpoutput_0.__pin_group_Input_In_KTfxuMbEuziMp6B5TeZ537 = outThisInstance29;
-                            __lpoutput_0.__pin_group_Input_In_L8ZsMEj8AOWMjhK9BZVLJP = outThisInstance30;
-                            __lpoutput_0.__pin_group_Input_In_ItyDHEMtXHhQFdP71WTSxs = outThisInstance31;
-                            __lpoutput_0.__pin_group_Input_In_CzfNfuaCmjmO0NwFS53scK = outThisInstance32;
-                            __lpoutput_0.__pin_group_Input_In_EYdUag3hTIpMLgzWaWkawi = outThisInstance33;
-                            __lpoutput_0.__pin_group_Input_In_CZaVmI0ycyINLbHH5zITBN = outThisInstance34;
-                            __lpoutput_0.__pin_group_Input_In_IiKdHVNxl89LRszQODI67E = outThisInstance35;
-                            __lpoutput_0.__pin_group_Input_In_ANeR2Ans6uyPiFngsKlg3B = outThisInstance36;
-                            __lpoutput_0.__pin_group_Input_In_LqVq2cFM0vsOIs1S3TxgwU = outThisInstance37;
-                            __lpoutput_0.__pin_group_Input_In_UMjvFICDGeiOiXsTW8XWVz = outThisInstance38;
-                            __lpoutput_0.__pin_group_Input_In_DXU70vic8euL4Ce70am3U0 = outThisInstance39;
-                            __lpoutput_0.__pin_group_Input_In_AXs11Ll2X1TMNzf8Qy7E3I = outThisInstance40;
+                            stepState = new __DfV1I0225ThQHSYwWqCx9f(stepState);
+                            stepState.__pin_group_Input_In_IyXMUV21FVNNqeeuu4dL2g = sourceRowPartAInputs;
+                            stepState.__pin_group_Input_In_ESUvQCVbmhAOaofbomeGoJ = sourceRowPartBInputs;
+                            stepState.__pin_group_Input_In_ObMyo0xLcK2POTwqQmW8aH = sourceRowPartCInputs;
+                            stepState.__pin_group_Input_In_GiBdNiRL1JUMWCZtV7AvG9 = sourceRowParts;
+                            stepState.__pin_group_Input_In_Sb6lRjXvizQM6HwuJhfcz6 = effectRow1PartAInputs;
+                            stepState.__pin_group_Input_In_IpH8Pz1hG31M3PwnMrxqVv = effectRow1PartBInputs;
+                            stepState.__pin_group_Input_In_EsqFJruqa5lNxtzkxbsqBM = effectRow1PartCInputs;
+                            stepState.__pin_group_Input_In_TYu7QhGQZnvM3XOiAjCgLr = effectRow1Parts;
+                            stepState.__pin_group_Input_In_V1nN3gJRk3iPLhLcSwp6cq = effectRow2PartAInputs;
+                            stepState.__pin_group_Input_In_KTfxuMbEuziMp6B5TeZ537 = effectRow2PartBInputs;
+                            stepState.__pin_group_Input_In_L8ZsMEj8AOWMjhK9BZVLJP = effectRow2PartCInputs;
+                            stepState.__pin_group_Input_In_ItyDHEMtXHhQFdP71WTSxs = effectRow2Parts;
+                            stepState.__pin_group_Input_In_CzfNfuaCmjmO0NwFS53scK = effectRow3PartAInputs;
+                            stepState.__pin_group_Input_In_EYdUag3hTIpMLgzWaWkawi = effectRow3PartBInputs;
+                            stepState.__pin_group_Input_In_CZaVmI0ycyINLbHH5zITBN = effectRow3PartCInputs;
+                            stepState.__pin_group_Input_In_IiKdHVNxl89LRszQODI67E = effectRow3Parts;
+                            stepState.__pin_group_Input_In_ANeR2Ans6uyPiFngsKlg3B = effectRow4PartAInputs;
+                            stepState.__pin_group_Input_In_LqVq2cFM0vsOIs1S3TxgwU = effectRow4PartBInputs;
+                            stepState.__pin_group_Input_In_UMjvFICDGeiOiXsTW8XWVz = effectRow4PartCInputs;
+                            stepState.__pin_group_Input_In_DXU70vic8euL4Ce70am3U0 = effectRow4Parts;
+                            stepState.__pin_group_Input_In_AXs11Ll2X1TMNzf8Qy7E3I = stepRows;
                         }
                     }
                     else
                     {
-                        __lpoutput_0.__pin_group_Input_In_IyXMUV21FVNNqeeuu4dL2g = outThisInstance20;
-                        __lpoutput_0.__pin_group_Input_In_ESUvQCVbmhAOaofbomeGoJ = outThisInstance21;
-                        __lpoutput_0.__pin_group_Input_In_ObMyo0xLcK2POTwqQmW8aH = outThisInstance22;
-                        __lpoutput_0.__pin_group_Input_In_GiBdNiRL1JUMWCZtV7AvG9 = outThisInstance23;
-                        __lpoutput_0.__pin_group_Input_In_Sb6lRjXvizQM6HwuJhfcz6 = outThisInstance24;
-                        __lpoutput_0.__pin_group_Input_In_IpH8Pz1hG31M3PwnMrxqVv = outThisInstance25;
-                        __lpoutput_0.__pin_group_Input_In_EsqFJruqa5lNxtzkxbsqBM = outThisInstance26;
-                        __lpoutput_0.__pin_group_Input_In_TYu7QhGQZnvM3XOiAjCgLr = outThisInstance27;
-                        __lpoutput_0.__pin_group_Input_In_V1nN3gJRk3iPLhLcSwp6cq = outThisInstance28;
-                        __lpoutput_0.__pin_group_Input_In_KTfxuMbEuziMp6B5TeZ537 = outThisInstance29;
-                        __lpoutput_0.__pin_group_Input_In_L8ZsMEj8AOWMjhK9BZVLJP = outThisInstance30;
-                        __lpoutput_0.__pin_group_Input_In_ItyDHEMtXHhQFdP71WTSxs = outThisInstance31;
-                        __lpoutput_0.__pin_group_Input_In_CzfNfuaCmjmO0NwFS53scK = outThisInstance32;
-                        __lpoutput_0.__pin_group_Input_In_EYdUag3hTIpMLgzWaWkawi = outThisInstance33;
-                        __lpoutput_0.__pin_group_Input_In_CZaVmI0ycyINLbHH5zITBN = outThisInstance34;
-                        __lpoutput_0.__pin_group_Input_In_IiKdHVNxl89LRszQODI67E = outThisInstance35;
-                        __lpoutput_0.__pin_group_Input_In_ANeR2Ans6uyPiFngsKlg3B = outThisInstance36;
-                        __lpoutput_0.__pin_group_Input_In_LqVq2cFM0vsOIs1S3TxgwU = outThisInstance37;
-                        __lpoutput_0.__pin_group_Input_In_UMjvFICDGeiOiXsTW8XWVz = outThisInstance38;
-                        __lpoutput_0.__pin_group_Input_In_DXU70vic8euL4Ce70am3U0 = outThisInstance39;
-                        __lpoutput_0.__pin_group_Input_In_AXs11Ll2X1TMNzf8Qy7E3I = outThisInstance40;
+                        stepState.__pin_group_Input_In_IyXMUV21FVNNqeeuu4dL2g = sourceRowPartAInputs;
+                        stepState.__pin_group_Input_In_ESUvQCVbmhAOaofbomeGoJ = sourceRowPartBInputs;
+                        stepState.__pin_group_Input_In_ObMyo0xLcK2POTwqQmW8aH = sourceRowPartCInputs;
+                        stepState.__pin_group_Input_In_GiBdNiRL1JUMWCZtV7AvG9 = sourceRowParts;
+                        stepState.__pin_group_Input_In_Sb6lRjXvizQM6HwuJhfcz6 = effectRow1PartAInputs;
+                        stepState.__pin_group_Input_In_IpH8Pz1hG31M3PwnMrxqVv = effectRow1PartBInputs;
+                        stepState.__pin_group_Input_In_EsqFJruqa5lNxtzkxbsqBM = effectRow1PartCInputs;
+                        stepState.__pin_group_Input_In_TYu7QhGQZnvM3XOiAjCgLr = effectRow1Parts;
+                        stepState.__pin_group_Input_In_V1nN3gJRk3iPLhLcSwp6cq = effectRow2PartAInputs;
+                        stepState.__pin_group_Input_In_KTfxuMbEuziMp6B5TeZ537 = effectRow2PartBInputs;
+                        stepState.__pin_group_Input_In_L8ZsMEj8AOWMjhK9BZVLJP = effectRow2PartCInputs;
+                        stepState.__pin_group_Input_In_ItyDHEMtXHhQFdP71WTSxs = effectRow2Parts;
+                        stepState.__pin_group_Input_In_CzfNfuaCmjmO0NwFS53scK = effectRow3PartAInputs;
+                        stepState.__pin_group_Input_In_EYdUag3hTIpMLgzWaWkawi = effectRow3PartBInputs;
+                        stepState.__pin_group_Input_In_CZaVmI0ycyINLbHH5zITBN = effectRow3PartCInputs;
+                        stepState.__pin_group_Input_In_IiKdHVNxl89LRszQODI67E = effectRow3Parts;
+                        stepState.__pin_group_Input_In_ANeR2Ans6uyPiFngsKlg3B = effectRow4PartAInputs;
+                        stepState.__pin_group_Input_In_LqVq2cFM0vsOIs1S3TxgwU = effectRow4PartBInputs;
+                        stepState.__pin_group_Input_In_UMjvFICDGeiOiXsTW8XWVz = effectRow4PartCInputs;
+                        stepState.__pin_group_Input_In_DXU70vic8euL4Ce70am3U0 = effectRow4Parts;
+                        stepState.__pin_group_Input_In_AXs11Ll2X1TMNzf8Qy7E3I = stepRows;
                     }
-                    __lpout_0.Update(__lpoutput_0);
-                    SpreadBuilder_2.Add(outResult_3);
-                    SpreadBuilder_1.Add(outResult_20);
+                    stepIterator.Update(stepState);
+                    sourceRowsBuilder.Add(sourceRow);
+                    defaultStepsBuilder.Add(defaultStep);
                 }
             }
             finally
             {
-                __lptracked_0 = __lpout_0.Commit();
-                __cp_SU1OVYZlvUHLnOlzZzxpz5__0 = SpreadBuilder_2.Commit();
-                __cp_OuDm2IzTKlLLSTb4MO4y1r__0 = SpreadBuilder_1.Commit();
+                stepLoop = stepIterator.Commit();
+                sourceRows = sourceRowsBuilder.Commit();
+                defaultSteps = defaultStepsBuilder.Commit();
             }
             #endregion End
-            ObjectCreator_Nw2wFVgiFjwNzXXpO50fi1 outputThis = this;
-            __loop_AEFuRupty5GO2DvK8nDx0O = __lptracked_0;
-            __cp_SU1OVYZlvUHLnOlzZzxpz5 = __cp_SU1OVYZlvUHLnOlzZzxpz5__0;
-            __cp_OuDm2IzTKlLLSTb4MO4y1r = __cp_OuDm2IzTKlLLSTb4MO4y1r__0;
-            __slot_S1udh0VfLe5NILZZloTurQ = __cp_OuDm2IzTKlLLSTb4MO4y1r__0;
+            ObjectCreator_Nw2wFVgiFjwNzXXpO50fi1 result = this;
+            __loop_AEFuRupty5GO2DvK8nDx0O = stepLoop;
+            __cp_SU1OVYZlvUHLnOlzZzxpz5 = sourceRows;
+            __cp_OuDm2IzTKlLLSTb4MO4y1r = defaultSteps;
+            __slot_S1udh0VfLe5NILZZloTurQ = defaultSteps;
             MyObjects = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Spread<Spread<float>>>();
-            return outputThis;
+            return result;
         }
         public ObjectCreator_Nw2wFVgiFjwNzXXpO50fi1 __CreateDefault__()
         {
