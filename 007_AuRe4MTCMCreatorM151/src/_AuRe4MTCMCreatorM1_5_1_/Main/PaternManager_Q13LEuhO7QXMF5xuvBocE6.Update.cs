@@ -146,9 +146,9 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                 using (appHost.MakeCurrentIfNone())
                 {
                     // The fallback pattern is a single step holding the default parameter rows.
-                    var tracks = Builders.GetBuilder<StepParams>(SpreadOps.CreateDefault<StepParams>(), 16);
-                    tracks.Add(DefaultStepParameters());
-                    return tracks.Commit();
+                    var steps = Builders.GetBuilder<StepParams>(SpreadOps.CreateDefault<StepParams>(), 16);
+                    steps.Add(DefaultStepParameters());
+                    return steps.Commit();
                 }
             });
 
