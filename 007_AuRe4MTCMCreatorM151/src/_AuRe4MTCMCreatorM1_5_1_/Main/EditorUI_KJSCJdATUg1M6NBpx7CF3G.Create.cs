@@ -69,16 +69,16 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 
             // Header: dropdown with hover / normal styling
-            var dropdownA = DropdownWidget.Create(Sub("JkSxfNHNDGlPGH89cUytDO"));
+            var sourceDropdown = DropdownWidget.Create(Sub("JkSxfNHNDGlPGH89cUytDO"));
             // The widget nodes are used as immutable-style values. Every setter returns the
             // updated node, which must be reassigned, or the change is lost.
-            dropdownA = dropdownA.SetPositionSize(__slot_KGhNOBq1nssMiDV8YtUrjd, __slot_Pnzs5kaj0duPUBHkaRBQYj, __v_GGPRupl9QToPvdtBwNzaY8);
+            sourceDropdown = sourceDropdown.SetPositionSize(__slot_KGhNOBq1nssMiDV8YtUrjd, __slot_Pnzs5kaj0duPUBHkaRBQYj, __v_GGPRupl9QToPvdtBwNzaY8);
             var spreadIndexA = SpreadIndex.Create(Sub("FmbRoAIWXryLTJzFJolUMi"));
             var spreadIndexB = SpreadIndex.Create(Sub("PhIxqYO2LtFOyLozvAMSKw"));
             var increaserA = increaser_PA3l7HHJa3IMywwwLzDhXo.Create(Sub("SMPSV1wLli0PelEtYyMiJQ"));
             var frameDifferenceA = FrameDifferenceFloat.Create<Adaptive>(Sub("H5QlyGGNVTkNZmZ5MWa1Ys"));
             var channelReaderA = TCchannelReader_D2ydSbLsPt1NtO6utZLbVe.Create(Sub("I7FU0lS0NAyNNxXpze0Kuz"));
-            var dropdownAStyle = LocalStyle.Create(Sub("EJCmnUNLLelL5fJMERv0Ux"));
+            var sourceDropdownStyle = LocalStyle.Create(Sub("EJCmnUNLLelL5fJMERv0Ux"));
             var hoverRuleNode = StyleRuleNode.Create(Sub("T3RUpNQpju5MfWjz6yGAp4"));
 
             // The host is captured once, at creation. The selector below may be invoked later from
@@ -113,40 +113,40 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             var normalPropertyEditors = SpreadOf<PropertyEditor>(normalPropertySetter);
             normalRuleNode = normalRuleNode.Update(__v_VM43px6yyoZLf8m1mycDQm, normalPropertyEditors, out StyleRule normalRule);
 
-            // dropdownB reuses these two rule objects. Changing hoverRule or normalRule here
+            // fxDropdown reuses these two rule objects. Changing hoverRule or normalRule here
             // restyles both dropdowns.
-            var dropdownAStyleRules = SpreadOf(hoverRule, normalRule);
-            dropdownAStyle = dropdownAStyle.SetStyleRules(dropdownAStyleRules);
+            var sourceDropdownStyleRules = SpreadOf(hoverRule, normalRule);
+            sourceDropdownStyle = sourceDropdownStyle.SetStyleRules(sourceDropdownStyleRules);
             // The style is turned into a component here so the dropdown can take it as an external
             // component. Setting rules on the style alone does not attach it to any widget.
-            dropdownAStyle = dropdownAStyle.GetComponent(out ElementaComponent dropdownAComponent);
+            sourceDropdownStyle = sourceDropdownStyle.GetComponent(out ElementaComponent sourceDropdownComponent);
             // This builds a two-entry spread whose second entry is null. The explicit type
             // argument makes null a component entry rather than an ambiguous argument.
-            var dropdownAComponents = SpreadOf<ElementaComponent>(dropdownAComponent, null);
-            dropdownA = dropdownA.SetExternalComponents(dropdownAComponents);
+            var sourceDropdownComponents = SpreadOf<ElementaComponent>(sourceDropdownComponent, null);
+            sourceDropdown = sourceDropdown.SetExternalComponents(sourceDropdownComponents);
             // The widget must be taken after SetExternalComponents. Taken earlier, it would not
             // carry the hover/normal style.
-            dropdownA = dropdownA.GetWidget(out Elementum dropdownAWidget);
+            sourceDropdown = sourceDropdown.GetWidget(out Elementum sourceDropdownWidget);
 
             // Header: buttons
-            var bangA = BangWidget.Create(Sub("Trb94QLeS4sMJchMqx8VzN"));
-            bangA = bangA.SetPositionSize(__slot_SH8Yq7qKRz2MWDZZ6Mcf7v, __slot_EZzWONUT5UELWQ2TvKt3Or, __v_HLjZX5bDHaqQMnB1dUJIkr);
-            bangA = bangA.SetDisplayText(__slot_KgYtv9W82VzObSni0CJauJ);
-            bangA = bangA.GetOutput(out Elementum bangAOutput);
+            var saveBang = BangWidget.Create(Sub("Trb94QLeS4sMJchMqx8VzN"));
+            saveBang = saveBang.SetPositionSize(__slot_SH8Yq7qKRz2MWDZZ6Mcf7v, __slot_EZzWONUT5UELWQ2TvKt3Or, __v_HLjZX5bDHaqQMnB1dUJIkr);
+            saveBang = saveBang.SetDisplayText(__slot_KgYtv9W82VzObSni0CJauJ);
+            saveBang = saveBang.GetOutput(out Elementum saveBangOutput);
 
-            var bangB = BangWidget.Create(Sub("LDsueVMweC7LJ67JuKxXHx"));
-            bangB = bangB.SetPositionSize(__slot_ALQ0KvQrC9qOUI9gg8qdiJ, __slot_CIrYVQboV2wOUka5VDieAh, __v_IHOsiyhpKpiLCIMMYAJkav);
-            bangB = bangB.SetDisplayText(__slot_TudwqOCrGnwL3WH5ZbCb61);
-            bangB = bangB.GetOutput(out Elementum bangBOutput);
+            var addStepBang = BangWidget.Create(Sub("LDsueVMweC7LJ67JuKxXHx"));
+            addStepBang = addStepBang.SetPositionSize(__slot_ALQ0KvQrC9qOUI9gg8qdiJ, __slot_CIrYVQboV2wOUka5VDieAh, __v_IHOsiyhpKpiLCIMMYAJkav);
+            addStepBang = addStepBang.SetDisplayText(__slot_TudwqOCrGnwL3WH5ZbCb61);
+            addStepBang = addStepBang.GetOutput(out Elementum addStepBangOutput);
 
-            var bangC = BangWidget.Create(Sub("Lzr0KRneyjlOESEz6wbwBI"));
-            bangC = bangC.SetPositionSize(__slot_BkzriGkmtZ3OSIxRYYmiJr, __slot_CIrYVQboV2wOUka5VDieAh, __v_UUwXZssbyJwNYHL6TIHN5N);
-            bangC = bangC.SetDisplayText(__slot_PSpynLuzRR4Mk6kVAdSsUA);
-            bangC = bangC.GetOutput(out Elementum bangCOutput);
+            var removeStepBang = BangWidget.Create(Sub("Lzr0KRneyjlOESEz6wbwBI"));
+            removeStepBang = removeStepBang.SetPositionSize(__slot_BkzriGkmtZ3OSIxRYYmiJr, __slot_CIrYVQboV2wOUka5VDieAh, __v_UUwXZssbyJwNYHL6TIHN5N);
+            removeStepBang = removeStepBang.SetDisplayText(__slot_PSpynLuzRR4Mk6kVAdSsUA);
+            removeStepBang = removeStepBang.GetOutput(out Elementum removeStepBangOutput);
 
             // The header order is dropdown, then the three buttons, and the group lays them out in
             // this spread order.
-            var headerElements = SpreadOf(dropdownAWidget, bangAOutput, bangBOutput, bangCOutput);
+            var headerElements = SpreadOf(sourceDropdownWidget, saveBangOutput, addStepBangOutput, removeStepBangOutput);
             // The group takes the Cons result of the spread, not the raw spread. The raw spread is
             // still kept in the pin group field further down.
             SpreadOperations.Cons<Elementum>(headerElements, out var headerElementsCons);
@@ -236,32 +236,32 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             textA = textA.GetWidget(out Elementum textAWidget);
 
             // Second dropdown
-            var dropdownB = DropdownWidget.Create(Sub("TEiOyFtfCSxLV6GIlUghvH"));
+            var fxDropdown = DropdownWidget.Create(Sub("TEiOyFtfCSxLV6GIlUghvH"));
             var spreadIndexC = SpreadIndex.Create(Sub("Va6fytSK5uOPX0DOpghl3v"));
             var increaserB = increaser_PA3l7HHJa3IMywwwLzDhXo.Create(Sub("Iabz5KhKuNkN5O9COMzdrd"));
             var changedFloatA = ChangedFloat.Create<Adaptive>(Sub("GdAmUuoE29DOMBZBOAMwgP"), true);
             var frameDifferenceB = FrameDifferenceFloat.Create<Adaptive>(Sub("QKHjOLknDjfNKKyes0TenH"));
             var channelReaderC = TCchannelReader_D2ydSbLsPt1NtO6utZLbVe.Create(Sub("LRrZvQ1DZ7eNAkeBWMeIeT"));
-            var dropdownBStyle = LocalStyle.Create(Sub("NE6yODlwTQqM0HG7TSNYmk"));
-            // This spread reuses dropdown A's hover and normal rule objects but is a separate
+            var fxDropdownStyle = LocalStyle.Create(Sub("NE6yODlwTQqM0HG7TSNYmk"));
+            // This spread reuses sourceDropdown's hover and normal rule objects but is a separate
             // spread. It holds the same two entries in the same order.
-            var dropdownBStyleRules = SpreadOf(hoverRule, normalRule);
-            dropdownBStyle = dropdownBStyle.SetStyleRules(dropdownBStyleRules);
-            dropdownBStyle = dropdownBStyle.GetComponent(out ElementaComponent dropdownBComponent);
-            // Unlike dropdownA, this component spread has a single entry and no null placeholder.
-            var dropdownBComponents = SpreadOf<ElementaComponent>(dropdownBComponent);
-            dropdownB = dropdownB.SetExternalComponents(dropdownBComponents);
-            dropdownB = dropdownB.GetWidget(out Elementum dropdownBWidget);
+            var fxDropdownStyleRules = SpreadOf(hoverRule, normalRule);
+            fxDropdownStyle = fxDropdownStyle.SetStyleRules(fxDropdownStyleRules);
+            fxDropdownStyle = fxDropdownStyle.GetComponent(out ElementaComponent fxDropdownComponent);
+            // Unlike sourceDropdown, this component spread has a single entry and no null placeholder.
+            var fxDropdownComponents = SpreadOf<ElementaComponent>(fxDropdownComponent);
+            fxDropdown = fxDropdown.SetExternalComponents(fxDropdownComponents);
+            fxDropdown = fxDropdown.GetWidget(out Elementum fxDropdownWidget);
 
             // Colour pickers
-            var colorPickerA = ColorHSVWidget.Create(Sub("JHiO6eyPUKfON4QnaAotyh"));
-            colorPickerA = colorPickerA.SetPositionSize(__slot_Hnvlw5YhLJUPwhiL3HsWba, __slot_HsF2pMsn8lYMqrZoiHEpWu, __v_DDWcjojJkQwN4C9HdSyukW);
+            var firstColorPicker = ColorHSVWidget.Create(Sub("JHiO6eyPUKfON4QnaAotyh"));
+            firstColorPicker = firstColorPicker.SetPositionSize(__slot_Hnvlw5YhLJUPwhiL3HsWba, __slot_HsF2pMsn8lYMqrZoiHEpWu, __v_DDWcjojJkQwN4C9HdSyukW);
             var channelReaderD = TCchannelReader_D2ydSbLsPt1NtO6utZLbVe.Create(Sub("JGN1Q5iF36KLNjzLbeJEV1"));
-            colorPickerA = colorPickerA.GetWidget(out Elementum colorPickerAWidget);
+            firstColorPicker = firstColorPicker.GetWidget(out Elementum firstColorPickerWidget);
 
-            var colorPickerB = ColorHSVWidget.Create(Sub("QkawpTip3HEMEXo29zSBHK"));
-            colorPickerB = colorPickerB.SetPositionSize(__slot_BUZfao1Dka7PQl1A1rPs41, __slot_UQs4q1tcTRUOobhtdcoi3W, __v_VObYyj5pLfyLzz1qUuWldW);
-            colorPickerB = colorPickerB.GetWidget(out Elementum colorPickerBWidget);
+            var secondColorPicker = ColorHSVWidget.Create(Sub("QkawpTip3HEMEXo29zSBHK"));
+            secondColorPicker = secondColorPicker.SetPositionSize(__slot_BUZfao1Dka7PQl1A1rPs41, __slot_UQs4q1tcTRUOobhtdcoi3W, __v_VObYyj5pLfyLzz1qUuWldW);
+            secondColorPicker = secondColorPicker.GetWidget(out Elementum secondColorPickerWidget);
 
             var textB = TextWidget.Create(Sub("TtHNLKGNQlcM1B8AfMPWaA"));
             textB = textB.SetPositionSize(__slot_FRyEvAszpoTLxzV0Vi6Wqn, __slot_BwE20h8Wo4vLBbwHeJ1Gss, __v_DYS034ywuE9OEFrbOIoR0I);
@@ -341,7 +341,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             var sliderBStyleRules = SpreadOf(sliderNormalRule, sliderHoverRule);
             sliderBStyle = sliderBStyle.SetStyleRules(sliderBStyleRules);
             // Slider B's style becomes a component and is attached with a trailing null entry, the
-            // same two-entry pattern as dropdownA.
+            // same two-entry pattern as sourceDropdown.
             sliderBStyle = sliderBStyle.GetComponent(out ElementaComponent sliderBComponent);
             var sliderBComponents = SpreadOf<ElementaComponent>(sliderBComponent, null);
             sliderB = sliderB.SetExternalComponents(sliderBComponents);
@@ -535,8 +535,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             // Replacing one without updating the node breaks the match between them.
             __pin_group_Property_Setter_In_T3RUpNQpju5MfWjz6yGAp4 = hoverPropertyEditors;
             __pin_group_Property_Setter_In_ACE6pJKL1hIOAVKnNZWLkm = normalPropertyEditors;
-            __pin_group_Style_Rule_In_EJCmnUNLLelL5fJMERv0Ux = dropdownAStyleRules;
-            __pin_group_Component_In_JkSxfNHNDGlPGH89cUytDO = dropdownAComponents;
+            __pin_group_Style_Rule_In_EJCmnUNLLelL5fJMERv0Ux = sourceDropdownStyleRules;
+            __pin_group_Component_In_JkSxfNHNDGlPGH89cUytDO = sourceDropdownComponents;
             __pin_group_Input_In_TP8oLVQxil4OTnnXPxnTaK = headerElements;
             __pin_group_Style_Rule_In_EFxsUsJZlKEOpXfgZY5YTB = toggleTextStyleRules;
             __pin_group_Component_In_AhTRfLDvQSQPNeHHMIqglS = labelAComponents;
@@ -545,8 +545,8 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __pin_group_Style_Rule_In_JHiBz25kGVxNK23tC5NfS7 = cellStyleCRules;
             __pin_group_Style_Rule_In_GtILXo1bt9QNaJoZ2zP1UE = cellStyleDRules;
             __pin_group_Style_Rule_In_J0eQsXSwIN9PRdwLaXeGeK = titleStyleRules;
-            __pin_group_Style_Rule_In_NE6yODlwTQqM0HG7TSNYmk = dropdownBStyleRules;
-            __pin_group_Component_In_TEiOyFtfCSxLV6GIlUghvH = dropdownBComponents;
+            __pin_group_Style_Rule_In_NE6yODlwTQqM0HG7TSNYmk = fxDropdownStyleRules;
+            __pin_group_Component_In_TEiOyFtfCSxLV6GIlUghvH = fxDropdownComponents;
             __pin_group_Property_Setter_In_Q0UjWSrN829PYYAJSbfKWt = sliderPropertyEditors;
             __pin_group_Style_Rule_In_OC9RVJqHvOeOQah7mxRzP3 = sliderAStyleRules;
             __pin_group_Component_In_Qd5LaNNuZdWPFy1b89vqSL = textEComponents;
@@ -556,26 +556,26 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __pin_group_Component_In_JJs4DghU0ujMXiW2OphHJp = sliderCComponents;
             // Every node is stored in a field so later updates reuse the same instance and its
             // internal state. Creating a fresh node would reset that state.
-            __p_JkSxfNHNDGlPGH89cUytDO = dropdownA;
+            __p_JkSxfNHNDGlPGH89cUytDO = sourceDropdown;
             __p_FmbRoAIWXryLTJzFJolUMi = spreadIndexA;
             __p_PhIxqYO2LtFOyLozvAMSKw = spreadIndexB;
             __p_SMPSV1wLli0PelEtYyMiJQ = increaserA;
             __p_H5QlyGGNVTkNZmZ5MWa1Ys = frameDifferenceA;
             __p_I7FU0lS0NAyNNxXpze0Kuz = channelReaderA;
-            __p_EJCmnUNLLelL5fJMERv0Ux = dropdownAStyle;
+            __p_EJCmnUNLLelL5fJMERv0Ux = sourceDropdownStyle;
             __p_T3RUpNQpju5MfWjz6yGAp4 = hoverRuleNode;
             __p_EopcOjKyRcILglbtISF3pa = hoverPropertySetter;
             __p_ACE6pJKL1hIOAVKnNZWLkm = normalRuleNode;
             __p_BJZIXZjNxIpOedmbX7M1Hl = normalPropertySetter;
             // The widget outputs are kept in slots so later layout code can combine them without
             // rebuilding the widgets.
-            __slot_TbG2zs98nzkPXANWhMGHGo = dropdownAWidget;
-            __p_Trb94QLeS4sMJchMqx8VzN = bangA;
-            __slot_LzuIHuRAwvVMEc05y6X7JQ = bangAOutput;
-            __p_LDsueVMweC7LJ67JuKxXHx = bangB;
-            __slot_BbmUfyN9BcNPVatuZZXhEg = bangBOutput;
-            __p_Lzr0KRneyjlOESEz6wbwBI = bangC;
-            __slot_LH78lh6rkiRP5IGYV1RYFJ = bangCOutput;
+            __slot_TbG2zs98nzkPXANWhMGHGo = sourceDropdownWidget;
+            __p_Trb94QLeS4sMJchMqx8VzN = saveBang;
+            __slot_LzuIHuRAwvVMEc05y6X7JQ = saveBangOutput;
+            __p_LDsueVMweC7LJ67JuKxXHx = addStepBang;
+            __slot_BbmUfyN9BcNPVatuZZXhEg = addStepBangOutput;
+            __p_Lzr0KRneyjlOESEz6wbwBI = removeStepBang;
+            __slot_LH78lh6rkiRP5IGYV1RYFJ = removeStepBangOutput;
             __p_PBIE9koiizzMR24zkUmUsx = headerGroup;
             CATSpread = categories;
             groupsspread = groups;
@@ -602,19 +602,19 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             __p_EkZaFAHTdDGMbveK47K3oh = titleTextSetters;
             __p_J0eQsXSwIN9PRdwLaXeGeK = titleStyle;
             __p_LYjAJjwtG8rOR8Qbv5ZOAJ = textA;
-            __p_TEiOyFtfCSxLV6GIlUghvH = dropdownB;
+            __p_TEiOyFtfCSxLV6GIlUghvH = fxDropdown;
             __p_Va6fytSK5uOPX0DOpghl3v = spreadIndexC;
             __p_Iabz5KhKuNkN5O9COMzdrd = increaserB;
             __p_GdAmUuoE29DOMBZBOAMwgP = changedFloatA;
             __p_QKHjOLknDjfNKKyes0TenH = frameDifferenceB;
             __p_LRrZvQ1DZ7eNAkeBWMeIeT = channelReaderC;
-            __p_NE6yODlwTQqM0HG7TSNYmk = dropdownBStyle;
-            __slot_VdpCWyQDJQiLVzzSmciwO8 = dropdownBWidget;
-            __p_JHiO6eyPUKfON4QnaAotyh = colorPickerA;
+            __p_NE6yODlwTQqM0HG7TSNYmk = fxDropdownStyle;
+            __slot_VdpCWyQDJQiLVzzSmciwO8 = fxDropdownWidget;
+            __p_JHiO6eyPUKfON4QnaAotyh = firstColorPicker;
             __p_JGN1Q5iF36KLNjzLbeJEV1 = channelReaderD;
-            __slot_VoW3DWCVyjPNqM7OK1U7m9 = colorPickerAWidget;
-            __p_QkawpTip3HEMEXo29zSBHK = colorPickerB;
-            __slot_UJflD6szuN7Pfhrq47DB0J = colorPickerBWidget;
+            __slot_VoW3DWCVyjPNqM7OK1U7m9 = firstColorPickerWidget;
+            __p_QkawpTip3HEMEXo29zSBHK = secondColorPicker;
+            __slot_UJflD6szuN7Pfhrq47DB0J = secondColorPickerWidget;
             __slot_AH8Y7L6ESIoNtf9OzTnQ9y = textAWidget;
             __p_TtHNLKGNQlcM1B8AfMPWaA = textB;
             __p_RCLqgVZLTqyOJ5YgWHOprO = textC;
