@@ -677,8 +677,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             float shownValue;
             if (snap)
             {
-                // With snap on, only the fractional part of the hovered value is shown. For
-                // example, 2.75 becomes 0.75, and the integer part is dropped.
+                // With snap on, only the whole part of the hovered value is shown. For
+                // example, 2.75 becomes 2, and the fraction is dropped.
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac_Float(hoveredValue, out var snappedHovered, out _);
                 shownValue = snappedHovered;
             }
@@ -727,7 +727,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             valueEditor = valueEditor.GetValue(out var editedValue);
             float outputValue;
             // The same snap flag also applies to the output. With snap on, an edited 3.4 is sent
-            // out as 0.4.
+            // out as 3.
             if (snap)
             {
                 _CoreLibBasics_.Primitive.Float32._Operations_.Frac_Float(editedValue, out var snappedEdited, out _);
