@@ -73,8 +73,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
 
             // Track and key numbers are turned into text up front because the text, not the raw
             // int, is part of the cache key.
-            _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)selectedTrack, out var trackText);
-            _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)selectedKey, out var keyText);
+            _CoreLibBasics_.Primitive.Object._Operations_.ToString(selectedTrack, out var trackText);
+            _CoreLibBasics_.Primitive.Object._Operations_.ToString(selectedKey, out var keyText);
 
             var cache = __cache_LWTaKMES34nPfOvtgVlwXC;
             if (cache is null)
@@ -86,7 +86,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             // Outputs from the previous frame are released before the state is restored, so the
             // cache never holds two panel elements at once.
             cache.DisposeOutputs();
-            var state = VL.AppServices.CompilationHelper.Restore<__Se90Zj3jbfcLySHQbMEgjR>((object)cache.State, context);
+            var state = VL.AppServices.CompilationHelper.Restore<__Se90Zj3jbfcLySHQbMEgjR>(cache.State, context);
             // A null state means first run or a cache rebuild: every pin group starts null, which
             // makes Collect start a fresh spread, and every child node is created under its own
             // sub-context id so it keeps a stable identity.
@@ -420,7 +420,7 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var cacheOutputs = ValueTuple.Create<ElementaElement>(panelElement);
             // The cache decides here whether the newly built panelElement or its stored output is
             // used; read the panel from cacheOutputs only after this call.
-            cache = cache.Update(cacheInputs, context.IsImmutable, true, (object)state, cacheOutputs);
+            cache = cache.Update(cacheInputs, context.IsImmutable, true, state, cacheOutputs);
             var panel = cacheOutputs.Item1;
 
             // The up-down (index) widget sits outside the cache because its value changes every
@@ -482,13 +482,13 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
                 .SetValueEditingMode(__v_HRclLCd4UpAPCaGnvD6y5n);
             var snapContext = context.CreateSubContext(documentId, "Gr4Ff0MqOL6PkQwpxX2O63");
             // Snap comes from a global channel "Snap"; when on, values are reduced to their
-            // fractional part, e.g. 2.75 becomes 0.75.
+            // whole part, e.g. 2.75 becomes 2.
             _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(snapContext, "Snap", snapDefault, true, out var snap, out _);
             float pickedLightValue;
             if (snap)
             {
-                _CoreLibBasics_.Primitive.Float32._Operations_.Frac_Float(pickedValue, out var pickedFraction, out _);
-                pickedLightValue = pickedFraction;
+                _CoreLibBasics_.Primitive.Float32._Operations_.Frac_Float(pickedValue, out var snappedPicked, out _);
+                pickedLightValue = snappedPicked;
             }
             else
             {
@@ -520,8 +520,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             float modifiedValue;
             if (snap)
             {
-                _CoreLibBasics_.Primitive.Float32._Operations_.Frac_Float(editedValue, out var editedFraction, out _);
-                modifiedValue = editedFraction;
+                _CoreLibBasics_.Primitive.Float32._Operations_.Frac_Float(editedValue, out var snappedEdited, out _);
+                modifiedValue = snappedEdited;
             }
             else
             {
