@@ -77,299 +77,275 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         {
             // The closure carries the node context and owner to the region callbacks, which run
             // outside this method.
-            var c = new UpdateClosure();
-            c.owner = this;
-            c.nc_32 = __GetContext__();
-            var nc_32 = c.nc_32;
-            var s = MyPath;
-            var @as = __slot_RUZdAI3rInWPWkovyYcRbU;
-            var bg = __slot_HEG6bH0c8tzQUzLqjdmYky;
-            var bh = __slot_PZ6ck0RRuW7P5htYT641ta;
-            var bi = __slot_VS414LosB56PmOLnhyod9f;
-            var bj = __slot_SRS544w2BKGN992xwf6aVj;
-            var bk = __slot_JeAI8saQJGQLH7txpEH6uS;
-            var bl = __slot_HxMlqhmLPyEMI6pnoOi0Pf;
-            var bm = __slot_O71bKewqA7HQSAVqG2VWpl;
-            var bn = MyPath;
-            var bo = s;
-            var bp_1 = __p_FvaYO7IgcuaLuOIhNYffIr;
+            var closure = new UpdateClosure();
+            closure.owner = this;
+            closure.nodeContext = __GetContext__();
+            var nodeContext = closure.nodeContext;
+            var path = MyPath;
+            var clockChannel = __slot_RUZdAI3rInWPWkovyYcRbU;
+            var clockDefault = __slot_HEG6bH0c8tzQUzLqjdmYky;
+            var audioActiveDefault = __slot_PZ6ck0RRuW7P5htYT641ta;
+            var doSeekDefault = __slot_VS414LosB56PmOLnhyod9f;
+            var playStopDefault = __slot_SRS544w2BKGN992xwf6aVj;
+            var audioFilePathDefault = __slot_JeAI8saQJGQLH7txpEH6uS;
+            var audioFileLoadDefault = __slot_HxMlqhmLPyEMI6pnoOi0Pf;
+            var globalAsReadDefault = __slot_O71bKewqA7HQSAVqG2VWpl;
+            var pathChange = __p_FvaYO7IgcuaLuOIhNYffIr;
             // The path is tracked for change so the waveform builder can be told when a different
             // file is supplied.
-            bp_1 = bp_1.Update(s, out var bq, out var br);
-            var bs_1 = __p_N0jsvAAZHuUNbC6cR7X7gQ;
+            pathChange = pathChange.Update(path, out var pathChanged, out var pathUnchanged);
+            var waveform = __p_N0jsvAAZHuUNbC6cR7X7gQ;
             // 400 is passed to the waveform builder together with the path and the change flag.
-            int bt = 400;
-            bs_1 = bs_1.Update(bo, bq, bt, out var bu, out var bv, out var bw, out var bx, out var by);
-            var bz = bq;
-            var ca_1 = __p_OSwMD8pg9OZPxNPqFoqUUN;
-            string cb = "NewAudioFile";
+            int waveformResolution = 400;
+            waveform = waveform.Update(path, pathChanged, waveformResolution, out var waveDatas, out var duration, out var channels, out var sampleRate, out var originalFormat);
+            var newAudioFileSender = __p_OSwMD8pg9OZPxNPqFoqUUN;
             // The change flag from the path is sent globally under "NewAudioFile", so listeners
             // learn when a new file was set.
-            ca_1 = ca_1.Update(bz, cb, out var cc);
-            var cd_1 = __p_LYLU5mleRhjOHk9PvSr99Q;
-            string ce = "WaveDatas";
-            cd_1 = cd_1.Update(bu, ce, out var cf);
-            var cg = bv;
-            var ch_1 = __p_SJbYC1pFVjrN6UlUpdhfuL;
-            string ci = "AudioDuration";
-            ch_1 = ch_1.Update(cg, ci, out var cj);
-            var fb = nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","SXvSqQODzVlL7aUTI6WJhD");
-            double cl;
-            bool cm;
-            _CoreLibBasics_.Control._Operations_.Receive_Global<double>(fb,@as,bg, true
-                , out cl,out cm);
-            float cn;
-            _CoreLibBasics_.Primitive.Float64._Operations_.ToFloat32(cl,out cn);
-            float co = 2f;
-            float cp;
+            newAudioFileSender = newAudioFileSender.Update(pathChanged, "NewAudioFile", out var newAudioFileSent);
+            var waveDatasSender = __p_LYLU5mleRhjOHk9PvSr99Q;
+            waveDatasSender = waveDatasSender.Update(waveDatas, "WaveDatas", out var waveDatasSent);
+            var durationSender = __p_SJbYC1pFVjrN6UlUpdhfuL;
+            durationSender = durationSender.Update(duration, "AudioDuration", out var durationSent);
+            var clockContext = nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","SXvSqQODzVlL7aUTI6WJhD");
+            double receivedClock;
+            bool clockReceived;
+            _CoreLibBasics_.Control._Operations_.Receive_Global<double>(clockContext,clockChannel,clockDefault, true
+                , out receivedClock,out clockReceived);
+            float clock;
+            _CoreLibBasics_.Primitive.Float64._Operations_.ToFloat32(receivedClock,out clock);
+            float seekPosition;
             // The received clock position is doubled before it reaches the player as the seek
             // position; for example a clock of 1.5 gives a seek position of 3.
-            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(cn,co,out cp);
-            bool cq;
-            _CoreLibBasics_.IO.Path._Operations_.FileExists(bo,out cq);
-            var fc = nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","UIyuUx1J1nTLiNZKUgwtP8");
-            string cr = "AudioActive";
-            bool cs;
-            bool ct;
-            _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(fc,cr,bh, true
-                , out cs,out ct);
+            _CoreLibBasics_.Primitive.Float32._Operations_.OperatorMultiply(clock,2f,out seekPosition);
+            bool fileExists;
+            _CoreLibBasics_.IO.Path._Operations_.FileExists(path,out fileExists);
+            var audioActiveContext = nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","UIyuUx1J1nTLiNZKUgwtP8");
+            bool audioActive;
+            bool audioActiveReceived;
+            _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(audioActiveContext,"AudioActive",audioActiveDefault, true
+                , out audioActive,out audioActiveReceived);
             // Convert.ToInt32 maps false to 0 and true to 1, which is used as the switch index
             // below.
-            int fd = Convert.ToInt32(cs);
-            var fe = nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","SBsOmNYK92xMUkuCAH36jb");
-            string cv = "PlayStop";
-            VL.Lib.Collections.Spread<bool> cx;
-            bool cy;
-            _CoreLibBasics_.Control._Operations_.Receive_Global<VL.Lib.Collections.Spread<bool>>(fe,cv,bj, true
-                , out cx,out cy);
-            { VL.Lib.Collections.Spread<bool> cz;
-              _VL_Collections_.Collections.Spread._Operations_.Decons<bool>(cx,out cz);
+            int audioActiveIndex = Convert.ToInt32(audioActive);
+            var playStopContext = nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","SBsOmNYK92xMUkuCAH36jb");
+            VL.Lib.Collections.Spread<bool> playStopInput;
+            bool playStopReceived;
+            _CoreLibBasics_.Control._Operations_.Receive_Global<VL.Lib.Collections.Spread<bool>>(playStopContext,"PlayStop",playStopDefault, true
+                , out playStopInput,out playStopReceived);
+            { VL.Lib.Collections.Spread<bool> playStopButtons;
+              _VL_Collections_.Collections.Spread._Operations_.Decons<bool>(playStopInput,out playStopButtons);
               // Missing entries in the received spread read as false, so a spread shorter than
               // three elements simply leaves those controls unpressed.
-              bool da = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<bool>(cz, 0);
-              bool ff = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<bool>(cz, 1);
-              bool db = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<bool>(cz, 2);
+              bool playPressed = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<bool>(playStopButtons, 0);
+              bool secondPressed = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<bool>(playStopButtons, 1);
+              bool thirdPressed = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<bool>(playStopButtons, 2);
               {
-                  var dc = __p_PBD1hsyC810MCPKpD5dUaL;
+                  var playToggle = __p_PBD1hsyC810MCPKpD5dUaL;
                   // The first element flips the play state each frame it is true, so it behaves as
                   // a play/stop toggle rather than a level.
-                  if (da) {
-                      dc = dc.Flip();
+                  if (playPressed) {
+                      playToggle = playToggle.Flip();
                   }
                   {
-                      bool dd;
-                      _CoreLibBasics_.Primitive.Boolean._Operations_.OR(ff,db,out dd);
+                      bool resetRequested;
+                      _CoreLibBasics_.Primitive.Boolean._Operations_.OR(secondPressed,thirdPressed,out resetRequested);
                       // The second or third element resets the toggle to its initial state; the
                       // reset runs after the flip, so a reset wins when both arrive in the same
                       // frame.
-                      if (dd) {
-                          dc = dc.Reset();
+                      if (resetRequested) {
+                          playToggle = playToggle.Reset();
                       }
                       {
-                          bool de;
-                          dc = dc.GetValue(out de);
-                          bool df = false;
-                          var dg = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(__pin_group_Input_In_L6O2FYOMaIsLpU8z2HyUiy, 2);
-                          dg.Add(df);
-                          dg.Add(de);
-                          var dh = dg.Commit();
+                          bool playToggleOn;
+                          playToggle = playToggle.GetValue(out playToggleOn);
+                          var playChoicesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<bool>(__pin_group_Input_In_L6O2FYOMaIsLpU8z2HyUiy, 2);
+                          playChoicesBuilder.Add(false);
+                          playChoicesBuilder.Add(playToggleOn);
+                          var playChoices = playChoicesBuilder.Commit();
                           
-                          bool di;
+                          bool play;
                           // The active flag selects between the two entries built above: 0
                           // (inactive) picks the constant false, 1 picks the toggle state, so
                           // playback is only on while the global active flag is true.
-                          _CoreLibBasics_.Control._Operations_.Switch<bool, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(fd, dh, out di);
-                          var fg = nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","PrLRJzGLudkNQjXBpKXbHT");
-                          string dj = "AudioDoSeek";
-                          bool dk;
-                          bool dl;
-                          _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(fg,dj,bi, true
-                              , out dk,out dl);
-                          var dn = __p_T1vpNsvQ6PROdUqohROXZp;
-                          float @do;
+                          _CoreLibBasics_.Control._Operations_.Switch<bool, __AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(audioActiveIndex, playChoices, out play);
+                          var seekContext = nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","PrLRJzGLudkNQjXBpKXbHT");
+                          bool seekRequested;
+                          bool seekReceived;
+                          _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(seekContext,"AudioDoSeek",doSeekDefault, true
+                              , out seekRequested,out seekReceived);
+                          var clockDelay = __p_T1vpNsvQ6PROdUqohROXZp;
+                          float previousClock;
                           // The frame delay yields the clock value stored at the end of the
                           // previous Update (0 on the first frame), which is what makes the
                           // backwards-jump test possible.
-                          dn = dn.GetValue(out @do);
-                          bool dp;
+                          clockDelay = clockDelay.GetValue(out previousClock);
+                          bool jumpedBack;
                           // Seek is also forced when the received clock position is smaller than
                           // last frame's value, so jumping backwards in time re-positions the
                           // player even without an explicit seek request.
-                          _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(cn,@do,out dp);
-                          bool dq;
-                          _CoreLibBasics_.Primitive.Boolean._Operations_.OR(dk,da,out dq);
+                          _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(clock,previousClock,out jumpedBack);
+                          bool doSeek;
+                          _CoreLibBasics_.Primitive.Boolean._Operations_.OR(seekRequested,playPressed,out doSeek);
                           // The seek flag combines the global seek request, the play/stop first
                           // element and the backwards-jump test; any one of them seeks the player.
-                          _CoreLibBasics_.Primitive.Boolean._Operations_.OR(dq,dp,out dq);
-                          var dr = CompilationHelper.Restore<__Q5P8dshaHuCNFaX0QAY85V>(__if_FcDgryG4pzmMgunhQZ7Rk2,nc_32);
+                          _CoreLibBasics_.Primitive.Boolean._Operations_.OR(doSeek,jumpedBack,out doSeek);
+                          var regionState = CompilationHelper.Restore<__Q5P8dshaHuCNFaX0QAY85V>(__if_FcDgryG4pzmMgunhQZ7Rk2,nodeContext);
                           // The playback region runs only while the current path names an existing
                           // file; when it does not, the stored region state is left as it was and
                           // nothing is played this frame.
-                          if (cq) {
-                              if (dr == null) {
-                                  dr = new __Q5P8dshaHuCNFaX0QAY85V();
-                                  var ey = dr.__p_OrM681MFANpLPirwAdpcXC;
-                                  ey = _CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q.Create(nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","OrM681MFANpLPirwAdpcXC"));
-                                  dr.__p_OrM681MFANpLPirwAdpcXC = ey;
+                          if (fileExists) {
+                              if (regionState == null) {
+                                  regionState = new __Q5P8dshaHuCNFaX0QAY85V();
+                                  var newTryNode = regionState.__p_OrM681MFANpLPirwAdpcXC;
+                                  newTryNode = _CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","OrM681MFANpLPirwAdpcXC"));
+                                  regionState.__p_OrM681MFANpLPirwAdpcXC = newTryNode;
                               }
                               // The Try region and its custom region are kept on the per-frame
                               // state object, so the audio player and output survive between
                               // frames and are created once.
-                              var eq = dr.__p_OrM681MFANpLPirwAdpcXC;
-                              var er =  false;
-                              var es =  false;
-                              var et = dr.__customRegion_OrM681MFANpLPirwAdpcXC ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-                              et.newPatchSymbol = 25956891;
-                              et.BeginChanges();
-                              et.AddInput("",typeof(VL.Lib.IO.Path),0);
-                              et.AddIncomingLink(typeof(float),0);
-                              et.AddIncomingLink(typeof(bool),1);
-                              et.AddIncomingLink(typeof(bool),2);
+                              var tryNode = regionState.__p_OrM681MFANpLPirwAdpcXC;
+                              var rethrow =  false;
+                              var logError =  false;
+                              var customRegion = regionState.__customRegion_OrM681MFANpLPirwAdpcXC ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                              customRegion.newPatchSymbol = 25956891;
+                              customRegion.BeginChanges();
+                              customRegion.AddInput("",typeof(VL.Lib.IO.Path),0);
+                              customRegion.AddIncomingLink(typeof(float),0);
+                              customRegion.AddIncomingLink(typeof(bool),1);
+                              customRegion.AddIncomingLink(typeof(bool),2);
                               // The input and incoming link orders here must match the indices
                               // read back in UpdatePatch: path at input 0, then seek position,
                               // play state and seek flag at links 0, 1 and 2.
-                              et.SetInputValues(new object[]{bo});
-                              et.SetIncomingLinkValues(new object[]{cp,di,dq});
-                              et.EndChanges();
+                              customRegion.SetInputValues(new object[]{path});
+                              customRegion.SetIncomingLinkValues(new object[]{seekPosition,play,doSeek});
+                              customRegion.EndChanges();
                               // The current app host is captured so the region callbacks can make
                               // it current when they run with none active.
-                              c.__fallback___79 = VL.Core.AppHost.Current;
-                              et.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(c.UpdatePatch);
-                              et.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(c.DisposePatch);
-                              et.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(c.CreatePatch);
-                              _CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q fi = eq;
-                              var ez = er;
-                              var fa = es;
+                              closure.fallbackAppHost = VL.Core.AppHost.Current;
+                              customRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(closure.UpdatePatch);
+                              customRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(closure.DisposePatch);
+                              customRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(closure.CreatePatch);
                               {
-                                  eq = fi.Update(et, ez, fa, out var eu, out var ev, out var ew, out global::System.Exception ex);
+                                  tryNode = tryNode.Update(customRegion, rethrow, logError, out var success, out var failed, out var errorMessage, out global::System.Exception error);
                               }
                               if (__GetContext__().IsImmutable) {
-                                  __Q5P8dshaHuCNFaX0QAY85V fj;
-                                  if (EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(et,dr.__customRegion_OrM681MFANpLPirwAdpcXC) && EqualityComparer<_CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q>.Default.Equals(eq,dr.__p_OrM681MFANpLPirwAdpcXC)) {
-                                      fj = dr;
+                                  __Q5P8dshaHuCNFaX0QAY85V nextRegionState;
+                                  if (EqualityComparer<VL.AppServices.CompilerServices.CustomRegion.CustomRegion>.Default.Equals(customRegion,regionState.__customRegion_OrM681MFANpLPirwAdpcXC) && EqualityComparer<_CoreLibBasics_.Control.Try_NXr6u6gowSzLvQTfp53h2q>.Default.Equals(tryNode,regionState.__p_OrM681MFANpLPirwAdpcXC)) {
+                                      nextRegionState = regionState;
                                   } else {
-                                      fj = (new __Q5P8dshaHuCNFaX0QAY85V(dr));
-                                      fj.__customRegion_OrM681MFANpLPirwAdpcXC = et;
-                                      fj.__p_OrM681MFANpLPirwAdpcXC = eq;
+                                      nextRegionState = (new __Q5P8dshaHuCNFaX0QAY85V(regionState));
+                                      nextRegionState.__customRegion_OrM681MFANpLPirwAdpcXC = customRegion;
+                                      nextRegionState.__p_OrM681MFANpLPirwAdpcXC = tryNode;
                                   }
-                                  dr = fj;
+                                  regionState = nextRegionState;
                               } else {
-                                  dr.__customRegion_OrM681MFANpLPirwAdpcXC = et;
-                                  dr.__p_OrM681MFANpLPirwAdpcXC = eq;
+                                  regionState.__customRegion_OrM681MFANpLPirwAdpcXC = customRegion;
+                                  regionState.__p_OrM681MFANpLPirwAdpcXC = tryNode;
                               }
                           }
                           // Storing the current clock value must happen after the comparison
                           // above; moving it earlier would compare the value with itself and
                           // backward jumps would never trigger a seek.
-                          dn = dn.SetValue(cn);
-                          _CoreLibBasics_.IO.Path._Operations_.Filename_Split(bo,out var ds,out var dt,out var du);
-                          var dv = ".";
+                          clockDelay = clockDelay.SetValue(clock);
+                          _CoreLibBasics_.IO.Path._Operations_.Filename_Split(path,out var directory,out var fileName,out var extension);
                           // The published file name is rebuilt as name plus "." plus extension
                           // from the split path.
-                          _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(dt,dv,out var dw);
-                          _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(dw,du,out dw);
-                          var dx = __p_GW0vbyvWXjtOpRYHh3nYtb;
-                          var dy = "LoadedAudioFilename";
-                          dx = dx.Update(dw, dy, out var dz);
-                          var fk = nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","NT2PgJPp9aHPJ8SpbdVgOn");
-                          var ea = "AudioFilePath";
-                          var eb =  true;
-                          _CoreLibBasics_.Control._Operations_.Receive_Global<string>(fk,ea,bk,eb,out var ec,out var ed);
-                          _CoreLibBasics_.IO._Operations_.ToPath(ec,out var ee);
-                          var fl = nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","AzWmb9CMdQSPiFL9J9lUUY");
-                          var ef = "AudioFileLoad";
-                          var eg =  true;
-                          _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(fl,ef,bl,eg,out var eh,out var ei);
-                          var fm = nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","RqwaozgWmDNN3rIGupVAkg");
-                          var ej = "GlobalAsRead";
-                          var ek =  true;
-                          _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(fm,ej,bm,ek,out var el,out var em);
+                          _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(fileName,".",out var loadedFilename);
+                          _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(loadedFilename,extension,out loadedFilename);
+                          var loadedFilenameSender = __p_GW0vbyvWXjtOpRYHh3nYtb;
+                          loadedFilenameSender = loadedFilenameSender.Update(loadedFilename, "LoadedAudioFilename", out var loadedFilenameSent);
+                          var audioFilePathContext = nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","NT2PgJPp9aHPJ8SpbdVgOn");
+                          _CoreLibBasics_.Control._Operations_.Receive_Global<string>(audioFilePathContext,"AudioFilePath",audioFilePathDefault,true,out var audioFilePathText,out var audioFilePathReceived);
+                          _CoreLibBasics_.IO._Operations_.ToPath(audioFilePathText,out var audioFilePath);
+                          var audioFileLoadContext = nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","AzWmb9CMdQSPiFL9J9lUUY");
+                          _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(audioFileLoadContext,"AudioFileLoad",audioFileLoadDefault,true,out var audioFileLoad,out var audioFileLoadReceived);
+                          var globalAsReadContext = nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","RqwaozgWmDNN3rIGupVAkg");
+                          _CoreLibBasics_.Control._Operations_.Receive_Global<bool>(globalAsReadContext,"GlobalAsRead",globalAsReadDefault,true,out var globalAsRead,out var globalAsReadReceived);
                           // A global load request or the "GlobalAsRead" flag makes the next frame
                           // use the globally received path; otherwise the existing path is kept.
-                          var en = eh || el;
+                          var useGlobalPath = audioFileLoad || globalAsRead;
                           // MyPath is replaced only at the end of Update, so the new path takes
                           // effect on the following frame.
-                          var eo = (en) ? (ee) : (bn);
+                          var nextPath = (useGlobalPath) ? (audioFilePath) : (path);
                           // In an immutable context a copy is returned whenever any piece of state
                           // changed, and the instance itself is returned only when all of them are
                           // equal.
                           if (__GetContext__().IsImmutable) {
-                              if (EqualityComparer<VL.Lib.IO.Path>.Default.Equals(s,__slot_PpOdpMNeTLvMY1KaJMBa9Z) && EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.IO.Path>>.Default.Equals(bp_1,__p_FvaYO7IgcuaLuOIhNYffIr) && EqualityComparer<AudioWaveform_Q4XQpAsW7QvPFUys4KmOZY>.Default.Equals(bs_1,__p_N0jsvAAZHuUNbC6cR7X7gQ) && EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(ca_1,__p_OSwMD8pg9OZPxNPqFoqUUN) && EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(cd_1,__p_LYLU5mleRhjOHk9PvSr99Q) && EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(ch_1,__p_SJbYC1pFVjrN6UlUpdhfuL) && EqualityComparer<_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz>.Default.Equals(dc,__p_PBD1hsyC810MCPKpD5dUaL) && EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(dh,__pin_group_Input_In_L6O2FYOMaIsLpU8z2HyUiy) && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>>.Default.Equals(dn,__p_T1vpNsvQ6PROdUqohROXZp) && EqualityComparer<object>.Default.Equals(dr,__if_FcDgryG4pzmMgunhQZ7Rk2) && EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(dx,__p_GW0vbyvWXjtOpRYHh3nYtb) && EqualityComparer<VL.Lib.IO.Path>.Default.Equals(eo,MyPath) && EqualityComparer<VL.Lib.IO.Path>.Default.Equals(s,__slot_NweQZrCjgHrMzliAnTFDmj)) {
+                              if (EqualityComparer<VL.Lib.IO.Path>.Default.Equals(path,__slot_PpOdpMNeTLvMY1KaJMBa9Z) && EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.IO.Path>>.Default.Equals(pathChange,__p_FvaYO7IgcuaLuOIhNYffIr) && EqualityComparer<AudioWaveform_Q4XQpAsW7QvPFUys4KmOZY>.Default.Equals(waveform,__p_N0jsvAAZHuUNbC6cR7X7gQ) && EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(newAudioFileSender,__p_OSwMD8pg9OZPxNPqFoqUUN) && EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(waveDatasSender,__p_LYLU5mleRhjOHk9PvSr99Q) && EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(durationSender,__p_SJbYC1pFVjrN6UlUpdhfuL) && EqualityComparer<_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz>.Default.Equals(playToggle,__p_PBD1hsyC810MCPKpD5dUaL) && EqualityComparer<VL.Lib.Collections.Spread<bool>>.Default.Equals(playChoices,__pin_group_Input_In_L6O2FYOMaIsLpU8z2HyUiy) && EqualityComparer<_CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>>.Default.Equals(clockDelay,__p_T1vpNsvQ6PROdUqohROXZp) && EqualityComparer<object>.Default.Equals(regionState,__if_FcDgryG4pzmMgunhQZ7Rk2) && EqualityComparer<_CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto>.Default.Equals(loadedFilenameSender,__p_GW0vbyvWXjtOpRYHh3nYtb) && EqualityComparer<VL.Lib.IO.Path>.Default.Equals(nextPath,MyPath) && EqualityComparer<VL.Lib.IO.Path>.Default.Equals(path,__slot_NweQZrCjgHrMzliAnTFDmj)) {
                                   return this;
                               } else {
-                                  var fn = new AudioManager_Tb6TX0G3M4dNpdQc1asVh9(this);
-                                  fn.__slot_PpOdpMNeTLvMY1KaJMBa9Z = s;
-                                  fn.__p_FvaYO7IgcuaLuOIhNYffIr = bp_1;
-                                  fn.__p_N0jsvAAZHuUNbC6cR7X7gQ = bs_1;
-                                  fn.__p_OSwMD8pg9OZPxNPqFoqUUN = ca_1;
-                                  fn.__p_LYLU5mleRhjOHk9PvSr99Q = cd_1;
-                                  fn.__p_SJbYC1pFVjrN6UlUpdhfuL = ch_1;
-                                  fn.__p_PBD1hsyC810MCPKpD5dUaL = dc;
-                                  fn.__pin_group_Input_In_L6O2FYOMaIsLpU8z2HyUiy = dh;
-                                  fn.__p_T1vpNsvQ6PROdUqohROXZp = dn;
-                                  fn.__if_FcDgryG4pzmMgunhQZ7Rk2 = dr;
-                                  fn.__p_GW0vbyvWXjtOpRYHh3nYtb = dx;
-                                  fn.__slot_NweQZrCjgHrMzliAnTFDmj = s;
-                                  fn.MyPath = eo;
-                                  return fn;
+                                  var copy = new AudioManager_Tb6TX0G3M4dNpdQc1asVh9(this);
+                                  copy.__slot_PpOdpMNeTLvMY1KaJMBa9Z = path;
+                                  copy.__p_FvaYO7IgcuaLuOIhNYffIr = pathChange;
+                                  copy.__p_N0jsvAAZHuUNbC6cR7X7gQ = waveform;
+                                  copy.__p_OSwMD8pg9OZPxNPqFoqUUN = newAudioFileSender;
+                                  copy.__p_LYLU5mleRhjOHk9PvSr99Q = waveDatasSender;
+                                  copy.__p_SJbYC1pFVjrN6UlUpdhfuL = durationSender;
+                                  copy.__p_PBD1hsyC810MCPKpD5dUaL = playToggle;
+                                  copy.__pin_group_Input_In_L6O2FYOMaIsLpU8z2HyUiy = playChoices;
+                                  copy.__p_T1vpNsvQ6PROdUqohROXZp = clockDelay;
+                                  copy.__if_FcDgryG4pzmMgunhQZ7Rk2 = regionState;
+                                  copy.__p_GW0vbyvWXjtOpRYHh3nYtb = loadedFilenameSender;
+                                  copy.__slot_NweQZrCjgHrMzliAnTFDmj = path;
+                                  copy.MyPath = nextPath;
+                                  return copy;
                               }
                           } else {
-                              __slot_PpOdpMNeTLvMY1KaJMBa9Z = s;
-                              __p_FvaYO7IgcuaLuOIhNYffIr = bp_1;
-                              __p_N0jsvAAZHuUNbC6cR7X7gQ = bs_1;
-                              __p_OSwMD8pg9OZPxNPqFoqUUN = ca_1;
-                              __p_LYLU5mleRhjOHk9PvSr99Q = cd_1;
-                              __p_SJbYC1pFVjrN6UlUpdhfuL = ch_1;
-                              __p_PBD1hsyC810MCPKpD5dUaL = dc;
-                              __pin_group_Input_In_L6O2FYOMaIsLpU8z2HyUiy = dh;
-                              __p_T1vpNsvQ6PROdUqohROXZp = dn;
-                              __if_FcDgryG4pzmMgunhQZ7Rk2 = dr;
-                              __p_GW0vbyvWXjtOpRYHh3nYtb = dx;
-                              __slot_NweQZrCjgHrMzliAnTFDmj = s;
-                              MyPath = eo;
+                              __slot_PpOdpMNeTLvMY1KaJMBa9Z = path;
+                              __p_FvaYO7IgcuaLuOIhNYffIr = pathChange;
+                              __p_N0jsvAAZHuUNbC6cR7X7gQ = waveform;
+                              __p_OSwMD8pg9OZPxNPqFoqUUN = newAudioFileSender;
+                              __p_LYLU5mleRhjOHk9PvSr99Q = waveDatasSender;
+                              __p_SJbYC1pFVjrN6UlUpdhfuL = durationSender;
+                              __p_PBD1hsyC810MCPKpD5dUaL = playToggle;
+                              __pin_group_Input_In_L6O2FYOMaIsLpU8z2HyUiy = playChoices;
+                              __p_T1vpNsvQ6PROdUqohROXZp = clockDelay;
+                              __if_FcDgryG4pzmMgunhQZ7Rk2 = regionState;
+                              __p_GW0vbyvWXjtOpRYHh3nYtb = loadedFilenameSender;
+                              __slot_NweQZrCjgHrMzliAnTFDmj = path;
+                              MyPath = nextPath;
                               return this;
                           }
               }}}}
         }
         
         public AudioManager_Tb6TX0G3M4dNpdQc1asVh9 __Create__(NodeContext Node_Context)
-        {            var nc = Node_Context;
+        {            var nodeContext = Node_Context;
             // Guards against stack overflow when nested nodes create each other deeply.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var c = __slot_BzMOYKjoBGhPnJMa63YIhU;
-            var s = __p_N0jsvAAZHuUNbC6cR7X7gQ;
-            s = AudioWaveform_Q4XQpAsW7QvPFUys4KmOZY.Create(nc.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","N0jsvAAZHuUNbC6cR7X7gQ"));
-            var @as = __p_FvaYO7IgcuaLuOIhNYffIr;
-            @as = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.IO.Path>.Create<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(nc.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","FvaYO7IgcuaLuOIhNYffIr"), true
+            var defaultPath = __slot_BzMOYKjoBGhPnJMa63YIhU;
+            var waveform = __p_N0jsvAAZHuUNbC6cR7X7gQ;
+            waveform = AudioWaveform_Q4XQpAsW7QvPFUys4KmOZY.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","N0jsvAAZHuUNbC6cR7X7gQ"));
+            var pathChange = __p_FvaYO7IgcuaLuOIhNYffIr;
+            pathChange = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<VL.Lib.IO.Path>.Create<__AdaptiveImplementations__QmsOHtKvTHCPglLVWMHYLA>(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","FvaYO7IgcuaLuOIhNYffIr"), true
                 );
-            var bh = __p_LYLU5mleRhjOHk9PvSr99Q;
-            bh = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(nc.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","LYLU5mleRhjOHk9PvSr99Q"));
-            var bi = __p_PBD1hsyC810MCPKpD5dUaL;
-            bi = _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(nc.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","PBD1hsyC810MCPKpD5dUaL"));
-            var bj = __p_SJbYC1pFVjrN6UlUpdhfuL;
-            bj = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(nc.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","SJbYC1pFVjrN6UlUpdhfuL"));
-            var bk = __p_GW0vbyvWXjtOpRYHh3nYtb;
-            bk = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(nc.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","GW0vbyvWXjtOpRYHh3nYtb"));
-            var bl = __p_OSwMD8pg9OZPxNPqFoqUUN;
-            bl = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(nc.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","OSwMD8pg9OZPxNPqFoqUUN"));
-            var bm = __p_T1vpNsvQ6PROdUqohROXZp;
+            var waveDatasSender = __p_LYLU5mleRhjOHk9PvSr99Q;
+            waveDatasSender = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","LYLU5mleRhjOHk9PvSr99Q"));
+            var playToggle = __p_PBD1hsyC810MCPKpD5dUaL;
+            playToggle = _CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","PBD1hsyC810MCPKpD5dUaL"));
+            var durationSender = __p_SJbYC1pFVjrN6UlUpdhfuL;
+            durationSender = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","SJbYC1pFVjrN6UlUpdhfuL"));
+            var loadedFilenameSender = __p_GW0vbyvWXjtOpRYHh3nYtb;
+            loadedFilenameSender = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","GW0vbyvWXjtOpRYHh3nYtb"));
+            var newAudioFileSender = __p_OSwMD8pg9OZPxNPqFoqUUN;
+            newAudioFileSender = _CoreLibBasics_.Control.Send_Global_VQOk09nEQqkLD0yhXBiRto.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","OSwMD8pg9OZPxNPqFoqUUN"));
+            var clockDelay = __p_T1vpNsvQ6PROdUqohROXZp;
             // The frame delay starts at 0, so the first frame sees a previous clock value of 0.
-            float bn = 0f;
-            bm = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>.Create(nc.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","T1vpNsvQ6PROdUqohROXZp"),bn);
+            clockDelay = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<float>.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","T1vpNsvQ6PROdUqohROXZp"),0f);
             {
                 var t = this;
                 __pin_group_Input_In_L6O2FYOMaIsLpU8z2HyUiy = null;
                 __slot_PpOdpMNeTLvMY1KaJMBa9Z = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
                 // The initial path is the stored relative default folder path.
-                MyPath = c;
-                __p_N0jsvAAZHuUNbC6cR7X7gQ = s;
-                __p_FvaYO7IgcuaLuOIhNYffIr = @as;
-                __p_LYLU5mleRhjOHk9PvSr99Q = bh;
-                __p_PBD1hsyC810MCPKpD5dUaL = bi;
-                __p_SJbYC1pFVjrN6UlUpdhfuL = bj;
-                __p_GW0vbyvWXjtOpRYHh3nYtb = bk;
-                __p_OSwMD8pg9OZPxNPqFoqUUN = bl;
-                __p_T1vpNsvQ6PROdUqohROXZp = bm;
+                MyPath = defaultPath;
+                __p_N0jsvAAZHuUNbC6cR7X7gQ = waveform;
+                __p_FvaYO7IgcuaLuOIhNYffIr = pathChange;
+                __p_LYLU5mleRhjOHk9PvSr99Q = waveDatasSender;
+                __p_PBD1hsyC810MCPKpD5dUaL = playToggle;
+                __p_SJbYC1pFVjrN6UlUpdhfuL = durationSender;
+                __p_GW0vbyvWXjtOpRYHh3nYtb = loadedFilenameSender;
+                __p_OSwMD8pg9OZPxNPqFoqUUN = newAudioFileSender;
+                __p_T1vpNsvQ6PROdUqohROXZp = clockDelay;
                 __slot_NweQZrCjgHrMzliAnTFDmj = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
                 return t;
             }
@@ -697,71 +673,69 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
         
         private sealed class UpdateClosure
         {
-            public NodeContext nc_32;
+            public NodeContext nodeContext;
             public AudioManager_Tb6TX0G3M4dNpdQc1asVh9 owner;
-            public VL.Core.AppHost __fallback___79;
+            public VL.Core.AppHost fallbackAppHost;
             
-            internal void UpdatePatch(object stateInput_82, IReadOnlyList<object> inputs_83, IReadOnlyList<object> incomingLinks_85, out object stateOutput_89, out VL.Lib.Collections.Spread<object> outputs_90)
+            internal void UpdatePatch(object stateInput, IReadOnlyList<object> inputs, IReadOnlyList<object> incomingLinks, out object stateOutput, out VL.Lib.Collections.Spread<object> outputs)
             {
-                using (__fallback___79.MakeCurrentIfNone())
+                using (fallbackAppHost.MakeCurrentIfNone())
                 {
-                    var s = CompilationHelper.Restore<__Csv508DSmQ2MKZBkV9fnQt>(stateInput_82,nc_32);
-                    var @as = (VL.Lib.IO.Path)inputs_83[0];
-                    var bg = (float)incomingLinks_85[0];
-                    var bh = (bool)incomingLinks_85[1];
-                    var bi = (bool)incomingLinks_85[2];
-                    var bj_1 = s.__p_U5OFmWmNY4iPVuQ4zidBUA;
+                    var state = CompilationHelper.Restore<__Csv508DSmQ2MKZBkV9fnQt>(stateInput,nodeContext);
+                    var path = (VL.Lib.IO.Path)inputs[0];
+                    var seekPosition = (float)incomingLinks[0];
+                    var play = (bool)incomingLinks[1];
+                    var doSeek = (bool)incomingLinks[2];
+                    var player = state.__p_U5OFmWmNY4iPVuQ4zidBUA;
                     // The player receives the file path, the seek position, the seek flag and the
                     // play state.
-                    bj_1 = bj_1.Update(@as, false, 0f, -1f, bg, bi, 1f, 1f, bh, out var bp, out var bq, out var br, out var bs, out var bt, out var bu, out var bv);
-                    var bw = bp;
-                    var bx_1 = s.__p_DRBWjeTCakPMNQRclR03fn;
-                    int by = 0;
+                    player = player.Update(path, false, 0f, -1f, seekPosition, doSeek, 1f, 1f, play, out var output, out var duration, out var position, out var isPlaying, out var channels, out var sampleRate, out var fileFormat);
+                    var audioOut = state.__p_DRBWjeTCakPMNQRclR03fn;
                     // The player's output is sent to the audio output on channel index 0.
-                    bx_1 = bx_1.Update(bw, by);
+                    audioOut = audioOut.Update(output, 0);
                     if (owner.__GetContext__().IsImmutable) {
-                        if (EqualityComparer<_VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV>.Default.Equals(bj_1,s.__p_U5OFmWmNY4iPVuQ4zidBUA) && EqualityComparer<_VL_Audio_.Audio.Sink.AudioOut_AUHLL4CKw7sNv9pneoZtP0>.Default.Equals(bx_1,s.__p_DRBWjeTCakPMNQRclR03fn)) {
-                            stateOutput_89 = s;
+                        if (EqualityComparer<_VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV>.Default.Equals(player,state.__p_U5OFmWmNY4iPVuQ4zidBUA) && EqualityComparer<_VL_Audio_.Audio.Sink.AudioOut_AUHLL4CKw7sNv9pneoZtP0>.Default.Equals(audioOut,state.__p_DRBWjeTCakPMNQRclR03fn)) {
+                            stateOutput = state;
                         } else {
-                            AudioManager_Tb6TX0G3M4dNpdQc1asVh9.__Csv508DSmQ2MKZBkV9fnQt t2 = (new __Csv508DSmQ2MKZBkV9fnQt(s));
-                            t2.__p_U5OFmWmNY4iPVuQ4zidBUA = bj_1;
-                            t2.__p_DRBWjeTCakPMNQRclR03fn = bx_1;
+                            AudioManager_Tb6TX0G3M4dNpdQc1asVh9.__Csv508DSmQ2MKZBkV9fnQt stateCopy = (new __Csv508DSmQ2MKZBkV9fnQt(state));
+                            stateCopy.__p_U5OFmWmNY4iPVuQ4zidBUA = player;
+                            stateCopy.__p_DRBWjeTCakPMNQRclR03fn = audioOut;
                             
-                            stateOutput_89 = t2;
+                            stateOutput = stateCopy;
                         }
                     } else {
-                        s.__p_U5OFmWmNY4iPVuQ4zidBUA = bj_1;
-                        s.__p_DRBWjeTCakPMNQRclR03fn = bx_1;
-                        stateOutput_89 = s;
+                        state.__p_U5OFmWmNY4iPVuQ4zidBUA = player;
+                        state.__p_DRBWjeTCakPMNQRclR03fn = audioOut;
+                        stateOutput = state;
                     }
                     // The region exposes no outputs, so an empty spread is returned.
-                    outputs_90 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
+                    outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
                 }
             }
             
-            internal void DisposePatch(object stateInput_108, IReadOnlyList<object> inputs_109)
+            internal void DisposePatch(object stateInput, IReadOnlyList<object> inputs)
             {
-                using (__fallback___79.MakeCurrentIfNone())
+                using (fallbackAppHost.MakeCurrentIfNone())
                 {
-                    var s = CompilationHelper.Restore<__Csv508DSmQ2MKZBkV9fnQt>(stateInput_108,nc_32);
-                    var @as = (VL.Lib.IO.Path)inputs_109[0];
+                    var state = CompilationHelper.Restore<__Csv508DSmQ2MKZBkV9fnQt>(stateInput,nodeContext);
+                    var path = (VL.Lib.IO.Path)inputs[0];
                 }
             }
             
-            internal void CreatePatch(IReadOnlyList<object> initialInputs_112, out object stateOutput_114, out VL.Lib.Collections.Spread<object> initialOutputs_115)
+            internal void CreatePatch(IReadOnlyList<object> initialInputs, out object stateOutput, out VL.Lib.Collections.Spread<object> initialOutputs)
             {
-                using (__fallback___79.MakeCurrentIfNone())
+                using (fallbackAppHost.MakeCurrentIfNone())
                 {
-                    var @as = (VL.Lib.IO.Path)initialInputs_112[0];
-                    AudioManager_Tb6TX0G3M4dNpdQc1asVh9.__Csv508DSmQ2MKZBkV9fnQt s = new AudioManager_Tb6TX0G3M4dNpdQc1asVh9.__Csv508DSmQ2MKZBkV9fnQt();
-                    var bg_1 = s.__p_U5OFmWmNY4iPVuQ4zidBUA;
-                    bg_1 = _VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV.Create(nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","U5OFmWmNY4iPVuQ4zidBUA"));
-                    s.__p_U5OFmWmNY4iPVuQ4zidBUA = bg_1;
-                    var bh_1 = s.__p_DRBWjeTCakPMNQRclR03fn;
-                    bh_1 = _VL_Audio_.Audio.Sink.AudioOut_AUHLL4CKw7sNv9pneoZtP0.Create(nc_32.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","DRBWjeTCakPMNQRclR03fn"));
-                    s.__p_DRBWjeTCakPMNQRclR03fn = bh_1;
-                    stateOutput_114 = s;
-                    initialOutputs_115 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
+                    var path = (VL.Lib.IO.Path)initialInputs[0];
+                    AudioManager_Tb6TX0G3M4dNpdQc1asVh9.__Csv508DSmQ2MKZBkV9fnQt state = new AudioManager_Tb6TX0G3M4dNpdQc1asVh9.__Csv508DSmQ2MKZBkV9fnQt();
+                    var player = state.__p_U5OFmWmNY4iPVuQ4zidBUA;
+                    player = _VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","U5OFmWmNY4iPVuQ4zidBUA"));
+                    state.__p_U5OFmWmNY4iPVuQ4zidBUA = player;
+                    var audioOut = state.__p_DRBWjeTCakPMNQRclR03fn;
+                    audioOut = _VL_Audio_.Audio.Sink.AudioOut_AUHLL4CKw7sNv9pneoZtP0.Create(nodeContext.CreateSubContext("QmsOHtKvTHCPglLVWMHYLA","DRBWjeTCakPMNQRclR03fn"));
+                    state.__p_DRBWjeTCakPMNQRclR03fn = audioOut;
+                    stateOutput = state;
+                    initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects();
                 }
             }
         }
