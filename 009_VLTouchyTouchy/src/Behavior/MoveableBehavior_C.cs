@@ -112,8 +112,8 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     public static MoveableBehavior_C Create(VL.Core.NodeContext Node_Context)
     {
     	Node_Context = Node_Context.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "VkKgEeapQv0WvhZwcWkUrO").WithIsImmutable(false);
-    	var create = new MoveableBehavior_C(Node_Context, NewIdentity());
-    	return create.__Create__(Node_Context);
+    	var instance = new MoveableBehavior_C(Node_Context, NewIdentity());
+    	return instance.__Create__(Node_Context);
     }
     
     [VL.Core.CompilerServices.CreateDefaultAttribute]
@@ -128,9 +128,9 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     		return VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
     	try
     	{
-    		var create = new MoveableBehavior_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "VkKgEeapQv0WvhZwcWkUrO").WithIsImmutable(false), NewIdentity());
-    		__instanceBeingConstructed__ = create;
-    		return create.__CreateDefault__();
+    		var instance = new MoveableBehavior_C(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("VMpHqFr6xJQLMImJQMEVeN", "VkKgEeapQv0WvhZwcWkUrO").WithIsImmutable(false), NewIdentity());
+    		__instanceBeingConstructed__ = instance;
+    		return instance.__CreateDefault__();
     	}
     	finally
     	{
@@ -145,13 +145,12 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     [VL.Core.CompilerServices.NameAttribute("SetInteractiveObject")]
     public MoveableBehavior_C SetInteractiveObject_(IInteractiveObject_I Interactive_Object_In)
     {
-    	var this_Out = this;
     	// The interactive object must also implement IHitTestProvider_I. It is hard-cast, not
     	// tested, and the hit test in the dispatch loop depends on it.
     	_CoreLibBasics_.Primitive.Object._Operations_.HardCast(Interactive_Object_In, out IHitTestProvider_I hitTestProvider);
     	IHitTestProvider = hitTestProvider;
     	Interactive_Object = Interactive_Object_In;
-    	return this_Out;
+    	return this;
     }
     
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "EfwzPM7uiHRLHhKW2MMfEk", Name = "ProcessGestureDispatch")]
@@ -347,7 +346,7 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     				ProcessMovement();
     			}
     			stateOutput = regionState;
-    			outputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+    			outputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
     		}
     	};
     	customRegion.PatchDisposer = (object stateInput, IReadOnlyList<object> inputs) =>
@@ -363,10 +362,10 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     		{
     			var regionState = new MoveableBehavior_C.__IUUwl04MLh4Lz5ezecHFFk();
     			stateOutput = regionState;
-    			initialOutputs = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+    			initialOutputs = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
     		}
     	};
-    	doRegion = doRegion.Update((VL.Core.PublicAPI.ICustomRegion)customRegion);
+    	doRegion = doRegion.Update(customRegion);
     	__p_Ku8J22EHOcBLAclIgQ0YVE = doRegion;
     	Gesture_Dispatch_Out = remainingDispatch;
     	return this;
@@ -414,10 +413,9 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     [VL.Core.CompilerServices.NameAttribute("GetPriority")]
     public MoveableBehavior_C GetPriority_(out float Priority_Out)
     {
-    	var this_Out = this;
     	var priority = Priority;
     	Priority_Out = priority;
-    	return this_Out;
+    	return this;
     }
     
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "P9i3ZICZvOVPhLhc3AQPw4", Name = "GetEnabled")]
@@ -425,10 +423,9 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     [VL.Core.CompilerServices.NameAttribute("GetEnabled")]
     public MoveableBehavior_C GetEnabled_(out bool Enabled_Out)
     {
-    	var this_Out = this;
     	var enabled = Enabled;
     	Enabled_Out = enabled;
-    	return this_Out;
+    	return this;
     }
     
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "IxCDPZKQYCoMotseY9gF5Z", Name = "SetGestureEngine")]
@@ -436,7 +433,6 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     [VL.Core.CompilerServices.NameAttribute("SetGestureEngine")]
     public MoveableBehavior_C SetGestureEngine_(Touchy_C Gesture_Engine_In)
     {
-    	var this_Out = this;
     	Gesture_Engine = Gesture_Engine_In;
     	_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Gesture_Engine_In, out var isAssigned, out _);
     	SelectionProvider_C selectionProvider;
@@ -470,7 +466,7 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     	}
     	Selection_Provider = selectionProvider;
     	Keyboard_Device = keyboardDevice;
-    	return this_Out;
+    	return this;
     }
     
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "MlXEF6mFUPXLmlvQ4gJZOz", Name = "GetInteractiveObject")]
@@ -478,23 +474,22 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     [VL.Core.CompilerServices.NameAttribute("GetInteractiveObject")]
     public MoveableBehavior_C GetInteractiveObject_(out IInteractiveObject_I Interactive_Object_Out)
     {
-    	var this_Out = this;
     	var interactiveObject = Interactive_Object;
     	Interactive_Object_Out = interactiveObject;
-    	return this_Out;
+    	return this;
     }
     
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "VQekW298LenMT2l2MNodya", Name = "SubscribeToDragGesture")]
     [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
     public MoveableBehavior_C SubscribeToDragGesture(DragLeftGesture_C Gesture_In, bool Set_Apply_Snap_In, bool Custom_Apply_Snap_In)
     {
-    	var Movements = Engaged_Gestures;
+    	var currentGestures = Engaged_Gestures;
     	var currentApplySnap = Apply_Snap;
     	// The static slot is true, so every subscription marks this behavior as driven. Its own Do
     	// region then skips ProcessMovement, and it moves only when the driver calls
     	// ProcessMovement on it.
-    	var Is_Driven_By_Someone_Else_2 = __slot_MwbRk70x5KYOxgCcBDF3MP;
-    	_VL_Collections_.Collections.Spread._Operations_.Add<DragLeftGesture_C>(Movements, Gesture_In, out var engagedGestures);
+    	var subscribedAsDriven = __slot_MwbRk70x5KYOxgCcBDF3MP;
+    	_VL_Collections_.Collections.Spread._Operations_.Add<DragLeftGesture_C>(currentGestures, Gesture_In, out var engagedGestures);
     	Engaged_Gestures = engagedGestures;
     	// Switch_Boolean picks the current Apply_Snap when Set_Apply_Snap_In is false, and
     	// Custom_Apply_Snap_In when it is true. The dispatch loop subscribes siblings with
@@ -502,7 +497,7 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     	// snapping value it is handed.
     	_CoreLibBasics_.Control._Operations_.Switch_Boolean<bool>(Set_Apply_Snap_In, currentApplySnap, Custom_Apply_Snap_In, out var applySnap);
     	Apply_Snap = applySnap;
-    	Is_Driven_By_Someone_Else = Is_Driven_By_Someone_Else_2;
+    	Is_Driven_By_Someone_Else = subscribedAsDriven;
     	return this;
     }
     
@@ -920,37 +915,37 @@ public sealed class MoveableBehavior_C : VL.Core.PatchedObject<MoveableBehavior_
     /// </summary>
     IObjectBehavior_I IObjectBehavior_I.ProcessGestureDispatch(IReadOnlyList<IGesture_I> Gesture_Dispatch_In, out IReadOnlyList<IGesture_I> Gesture_Dispatch_Out)
     {
-    	using (var frame = __GetAppHost__().MakeCurrentIfNone())
+    	using (__GetAppHost__().MakeCurrentIfNone())
     		return ProcessGestureDispatch_(Gesture_Dispatch_In, out Gesture_Dispatch_Out);
     }
     IObjectBehavior_I IObjectBehavior_I.SetGestureEngine(Touchy_C Gesture_Engine_In)
     {
-    	using (var frame = __GetAppHost__().MakeCurrentIfNone())
+    	using (__GetAppHost__().MakeCurrentIfNone())
     		return SetGestureEngine_(Gesture_Engine_In);
     }
     IObjectBehavior_I IObjectBehavior_I.SetInteractiveObject(IInteractiveObject_I Interactive_Object_In)
     {
-    	using (var frame = __GetAppHost__().MakeCurrentIfNone())
+    	using (__GetAppHost__().MakeCurrentIfNone())
     		return SetInteractiveObject_(Interactive_Object_In);
     }
     IObjectBehavior_I IObjectBehavior_I.GetPriority(out float Priority_Out)
     {
-    	using (var frame = __GetAppHost__().MakeCurrentIfNone())
+    	using (__GetAppHost__().MakeCurrentIfNone())
     		return GetPriority_(out Priority_Out);
     }
     IObjectBehavior_I IObjectBehavior_I.GetEnabled(out bool Enabled_Out)
     {
-    	using (var frame = __GetAppHost__().MakeCurrentIfNone())
+    	using (__GetAppHost__().MakeCurrentIfNone())
     		return GetEnabled_(out Enabled_Out);
     }
     IObjectBehavior_I IObjectBehavior_I.GetInteractiveObject(out IInteractiveObject_I Interactive_Object_Out)
     {
-    	using (var frame = __GetAppHost__().MakeCurrentIfNone())
+    	using (__GetAppHost__().MakeCurrentIfNone())
     		return GetInteractiveObject_(out Interactive_Object_Out);
     }
     void System.IDisposable.Dispose() 
     {
-    	using (var frame = __GetAppHost__().MakeCurrentIfNone())
+    	using (__GetAppHost__().MakeCurrentIfNone())
     	Dispose();
     }
 
