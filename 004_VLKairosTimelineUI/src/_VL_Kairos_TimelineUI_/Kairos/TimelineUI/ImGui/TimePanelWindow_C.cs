@@ -299,163 +299,153 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ImGui
             var regionClosure = new TimePanelWindow_C.TimeDisplayRegion();
             regionClosure.nc_57 = base.__GetContext__();
             #region pin setup
-            var vlVO8Pb = __slot_LhUBQwmXdbiMQNmhfjsta8;
-            var vl88uQq = __slot_EQs9vLqS8BxNLMHh3wgKPB;
-            var vlOTUMx = __slot_UrYQmBXAIBbNaBqRbl4nDl;
-            var vlmJMqi = __slot_GoA59w68rAhL5LlDFLUbuc;
-            var vl7Dz7T = __slot_HhqkhxdDhYbMd01KLV6ejN;
-            var vlmfAoj = __slot_Lr4W12BnVCgMTfLwHLHVhA;
-            var vlKoK2m = __slot_IFwJvkII5JuOjvBFIh6pkw;
-            var vlrDM0P = __slot_SuBbYj6zIEMP0Jk6Cdlx1F;
-            var vl0pHFV = Clock;
-            var vlBo06f = __p_IKvjC6XakFdNiKv2CaEvZp;
+            var title = __slot_LhUBQwmXdbiMQNmhfjsta8;
+            var idSeparator = __slot_EQs9vLqS8BxNLMHh3wgKPB;
+            var buttonGrey = __slot_UrYQmBXAIBbNaBqRbl4nDl;
+            var backgroundBlack = __slot_GoA59w68rAhL5LlDFLUbuc;
+            var noResize = __slot_HhqkhxdDhYbMd01KLV6ejN;
+            var noCollapse = __slot_Lr4W12BnVCgMTfLwHLHVhA;
+            var windowPosition = __slot_IFwJvkII5JuOjvBFIh6pkw;
+            var windowSize = __slot_SuBbYj6zIEMP0Jk6Cdlx1F;
+            var clock = Clock;
             // This hash keeps the ImGui ID of two panels apart. If it collided, both would share
             // position and collapse state.
-            _CoreLibBasics_.Primitive.Object._Operations_.GetHashCode(this, out var vlSsYSh, out var vlus4ie);
-            _CoreLibBasics_.Primitive.Object._Operations_.ToString(vlus4ie, out var vlb7waH);
+            _CoreLibBasics_.Primitive.Object._Operations_.GetHashCode(this, out var hashedSelf, out var hashCode);
+            _CoreLibBasics_.Primitive.Object._Operations_.ToString(hashCode, out var hashText);
             // Builds the window label as "Time" + "###" + hash code. Dear ImGui shows only the
             // text before "###" and uses the whole "###…" tail as the window ID. With hash 12345
             // the label is "Time###12345": the title bar reads "Time", and each instance gets its
             // own ID and saved window state.
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(vlVO8Pb, vl88uQq, out var vlIF2hD);
-            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(vlIF2hD, vlb7waH, out vlIF2hD);
-            var vld6w5e = __p_PsMk1wdq4PEOXZk8NoS2sQ;
-            vld6w5e = vld6w5e.Channel(out var vluq24F);
-            __p_PsMk1wdq4PEOXZk8NoS2sQ = vld6w5e;
-            var vlRtmri = __v_PBWslw786JbLWGdIWW4fTw;
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(title, idSeparator, out var windowLabel);
+            _CoreLibBasics_.Primitive.String._Operations_.OperatorPlus(windowLabel, hashText, out windowLabel);
+            var closingChannelNode = __p_PsMk1wdq4PEOXZk8NoS2sQ;
+            closingChannelNode = closingChannelNode.Channel(out var closingChannel);
+            __p_PsMk1wdq4PEOXZk8NoS2sQ = closingChannelNode;
+            var anchor = __v_PBWslw786JbLWGdIWW4fTw;
             // Window bounds come from position (1.4, 1.4) and size (3.62, 1.25) under the default
             // anchor. They are recomputed every frame and pushed into the bounds channel, so
             // moving the window does not persist.
-            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(vlKoK2m, vlrDM0P, vlRtmri, out var vlDwhaR);
+            _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(windowPosition, windowSize, anchor, out var windowBounds);
             // Writes the joined rectangle into the bounds channel and passes the same channel on
             // to the window. The window therefore always starts from these fixed bounds.
-            var vlyeiwO = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_GEq6dkDWnOJN9JEpQCuIJe, vlDwhaR);
+            var boundsChannel = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_GEq6dkDWnOJN9JEpQCuIJe, windowBounds);
             // The same nearly opaque black (alpha 0.9) is cast four times because four separate
             // Color4 style inputs (pins 1, 3, 4 and 5) receive it. Changing the background shade
             // means changing the single slot.
-            var vl7xXsY = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)vlmJMqi;
-            var vludoPB = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)vlmJMqi;
-            var vlWYBne = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)vlmJMqi;
-            var vlq1Zt4 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)vlmJMqi;
-            var vlsP8Fy = __p_MaXpDrDJb18PzzKN6UxF1c;
+            var backgroundPin1 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)backgroundBlack;
+            var backgroundPin3 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)backgroundBlack;
+            var backgroundPin4 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)backgroundBlack;
+            var backgroundPin5 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)backgroundBlack;
+            var windowStyleNode = __p_MaXpDrDJb18PzzKN6UxF1c;
             VL.ImGui.IStyle vlNoStyle = null;
-            var vlcfgA5 = __v_SGM9B91eGn2QErLv3M0zWO;
-            var vl8LWZm = __v_RzqkjRln9PAQLOu2aqJ2cK;
-            var vle960s = __v_RdIVPlNCDs4M4567Qq7oTW;
-            var vlnHpC7 = __v_O3vSw5RySbUOvrFkCELQcb;
-            var brivonor4156 = __v_STo2OFrYMylOpNxAlvDwT7;
-            var vlbRVyr = __v_ECgNuAHhPK8O99ZtoJdwYu;
-            var vlu1Hgh = __v_IxxGB0rUZU9O81YCx8HKpV;
-            var vl7MJlH = __v_VxXYppdRkV7LcQChSloop9;
-            var vlBk6AT = __v_KSI5cBDQijxNvGhbgdnGpL;
+            var menuBarBackground = __v_SGM9B91eGn2QErLv3M0zWO;
+            var resizeGripColor = __v_RzqkjRln9PAQLOu2aqJ2cK;
+            var resizeGripHovered = __v_RdIVPlNCDs4M4567Qq7oTW;
+            var resizeGripActive = __v_O3vSw5RySbUOvrFkCELQcb;
+            var minSize = __v_STo2OFrYMylOpNxAlvDwT7;
+            var titleAlign = __v_ECgNuAHhPK8O99ZtoJdwYu;
+            var padding = __v_IxxGB0rUZU9O81YCx8HKpV;
+            var rounding = __v_VxXYppdRkV7LcQChSloop9;
+            var borderSize = __v_KSI5cBDQijxNvGhbgdnGpL;
             // Pin indices are positional. Pin 0 is the incoming style (null here, so styling
             // starts fresh), pins 1 to 8 are colours, 9 to 11 are vectors and 12 to 13 are floats.
             // Reordering these writes sends values to the wrong style field.
-            var vlXe6vK = vlsP8Fy.Inputs;
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(vlXe6vK[0], ref vlNoStyle);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlXe6vK[1], ref vl7xXsY);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlXe6vK[2], ref vlcfgA5);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlXe6vK[3], ref vludoPB);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlXe6vK[4], ref vlWYBne);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlXe6vK[5], ref vlq1Zt4);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlXe6vK[6], ref vl8LWZm);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlXe6vK[7], ref vle960s);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlXe6vK[8], ref vlnHpC7);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(vlXe6vK[9], ref brivonor4156);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(vlXe6vK[10], ref vlbRVyr);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(vlXe6vK[11], ref vlu1Hgh);
+            var windowStyleInputs = windowStyleNode.Inputs;
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(windowStyleInputs[0], ref vlNoStyle);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(windowStyleInputs[1], ref backgroundPin1);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(windowStyleInputs[2], ref menuBarBackground);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(windowStyleInputs[3], ref backgroundPin3);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(windowStyleInputs[4], ref backgroundPin4);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(windowStyleInputs[5], ref backgroundPin5);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(windowStyleInputs[6], ref resizeGripColor);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(windowStyleInputs[7], ref resizeGripHovered);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(windowStyleInputs[8], ref resizeGripActive);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(windowStyleInputs[9], ref minSize);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(windowStyleInputs[10], ref titleAlign);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(windowStyleInputs[11], ref padding);
             // Rounding 0.1 and border size 0.03 are the only non-default float styles. The other
             // optional inputs are left empty so the node keeps its own defaults.
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<System.Single>>(vlXe6vK[12], ref vl7MJlH);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<System.Single>>(vlXe6vK[13], ref vlBk6AT);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<System.Single>>(windowStyleInputs[12], ref rounding);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<System.Single>>(windowStyleInputs[13], ref borderSize);
             // The window style node must update before the button style node, because its output
             // style is chained into pin 0 of SetButtonStyle.
-            vlsP8Fy.Update();
-            VL.ImGui.IStyle vl0X5Yl;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(vlsP8Fy.Outputs[0], out vl0X5Yl);
-            __p_MaXpDrDJb18PzzKN6UxF1c = vlsP8Fy;
+            windowStyleNode.Update();
+            VL.ImGui.IStyle windowStyle;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(windowStyleNode.Outputs[0], out windowStyle);
+            __p_MaXpDrDJb18PzzKN6UxF1c = windowStyleNode;
             // Mid grey (0.25) goes to pin 2 of the button style. The other button colours stay
             // unset.
-            var vlLhEQ3 = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)vlOTUMx;
-            var vlCC3Dj = __p_SAdwRPBOPEYOmrq1NXwF1G;
-            var vlSrLff = __v_MPrYunMoIdHOI63GxJveOo;
-            var vlLZbQx = __v_BMaWZOcCr7nOtR60tpKPGS;
-            var vltEKax = __v_SZQD7c2BuGFMVfwjgIm8w5;
-            var vlT01Kz = vlCC3Dj.Inputs;
+            var buttonColor = (VL.Core.Optional<Stride.Core.Mathematics.Color4>)buttonGrey;
+            var buttonStyleNode = __p_SAdwRPBOPEYOmrq1NXwF1G;
+            var buttonBackground = __v_MPrYunMoIdHOI63GxJveOo;
+            var buttonActive = __v_BMaWZOcCr7nOtR60tpKPGS;
+            var buttonTextAlign = __v_SZQD7c2BuGFMVfwjgIm8w5;
+            var buttonStyleInputs = buttonStyleNode.Inputs;
             // Chains the window style output into the button style. The combined style then
-            // reaches the window through vlIp67Q.
-            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(vlT01Kz[0], ref vl0X5Yl);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlT01Kz[1], ref vlSrLff);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlT01Kz[2], ref vlLhEQ3);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(vlT01Kz[3], ref vlLZbQx);
-            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(vlT01Kz[4], ref vltEKax);
-            vlCC3Dj.Update();
-            VL.ImGui.IStyle vlQYAgu;
-            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(vlCC3Dj.Outputs[0], out vlQYAgu);
-            __p_SAdwRPBOPEYOmrq1NXwF1G = vlCC3Dj;
+            // reaches the window as its style.
+            VL.AppServices.CompilationHelper.WritePin<VL.ImGui.IStyle>(buttonStyleInputs[0], ref windowStyle);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(buttonStyleInputs[1], ref buttonBackground);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(buttonStyleInputs[2], ref buttonColor);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Color4>>(buttonStyleInputs[3], ref buttonActive);
+            VL.AppServices.CompilationHelper.WritePin<VL.Core.Optional<Stride.Core.Mathematics.Vector2>>(buttonStyleInputs[4], ref buttonTextAlign);
+            buttonStyleNode.Update();
+            VL.ImGui.IStyle style;
+            VL.AppServices.CompilationHelper.ReadPin<VL.ImGui.IStyle>(buttonStyleNode.Outputs[0], out style);
+            __p_SAdwRPBOPEYOmrq1NXwF1G = buttonStyleNode;
             // NoResize | NoCollapse keeps the panel a fixed size and always expanded, which
             // matches the fixed bounds written above.
-            var vlN2UQh = vl7Dz7T | vlmfAoj;
-            var vlblfgJ = __p_Iwae3CpUouPP87I3zPgts3;
-            var vlyKG25 = __v_E6OfSxFkgLUMlSQszmLqYt;
-            var vlWnvue = __v_T1woADYwKSoNuK73fipiaQ;
-            var vlDUGJH = __v_BRq9CosCso8QbSzSRRGiHp;
+            var windowFlags = noResize | noCollapse;
+            var window = __p_Iwae3CpUouPP87I3zPgts3;
+            var visibleChannel = __v_E6OfSxFkgLUMlSQszmLqYt;
+            var collapsedChannel = __v_T1woADYwKSoNuK73fipiaQ;
+            var lifespan = __v_BRq9CosCso8QbSzSRRGiHp;
             // The custom region is created lazily on the first Update and kept afterwards.
             // __Create__ and __CreateDefault__ set it to null, so a fresh instance always builds a
             // new region here.
-            var vlwfptT = __customRegion_Iwae3CpUouPP87I3zPgts3 ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            __customRegion_Iwae3CpUouPP87I3zPgts3 = vlwfptT;
+            var region = __customRegion_Iwae3CpUouPP87I3zPgts3 ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            __customRegion_Iwae3CpUouPP87I3zPgts3 = region;
             // Marks which patch body the region runs.
-            vlwfptT.newPatchSymbol = 64346629;
-            vlwfptT.BeginChanges();
+            region.newPatchSymbol = 64346629;
+            region.BeginChanges();
             // The clock goes into the region as incoming link 0. UpdatePatch reads
             // incomingLinks[0] and casts it to Clock_Kairos_C, so the type and index here must
             // match that read.
-            vlwfptT.AddIncomingLink(typeof(_VL_Kairos_Runtime_Core_.Kairos.Sampling.Clock_Kairos_C), 0);
+            region.AddIncomingLink(typeof(_VL_Kairos_Runtime_Core_.Kairos.Sampling.Clock_Kairos_C), 0);
             // The region takes no input values, only the single incoming link.
-            vlwfptT.SetInputValues(System.Array.Empty<System.Object>());
+            region.SetInputValues(System.Array.Empty<System.Object>());
             // Pushes the current Clock field each frame, so replacing Clock takes effect on the
             // next Update.
-            vlwfptT.SetIncomingLinkValues(new System.Object[]{vl0pHFV});
-            vlwfptT.EndChanges();
+            region.SetIncomingLinkValues(new System.Object[]{clock});
+            region.EndChanges();
             // Stores the app host so the region callbacks can make it current even when ImGui
             // invokes them outside a VL frame.
             regionClosure.__fallback___53 = VL.Core.AppHost.Current;
             // The three delegates are rebound every frame to the new closure, so they always see
             // this frame's node context and app host.
-            vlwfptT.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regionClosure.UpdatePatch);
-            vlwfptT.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regionClosure.DisposePatch);
-            vlwfptT.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regionClosure.CreatePatch);
-            VL.ImGui.Context vlrfWRS;
-            System.Boolean vlf3msc;
-            System.Boolean vlgavrZ;
-            System.IDisposable vlEIITv;
-            System.IDisposable vlffUhT;
-            var vlm9wmyf = vlIF2hD;
-            var vlF3lXX = vlyKG25;
-            var vlueeEf = vlWnvue;
-            var vl4tH0Q = vluq24F;
-            var vlyEcuS = vlyeiwO;
-            var vlIp67Q = vlQYAgu;
-            var vl5TY9r = vlN2UQh;
-            var vlhBAQu = vlDUGJH;
+            region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(regionClosure.UpdatePatch);
+            region.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(regionClosure.DisposePatch);
+            region.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(regionClosure.CreatePatch);
+            VL.ImGui.Context windowContext;
+            System.Boolean closeMe;
+            System.Boolean focused;
+            System.IDisposable disposable;
+            System.IDisposable disposedSelf;
             // Drawing the body happens inside this call. The window invokes the region's create
             // and update delegates while it is open.
-            vlblfgJ = vlblfgJ.Update(Context_In, vlwfptT, vlm9wmyf, vlF3lXX, vlueeEf, vl4tH0Q, vlyEcuS, vlIp67Q, vl5TY9r, vlhBAQu, out vlrfWRS, out vlf3msc, out vlgavrZ);
-            __p_Iwae3CpUouPP87I3zPgts3 = vlblfgJ;
-            var vlVpw7F = __p_DDcZO2pQ8UwLL5xJgvs2DL;
-            vlEIITv = this;
-            vlffUhT = vlEIITv;
+            window = window.Update(Context_In, region, windowLabel, visibleChannel, collapsedChannel, closingChannel, boundsChannel, style, windowFlags, lifespan, out windowContext, out closeMe, out focused);
+            __p_Iwae3CpUouPP87I3zPgts3 = window;
+            disposable = this;
+            disposedSelf = disposable;
             // When the window's first boolean output is true, the panel disposes itself. After
             // that it must not be updated again.
-            if (vlf3msc)
+            if (closeMe)
             {
-                _CoreLibBasics_.Primitive.IDisposable._Operations_.Dispose(vlEIITv, out vlffUhT);
+                _CoreLibBasics_.Primitive.IDisposable._Operations_.Dispose(disposable, out disposedSelf);
             }
             #endregion
             // Returns the ImGui context the window produced, so callers can chain further widgets
             // after this panel.
-            Context_Out = vlrfWRS;
+            Context_Out = windowContext;
             // Close and focus are reported as false to callers no matter what the window did this
             // frame.
             Close_Me_Out = false;
@@ -515,46 +505,46 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ImGui
             // The bounds channel must exist before the first Update, because Update writes into it
             // unconditionally.
             __monadicValue_GEq6dkDWnOJN9JEpQCuIJe = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<Stride.Core.Mathematics.RectangleF>, Stride.Core.Mathematics.RectangleF>(nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "GEd2dbCAvWBF1WZyKMcILr"));
-            var vlNgdmu = __slot_KCOEWENzQgSPTeS6uc15bP;
+            var initialName = __slot_KCOEWENzQgSPTeS6uc15bP;
             // The clock is fixed at creation. Later changes come only through __With__ or direct
             // assignment of Clock.
             Clock = Clock_In;
-            var vlt3iRT = __p_TxBNy4YQqK5OLa3FfWnGP5;
-            var vlwqzQ6 = nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "TxROk5KIzJ9FPn3BpVgTO5");
-            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUI_I vl3CX4g = null;
+            var contentChannelNode = __p_TxBNy4YQqK5OLa3FfWnGP5;
+            var contentChannelContext = nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "TxROk5KIzJ9FPn3BpVgTO5");
+            _VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUI_I noNodeUI = null;
             // The content channel starts holding null. Consumers of Content_Channel must handle a
             // missing node UI.
-            vlt3iRT = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUI_I>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(vlwqzQ6, vl3CX4g);
-            __p_TxBNy4YQqK5OLa3FfWnGP5 = vlt3iRT;
+            contentChannelNode = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<_VL_Kairos_Common_.Kairos.Common.KairosNodeUI.IKairosNodeUI_I>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(contentChannelContext, noNodeUI);
+            __p_TxBNy4YQqK5OLa3FfWnGP5 = contentChannelNode;
             // The wrapper is reassigned after Channel() returns, so the stored field and the
             // exposed Content_Channel come from the same instance.
-            vlt3iRT = vlt3iRT.Channel(out var vlo1hPU);
-            __p_TxBNy4YQqK5OLa3FfWnGP5 = vlt3iRT;
-            Content_Channel = vlo1hPU;
-            var vlftUO7 = __p_BWt1ogfkLoeNBJTVoPlT1o;
+            contentChannelNode = contentChannelNode.Channel(out var contentChannel);
+            __p_TxBNy4YQqK5OLa3FfWnGP5 = contentChannelNode;
+            Content_Channel = contentChannel;
+            var nameChannelNode = __p_BWt1ogfkLoeNBJTVoPlT1o;
             // The name channel starts as "Time " with a trailing space. This is separate from the
             // "Time" window label, which never reads this channel.
-            vlftUO7 = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.String>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "BWc5pcfzQqlPXIQFaYqH6g"), vlNgdmu);
-            __p_BWt1ogfkLoeNBJTVoPlT1o = vlftUO7;
-            vlftUO7 = vlftUO7.Channel(out var vlk2pU7);
-            __p_BWt1ogfkLoeNBJTVoPlT1o = vlftUO7;
-            Name_Channel = vlk2pU7;
-            var vlcL6wV = __p_Iwae3CpUouPP87I3zPgts3;
-            vlcL6wV = _VL_ImGui_.ImGui.Widgets.Window_QwFSMcany8NLc4VZeK5Qa6.Create(nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "Iwtm0TzVwyQZ16B5aKkvx1"));
-            __p_Iwae3CpUouPP87I3zPgts3 = vlcL6wV;
-            var vlLq90q = __p_PsMk1wdq4PEOXZk8NoS2sQ;
+            nameChannelNode = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.String>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "BWc5pcfzQqlPXIQFaYqH6g"), initialName);
+            __p_BWt1ogfkLoeNBJTVoPlT1o = nameChannelNode;
+            nameChannelNode = nameChannelNode.Channel(out var nameChannel);
+            __p_BWt1ogfkLoeNBJTVoPlT1o = nameChannelNode;
+            Name_Channel = nameChannel;
+            var newWindow = __p_Iwae3CpUouPP87I3zPgts3;
+            newWindow = _VL_ImGui_.ImGui.Widgets.Window_QwFSMcany8NLc4VZeK5Qa6.Create(nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "Iwtm0TzVwyQZ16B5aKkvx1"));
+            __p_Iwae3CpUouPP87I3zPgts3 = newWindow;
+            var newClosingChannelNode = __p_PsMk1wdq4PEOXZk8NoS2sQ;
             // The Unit channel is created with a default value. Update re-reads it each frame and
             // passes it to the window.
-            vlLq90q = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Reactive.Unit>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "PsIj1zcz6QYIIUa2YrL7jG"), default(System.Reactive.Unit));
-            __p_PsMk1wdq4PEOXZk8NoS2sQ = vlLq90q;
-            var vluZHOt = __p_SAdwRPBOPEYOmrq1NXwF1G;
+            newClosingChannelNode = _VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<System.Reactive.Unit>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "PsIj1zcz6QYIIUa2YrL7jG"), default(System.Reactive.Unit));
+            __p_PsMk1wdq4PEOXZk8NoS2sQ = newClosingChannelNode;
+            var buttonStyleNodeCreated = __p_SAdwRPBOPEYOmrq1NXwF1G;
             // Style nodes are resolved by name and category at creation. If either is missing from
             // the loaded libraries, this creation step is where it fails.
-            vluZHOt = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SetButtonStyle", "ImGui.Styling");
-            __p_SAdwRPBOPEYOmrq1NXwF1G = vluZHOt;
-            var vlPcygz = __p_MaXpDrDJb18PzzKN6UxF1c;
-            vlPcygz = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SetWindowStyle", "ImGui.Styling");
-            __p_MaXpDrDJb18PzzKN6UxF1c = vlPcygz;
+            buttonStyleNodeCreated = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SetButtonStyle", "ImGui.Styling");
+            __p_SAdwRPBOPEYOmrq1NXwF1G = buttonStyleNodeCreated;
+            var windowStyleNodeCreated = __p_MaXpDrDJb18PzzKN6UxF1c;
+            windowStyleNodeCreated = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SetWindowStyle", "ImGui.Styling");
+            __p_MaXpDrDJb18PzzKN6UxF1c = windowStyleNodeCreated;
             // Forces Update to build a new custom region for this instance rather than reuse one
             // copied from elsewhere.
             __customRegion_Iwae3CpUouPP87I3zPgts3 = null;
@@ -871,110 +861,109 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ImGui
                     
                     // Incoming link 0 is the clock linked in Update. A different type here throws
                     // InvalidCastException.
-                    var vl0pHFV = (_VL_Kairos_Runtime_Core_.Kairos.Sampling.Clock_Kairos_C)incomingLinks_59[0];
-                    var vlNbpE5 = TimePanelWindow_C.__slot_KSEiKD30wS6QBrCgdNmKJv;
-                    var vl4zc0A = TimePanelWindow_C.__slot_CEA4sBkiSpHO0322fSuJsY;
-                    var vlzAQYW = TimePanelWindow_C.__slot_A3kYXx7WDjgMkxYHehCWtk;
-                    var vlF4tko = TimePanelWindow_C.__slot_MbIyoaq4yHqLzNvvu325uv;
-                    var vlidykx = TimePanelWindow_C.__slot_B3mgdDfJHjtMoucIKKpFbN;
-                    var brivonor6tBQ = TimePanelWindow_C.__slot_RN7X71aNngYMpbHB2sQLww;
-                    var vlmXCBX = TimePanelWindow_C.__slot_SDygk9yJn7wOC7KCJdwauF;
+                    var clock = (_VL_Kairos_Runtime_Core_.Kairos.Sampling.Clock_Kairos_C)incomingLinks_59[0];
+                    var fps = TimePanelWindow_C.__slot_KSEiKD30wS6QBrCgdNmKJv;
+                    var green = TimePanelWindow_C.__slot_CEA4sBkiSpHO0322fSuJsY;
+                    var red = TimePanelWindow_C.__slot_A3kYXx7WDjgMkxYHehCWtk;
+                    var font = TimePanelWindow_C.__slot_MbIyoaq4yHqLzNvvu325uv;
+                    var smallTextPosition = TimePanelWindow_C.__slot_B3mgdDfJHjtMoucIKKpFbN;
+                    var widgetSize = TimePanelWindow_C.__slot_RN7X71aNngYMpbHB2sQLww;
                     // GetSeconds returns the clock together with its position in seconds. The
                     // clock is then asked whether it is playing.
-                    var vlwvd9C = vl0pHFV.GetSeconds(out var vlto7MI);
-                    var vl1AnXy = state.__p_MsRap5TOBFxM6vJIOucJbt;
+                    var clockOut = clock.GetSeconds(out var seconds);
+                    var positionToString = state.__p_MsRap5TOBFxM6vJIOucJbt;
                     // The formatter turns the seconds into a main string, a second string and a
                     // flag, using the integer 60 as a parameter. The main string feeds the large
                     // text, the second string the small text, and the flag chooses the colour.
-                    vl1AnXy = vl1AnXy.Update(vlto7MI, vlNbpE5, out var vl4OcQy, out var vl0djfv, out var vl28SuY, out var vlPrTbJ);
-                    vlwvd9C.GetPlaying(out var vliolEe);
-                    Stride.Core.Mathematics.Color4 vlGkvuT;
+                    positionToString = positionToString.Update(seconds, fps, out var hmsf, out var info, out var negative, out var fpsOver99);
+                    clockOut.GetPlaying(out var playing);
+                    Stride.Core.Mathematics.Color4 signColor;
                     // Chooses between green (0, 0.85, 0.493) and red (1, 0.2, 0.2) based on the
                     // formatter flag.
-                    _CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(vl28SuY, vl4zc0A, vlzAQYW, out vlGkvuT);
-                    var vlVCm1q = TimePanelWindow_C.__v_DwwljKUGDh1NJZJpMsVxcg;
-                    Stride.Core.Mathematics.Color4 vlO5BVg;
+                    _CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(negative, green, red, out signColor);
+                    var grey = TimePanelWindow_C.__v_DwwljKUGDh1NJZJpMsVxcg;
+                    Stride.Core.Mathematics.Color4 textColor;
                     // The playing flag then chooses between neutral grey (0.5) and the green or
                     // red colour. One branch overrides the formatter colour whenever that state
                     // holds.
-                    _CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(vliolEe, vlVCm1q, vlGkvuT, out vlO5BVg);
-                    var vlAGzxB = state.__p_BifAFUiostXOvgn2TgpYLb;
-                    var vl2C2TO = TimePanelWindow_C.__v_JC7k4sBhsMpOFk8BSdOYqe;
-                    var vlssHMv = TimePanelWindow_C.__v_OhJ0v7TaBfIMZWahMkD0AY;
+                    _CoreLibBasics_.Control._Operations_.Switch_Boolean<Stride.Core.Mathematics.Color4>(playing, grey, signColor, out textColor);
+                    var largeFont = state.__p_BifAFUiostXOvgn2TgpYLb;
+                    var largePaint = TimePanelWindow_C.__v_JC7k4sBhsMpOFk8BSdOYqe;
+                    var largeTypefaceStyle = TimePanelWindow_C.__v_OhJ0v7TaBfIMZWahMkD0AY;
                     // Text size 0.4 for the large line. The smaller line below uses 0.145, so the
                     // main line is about 2.8 times taller.
-                    var vlG4pZB = 0.39999998F;
-                    var vljdTuO = 1.5F;
-                    var vlordxF = TimePanelWindow_C.__v_TuzbpjIj8nYLrUfu7dUz4k;
-                    var vlCTn8b = TimePanelWindow_C.__v_QHCYFb3Ddr3Lj3WueMq3fN;
-                    var vl1QNma = false;
-                    vlAGzxB = vlAGzxB.Update(vl2C2TO, vlF4tko, vlssHMv, vlG4pZB, vlO5BVg, vljdTuO, vlordxF, vlCTn8b, vl1QNma, out var vlvBWKi);
-                    var vlJmaZn = state.__p_C7j3z92vOfDOdydQzA6oCQ;
+                    var largeTextSize = 0.39999998F;
+                    var largeLineSpacing = 1.5F;
+                    var largeTextAlign = TimePanelWindow_C.__v_TuzbpjIj8nYLrUfu7dUz4k;
+                    var largeVerticalAlign = TimePanelWindow_C.__v_QHCYFb3Ddr3Lj3WueMq3fN;
+                    var largeIsParagraph = false;
+                    largeFont = largeFont.Update(largePaint, font, largeTypefaceStyle, largeTextSize, textColor, largeLineSpacing, largeTextAlign, largeVerticalAlign, largeIsParagraph, out var largePaintOut);
+                    var largeText = state.__p_C7j3z92vOfDOdydQzA6oCQ;
                     // The large text sits at the origin with size 0 and a centre anchor, so it
                     // centres on (0, 0) of the layer space.
-                    var vlTOLYd = TimePanelWindow_C.__v_TxdHF9rEKm0QKEXSLxI1oD;
-                    var vloNJC5 = TimePanelWindow_C.__v_AaB3rSOG9bbOLJEYbGeZtE;
-                    var vlFdHD3 = TimePanelWindow_C.__v_JQiwWzjpOxkNBYLBUaBVS8;
-                    var vlMCHVi = true;
-                    vlJmaZn = vlJmaZn.Update(vlTOLYd, vloNJC5, vlFdHD3, vl4OcQy, vlvBWKi, vlMCHVi, out var vlQgYmJ, out var vlyHsxI);
-                    var brivonorSxAQ = TimePanelWindow_C.__v_N9Y94vOKmCIOmOsPg7IpDp;
+                    var largeTextPosition = TimePanelWindow_C.__v_TxdHF9rEKm0QKEXSLxI1oD;
+                    var largeTextBoxSize = TimePanelWindow_C.__v_AaB3rSOG9bbOLJEYbGeZtE;
+                    var largeTextAnchor = TimePanelWindow_C.__v_JQiwWzjpOxkNBYLBUaBVS8;
+                    var largeTextEnabled = true;
+                    largeText = largeText.Update(largeTextPosition, largeTextBoxSize, largeTextAnchor, hmsf, largePaintOut, largeTextEnabled, out var largeTextLayer, out var largeTextPoints);
+                    var dimGrey = TimePanelWindow_C.__v_N9Y94vOKmCIOmOsPg7IpDp;
                     // The small line uses the chosen colour multiplied per channel by 0.3 grey.
                     // Green (0, 0.85, 0.493, 1) becomes (0, 0.255, 0.148, 1). Alpha stays 1, so
                     // the line is a dimmed version of the main colour.
-                    _CoreLibBasics_.Color.RGBA._Operations_.OperatorMultiply(vlO5BVg, brivonorSxAQ, out var vl1jnIb);
-                    var brivonorHTaC = state.__p_SYlTMuccVNsOVZp3envkQt;
-                    var vlNTi7g = TimePanelWindow_C.__v_BMNwGmgVyeiQQYopUYn0B3;
-                    var vl9vCSF = TimePanelWindow_C.__v_Sjwm8YTg2d1MxMsFsI8tOf;
-                    var vlGxX0x = 0.14500001F;
-                    var vl6YtWC = 1.5F;
-                    var vlsAwNu = TimePanelWindow_C.__v_DqBWH3eC98bOnbu5sgD7y2;
-                    var vljcb7O = TimePanelWindow_C.__v_UfmuoGvAorRNUYHW84sYBZ;
-                    var vlzrcmF = false;
-                    brivonorHTaC = brivonorHTaC.Update(vlNTi7g, vlF4tko, vl9vCSF, vlGxX0x, vl1jnIb, vl6YtWC, vlsAwNu, vljcb7O, vlzrcmF, out var vltv3cb);
-                    var vlFWzYB = state.__p_KqmNTpUyub7OJ1ykjy3q86;
-                    var vlvV7WO = TimePanelWindow_C.__v_CYD6GQdphPZO6MaRR9fFKC;
-                    var vlpYITj = TimePanelWindow_C.__v_EH1labeYd2CNmiRGWZ95lv;
-                    var vlaeVsu = true;
+                    _CoreLibBasics_.Color.RGBA._Operations_.OperatorMultiply(textColor, dimGrey, out var dimmedColor);
+                    var smallFont = state.__p_SYlTMuccVNsOVZp3envkQt;
+                    var smallPaint = TimePanelWindow_C.__v_BMNwGmgVyeiQQYopUYn0B3;
+                    var smallTypefaceStyle = TimePanelWindow_C.__v_Sjwm8YTg2d1MxMsFsI8tOf;
+                    var smallTextSize = 0.14500001F;
+                    var smallLineSpacing = 1.5F;
+                    var smallTextAlign = TimePanelWindow_C.__v_DqBWH3eC98bOnbu5sgD7y2;
+                    var smallVerticalAlign = TimePanelWindow_C.__v_UfmuoGvAorRNUYHW84sYBZ;
+                    var smallIsParagraph = false;
+                    smallFont = smallFont.Update(smallPaint, font, smallTypefaceStyle, smallTextSize, dimmedColor, smallLineSpacing, smallTextAlign, smallVerticalAlign, smallIsParagraph, out var smallPaintOut);
+                    var smallText = state.__p_KqmNTpUyub7OJ1ykjy3q86;
+                    var smallTextBoxSize = TimePanelWindow_C.__v_CYD6GQdphPZO6MaRR9fFKC;
+                    var smallTextAnchor = TimePanelWindow_C.__v_EH1labeYd2CNmiRGWZ95lv;
+                    var smallTextEnabled = true;
                     // The small text is centred at (0.28, 0.59), offset from the large text at the
                     // origin.
-                    vlFWzYB = vlFWzYB.Update(vlidykx, vlvV7WO, vlpYITj, vl0djfv, vltv3cb, vlaeVsu, out var vlUbLcP, out var vl2T34h);
-                    var vlXxQlD = state.__p_JY1UiljWydfNpGTpl04yrQ;
-                    var vlfMB0K = false;
-                    var vlfG39W = true;
+                    smallText = smallText.Update(smallTextPosition, smallTextBoxSize, smallTextAnchor, info, smallPaintOut, smallTextEnabled, out var smallTextLayer, out var smallTextPoints);
+                    var group = state.__p_JY1UiljWydfNpGTpl04yrQ;
+                    var debugBounds = false;
+                    var groupEnabled = true;
                     // The builder reuses last frame's spread when its contents are unchanged,
                     // which avoids a new layer list every frame. The capacity 2 matches the two
                     // Adds below.
-                    var vlwzg5e = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(state.__pin_group_Input_In_JY1UiljWydfNpGTpl04yrQ, 2);
+                    var layersBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(state.__pin_group_Input_In_JY1UiljWydfNpGTpl04yrQ, 2);
                     // Order matters: the large text is drawn first and the small text on top of
                     // it.
-                    vlwzg5e.Add(vlQgYmJ);
-                    vlwzg5e.Add(vlUbLcP);
-                    var vlPKcWI = vlwzg5e.Commit();
-                    vlXxQlD = vlXxQlD.Update(vlPKcWI, vlfMB0K, vlfG39W, out var vlUChzj);
-                    var vlrNqGg = state.__p_Jo1yLvaIPDOMlrkRjd1BkW;
-                    VL.ImGui.Context vloeuG2 = null;
-                    var vlJsppZ = TimePanelWindow_C.__v_TlBAysi8SoOMNNjwnf3Trb;
-                    var vlYMbLU = false;
-                    var vlzyGov = TimePanelWindow_C.__v_Mw2HDk9dz9QPSMv61YfZtv;
+                    layersBuilder.Add(largeTextLayer);
+                    layersBuilder.Add(smallTextLayer);
+                    var layers = layersBuilder.Commit();
+                    group = group.Update(layers, debugBounds, groupEnabled, out var groupLayer);
+                    var layerWidget = state.__p_Jo1yLvaIPDOMlrkRjd1BkW;
+                    VL.ImGui.Context noContext = null;
+                    var space = TimePanelWindow_C.__v_TlBAysi8SoOMNNjwnf3Trb;
+                    var inputOnly = false;
+                    var eventFilter = TimePanelWindow_C.__v_Mw2HDk9dz9QPSMv61YfZtv;
                     // The Skia group is shown in an ImGui layer widget of size (3.44, 0.82) in
                     // DIPTopLeft space. A null context makes the widget take the one currently
                     // active inside the window.
-                    vlrNqGg = vlrNqGg.Update(vloeuG2, vlUChzj, brivonor6tBQ, vlJsppZ, vlYMbLU, vlzyGov, out var vl6wUbn);
+                    layerWidget = layerWidget.Update(noContext, groupLayer, widgetSize, space, inputOnly, eventFilter, out var widgetContext);
                     // Every node returned this frame is written back into state. Otherwise the
                     // next frame would restore stale instances.
-                    state.__p_MsRap5TOBFxM6vJIOucJbt = vl1AnXy;
-                    state.__p_BifAFUiostXOvgn2TgpYLb = vlAGzxB;
-                    state.__p_C7j3z92vOfDOdydQzA6oCQ = vlJmaZn;
-                    state.__p_SYlTMuccVNsOVZp3envkQt = brivonorHTaC;
-                    state.__p_KqmNTpUyub7OJ1ykjy3q86 = vlFWzYB;
+                    state.__p_MsRap5TOBFxM6vJIOucJbt = positionToString;
+                    state.__p_BifAFUiostXOvgn2TgpYLb = largeFont;
+                    state.__p_C7j3z92vOfDOdydQzA6oCQ = largeText;
+                    state.__p_SYlTMuccVNsOVZp3envkQt = smallFont;
+                    state.__p_KqmNTpUyub7OJ1ykjy3q86 = smallText;
                     // Keeps the committed spread so the builder can compare against it next frame.
-                    state.__pin_group_Input_In_JY1UiljWydfNpGTpl04yrQ = vlPKcWI;
-                    state.__p_JY1UiljWydfNpGTpl04yrQ = vlXxQlD;
-                    state.__p_Jo1yLvaIPDOMlrkRjd1BkW = vlrNqGg;
-                    state.__slot_Gpylb0wDVNfMdW0FrtEuuY = vlto7MI;
+                    state.__pin_group_Input_In_JY1UiljWydfNpGTpl04yrQ = layers;
+                    state.__p_JY1UiljWydfNpGTpl04yrQ = group;
+                    state.__p_Jo1yLvaIPDOMlrkRjd1BkW = layerWidget;
+                    state.__slot_Gpylb0wDVNfMdW0FrtEuuY = seconds;
                     // The region gives no outputs, only the updated state.
                     stateOutput_61 = state;
-                    outputs_62 = (VL.Lib.Collections.Spread<System.Object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    outputs_62 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
             
@@ -997,44 +986,44 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.ImGui
                     {
                     	 __pin_group_Input_In_JY1UiljWydfNpGTpl04yrQ = null 
                     };
-                    var vlrNqGg = state.__p_Jo1yLvaIPDOMlrkRjd1BkW;
+                    var layerWidget = state.__p_Jo1yLvaIPDOMlrkRjd1BkW;
                     
                     // Nodes are created here once, and UpdatePatch only updates them. An
                     // UpdatePatch before CreatePatch would find them null.
-                    vlrNqGg = _VL_ImGui_Skia_.ImGui.Widgets.LayerWidget_OGfeu08xi8DL7XO2udPVUk.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "Jo9vVxsTGUHKsjxQpf4MuJ"));
-                    state.__p_Jo1yLvaIPDOMlrkRjd1BkW = vlrNqGg;
+                    layerWidget = _VL_ImGui_Skia_.ImGui.Widgets.LayerWidget_OGfeu08xi8DL7XO2udPVUk.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "Jo9vVxsTGUHKsjxQpf4MuJ"));
+                    state.__p_Jo1yLvaIPDOMlrkRjd1BkW = layerWidget;
                     
-                    var vlXxQlD = state.__p_JY1UiljWydfNpGTpl04yrQ;
+                    var group = state.__p_JY1UiljWydfNpGTpl04yrQ;
                     
-                    vlXxQlD = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "JY9QupbAxigWwLLoo27hcP"));
-                    state.__p_JY1UiljWydfNpGTpl04yrQ = vlXxQlD;
+                    group = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "JY9QupbAxigWwLLoo27hcP"));
+                    state.__p_JY1UiljWydfNpGTpl04yrQ = group;
                     
-                    var vlJmaZn = state.__p_C7j3z92vOfDOdydQzA6oCQ;
+                    var largeText = state.__p_C7j3z92vOfDOdydQzA6oCQ;
                     
-                    vlJmaZn = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "C7j3y50wUjFGnbuMbG0cGL"));
-                    state.__p_C7j3z92vOfDOdydQzA6oCQ = vlJmaZn;
+                    largeText = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "C7j3y50wUjFGnbuMbG0cGL"));
+                    state.__p_C7j3z92vOfDOdydQzA6oCQ = largeText;
                     
-                    var vl1AnXy = state.__p_MsRap5TOBFxM6vJIOucJbt;
+                    var positionToString = state.__p_MsRap5TOBFxM6vJIOucJbt;
                     
-                    vl1AnXy = _VL_Kairos_Common_.Kairos.Common.Utils.PositionToString_SHfCLxsDizWQS5f41U5zjt.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "MsPci3TNEZyN0gZOPbeMbw"));
-                    state.__p_MsRap5TOBFxM6vJIOucJbt = vl1AnXy;
+                    positionToString = _VL_Kairos_Common_.Kairos.Common.Utils.PositionToString_SHfCLxsDizWQS5f41U5zjt.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "MsPci3TNEZyN0gZOPbeMbw"));
+                    state.__p_MsRap5TOBFxM6vJIOucJbt = positionToString;
                     
-                    var vlAGzxB = state.__p_BifAFUiostXOvgn2TgpYLb;
+                    var largeFont = state.__p_BifAFUiostXOvgn2TgpYLb;
                     
-                    vlAGzxB = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "BifAFUiostXOvgn2TgpYLb"));
-                    state.__p_BifAFUiostXOvgn2TgpYLb = vlAGzxB;
+                    largeFont = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "BifAFUiostXOvgn2TgpYLb"));
+                    state.__p_BifAFUiostXOvgn2TgpYLb = largeFont;
                     
-                    var vlFWzYB = state.__p_KqmNTpUyub7OJ1ykjy3q86;
+                    var smallText = state.__p_KqmNTpUyub7OJ1ykjy3q86;
                     
-                    vlFWzYB = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "KqvHVoHozd1JI5vdig4e47"));
-                    state.__p_KqmNTpUyub7OJ1ykjy3q86 = vlFWzYB;
+                    smallText = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "KqvHVoHozd1JI5vdig4e47"));
+                    state.__p_KqmNTpUyub7OJ1ykjy3q86 = smallText;
                     
-                    var brivonorHTaC = state.__p_SYlTMuccVNsOVZp3envkQt;
+                    var smallFont = state.__p_SYlTMuccVNsOVZp3envkQt;
                     
-                    brivonorHTaC = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "SYuJBdrkFXyRSYz8blygFl"));
-                    state.__p_SYlTMuccVNsOVZp3envkQt = brivonorHTaC;
+                    smallFont = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(nc_57.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "SYuJBdrkFXyRSYz8blygFl"));
+                    state.__p_SYlTMuccVNsOVZp3envkQt = smallFont;
                     stateOutput_133 = state;
-                    initialOutputs_134 = (VL.Lib.Collections.Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
+                    initialOutputs_134 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(System.Array.Empty<object>());
                 }
             }
         }
