@@ -183,284 +183,281 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.Recording
         public TimelineRecorder_C Update(_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Timeline_C Timeline_In, double Recording_Time_Position_In, IEnumerable<string> Recording_Channel_Names_In, [SerializedDefaultValue("True", false)] bool Enabled_In)
         {
             var nc_14 = this.__GetContext__();
-            var by = Model_Reference;
-            var @do = __slot_K6QP6QR0I8xOOUkAbsTNAg;
-            ((_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I)Timeline_In).GetModelStream(out var @if);
-            _VL_Reactive_.Reactive.Channel._Operations_.Value(@if, out var @in, out var @is);
-            _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>(@is, out var on);
-            var avq = 0;
-            var @or = default(bool);
+            var modelReference = Model_Reference;
+            var recorderAuthor = __slot_K6QP6QR0I8xOOUkAbsTNAg;
+            ((_VL_Kairos_Runtime_Core_.Kairos.Composition.IComposition_I)Timeline_In).GetModelStream(out var modelStream);
+            _VL_Reactive_.Reactive.Channel._Operations_.Value(modelStream, out var modelStreamOut, out var modelStreamValue);
+            _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>(modelStreamValue, out var incomingModel);
+            var forceRecompute = 0;
+            var disposeCachedOutputs = default(bool);
             // The reference is reset to the incoming model only when that model changes. Between
             // changes it keeps the accumulated edits, so a frame with no new input does not
             // discard recorded values.
-            var @add = __cache_MBMG3p7F1qfOohdoeXQlrZ;
-            if (@add == null)
+            var modelCache = __cache_MBMG3p7F1qfOohdoeXQlrZ;
+            if (modelCache == null)
             {
-                @add = new CacheManager<System.ValueTuple<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>, System.ValueTuple<_CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>>>(System.ValueTuple.Create<_CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>>(_CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>.CreateDefault<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>()));
+                modelCache = new CacheManager<System.ValueTuple<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>, System.ValueTuple<_CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>>>(System.ValueTuple.Create<_CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>>(_CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>.CreateDefault<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>()));
             }
-            var @and = System.ValueTuple.Create<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>(on);
-            var aun = @add.Outputs;
-            if (avq != 0 ? true : @add.InputsChanged(@and))
+            var modelCacheInputs = System.ValueTuple.Create<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>(incomingModel);
+            var modelCacheOutputs = modelCache.Outputs;
+            if (forceRecompute != 0 ? true : modelCache.InputsChanged(modelCacheInputs))
             {
-                if (@or)
+                if (disposeCachedOutputs)
                 {
-                    @add.DisposeOutputs();
+                    modelCache.DisposeOutputs();
                 }
                 // Loads the incoming model into the reference. Edits made in earlier frames on top
                 // of a model that has since been replaced are dropped.
-                aun = System.ValueTuple.Create<_CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>>(by.SetData(on));
-                @add = @add.Update(@and, nc_14.IsImmutable, @or, null, aun);
+                modelCacheOutputs = System.ValueTuple.Create<_CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>>(modelReference.SetData(incomingModel));
+                modelCache = modelCache.Update(modelCacheInputs, nc_14.IsImmutable, disposeCachedOutputs, null, modelCacheOutputs);
             }
             else
             {
-                @add.Update(@and, nc_14.IsImmutable, @or);
+                modelCache.Update(modelCacheInputs, nc_14.IsImmutable, disposeCachedOutputs);
             }
-            var auo = aun.Item1;
-            __cache_MBMG3p7F1qfOohdoeXQlrZ = @add;
-            _VL_Reactive_.Reactive.ChannelHub._Operations_.Channels(default(VL.Core.Reactive.IChannelHub), out var aup);
-            var accumulator_21_auq = auo;
-            var auq = __loop_UQqjesISM4bPDkTbRwW7Zf;
+            var cachedReference = modelCacheOutputs.Item1;
+            __cache_MBMG3p7F1qfOohdoeXQlrZ = modelCache;
+            _VL_Reactive_.Reactive.ChannelHub._Operations_.Channels(default(VL.Core.Reactive.IChannelHub), out var channels);
+            var modelAccumulator = cachedReference;
+            var itemStates = __loop_UQqjesISM4bPDkTbRwW7Zf;
             // Keeps one set of per-channel state for each position in the name list. Commit
             // disposes the entries beyond the current count, so reordering names moves state
             // between channels.
-            if (auq is null) auq = new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
-            var aur = auq.GetIterator(nc_14);
-            var aus = default(_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R);
-            var aut = default(_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I);
-            var auu = default(bool);
-            var auv = default(VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>);
+            if (itemStates is null) itemStates = new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
+            var itemStateIterator = itemStates.GetIterator(nc_14);
+            var recordedModel = default(_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R);
+            var recordedCompositionModel = default(_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I);
+            var modelChanged = default(bool);
+            var modelStreamAfterSet = default(VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>);
             try
             {
-                var auw = 0;
+                var channelIndex = 0;
                 foreach (var Recording_Channel_Names_In_item_4 in Recording_Channel_Names_In)
                 {
                     var splicer_22 = Recording_Channel_Names_In_item_4;
-                    __Tja0f4rPGZrPPni0IrWtPO ava;
-                    if (!aur.MoveNext(out ava))
+                    __Tja0f4rPGZrPPni0IrWtPO channelState;
+                    if (!itemStateIterator.MoveNext(out channelState))
                     {
-                        aur.Add(ava = new __Tja0f4rPGZrPPni0IrWtPO());
-                        var avl = ava.__p_EeyPDR2FOsMPqClJUNqz6K;
-                        _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, object, bool>(nc_14.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "EezAMY2UIrFLrCrXLQvs7M"), out avl);
-                        ava.__p_EeyPDR2FOsMPqClJUNqz6K = avl;
+                        itemStateIterator.Add(channelState = new __Tja0f4rPGZrPPni0IrWtPO());
+                        var newForEach = channelState.__p_EeyPDR2FOsMPqClJUNqz6K;
+                        _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, object, bool>(nc_14.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "EezAMY2UIrFLrCrXLQvs7M"), out newForEach);
+                        channelState.__p_EeyPDR2FOsMPqClJUNqz6K = newForEach;
                     }
-                    // If no channel has this name, avb is left at its default. The rest of this
+                    // If no channel has this name, channel is left at its default. The rest of this
                     // iteration then works with that default value.
-                    aup.TryGetValue(splicer_22, out var avb);
-                    VL.Lib.Reactive.IChannel Input_30 = avb;
-                    VL.Lib.Reactive.IChannel Input_31 = avb;
-                    accumulator_21_auq.Data_(out var avc);
+                    channels.TryGetValue(splicer_22, out var channel);
+                    VL.Lib.Reactive.IChannel typeNameSource = channel;
+                    VL.Lib.Reactive.IChannel attributesSource = channel;
+                    modelAccumulator.Data_(out var modelAtLookup);
                     // The track lookup runs once per Update, against the accumulated model.
                     // Found_36 decides whether an incoming value edits an existing track or
                     // creates a new one.
-                    _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel._Operations_.GetTrack(avc, splicer_22, out var Model_of_Track_35, out var Found_36);
-                    VL.Lib.Reactive.IChannel Input_37 = avb;
-                    var avu = 0;
-                    var avd = default(bool);
-                    var ave = ava.__cache_OOt3VSq5YGdPLUG9A9oEGv;
-                    if (ave == null)
+                    _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel._Operations_.GetTrack(modelAtLookup, splicer_22, out var Model_of_Track_35, out var Found_36);
+                    VL.Lib.Reactive.IChannel authorSource = channel;
+                    var forceFilterRecompute = 0;
+                    var disposeFilterOutputs = default(bool);
+                    var filterCache = channelState.__cache_OOt3VSq5YGdPLUG9A9oEGv;
+                    if (filterCache == null)
                     {
-                        ave = new CacheManager<System.ValueTuple<bool, VL.Lib.Reactive.IChannel<object>>, System.ValueTuple<System.IObservable<object>>>(System.ValueTuple.Create<System.IObservable<object>>(_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<object>()));
+                        filterCache = new CacheManager<System.ValueTuple<bool, VL.Lib.Reactive.IChannel<object>>, System.ValueTuple<System.IObservable<object>>>(System.ValueTuple.Create<System.IObservable<object>>(_VL_Reactive_.Reactive.Observable._Operations_.CreateDefault<object>()));
                     }
                     // The filtered observable is rebuilt only when Enabled_In or the channel found
                     // for this name changes. Any other input reuses the cached subscription
                     // source.
-                    var avf = new System.ValueTuple<bool, VL.Lib.Reactive.IChannel<object>>(Enabled_In, avb);
-                    var avg = ave.Outputs;
-                    if (avu != 0 ? true : ave.InputsChanged(avf))
+                    var filterCacheInputs = new System.ValueTuple<bool, VL.Lib.Reactive.IChannel<object>>(Enabled_In, channel);
+                    var filterCacheOutputs = filterCache.Outputs;
+                    if (forceFilterRecompute != 0 ? true : filterCache.InputsChanged(filterCacheInputs))
                     {
-                        if (avd)
+                        if (disposeFilterOutputs)
                         {
-                            ave.DisposeOutputs();
+                            filterCache.DisposeOutputs();
                         }
-                        var avn = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<object>();
+                        var emptyChannel = _VL_Reactive_.Reactive.Channel._Operations_.CreateDefault<object>();
                         // While disabled, the filter subscribes to a fresh, empty channel instead
                         // of the parameter, so no values reach the recording body. The recording
                         // body also checks Enabled_In, so both gates must stay in place.
-                        _CoreLibBasics_.Control._Operations_.Switch_Boolean(Enabled_In, avn, avb, out var avo);
-                        var avw = avo;
+                        _CoreLibBasics_.Control._Operations_.Switch_Boolean(Enabled_In, emptyChannel, channel, out var sourceChannel);
                         var __fallback___48 = VL.Core.AppHost.Current;
                         // Drops values whose channel was last written by the author
                         // "CompositionSampler". Without this filter, values the timeline itself
                         // plays back would be recorded again as new keyframes. The author is read
                         // from the channel when each value arrives, not when the filter is built.
-                        _VL_Reactive_.Reactive.Observable._Operations_.Where<object>(avw, Input_In_50 =>
+                        _VL_Reactive_.Reactive.Observable._Operations_.Where<object>(sourceChannel, Input_In_50 =>
                         {
-                            using (var avt__fallback___48_frame = __fallback___48.MakeCurrentIfNone())
+                            using (var frame = __fallback___48.MakeCurrentIfNone())
                             {
-                                var auz = __slot_UmB4k6IRFapMd4ETpiIRqU;
-                                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.LatestAuthor(Input_37, out var avv_Input_37, out var avr);
-                                _CoreLibBasics_.Primitive.String._Operations_.NE(avr, auz, out var avs);
-                                return avs;
+                                var samplerAuthor = __slot_UmB4k6IRFapMd4ETpiIRqU;
+                                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.LatestAuthor(authorSource, out var authorChannel, out var latestAuthor);
+                                _CoreLibBasics_.Primitive.String._Operations_.NE(latestAuthor, samplerAuthor, out var notFromSampler);
+                                return notFromSampler;
                             }
-                        }, out var avp);
-                        avg = System.ValueTuple.Create<System.IObservable<object>>(avp);
-                        ave = ave.Update(avf, nc_14.IsImmutable, avd, null, avg);
+                        }, out var filteredValues);
+                        filterCacheOutputs = System.ValueTuple.Create<System.IObservable<object>>(filteredValues);
+                        filterCache = filterCache.Update(filterCacheInputs, nc_14.IsImmutable, disposeFilterOutputs, null, filterCacheOutputs);
                     }
                     else
                     {
-                        ave.Update(avf, nc_14.IsImmutable, avd);
+                        filterCache.Update(filterCacheInputs, nc_14.IsImmutable, disposeFilterOutputs);
                     }
-                    var avh = avg.Item1;
-                    var avi = ava.__p_EeyPDR2FOsMPqClJUNqz6K;
-                    var avj = default(bool);
+                    var valuesToRecord = filterCacheOutputs.Item1;
+                    var forEach = channelState.__p_EeyPDR2FOsMPqClJUNqz6K;
+                    var resetForEach = default(bool);
                     var __fallback___59 = VL.Core.AppHost.Current;
-                    _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, object, bool>(avi, avh, avj, () =>
+                    _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, object, bool>(forEach, valuesToRecord, resetForEach, () =>
                     {
-                        using (var avz__fallback___59_frame = __fallback___59.MakeCurrentIfNone())
+                        using (var frame = __fallback___59.MakeCurrentIfNone())
                         {
                             return new __FeBOirYw0iYO8UD4Q6ewRM();
                         }
                     }, (s_62, Input_1_In_63) =>
                     {
-                        using (var awf__fallback___59_frame = __fallback___59.MakeCurrentIfNone())
+                        using (var frame = __fallback___59.MakeCurrentIfNone())
                         {
-                            var avx = CompilationHelper.Restore<__FeBOirYw0iYO8UD4Q6ewRM>(s_62, nc_14);
+                            var ifState = CompilationHelper.Restore<__FeBOirYw0iYO8UD4Q6ewRM>(s_62, nc_14);
                             // Edits an existing track only when the track was found and recording
                             // is enabled. The next branch covers a track that was not found, so at
                             // most one branch runs for a value.
-                            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Found_36, Enabled_In, out var avy);
-                            var avz = CompilationHelper.Restore<__SYXdSdJLstgLktX8ozJqDn>(avx.__if_KtKx7WjqoeBPFiAEWZfvr0, nc_14);
-                            var awa = default(bool);
-                            var awb = default(bool);
-                            if (avy)
+                            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Found_36, Enabled_In, out var recordIntoExistingTrack);
+                            var existingTrackState = CompilationHelper.Restore<__SYXdSdJLstgLktX8ozJqDn>(ifState.__if_KtKx7WjqoeBPFiAEWZfvr0, nc_14);
+                            var trackMissing = default(bool);
+                            var recordNewTrack = default(bool);
+                            if (recordIntoExistingTrack)
                             {
-                                if (avz == null)
+                                if (existingTrackState == null)
                                 {
-                                    avz = new __SYXdSdJLstgLktX8ozJqDn();
+                                    existingTrackState = new __SYXdSdJLstgLktX8ozJqDn();
                                 }
                                 _ = __slot_IxXr6A1wjYgL1oRu9lgAh7;
                                 _ = __slot_Pf9Lo659roBLPH6lIOleek;
                                 _ = __slot_OKCoBB0n6FGMGZGDVGViNi;
                                 _ = __slot_GCWhGgtvq2uPkYxK72dO2m;
                                 _ = __slot_Iiq8SHVEbdALhV7USu4ulR;
-                                _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R>(Model_of_Track_35, out var awc);
-                                awc.GetItemsModel(out var awd);
-                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline_I awe = null;
-                                var awf = false;
-                                var awg = 0;
+                                _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R>(Model_of_Track_35, out var track);
+                                track.GetItemsModel(out var keyframes);
+                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline_I keyframe = null;
+                                var keyframeFound = false;
+                                var keyframeIndex = 0;
                                 // Matches keyframes by exact double equality with the record time.
                                 // A keyframe at 1.0 does not match a record time of 1.0000001, so
-                                // a new keyframe is added beside it. When nothing matches, awe is
-                                // left holding the last keyframe inspected, and awf stays false.
-                                foreach (var awp in awd)
+                                // a new keyframe is added beside it. When nothing matches, keyframe is
+                                // left holding the last keyframe inspected, and keyframeFound stays false.
+                                foreach (var entry in keyframes)
                                 {
-                                    var axg = awp.Value;
-                                    _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline._Operations_.GetPositionDuration(axg, out var awq, out var awr, out var avd_awr);
-                                    _CoreLibBasics_.Primitive.Float64._Operations_.OperatorEquals(awq, Recording_Time_Position_In, out var aws);
-                                    var avd_aws = aws;
-                                    awe = axg;
-                                    if (avd_aws)
+                                    var candidate = entry.Value;
+                                    _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline._Operations_.GetPositionDuration(candidate, out var position, out var duration, out var endPosition);
+                                    _CoreLibBasics_.Primitive.Float64._Operations_.OperatorEquals(position, Recording_Time_Position_In, out var positionMatches);
+                                    var isMatch = positionMatches;
+                                    keyframe = candidate;
+                                    if (isMatch)
                                     {
-                                        awf = awf || avd_aws;
+                                        keyframeFound = keyframeFound || isMatch;
                                         break;
                                     }
-                                    awg += 1;
+                                    keyframeIndex += 1;
                                 }
-                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline_R awh;
-                                if (awf)
+                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline_R keptKeyframe;
+                                if (keyframeFound)
                                 {
                                     // A keyframe at this exact position is assumed to be a
                                     // constant-value keyframe. The hard cast relies on that.
-                                    _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline_R>(awe, out var awt);
-                                    awh = awt.SetValue(Input_1_In_63);
+                                    _CoreLibBasics_.Primitive.Object._Operations_.HardCast<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline_R>(keyframe, out var existingKeyframe);
+                                    keptKeyframe = existingKeyframe.SetValue(Input_1_In_63);
                                 }
                                 else
                                 {
-                                    awh = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline_R.CreateDefault();
+                                    keptKeyframe = _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline_R.CreateDefault();
                                 }
-                                var awi = awh;
-                                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(awf, out var awj);
-                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline_I awk;
+                                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(keyframeFound, out var noKeyframeFound);
+                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.IKeyframeModel_Timeline_I keyframeToAdd;
                                 // When no keyframe sits at the record time, a new constant-value
                                 // keyframe is created there with the author "TimelineUI". This
-                                // replaces awh.
-                                if (awj)
+                                // replaces keptKeyframe.
+                                if (noKeyframeFound)
                                 {
-                                    _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_.CreateConstantValueKeyframe_Timeline(__slot_QZhHW2irLtvPSGBb62R0yd, Input_1_In_63, Recording_Time_Position_In, out var awu);
-                                    awk = awu;
+                                    _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_.CreateConstantValueKeyframe_Timeline(__slot_QZhHW2irLtvPSGBb62R0yd, Input_1_In_63, Recording_Time_Position_In, out var newKeyframe);
+                                    keyframeToAdd = newKeyframe;
                                 }
                                 else
                                 {
-                                    awk = awi;
+                                    keyframeToAdd = keptKeyframe;
                                 }
                                 // AddItem sets or adds by key. An overwritten keyframe therefore
                                 // replaces its old entry instead of duplicating it.
-                                var awl = awc.AddItem(awk);
+                                var updatedTrack = track.AddItem(keyframeToAdd);
                                 // Reads the current data from the shared reference for each value,
                                 // not from a copy. Edits from several channels then pile up in one
                                 // model instead of replacing one another.
-                                var axh = accumulator_21_auq.Data_(out var awm);
-                                _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel._Operations_.SetTrack<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>(awm, awl, out var awn);
-                                axh.SetData(awn);
-                                avz.__slot_JFtJ1xOjtJFNULQEXsUWnA = awf;
+                                var reference = modelAccumulator.Data_(out var modelBeforeEdit);
+                                _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel._Operations_.SetTrack<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>(modelBeforeEdit, updatedTrack, out var editedModel);
+                                reference.SetData(editedModel);
+                                existingTrackState.__slot_JFtJ1xOjtJFNULQEXsUWnA = keyframeFound;
                             }
-                            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Found_36, out awa);
-                            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(awa, Enabled_In, out awb);
-                            if (awb)
+                            _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Found_36, out trackMissing);
+                            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(trackMissing, Enabled_In, out recordNewTrack);
+                            if (recordNewTrack)
                             {
-                                var awv = __slot_KyMkvrCxmfvOAJL7vuS2Ew;
+                                var keyframeAuthor = __slot_KyMkvrCxmfvOAJL7vuS2Ew;
                                 _ = __slot_HHQVGUctdczPtvFVTlOOeX;
                                 // A new track takes its type name and attributes from the channel.
                                 // The channel name becomes the parameter name, so the lookup by
                                 // name finds the track on the next Update.
-                                _VL_Kairos_Runtime_Core_.Kairos.GlobalChannels._Operations_.GetChannelTypeFullName(Input_30, out var aww);
-                                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.Attributes(Input_31, out var avv_Input_31);
-                                _VL_Reactive_.Reactive.Channel._Operations_.Value(avv_Input_31, out var awy, out var awz);
-                                _VL_Collections_.Collections.Spread._Operations_.FromSequence<System.Attribute>(awz, out var axa);
-                                var axb =
-                                _VL_Kairos_Runtime_Core_.Kairos.Track.Parameter_R.Create(nc_14.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "Gr92Y15WIjZOMPMBarsUCo"), splicer_22, aww, axa);
-                                var avr =
-                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R.Create(nc_14.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "GvU1BbtXLeBKcofHp1EsEC"), axb, awv);
+                                _VL_Kairos_Runtime_Core_.Kairos.GlobalChannels._Operations_.GetChannelTypeFullName(typeNameSource, out var channelTypeName);
+                                _VL_Reactive_.Reactive.Channel_Ungeneric._Operations_.Attributes(attributesSource, out var attributesChannel);
+                                _VL_Reactive_.Reactive.Channel._Operations_.Value(attributesChannel, out var attributesChannelOut, out var attributes);
+                                _VL_Collections_.Collections.Spread._Operations_.FromSequence<System.Attribute>(attributes, out var attributeSpread);
+                                var parameter =
+                                _VL_Kairos_Runtime_Core_.Kairos.Track.Parameter_R.Create(nc_14.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "Gr92Y15WIjZOMPMBarsUCo"), splicer_22, channelTypeName, attributeSpread);
+                                var newTrack =
+                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Track.TrackModel_Timeline_R.Create(nc_14.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "GvU1BbtXLeBKcofHp1EsEC"), parameter, keyframeAuthor);
                                 // The new track starts with one keyframe at the record time,
                                 // holding the incoming value.
-                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_.CreateConstantValueKeyframe_Timeline(awv, Input_1_In_63, Recording_Time_Position_In, out var axc);
-                                var axd = avr.AddItem(axc);
-                                var axh = accumulator_21_auq.Data_(out var avm);
+                                _VL_Kairos_Runtime_Timeline_.Kairos.Timeline.Keyframe.ConstantValueKeyframeModel_Timeline._Operations_.CreateConstantValueKeyframe_Timeline(keyframeAuthor, Input_1_In_63, Recording_Time_Position_In, out var firstKeyframe);
+                                var newTrackWithKeyframe = newTrack.AddItem(firstKeyframe);
+                                var reference = modelAccumulator.Data_(out var modelBeforeAdd);
                                 // AddTrack appends the track to the accumulated model, then stores
                                 // the result back in the shared reference.
-                                _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel._Operations_.AddTrack<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>(avm, axd, out var axe);
-                                axh.SetData(axe);
+                                _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel._Operations_.AddTrack<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>(modelBeforeAdd, newTrackWithKeyframe, out var extendedModel);
+                                reference.SetData(extendedModel);
                             }
-                            avx.__if_KtKx7WjqoeBPFiAEWZfvr0 = avz;
-                            return System.Tuple.Create<object, bool>(avx, default(bool));
+                            ifState.__if_KtKx7WjqoeBPFiAEWZfvr0 = existingTrackState;
+                            return System.Tuple.Create<object, bool>(ifState, default(bool));
                         }
-                    }, out avi, out var avk);
-                    ava.__cache_OOt3VSq5YGdPLUG9A9oEGv = ave;
-                    ava.__p_EeyPDR2FOsMPqClJUNqz6K = avi;
-                    ava.__slot_HlrNwAR3NyeMwlMnJKY5xR = Found_36;
-                    aur.Update(ava);
-                    auw = unchecked(auw + 1);
+                    }, out forEach, out var forEachResults);
+                    channelState.__cache_OOt3VSq5YGdPLUG9A9oEGv = filterCache;
+                    channelState.__p_EeyPDR2FOsMPqClJUNqz6K = forEach;
+                    channelState.__slot_HlrNwAR3NyeMwlMnJKY5xR = Found_36;
+                    itemStateIterator.Update(channelState);
+                    channelIndex = unchecked(channelIndex + 1);
                 }
             }
             finally
             {
                 // Commit runs in finally, so the per-item state is stored even if an iteration
                 // throws.
-                auq = aur.Commit();
-                __loop_UQqjesISM4bPDkTbRwW7Zf = auq;
+                itemStates = itemStateIterator.Commit();
+                __loop_UQqjesISM4bPDkTbRwW7Zf = itemStates;
             }
-            accumulator_21_auq.Data_(out aus);
-            aut = aus;
+            modelAccumulator.Data_(out recordedModel);
+            recordedCompositionModel = recordedModel;
             // The flag is true only when the recorded model differs from the incoming one. It is
             // passed to SetValue together with the author "RECORDER".
-            _CoreLibBasics_.Math.Generic._Operations_.NE<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R, __AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(on, aus, out auu);
+            _CoreLibBasics_.Math.Generic._Operations_.NE<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R, __AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(incomingModel, recordedModel, out modelChanged);
             // Publishes the edited model back to the timeline's model stream under the author
             // "RECORDER".
-            _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>, _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>(@in, aut, @do, auu, out auv);
+            _VL_Reactive_.Reactive.Channel._Operations_.SetValue<VL.Lib.Reactive.IChannel<_VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>, _VL_Kairos_Runtime_Core_.Kairos.Composition.ICompositionModel_I>(modelStreamOut, recordedCompositionModel, recorderAuthor, modelChanged, out modelStreamAfterSet);
             return this;
         }
 
         [Smell((SymbolSmell)(16))]
         public TimelineRecorder_C __Create__(NodeContext Node_Context)
         {
-            var @do = Node_Context;
+            var nodeContext = Node_Context;
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var @if = @do.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "NE93KpInrSPSe2C2vmcI6L");
-            var @as = __v_M0K6oAwtr93LZPZHG5EwlP;
+            var referenceContext = nodeContext.CreateSubContext("JoNrxeEff3sMvD8L6qrDA8", "NE93KpInrSPSe2C2vmcI6L");
+            var initialModel = __v_M0K6oAwtr93LZPZHG5EwlP;
             // Starts the reference from the shared default timeline model. Update replaces that
             // model as soon as it sees a real one.
-            var by = _CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(@if, @as);
-            Model_Reference = by;
+            Model_Reference = _CoreLibBasics_.Primitive.Reference_C<_VL_Kairos_Runtime_Timeline_.Kairos.Timeline.TimelineModel_R>.Create<__AdaptiveImplementations__JoNrxeEff3sMvD8L6qrDA8>(referenceContext, initialModel);
             __cache_MBMG3p7F1qfOohdoeXQlrZ = default;
             __loop_UQqjesISM4bPDkTbRwW7Zf = default;
             return this;
