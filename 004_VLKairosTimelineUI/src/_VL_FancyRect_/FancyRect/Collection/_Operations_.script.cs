@@ -137,27 +137,27 @@ namespace _VL_FancyRect_.FancyRect.Collection
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
             // Only the rectangle count sets the output length. Extra positions beyond that count
             // are ignored and never lengthen the result.
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            // These flags pick the fast path. When a spread has at least rMax elements, it is
+            // These flags pick the fast path. When a spread has at least rectangleCount elements, it is
             // indexed directly. Otherwise the index is taken modulo its count, so positions (a,b)
             // with three rectangles give a, b, a.
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Position_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool positionLongEnough = Position_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    // With rMin false, Input_In.Count is smaller than rMax. Because rMax is that
-                    // same count, this branch is only reached when rMax is zero, and then the loop
+                    case true: rectangle = Input_In[r]; break;
+                    // With inputLongEnough false, Input_In.Count is smaller than rectangleCount. Because rectangleCount is that
+                    // same count, this branch is only reached when rectangleCount is zero, and then the loop
                     // body never runs.
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
                 Vector2 v;
-                switch (rMin2)
+                switch (positionLongEnough)
                 {
                     case true: v = Position_In[r]; break;
                     // An empty Position_In does not throw. Every rectangle then receives the
@@ -165,9 +165,9 @@ namespace _VL_FancyRect_.FancyRect.Collection
                     default: v = Position_In.Count == 0 ? default : Position_In[r % Position_In.Count]; break;
                 }
 
-                RectangleF outValue2;
-                global::_VL_FancyRect_.FancyRect._Operations_.SetPosition(in1, v, out outValue2);
-                spreadBuilder.Add(outValue2);
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.SetPosition(rectangle, v, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -182,31 +182,31 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
             // The multiplier spread wraps modulo its count when it is shorter than the rectangle
             // spread. Example: two multipliers and five rectangles use multipliers 0,1,0,1,0.
-            bool rMin2 = Multiplier_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool multiplierLongEnough = Multiplier_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
                 Vector2 v;
-                switch (rMin2)
+                switch (multiplierLongEnough)
                 {
                     case true: v = Multiplier_In[r]; break;
                     default: v = Multiplier_In.Count == 0 ? default : Multiplier_In[r % Multiplier_In.Count]; break;
                 }
 
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.MultiplySize(in1, Input_Anchor_In, Output_Anchor_In, v, out value0);
-                spreadBuilder.Add(value0);
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.MultiplySize(rectangle, Input_Anchor_In, Output_Anchor_In, v, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -220,26 +220,26 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Y_Position_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool yPositionLongEnough = Y_Position_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
                 // The inline conditional here and the switch blocks in the Vector2 overloads
                 // follow the same rule. Direct index when long enough, modulo when shorter,
                 // default when empty.
-                var v = rMin2 ? Y_Position_In[r] : Y_Position_In.Count > 0 ? Y_Position_In[r % Y_Position_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.SetPositionY(in1, v, out value0);
-                spreadBuilder.Add(value0);
+                var v = yPositionLongEnough ? Y_Position_In[r] : Y_Position_In.Count > 0 ? Y_Position_In[r % Y_Position_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.SetPositionY(rectangle, v, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -253,23 +253,23 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = X_Position_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool xPositionLongEnough = X_Position_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var v = rMin2 ? X_Position_In[r] : X_Position_In.Count > 0 ? X_Position_In[r % X_Position_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.SetPositionX(in1, v, out value0);
-                spreadBuilder.Add(value0);
+                var v = xPositionLongEnough ? X_Position_In[r] : X_Position_In.Count > 0 ? X_Position_In[r % X_Position_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.SetPositionX(rectangle, v, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -283,23 +283,23 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Multiplier_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool multiplierLongEnough = Multiplier_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var v = rMin2 ? Multiplier_In[r] : Multiplier_In.Count > 0 ? Multiplier_In[r % Multiplier_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.MultiplyWidth(in1, Input_Anchor_In, Output_Anchor_In, v, out value0);
-                spreadBuilder.Add(value0);
+                var v = multiplierLongEnough ? Multiplier_In[r] : Multiplier_In.Count > 0 ? Multiplier_In[r % Multiplier_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.MultiplyWidth(rectangle, Input_Anchor_In, Output_Anchor_In, v, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -313,23 +313,23 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Multiplier_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool multiplierLongEnough = Multiplier_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var v = rMin2 ? Multiplier_In[r] : Multiplier_In.Count > 0 ? Multiplier_In[r % Multiplier_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.MultiplyHeight(in1, Input_Anchor_In, Output_Anchor_In, v, out value0);
-                spreadBuilder.Add(value0);
+                var v = multiplierLongEnough ? Multiplier_In[r] : Multiplier_In.Count > 0 ? Multiplier_In[r % Multiplier_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.MultiplyHeight(rectangle, Input_Anchor_In, Output_Anchor_In, v, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -343,25 +343,25 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Width_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool widthLongEnough = Width_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
                 // An empty Width_In gives 0 here, so every rectangle receives width 0. The
                 // declared default of 1 only applies when the pin is left unconnected.
-                var f = rMin2 ? Width_In[r] : Width_In.Count > 0 ? Width_In[r % Width_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.SetWidth(in1, Input_Anchor_In, Output_Anchor_In, f, out value0);
-                spreadBuilder.Add(value0);
+                var f = widthLongEnough ? Width_In[r] : Width_In.Count > 0 ? Width_In[r % Width_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.SetWidth(rectangle, Input_Anchor_In, Output_Anchor_In, f, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -374,23 +374,23 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Height_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool heightLongEnough = Height_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var f = rMin2 ? Height_In[r] : Height_In.Count > 0 ? Height_In[r % Height_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.SetHeight(in1, Input_Anchor_In, Output_Anchor_In, f, out value0);
-                spreadBuilder.Add(value0);
+                var f = heightLongEnough ? Height_In[r] : Height_In.Count > 0 ? Height_In[r % Height_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.SetHeight(rectangle, Input_Anchor_In, Output_Anchor_In, f, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -403,29 +403,29 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Size_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool sizeLongEnough = Size_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
                 Vector2 size;
-                switch (rMin2)
+                switch (sizeLongEnough)
                 {
                     case true: size = Size_In[r]; break;
                     default: size = Size_In.Count == 0 ? default : Size_In[r % Size_In.Count]; break;
                 }
 
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.SetSize(in1, Input_Anchor_In, Output_Anchor_In, size, out value0);
-                spreadBuilder.Add(value0);
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.SetSize(rectangle, Input_Anchor_In, Output_Anchor_In, size, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -504,23 +504,23 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Offset_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool offsetLongEnough = Offset_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var v = rMin2 ? Offset_In[r] : Offset_In.Count > 0 ? Offset_In[r % Offset_In.Count] : default;
-                RectangleF value0;
-                global::_CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Uniform(in1, v, out value0);
-                spreadBuilder.Add(value0);
+                var v = offsetLongEnough ? Offset_In[r] : Offset_In.Count > 0 ? Offset_In[r % Offset_In.Count] : default;
+                RectangleF result;
+                global::_CoreLibBasics_._2D.Rectangle._Operations_.Inflate_Uniform(rectangle, v, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -534,31 +534,31 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
             // One wrap flag is kept per side spread. They are independent, because the side
             // spreads may all differ in length.
-            bool rMin2 = Left_In.Count >= rMax;
-            bool rMin3 = Right_In.Count >= rMax;
-            bool rMin4 = Up_In.Count >= rMax;
-            bool rMin5 = Down_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool leftLongEnough = Left_In.Count >= rectangleCount;
+            bool rightLongEnough = Right_In.Count >= rectangleCount;
+            bool upLongEnough = Up_In.Count >= rectangleCount;
+            bool downLongEnough = Down_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var value = rMin2 ? Left_In[r] : Left_In.Count > 0 ? Left_In[r % Left_In.Count] : default;
-                var value2 = rMin3 ? Right_In[r] : Right_In.Count > 0 ? Right_In[r % Right_In.Count] : default;
-                var value3 = rMin4 ? Up_In[r] : Up_In.Count > 0 ? Up_In[r % Up_In.Count] : default;
-                var value4 = rMin5 ? Down_In[r] : Down_In.Count > 0 ? Down_In[r % Down_In.Count] : default;
-                RectangleF value0;
-                global::_CoreLibBasics_._2D.Rectangle._Operations_.Inflate(in1, value, value2, value3, value4, out value0);
-                spreadBuilder.Add(value0);
+                var value = leftLongEnough ? Left_In[r] : Left_In.Count > 0 ? Left_In[r % Left_In.Count] : default;
+                var value2 = rightLongEnough ? Right_In[r] : Right_In.Count > 0 ? Right_In[r % Right_In.Count] : default;
+                var value3 = upLongEnough ? Up_In[r] : Up_In.Count > 0 ? Up_In[r % Up_In.Count] : default;
+                var value4 = downLongEnough ? Down_In[r] : Down_In.Count > 0 ? Down_In[r % Down_In.Count] : default;
+                RectangleF result;
+                global::_CoreLibBasics_._2D.Rectangle._Operations_.Inflate(rectangle, value, value2, value3, value4, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -659,23 +659,23 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Width_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool widthLongEnough = Width_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var f = rMin2 ? Width_In[r] : Width_In.Count > 0 ? Width_In[r % Width_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.AddWidth(in1, Input_Anchor_In, Output_Anchor_In, f, out value0);
-                spreadBuilder.Add(value0);
+                var f = widthLongEnough ? Width_In[r] : Width_In.Count > 0 ? Width_In[r % Width_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.AddWidth(rectangle, Input_Anchor_In, Output_Anchor_In, f, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -688,23 +688,23 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Height_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool heightLongEnough = Height_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var f = rMin2 ? Height_In[r] : Height_In.Count > 0 ? Height_In[r % Height_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.AddHeight(in1, Input_Anchor_In, Output_Anchor_In, f, out value0);
-                spreadBuilder.Add(value0);
+                var f = heightLongEnough ? Height_In[r] : Height_In.Count > 0 ? Height_In[r % Height_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.AddHeight(rectangle, Input_Anchor_In, Output_Anchor_In, f, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -718,29 +718,29 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Size_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool sizeLongEnough = Size_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
                 Vector2 size;
-                switch (rMin2)
+                switch (sizeLongEnough)
                 {
                     case true: size = Size_In[r]; break;
                     default: size = Size_In.Count == 0 ? default : Size_In[r % Size_In.Count]; break;
                 }
 
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.AddSize(in1, Input_Anchor_In, Output_Anchor_In, size, out value0);
-                spreadBuilder.Add(value0);
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.AddSize(rectangle, Input_Anchor_In, Output_Anchor_In, size, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -796,25 +796,25 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Min_Width_In.Count >= rMax;
-            bool rMin3 = Max_Width_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool minWidthLongEnough = Min_Width_In.Count >= rectangleCount;
+            bool maxWidthLongEnough = Max_Width_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var value = rMin2 ? Min_Width_In[r] : Min_Width_In.Count > 0 ? Min_Width_In[r % Min_Width_In.Count] : default;
-                var value2 = rMin3 ? Max_Width_In[r] : Max_Width_In.Count > 0 ? Max_Width_In[r % Max_Width_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.ValidateWidth(in1, value, value2, out value0);
-                spreadBuilder.Add(value0);
+                var value = minWidthLongEnough ? Min_Width_In[r] : Min_Width_In.Count > 0 ? Min_Width_In[r % Min_Width_In.Count] : default;
+                var value2 = maxWidthLongEnough ? Max_Width_In[r] : Max_Width_In.Count > 0 ? Max_Width_In[r % Max_Width_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.ValidateWidth(rectangle, value, value2, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -827,25 +827,25 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Min_Height_In.Count >= rMax;
-            bool rMin3 = Max_Height_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool minHeightLongEnough = Min_Height_In.Count >= rectangleCount;
+            bool maxHeightLongEnough = Max_Height_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var value = rMin2 ? Min_Height_In[r] : Min_Height_In.Count > 0 ? Min_Height_In[r % Min_Height_In.Count] : default;
-                var value2 = rMin3 ? Max_Height_In[r] : Max_Height_In.Count > 0 ? Max_Height_In[r % Max_Height_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.ValidateHeight(in1, value, value2, out value0);
-                spreadBuilder.Add(value0);
+                var value = minHeightLongEnough ? Min_Height_In[r] : Min_Height_In.Count > 0 ? Min_Height_In[r % Min_Height_In.Count] : default;
+                var value2 = maxHeightLongEnough ? Max_Height_In[r] : Max_Height_In.Count > 0 ? Max_Height_In[r % Max_Height_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.ValidateHeight(rectangle, value, value2, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -858,37 +858,37 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Min_Size_In.Count >= rMax;
-            bool rMin3 = Max_Size_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool minSizeLongEnough = Min_Size_In.Count >= rectangleCount;
+            bool maxSizeLongEnough = Max_Size_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
                 Vector2 value;
-                switch (rMin2)
+                switch (minSizeLongEnough)
                 {
                     case true: value = Min_Size_In[r]; break;
                     default: value = Min_Size_In.Count == 0 ? default : Min_Size_In[r % Min_Size_In.Count]; break;
                 }
 
                 Vector2 value2;
-                switch (rMin3)
+                switch (maxSizeLongEnough)
                 {
                     case true: value2 = Max_Size_In[r]; break;
                     default: value2 = Max_Size_In.Count == 0 ? default : Max_Size_In[r % Max_Size_In.Count]; break;
                 }
 
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.ValidateSize(in1, value, value2, out value0);
-                spreadBuilder.Add(value0);
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.ValidateSize(rectangle, value, value2, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -903,25 +903,25 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Width_In.Count >= rMax;
-            bool rMin3 = flexibility_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool widthLongEnough = Width_In.Count >= rectangleCount;
+            bool flexibilityLongEnough = flexibility_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var f = rMin2 ? Width_In[r] : Width_In.Count > 0 ? Width_In[r % Width_In.Count] : default;
-                var f2 = rMin3 ? flexibility_In[r] : flexibility_In.Count > 0 ? flexibility_In[r % flexibility_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.ResizeWidth(in1, Input_Anchor_In, Output_Anchor_In, f, f2, out value0);
-                spreadBuilder.Add(value0);
+                var f = widthLongEnough ? Width_In[r] : Width_In.Count > 0 ? Width_In[r % Width_In.Count] : default;
+                var f2 = flexibilityLongEnough ? flexibility_In[r] : flexibility_In.Count > 0 ? flexibility_In[r % flexibility_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.ResizeWidth(rectangle, Input_Anchor_In, Output_Anchor_In, f, f2, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -934,25 +934,25 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Height_In.Count >= rMax;
-            bool rMin3 = flexibility_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool heightLongEnough = Height_In.Count >= rectangleCount;
+            bool flexibilityLongEnough = flexibility_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
-                var f = rMin2 ? Height_In[r] : Height_In.Count > 0 ? Height_In[r % Height_In.Count] : default;
-                var f2 = rMin3 ? flexibility_In[r] : flexibility_In.Count > 0 ? flexibility_In[r % flexibility_In.Count] : default;
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.ResizeHeight(in1, Input_Anchor_In, Output_Anchor_In, f, f2, out value0);
-                spreadBuilder.Add(value0);
+                var f = heightLongEnough ? Height_In[r] : Height_In.Count > 0 ? Height_In[r % Height_In.Count] : default;
+                var f2 = flexibilityLongEnough ? flexibility_In[r] : flexibility_In.Count > 0 ? flexibility_In[r % flexibility_In.Count] : default;
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.ResizeHeight(rectangle, Input_Anchor_In, Output_Anchor_In, f, f2, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -966,37 +966,37 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Size_In.Count >= rMax;
-            bool rMin3 = flexibility_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool sizeLongEnough = Size_In.Count >= rectangleCount;
+            bool flexibilityLongEnough = flexibility_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
                 Vector2 size;
-                switch (rMin2)
+                switch (sizeLongEnough)
                 {
                     case true: size = Size_In[r]; break;
                     default: size = Size_In.Count == 0 ? default : Size_In[r % Size_In.Count]; break;
                 }
 
                 Vector2 v;
-                switch (rMin3)
+                switch (flexibilityLongEnough)
                 {
                     case true: v = flexibility_In[r]; break;
                     default: v = flexibility_In.Count == 0 ? default : flexibility_In[r % flexibility_In.Count]; break;
                 }
 
-                RectangleF value0;
-                global::_VL_FancyRect_.FancyRect._Operations_.Resize(in1, Input_Anchor_In, Output_Anchor_In, size, v, out value0);
-                spreadBuilder.Add(value0);
+                RectangleF result;
+                global::_VL_FancyRect_.FancyRect._Operations_.Resize(rectangle, Input_Anchor_In, Output_Anchor_In, size, v, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -1010,29 +1010,29 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
 
             Spread<RectangleF> Output = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rMax);
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<RectangleF>(Input_In, out int rectangleCount);
             var spreadBuilder = CollectionBuilders.GetBuilder(Output, 16);
-            bool rMin = Input_In.Count >= rMax;
-            bool rMin2 = Offset_In.Count >= rMax;
-            for (int r = 0; r < rMax; r++)
+            bool inputLongEnough = Input_In.Count >= rectangleCount;
+            bool offsetLongEnough = Offset_In.Count >= rectangleCount;
+            for (int r = 0; r < rectangleCount; r++)
             {
-                RectangleF in1;
-                switch (rMin)
+                RectangleF rectangle;
+                switch (inputLongEnough)
                 {
-                    case true: in1 = Input_In[r]; break;
-                    default: in1 = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
+                    case true: rectangle = Input_In[r]; break;
+                    default: rectangle = Input_In.Count == 0 ? default : Input_In[r % Input_In.Count]; break;
                 }
 
                 Vector2 offset;
-                switch (rMin2)
+                switch (offsetLongEnough)
                 {
                     case true: offset = Offset_In[r]; break;
                     default: offset = Offset_In.Count == 0 ? default : Offset_In[r % Offset_In.Count]; break;
                 }
 
-                RectangleF value0;
-                global::_CoreLibBasics_._2D.Rectangle._Operations_.Translate(in1, offset, out value0);
-                spreadBuilder.Add(value0);
+                RectangleF result;
+                global::_CoreLibBasics_._2D.Rectangle._Operations_.Translate(rectangle, offset, out result);
+                spreadBuilder.Add(result);
             }
             Output_Out = spreadBuilder.Commit();
         }
@@ -1162,33 +1162,33 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
             Spread<RectangleF> @Output = default;
             var Output6 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            var value0 = Pos_Y_In;
-            // in1 holds the previous rectangle's height and starts at 0, so the first rectangle
+            var runningY = Pos_Y_In;
+            // previousHeight holds the previous rectangle's height and starts at 0, so the first rectangle
             // lands exactly at Pos_Y_In.
-            var in1 = 0f;
+            var previousHeight = 0f;
             var spreadBuilder = CollectionBuilders.GetBuilder(Output6, 16);
             try
             {
                 var key__ = 0;
                 foreach (var value__ in Input_In)
                 {
-                    float a;
-                    // a is this rectangle's y: the running position plus the previous height. b
+                    float y;
+                    // y is this rectangle's y: the running position plus the previous height. nextY
                     // already includes the spacing and becomes the running position for the next
                     // step.
-                    global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(value0, in1, out a);
-                    float b;
-                    global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(a, Spacing_In, out b);
-                    RectangleF outValue2;
-                    global::_VL_FancyRect_.FancyRect._Operations_.SetPositionY(value__, a, out outValue2);
-                    float outValue6;
+                    global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(runningY, previousHeight, out y);
+                    float nextY;
+                    global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(y, Spacing_In, out nextY);
+                    RectangleF placed;
+                    global::_VL_FancyRect_.FancyRect._Operations_.SetPositionY(value__, y, out placed);
+                    float height;
                     // The height must come from the original value, which is the same size as the
                     // repositioned one. It is only applied to the next element, after this one has
                     // been placed.
-                    global::_CoreLibBasics_._2D.Rectangle._Operations_.Height(value__, out outValue6);
-                    spreadBuilder.Add(outValue2);
-                    in1 = outValue6;
-                    value0 = b;
+                    global::_CoreLibBasics_._2D.Rectangle._Operations_.Height(value__, out height);
+                    spreadBuilder.Add(placed);
+                    previousHeight = height;
+                    runningY = nextY;
                     key__++;
                 }
             }
@@ -1259,27 +1259,27 @@ namespace _VL_FancyRect_.FancyRect.Collection
         {
             Spread<RectangleF> @Output = default;
             var Output6 = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<RectangleF>();
-            var value0 = Pos_X_In;
-            var in1 = 0f;
+            var runningX = Pos_X_In;
+            var previousWidth = 0f;
             var spreadBuilder = CollectionBuilders.GetBuilder(Output6, 16);
             try
             {
                 var key__ = 0;
                 foreach (var value__ in Input_In)
                 {
-                    float a;
+                    float x;
                     // Same ordering as StackY. The position is computed from the previous width
                     // before this rectangle's width is read.
-                    global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(value0, in1, out a);
-                    float b;
-                    global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(a, Spacing_In, out b);
-                    RectangleF outValue2;
-                    global::_VL_FancyRect_.FancyRect._Operations_.SetPositionX(value__, a, out outValue2);
-                    float outValue6;
-                    global::_CoreLibBasics_._2D.Rectangle._Operations_.Width(value__, out outValue6);
-                    spreadBuilder.Add(outValue2);
-                    in1 = outValue6;
-                    value0 = b;
+                    global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(runningX, previousWidth, out x);
+                    float nextX;
+                    global::_CoreLibBasics_.Primitive.Float32._Operations_.OperatorPlus(x, Spacing_In, out nextX);
+                    RectangleF placed;
+                    global::_VL_FancyRect_.FancyRect._Operations_.SetPositionX(value__, x, out placed);
+                    float width;
+                    global::_CoreLibBasics_._2D.Rectangle._Operations_.Width(value__, out width);
+                    spreadBuilder.Add(placed);
+                    previousWidth = width;
+                    runningX = nextX;
                     key__++;
                 }
             }
@@ -2252,26 +2252,26 @@ namespace _VL_FancyRect_.FancyRect.Collection
             dividedSpreadBuilder.Add(outValue2);
             Spread<RectangleF> result;
             global::_VL_Collections_.Collections.Spread._Operations_.Cons<RectangleF>(dividedSpreadBuilder.Commit(), out result);
-            var rMin_0027 = 0;
-            var rMax_0027 = 2;
-            Spread<bool> value0_0027;
+            var firstFlag = 0;
+            var flagCount = TwoManualCount;
+            Spread<bool> enableFlags;
             // Enable_In is limited to the range 0 to 2, so extra flags cannot address slots beyond
             // the two that exist.
-            global::_VL_Collections_.Collections.Spread._Operations_.GetSpread<bool>(Enable_In, rMin_0027, rMax_0027, out value0_0027);
-            var value0_0028 = CollectionBuilders.GetBuilder(indexSpread, 16);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSpread<bool>(Enable_In, firstFlag, flagCount, out enableFlags);
+            var enabledIndicesBuilder = CollectionBuilders.GetBuilder(indexSpread, 16);
             var key__ = 0;
-            var enumerable__ = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan(value0_0027);
+            var enumerable__ = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan(enableFlags);
             for (int i__ = 0; i__ < enumerable__.Length; i__++)
             {
                 var item__ = enumerable__[i__];
                 var value__ = item__;
                 if (value__)
                 {
-                    value0_0028.Add(key__);
+                    enabledIndicesBuilder.Add(key__);
                 }
                 key__++;
             }
-            indexSpread = value0_0028.Commit();
+            indexSpread = enabledIndicesBuilder.Commit();
             var outValue = outputSpread;
             var enumerator__ = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan(result).GetEnumerator();
             var enumerator_0027__ = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan(indexSpread).GetEnumerator();
