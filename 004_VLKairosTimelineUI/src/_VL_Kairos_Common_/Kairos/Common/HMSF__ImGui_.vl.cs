@@ -540,7 +540,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
         [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Legacy)]
         public HMSF_ImGui_P3XQxlcrjfzONsPJNKliGA __Create__(VL.Core.NodeContext Node_Context)
         {
-            var Node_Context1 = Node_Context;
+            var nodeContext = Node_Context;
             // This call guards against a stack overflow when patches nest deeply and create each
             // other.
             RuntimeHelpers.EnsureSufficientExecutionStack();
@@ -549,63 +549,63 @@ namespace _VL_Kairos_Common_.Kairos.Common
             // Each child node is looked up by name and category. The four drags share one kind, as
             // do the four width commands and the three SameLine commands, but each is a separate
             // instance with its own state.
-            hoursDragNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "Drag (Int)", "ImGui.Widgets");
+            hoursDragNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "Drag (Int)", "ImGui.Widgets");
             #endregion __QLtYC8wnT6uPKvuvYtKHa4
             #region __JQjHU5R3LenMH5cxHV9PlH
             var hoursWidthNode = __p_JQjHU5R3LenMH5cxHV9PlH;
-            hoursWidthNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "SetNextItemWidth", "ImGui.Commands");
+            hoursWidthNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SetNextItemWidth", "ImGui.Commands");
             #endregion __JQjHU5R3LenMH5cxHV9PlH
             #region __Hbg1E8IpSX8NRqSTbnPMAo
             var hoursSameLineNode = __p_Hbg1E8IpSX8NRqSTbnPMAo;
-            hoursSameLineNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "SameLine", "ImGui.Commands");
+            hoursSameLineNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SameLine", "ImGui.Commands");
             #endregion __Hbg1E8IpSX8NRqSTbnPMAo
             #region __IF72cd0Ft2GPZy1Dt72Xkk
             var minutesDragNode = __p_IF72cd0Ft2GPZy1Dt72Xkk;
-            minutesDragNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "Drag (Int)", "ImGui.Widgets");
+            minutesDragNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "Drag (Int)", "ImGui.Widgets");
             #endregion __IF72cd0Ft2GPZy1Dt72Xkk
             #region __Rsokp9nFlwpPrpWdbmN3OI
             var minutesWidthNode = __p_Rsokp9nFlwpPrpWdbmN3OI;
-            minutesWidthNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "SetNextItemWidth", "ImGui.Commands");
+            minutesWidthNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SetNextItemWidth", "ImGui.Commands");
             #endregion __Rsokp9nFlwpPrpWdbmN3OI
             #region __KMKocMMvmtHN8Ue2hIpnrg
             var minutesSameLineNode = __p_KMKocMMvmtHN8Ue2hIpnrg;
-            minutesSameLineNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "SameLine", "ImGui.Commands");
+            minutesSameLineNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SameLine", "ImGui.Commands");
             #endregion __KMKocMMvmtHN8Ue2hIpnrg
             #region __LHHQWVxfGuNNWsWuZOnoJr
             var secondsDragNode = __p_LHHQWVxfGuNNWsWuZOnoJr;
-            secondsDragNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "Drag (Int)", "ImGui.Widgets");
+            secondsDragNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "Drag (Int)", "ImGui.Widgets");
             #endregion __LHHQWVxfGuNNWsWuZOnoJr
             #region __FfSASs1O2XFPVswSkiHwv1
             var secondsWidthNode = __p_FfSASs1O2XFPVswSkiHwv1;
-            secondsWidthNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "SetNextItemWidth", "ImGui.Commands");
+            secondsWidthNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SetNextItemWidth", "ImGui.Commands");
             #endregion __FfSASs1O2XFPVswSkiHwv1
             #region __Csgt5K9DjazLrxbmZubtFI
             var secondsSameLineNode = __p_Csgt5K9DjazLrxbmZubtFI;
-            secondsSameLineNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "SameLine", "ImGui.Commands");
+            secondsSameLineNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SameLine", "ImGui.Commands");
             #endregion __Csgt5K9DjazLrxbmZubtFI
             #region __FHACMVUnTfZMtnM7c5hb5E
             var framesDragNode = __p_FHACMVUnTfZMtnM7c5hb5E;
-            framesDragNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "Drag (Int)", "ImGui.Widgets");
+            framesDragNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "Drag (Int)", "ImGui.Widgets");
             #endregion __FHACMVUnTfZMtnM7c5hb5E
             #region __RA2Z9I6gfOJPSO1EG796GJ
             var framesWidthNode = __p_RA2Z9I6gfOJPSO1EG796GJ;
-            framesWidthNode = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context1, "SetNextItemWidth", "ImGui.Commands");
+            framesWidthNode = VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "SetNextItemWidth", "ImGui.Commands");
             #endregion __RA2Z9I6gfOJPSO1EG796GJ
             #region __WITH
             var __result = this;
             #region __Gjw45ztEzo1LKcZtrCruwU
             // Each channel gets a sub-context keyed by its own id. The four channels stay separate
             // and keep their values between frames.
-            __monadicValue_Gjw45ztEzo1LKcZtrCruwU = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(Node_Context1.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Gja72mkIyt7JWlEymCostE"));
+            __monadicValue_Gjw45ztEzo1LKcZtrCruwU = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(nodeContext.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Gja72mkIyt7JWlEymCostE"));
             #endregion __Gjw45ztEzo1LKcZtrCruwU
             #region __Dxkyp6gm639MpzezL1iPCm
-            __monadicValue_Dxkyp6gm639MpzezL1iPCm = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(Node_Context1.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Dxtod1ag546IaluaR2vODx"));
+            __monadicValue_Dxkyp6gm639MpzezL1iPCm = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(nodeContext.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Dxtod1ag546IaluaR2vODx"));
             #endregion __Dxkyp6gm639MpzezL1iPCm
             #region __GHVUKIU1mS4PBy2eWQ0EZj
-            __monadicValue_GHVUKIU1mS4PBy2eWQ0EZj = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(Node_Context1.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "GHHXVJC2zX4PHl2qLE6UGn"));
+            __monadicValue_GHVUKIU1mS4PBy2eWQ0EZj = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(nodeContext.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "GHHXVJC2zX4PHl2qLE6UGn"));
             #endregion __GHVUKIU1mS4PBy2eWQ0EZj
             #region __RZUMuJF7Z6DOmEPgEvJYuP
-            __monadicValue_RZUMuJF7Z6DOmEPgEvJYuP = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(Node_Context1.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "RZYNvIY5Q3QKzIAqVgDLmT"));
+            __monadicValue_RZUMuJF7Z6DOmEPgEvJYuP = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(nodeContext.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "RZYNvIY5Q3QKzIAqVgDLmT"));
             #endregion __RZUMuJF7Z6DOmEPgEvJYuP
             #region __slot_MSFbdnBr8kBLVqznt8pNYA
             
@@ -646,19 +646,19 @@ namespace _VL_Kairos_Common_.Kairos.Common
             // CreateDefault creates the four channels but sets all child nodes to null. Update
             // reads .Inputs from those nodes, so a default instance must not be updated until it
             // has been created through Create.
-            var Node_Context = VL.Core.NodeContext.CurrentRoot;
+            var nodeContext = VL.Core.NodeContext.CurrentRoot;
             var __result = this;
             #region __Gjw45ztEzo1LKcZtrCruwU
-            __monadicValue_Gjw45ztEzo1LKcZtrCruwU = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(Node_Context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Gja72mkIyt7JWlEymCostE"));
+            __monadicValue_Gjw45ztEzo1LKcZtrCruwU = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(nodeContext.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Gja72mkIyt7JWlEymCostE"));
             #endregion __Gjw45ztEzo1LKcZtrCruwU
             #region __Dxkyp6gm639MpzezL1iPCm
-            __monadicValue_Dxkyp6gm639MpzezL1iPCm = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(Node_Context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Dxtod1ag546IaluaR2vODx"));
+            __monadicValue_Dxkyp6gm639MpzezL1iPCm = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(nodeContext.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "Dxtod1ag546IaluaR2vODx"));
             #endregion __Dxkyp6gm639MpzezL1iPCm
             #region __GHVUKIU1mS4PBy2eWQ0EZj
-            __monadicValue_GHVUKIU1mS4PBy2eWQ0EZj = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(Node_Context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "GHHXVJC2zX4PHl2qLE6UGn"));
+            __monadicValue_GHVUKIU1mS4PBy2eWQ0EZj = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(nodeContext.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "GHHXVJC2zX4PHl2qLE6UGn"));
             #endregion __GHVUKIU1mS4PBy2eWQ0EZj
             #region __RZUMuJF7Z6DOmEPgEvJYuP
-            __monadicValue_RZUMuJF7Z6DOmEPgEvJYuP = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(Node_Context.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "RZYNvIY5Q3QKzIAqVgDLmT"));
+            __monadicValue_RZUMuJF7Z6DOmEPgEvJYuP = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Lib.Reactive.IChannel<int>, int>(nodeContext.CreateSubContext("DtB1sAuTwf7MpboMgQn2vP", "RZYNvIY5Q3QKzIAqVgDLmT"));
             #endregion __RZUMuJF7Z6DOmEPgEvJYuP
             #region __MSFbdnBr8kBLVqznt8pNYA
             __pin_group_Input_In_MSFbdnBr8kBLVqznt8pNYA = null;
