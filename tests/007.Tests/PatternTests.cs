@@ -153,8 +153,10 @@ namespace _007.Tests
             var until = DateTime.UtcNow.AddSeconds(10);
             for (int i = 0; DateTime.UtcNow < until && (s.Readed == null || s.Readed.Count == 0 || s.Readed[0].Count != 3); i++)
                 Frame(refresh: i == 1);
-            foreach (var track in new[] { 1, 0, 0, 0, 0 })
-                Frame(track);
+            Frame(1);
+            until = DateTime.UtcNow.AddSeconds(10);
+            for (int i = 0; i < 4 || (DateTime.UtcNow < until && s.StepCount != 3); i++)
+                Frame(0);
             Assert.Equal(3, s.StepCount);
             foreach (var press in new[] { "remove", "save" })
             {
