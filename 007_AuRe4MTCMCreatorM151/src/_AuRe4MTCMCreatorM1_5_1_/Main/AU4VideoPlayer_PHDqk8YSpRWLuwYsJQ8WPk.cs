@@ -234,7 +234,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
                         );
 
             var videoPlayer = __p_FkxYRRwxXV7L3g3LJoYMTk;
-            var seek = false;
+            var play = this.Enable;
             var trackDuration =
                             0.0f;
             var fixedDt =
@@ -249,7 +249,7 @@ namespace _AuRe4MTCMCreatorM1_5_1_.Main
             videoPlayer
                     = videoPlayer.Update(
                         PathToPlay,
-                        seek,
+                        play,
                         playRate,
                         PlayStartPos,
                         IsUpdating,
