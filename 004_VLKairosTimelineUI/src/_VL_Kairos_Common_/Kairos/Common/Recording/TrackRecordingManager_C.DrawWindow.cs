@@ -432,8 +432,8 @@ namespace _VL_Kairos_Common_.Kairos.Common.Recording {
 					recordNameBuilder.Add(recordName);
 					recordNames = recordNameBuilder.Commit();
 					_VL_Collections_.Collections.Spread._Operations_.Cons<string>(recordNames, out recordNamesList);
-					// When selected, only the single record name is iterated; otherwise every
-					// type-matched name, so each gets its own per-channel ForEach region.
+					// When not selected, only the chosen record name is iterated; when selected (the L toggle), every
+					// type-matched name, each in its own per-channel ForEach region, so a changed one becomes the source.
 					_CoreLibBasics_.Control._Operations_.Switch_Boolean<VL.Lib.Collections.Spread<string>>(isSelected, recordNamesList, matchingNames, out namesToIterate);
 					forEachNode = panelState.__p_FsOR8G6uw8NPX41nhGvXgp;
 					forEachFlagA = false;
