@@ -1,5 +1,6 @@
 using System.Linq;
 using Touchy.Utils;
+using VL.Lib.IO;
 using Xunit;
 using _VL_Touchy_.Touchy.Gesture;
 
@@ -28,6 +29,24 @@ namespace VLTouchy.Tests
                 scene.Up();
                 Assert.Empty(scene.ActiveGestures.OfType<PushLeftGesture_C>());
                 Assert.Empty(scene.ActiveGestures.OfType<DragLeftGesture_C>());
+            }
+        }
+
+        [Fact]
+        public void TheMouseDeviceTestsTheRequestedButtonsAndKindsAsFlags()
+        {
+            using (var scene = new Scene())
+            {
+                scene.MoveTo(100, 100);
+                scene.Down(MouseButtons.Left);
+                scene.Mouse.CheckGestureButton(MouseButtons.Left | MouseButtons.Right, out var leftOrRight);
+                scene.Mouse.CheckGestureButton(MouseButtons.Right, out var right);
+                scene.Mouse.CheckGestureKind((int)(MouseEventKind.Down | MouseEventKind.DoubleClick), out var downOrDoubleClick);
+                scene.Mouse.CheckGestureKind((int)MouseEventKind.Move, out var move);
+                Assert.True(leftOrRight);
+                Assert.False(right);
+                Assert.True(downOrDoubleClick);
+                Assert.False(move);
             }
         }
     }

@@ -35,16 +35,15 @@ namespace _VL_Touchy_.Touchy.Device.Utils
 
 
         /// <summary>
-        /// The result is decided only by comparing the text forms of Flag_In and Input_In, so it is
-        /// true exactly when the two integers are equal. The masked, ordinal and threshold values
-        /// are computed but never reach Result_Out.
+        /// Reports whether Input_In carries the bits of Flag_In. A zero flag (whose ordinal matches the
+        /// zero slot) is only carried by an equal input, as it has no bit to test.
         /// </summary>
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "VMpHqFr6xJQLMImJQMEVeN", PersistentId = "PTdaDYu6o5LQIhusfMGpO7", Name = "HasFlag")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         public static void HasFlag(int Flag_In, int Input_In, out bool Result_Out)
         {
-            // Both slots are static ints that this file never assigns, so they hold whatever other
-            // code last stored in them.
+            // Both slots are static ints that nothing assigns, so they stay 0: the zero flag is
+            // tested by equality, any other flag by its masked bits being above 0.
             int ordinalToMatch = __slot_M5q3st4BpyxPbYeaMIVaTR;
             int maskThreshold = __slot_AARO9tCKTvlL6HCzZE0E3r;
             int masked;
@@ -63,11 +62,11 @@ namespace _VL_Touchy_.Touchy.Device.Utils
                 _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(Input_In, Flag_In, out inputEqualsFlag);
             }
             // Equal integers give equal strings, so this comparison matches plain integer
-            // equality.
+            // equality, the result for the zero flag.
             _CoreLibBasics_.Primitive.Object._Operations_.ToString(Flag_In, out flagText);
             _CoreLibBasics_.Primitive.Object._Operations_.ToString(Input_In, out inputText);
             _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(inputText, flagText, out textsEqual);
-            Result_Out = textsEqual;
+            Result_Out = ordinalMatches ? textsEqual : maskAboveThreshold;
         }
     }
 }
