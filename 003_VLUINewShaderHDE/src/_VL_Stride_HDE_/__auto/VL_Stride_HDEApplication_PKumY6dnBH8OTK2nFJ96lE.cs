@@ -134,8 +134,8 @@ namespace _VL_Stride_HDE_.__auto
 
         protected override IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            // A missing "__p_MHyzuxdRuRQDZa4PgxkBer" key keeps the existing command.
-            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_UI_NewShader_HDE_.NewShader.NewShaderCommand_P>(values, "__p_MHyzuxdRuRQDZa4PgxkBer", ref __p_MHslmskQyJLPOv6XmvoWer));
+            // The key is the field's name; a missing key keeps the existing command.
+            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_UI_NewShader_HDE_.NewShader.NewShaderCommand_P>(values, "__p_MHslmskQyJLPOv6XmvoWer", ref __p_MHslmskQyJLPOv6XmvoWer));
         }
 
         internal VL_Stride_HDEApplication_PKumY6dnBH8OTK2nFJ96lE __WITH__(_VL_UI_NewShader_HDE_.NewShader.NewShaderCommand_P __p_MHslmskQyJLPOv6XmvoWer)
