@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Immutable;
+using System.Linq;
+using Stride.Core.Mathematics;
 using VL.ImGui.Skia;
 using VL.Lib.Collections;
 using VL.Lib.Reactive;
@@ -12,13 +14,16 @@ using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D;
 using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Clip;
 using _VL_Kairos_Runtime_Launcher1D_.Kairos.Launcher1D.Track;
 using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.CompositionUI;
+using _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI;
+using _VL_Touchy_.Touchy.Object;
 using _VL_Touchy_.Touchy.Gesture;
 using Adaptive = _VL_JalbeVo_.__AdaptiveImplementations__Q5gxGPO5irXPMzGPkC28oK;
 using LauncherTrackUI = _VL_Kairos_Launcher1DUI_.Kairos.Launcher1DUI.TrackUI.Launcher1DTrackUI_C<float>;
 
 namespace Kairos.UI.Tests
 {
-    /// <summary>The launcher editor: a push on a clip's play button launches the clip's scene, and the composition plays the clip.</summary>
+    /// <summary>The launcher editor: a push on a clip's play button launches the clip's scene, and the composition plays the clip;
+    /// the tracks in view keep their layouts while another track is scrolled out of view.</summary>
     public class LauncherLaunchTests : Host
     {
         [Fact]
@@ -97,6 +102,70 @@ namespace Kairos.UI.Tests
             Assert.Equal(id, editor.ID);
             editor.Dispose();
             window.Dispose();
+        }
+
+        [Fact]
+        public void ATrackScrolledOutOfView_LeavesTheLayoutsOfTheTracksStillInViewAsTheyWere()
+        {
+            // A launcher with three tracks A, B, C (1.2 wide each, side by side), in the editor; the tracks section draws
+            // their UIs, each of which counts its layouts.
+            var ctx = Node("Launcher");
+            var tracks = ImmutableDictionary<string, ITrackModel_I>.Empty;
+            foreach (var name in new[] { "A", "B", "C" })
+            {
+                var track = TrackModel_Launcher1D_R.Create(ctx, Parameter_R.Create(ctx, name, "Float32 [Primitive]", Spread<Attribute>.Empty), "Test");
+                _VL_Kairos_Runtime_Core_.Kairos.Track.ITrackModel._Operations_.GetParameterPath(track, out var path);
+                tracks = tracks.Add(path, track);
+            }
+            var launcher = Launcher1D_C.Create(ctx, Launcher1DModel_R.Create(ctx).SetTracks_(tracks).SetScenes(Spread.Create(SceneModel_Launcher1D_R.Create(Node("Scene")))), "Test");
+            var window = NodeWindow(launcher);
+            var layer = new ImGuiLayer();
+            layer.RunFrame(() => window.Update_(layer.Context, out _, out _, out _), fullscreenWindow: true);
+            var editor = Assert.IsType<Launcher1DUI_C>(window.Node_UI);
+            var counted = editor.UI_Tracks.ToDictionary(t => t.Key, t => new CountedLayout(t.Value));
+            foreach (var t in counted)
+                editor.UI_Tracks[t.Key] = t.Value;
+            var section = ParameterTracks_OrXJe2939QUNHUxXeWd6TF.Create(Node("Tracks"), editor);
+            ((ICompositionUI_I)editor).GetCompositionLayoutManager(out var layout);
+            void Frame() => layer.RunFrame(() => section.Update(layout, layer.Context, out _, out _, out _, out _, out _), fullscreenWindow: true);
+
+            // The view scrolled 1.5 to the right: A lies left of the tracks area, B and C stay in view.
+            editor.GetCamera(out var camera);
+            camera.GetKairosCamera_(out var camera2D);
+            camera2D.Update(KairosCameraControls_C.Create(Node("Controls")).Join(new Vector2(-1.5f, 0), 0, new Vector2(3, 1), false, false, false, false, true, false), true, false);
+            Frame();
+            Assert.Equal(new[] { 0, 1, 1 }, counted.Values.Select(t => t.Layouts).OrderBy(n => n));
+
+            // Nothing moves: B and C keep their layouts from the frame before.
+            Frame();
+            Frame();
+            Frame();
+            Assert.Equal(new[] { 0, 1, 1 }, counted.Values.Select(t => t.Layouts).OrderBy(n => n));
+            section.Dispose();
+            layer.Dispose();
+            window.Dispose();
+        }
+
+        /// <summary>A launcher track's UI whose layouts are counted.</summary>
+        sealed class CountedLayout : ILauncher1DTrackUI_NonGeneric_I
+        {
+            readonly ILauncher1DTrackUI_NonGeneric_I track;
+            public int Layouts;
+            public CountedLayout(ILauncher1DTrackUI_NonGeneric_I track) { this.track = track; }
+            public ILauncher1DTrackUI_NonGeneric_I Layout(LauncherKairosCamera_C camera, RectangleF bounds) { Layouts++; track.Layout(camera, bounds); return this; }
+            public ILauncher1DTrackUI_NonGeneric_I Draw(VL.ImGui.Context context, out VL.Skia.ILayer output, out IInteractiveObject_I header, out IInteractiveObject_I body, out IInteractiveObject_I monitor, out VL.ImGui.Context contextOut)
+            { track.Draw(context, out output, out header, out body, out monitor, out contextOut); return this; }
+            public ILauncher1DTrackUI_NonGeneric_I SetModel(Launcher1DTrackUIModel_R model) { track.SetModel(model); return this; }
+            public ILauncher1DTrackUI_NonGeneric_I Initialize(Launcher1DUI_C launcherUI, Launcher1DTrackUIModel_R model) { track.Initialize(launcherUI, model); return this; }
+            public ILauncher1DTrackUI_NonGeneric_I GetModel(out Launcher1DTrackUIModel_R model) { track.GetModel(out model); return this; }
+            public ILauncher1DTrackUI_NonGeneric_I GetModelChannel(out IChannel<Launcher1DTrackUIModel_R> channel) { track.GetModelChannel(out channel); return this; }
+            public ILauncher1DTrackUI_NonGeneric_I GetSourceModelChannel(out IChannel<TrackModel_Launcher1D_R> channel) { track.GetSourceModelChannel(out channel); return this; }
+            public ITrackUI_I Recording(bool enabled) { track.Recording(enabled); return this; }
+            public VL.Core.NodeContext Context => track.Context;
+            public VL.Core.AppHost AppHost => track.AppHost;
+            public uint Identity => track.Identity;
+            public VL.Core.IVLObject With(System.Collections.Generic.IReadOnlyDictionary<string, object> values) => track.With(values);
+            public object ReadProperty(string key) => track.ReadProperty(key);
         }
     }
 }

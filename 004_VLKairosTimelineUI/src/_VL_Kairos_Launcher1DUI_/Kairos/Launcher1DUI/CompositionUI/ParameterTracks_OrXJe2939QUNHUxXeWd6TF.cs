@@ -401,7 +401,7 @@ public sealed class ParameterTracks_OrXJe2939QUNHUxXeWd6TF
                 IInteractiveObject_I bodyObject;
                 VL.ImGui.Context nextContext;
                 // The per-track layout state is stored as an object and restored here. It can be
-                // null the first time a slot is seen, or after the slot was removed while hidden.
+                // null the first time a slot is seen, or after its track was hidden.
                 TrackLayoutState layoutState = CompilationHelper.Restore<TrackLayoutState>(drawState.State, context);
                 if (isVisible)
                 {
@@ -449,7 +449,7 @@ public sealed class ParameterTracks_OrXJe2939QUNHUxXeWd6TF
                 }
 
                 // The restored layout state is written back into the slot before the slot is
-                // updated or removed, so the iterator always sees the current state.
+                // updated, so the iterator always sees the current state.
                 if (base.__GetContext__().IsImmutable)
                 {
                     if (!AreEqual<object>(layoutState, drawState.State))
@@ -468,9 +468,11 @@ public sealed class ParameterTracks_OrXJe2939QUNHUxXeWd6TF
                 }
                 else
                 {
-                    // Removing the slot of a hidden track discards its layout cache. When the
-                    // track scrolls back into view, it is laid out again from scratch.
-                    drawIterator.Remove();
+                    // A hidden track keeps its slot, so the tracks after it keep theirs, but its
+                    // layout cache is disposed and dropped. When the track scrolls back into view,
+                    // it is laid out again from scratch.
+                    CompilationHelper.ShieldedDisposeForManagedFields(drawState);
+                    drawIterator.Update(new TrackDrawState());
                 }
                 imGuiContext = nextContext;
             }

@@ -621,7 +621,9 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.CompositionUI
                     }
                     else
                     {
-                        drawIterator.Remove();
+                        // A hidden track keeps its slot (so the tracks after it keep theirs) with an empty state.
+                        global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(drawState);
+                        drawIterator.Update(new ParameterTracks_OrXJe2939QUNHUxXeWd6TF.__HqAVme1qFtIPXlTKQlMyFg());
                     }
                     imGuiContext = nextImGuiContext;
                 }
