@@ -66,9 +66,9 @@ namespace _VL_Kairos_TimelineUI_.Kairos.TimelineUI.InterpolationUI.Utils
             if (cache is null)
                 cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<double, double, float, float, Stride.Core.Mathematics.RectangleF>, System.ValueTuple<float, float, float, double, double, double, float, System.ValueTuple<float, float, float, float, float, float>>>(new System.ValueTuple<float, float, float, double, double, double, float, System.ValueTuple<float, float, float, float, float, float>>(0, 0, 0, 0, 0, 0, 0, new System.ValueTuple<float, float, float, float, float, float>(0, 0, 0, 0, 0, 0)));
             // The cache key is from, to, zoom, tick and bounds; the camera itself is not part of
-            // it. A camera change that leaves zoom and tick unchanged, such as a pan that only
-            // moves the canvas time bounds read below, does not trigger a recompute, so the
-            // visible time range can lag until another key input changes.
+            // it. zoom and tick are the camera's center and width, and ParameterTracks sets the
+            // canvas time bounds read below from those and the body's left and right, the edges of
+            // these bounds: a pan changes the key, so the visible time range is recomputed.
             var __input__ = new System.ValueTuple<double, double, float, float, Stride.Core.Mathematics.RectangleF>(From_Time_Position_In, To_Time_Position_In, zoom, tick, Client_Bounds_In);
             var __outputCache__ = cache.Outputs;
             // __cachedResult__ is always zero here, so recomputing depends only on InputsChanged;
