@@ -45,5 +45,42 @@ namespace Kairos.UI.Tests
             Assert.False(playing);
             layer.Dispose();
         }
+
+        [Fact]
+        public void BpmEditor_PlusAndMinusStepTheClockTempo()
+        {
+            var clock = Clock_Kairos_C.Create(KairosClockModel_R.Create(Node("ClockModel")), Node("Clock"), false, false);
+            var layer = new ImGuiLayer();
+            var bpm = BPM_ImGui_MHI1hRV06U2MZpR2VGshXw.Create(Node("Bpm"));
+            IChannel<bool> slower = Channel.Create(false), faster = Channel.Create(false), minus = Channel.Create(false), plus = Channel.Create(false), tap = Channel.Create(false);
+            void Frames(int count)
+            {
+                for (var i = 0; i < count; i++)
+                    layer.RunFrame(() => bpm = bpm.Update(clock, layer.Context, null, true, slower, faster, minus, plus, tap, out _), fullscreenWindow: true);
+            }
+            float Tempo()
+            {
+                clock.GetBPM(out var tempo);
+                return tempo;
+            }
+            // The advanced editor shown; a tempo set on the clock is the editor's base.
+            Frames(1);
+            clock.SetBPM(120);
+            Frames(2);
+
+            // Holding + for half a second (30 frames) raises the tempo by a few tenths; holding - lowers it again.
+            plus.Value = true;
+            Frames(30);
+            plus.Value = false;
+            Frames(2);
+            var raised = Tempo();
+            Assert.InRange(raised, 120.2f, 121f);
+            minus.Value = true;
+            Frames(30);
+            minus.Value = false;
+            Frames(2);
+            Assert.InRange(Tempo(), 119f, raised - 0.2f);
+            layer.Dispose();
+        }
     }
 }

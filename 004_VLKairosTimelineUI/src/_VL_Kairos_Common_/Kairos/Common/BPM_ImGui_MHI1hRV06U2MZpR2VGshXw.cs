@@ -511,7 +511,9 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<int>, int>(tapCountChannelOut, newTapCount, "", tapCountChanged, out _);
                 
                 //SetValue
-                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<float>, float>(bpmChannel, newBpm, "", tapCountChanged, out _);
+                // The new BPM is pushed on a tap, and while a nudge button (- or +) is pressed once
+                // it differs from the clock's, so the nudge steps reach the clock.
+                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<float>, float>(bpmChannel, newBpm, "", tapCountChanged || ((canDecrease || canIncrease) && newBpm != clockBpm), out _);
                 
                 // In an immutable context a new state object is created only when some sub-node or
                 // the slot changed. Otherwise the same instance is kept so equality checks
