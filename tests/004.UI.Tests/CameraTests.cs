@@ -1,5 +1,8 @@
 using System;
+using System.Reactive.Subjects;
 using Stride.Core.Mathematics;
+using VL.Lib.IO;
+using VL.Lib.IO.Notifications;
 using Xunit;
 using _VL_Kairos_Common_.Kairos.Common;
 
@@ -43,6 +46,38 @@ namespace Kairos.UI.Tests
             Assert.Equal(x + 0.4f, Frame(0.4f), 4);
             Assert.Equal(x + 0.4f, Frame(0), 4);
             Assert.Equal(x - 0.2f, Frame(-0.6f), 4);
+        }
+
+        [Fact]
+        public void ARightDrag_PansOnlyWhileTheControlsAreEnabled()
+        {
+            // The controls of a camera over the canvas (0, 0)-(100, 100), fed by a mouse of their own.
+            var input = new Subject<INotification>();
+            var mouse = new InputDevices(input);
+            var builder = BuildLauncherKairosCameraControls_OwpDy7abnNhMjfGuGYnxPe.Create(Node("Controls"));
+            var area = new Vector2(200, 100);
+            float Frame(INotification notification, bool enabled)
+            {
+                if (notification != null)
+                    input.OnNext(notification);
+                builder = builder.Update(mouse, mouse, 1, false, enabled, new RectangleF(0, 0, 100, 100), out var controls, out _, out _);
+                controls.Split(out var pan, out _, out _, out _, out _, out _, out _, out _, out _);
+                return pan.X;
+            }
+            float Drag(float from, float to, bool enabled)
+            {
+                Vector2 At(float x) => new Vector2(x, 50);
+                return Frame(new MouseMoveNotification(At(from), area, At(from)), enabled)
+                    + Frame(new MouseDownNotification(At(from), area, At(from), MouseButtons.Right), enabled)
+                    + Frame(new MouseMoveNotification(At(to), area, At(to)), enabled)
+                    + Frame(new MouseUpNotification(At(to), area, At(to), MouseButtons.Right), enabled)
+                    + Frame(null, enabled);
+            }
+            Frame(null, true);
+
+            // A drag 10 to the right pans by it; with the controls disabled it pans nothing.
+            Assert.Equal(10f, Drag(50, 60, true), 4);
+            Assert.Equal(0f, Drag(50, 60, false), 4);
         }
 
         [Fact]

@@ -126,8 +126,8 @@ namespace _VL_Kairos_Common_.Kairos.Common
             // amount.
             positionDifference = positionDifference.Update<_VL_Kairos_Common_.__AdaptiveImplementations__DtB1sAuTwf7MpboMgQn2vP>(position, out positionDelta);
             // The bool becomes 1 or 0, so the pan delta passes through unchanged while dragging
-            // and is zeroed otherwise. Mouse moves without a drag never pan.
-            float dragFactor = System.Convert.ToSingle(dragging);
+            // with Enabled_In on, and is zeroed otherwise. Mouse moves without a drag never pan.
+            float dragFactor = System.Convert.ToSingle(dragging && Enabled_In);
             Stride.Core.Mathematics.Vector2 dragDelta;
             _CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply_Scale(positionDelta, dragFactor, out dragDelta);
             _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<int> wheelChanged = __p_F8GH2oluKBDLftSfbS7wOx;
@@ -226,9 +226,10 @@ namespace _VL_Kairos_Common_.Kairos.Common
             _CoreLibBasics_.Primitive.Boolean._Operations_.AND(flipFlopState, Enabled_In, out enabledState);
             _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr hoverEdge = __p_Tg1F5sxoCdvNNA56Bc8FrX;
             bool hoverUpEdge, hoverDownEdge;
-            // The down edge of the latch marks the end of a drag that began inside the bounds. It
-            // is stored in Hover_Changed and drives the mouse reset on the next Update.
-            hoverEdge = hoverEdge.Update(flipFlopState, out hoverUpEdge, out hoverDownEdge);
+            // The down edge of the enabled latch marks the end of a drag that began inside the
+            // bounds, or Enabled_In turned off during it. It is stored in Hover_Changed and drives
+            // the mouse reset on the next Update, which ends the drag.
+            hoverEdge = hoverEdge.Update(enabledState, out hoverUpEdge, out hoverDownEdge);
             Camera_Controls_Out = cameraControls;
             Up_Edge_Out = resetUpEdge;
             Hovered_Out = hovered;
