@@ -82,5 +82,26 @@ namespace Kairos.UI.Tests
             Assert.InRange(Tempo(), 119f, raised - 0.2f);
             layer.Dispose();
         }
+
+        [Fact]
+        public void BpmField_HandsOnItsContext_WithAndWithoutTheAdvancedEditor()
+        {
+            var clock = Clock_Kairos_C.Create(KairosClockModel_R.Create(Node("ClockModel")), Node("Clock"), false, false);
+            var layer = new ImGuiLayer();
+            var bpm = BPM_ImGui_MHI1hRV06U2MZpR2VGshXw.Create(Node("Bpm"));
+            IChannel<bool> slower = Channel.Create(false), faster = Channel.Create(false), minus = Channel.Create(false), plus = Channel.Create(false), tap = Channel.Create(false);
+            VL.ImGui.Context Frame(bool advanced)
+            {
+                VL.ImGui.Context after = null;
+                layer.RunFrame(() => bpm = bpm.Update(clock, layer.Context, null, advanced, slower, faster, minus, plus, tap, out after), fullscreenWindow: true);
+                return after;
+            }
+
+            // A widget placed after the field, or after the advanced row, gets the context to draw in.
+            var plain = Frame(false);
+            Assert.NotNull(plain);
+            Assert.Same(plain, Frame(true));
+            layer.Dispose();
+        }
     }
 }

@@ -474,7 +474,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 
                 //NodeOutput: Press (ImGui)
                 var plusNode = state.__p_GQc0atf13JVN5KMlK88yCw;
-                plusNode = plusNode.Update(sameLineContext5, OperatorPlus_In, plusLabel, stepSize, null, __v_U3qzNtSkIMfOOD9QmcqaKI, __v_HW7oL5var1FLpAlK7V5Rby, __v_KjsbDk4qXIRMZi5pISaJdE, __v_QYSqs3RajzAOp8SPaqSjPX, out _, out _, out bool plusPressed, out _);
+                plusNode = plusNode.Update(sameLineContext5, OperatorPlus_In, plusLabel, stepSize, null, __v_U3qzNtSkIMfOOD9QmcqaKI, __v_HW7oL5var1FLpAlK7V5Rby, __v_KjsbDk4qXIRMZi5pISaJdE, __v_QYSqs3RajzAOp8SPaqSjPX, out VL.ImGui.Context plusContext, out _, out bool plusPressed, out _);
                 
                 //If:
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(clockBpm, bpmUpperLimit, out bool belowUpperLimit);
@@ -566,10 +566,9 @@ namespace _VL_Kairos_Common_.Kairos.Common
                     state.__p_NMWOJ5iqQpuQLwp1B6oPg5 = tapCountChangedNode;
                     state.__slot_L9jFvBIuJ5jQalfvphvAXP = tapSlot;
                 }
-                // With the editor shown the returned context is null. Callers that chain more
-                // ImGui widgets after this one only get a usable context while the editor is
-                // hidden.
-                contextOut = null;
+                // With the editor shown, the context after its last button (plus) is passed on, so
+                // layout can continue after the row.
+                contextOut = plusContext;
             }
             else
             {
