@@ -103,5 +103,26 @@ namespace Kairos.UI.Tests
             Assert.Same(plain, Frame(true));
             layer.Dispose();
         }
+
+        [Fact]
+        public void BpmField_KeepsTheTempoInTheRangeSetOnIt()
+        {
+            var clock = Clock_Kairos_C.Create(KairosClockModel_R.Create(Node("ClockModel")), Node("Clock"), false, false);
+            var layer = new ImGuiLayer();
+            // The field's range set to 20 to 300 BPM, as a host sets a node's properties.
+            var bpm = (BPM_ImGui_MHI1hRV06U2MZpR2VGshXw)((VL.Core.IVLObject)BPM_ImGui_MHI1hRV06U2MZpR2VGshXw.Create(Node("Bpm")))
+                .With(new System.Collections.Generic.Dictionary<string, object> { ["BPMMin"] = 20f, ["BPMMax"] = 300f });
+            IChannel<bool> slower = Channel.Create(false), faster = Channel.Create(false), minus = Channel.Create(false), plus = Channel.Create(false), tap = Channel.Create(false);
+            void Frame() => layer.RunFrame(() => bpm = bpm.Update(clock, layer.Context, null, false, slower, faster, minus, plus, tap, out _), fullscreenWindow: true);
+            Frame();
+            Frame();
+
+            // A tempo of 400 set on the clock comes back through the field clamped to 300, frames after the range was set.
+            clock.SetBPM(400);
+            Frame();
+            clock.GetBPM(out var tempo);
+            Assert.Equal(300f, tempo);
+            layer.Dispose();
+        }
     }
 }

@@ -579,9 +579,8 @@ namespace _VL_Kairos_Common_.Kairos.Common
             
             Context_Out = contextOut;
             BPM_ImGui_MHI1hRV06U2MZpR2VGshXw result_A = this;
-            // Same copy-on-change rule for the node itself. Note that BPMMin and BPMMax are
-            // compared against and then overwritten with the fixed 1/800 limits, so after the
-            // first Update the range fields hold those limits.
+            // Same copy-on-change rule for the node itself. BPMMin and BPMMax keep the range read
+            // at the start of this Update, so a range set by the user stays.
             if (this.__GetContext__().IsImmutable)
             {
                 if (EqualityComparer<_VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<float>>.Default.Equals(bpmChannelNode, __p_MaEimJaNYmfNFdcupwiq3b) &&
@@ -592,12 +591,12 @@ namespace _VL_Kairos_Common_.Kairos.Common
                     EqualityComparer<object>.Default.Equals(state, __if_O4NxT83GrjkPQWdCGIOspb) &&
                     dragChanged == __slot_N9X9qVoAHmVPpCFXUdk2V2 &&
                     currentBpm == __slot_JMLUDt41rCkO4fk0xsZhFe &&
-                    bpmLowerLimit == BPMMin &&
-                    bpmUpperLimit == BPMMax)
+                    dragMin == BPMMin &&
+                    dragMax == BPMMax)
                     result_A = this;
                 else
                     result_A = new BPM_ImGui_MHI1hRV06U2MZpR2VGshXw(this)
-                    {__p_MaEimJaNYmfNFdcupwiq3b = bpmChannelNode, __customRegion_I5PiRlhfhZFNrkK9sYMqrI = region, __p_I5PiRlhfhZFNrkK9sYMqrI = forEachNode, __p_Ekjkn3zTydHMiToqioxoYe = setWidthNode, __p_UiH5CYaKQ4gQbPZUFkpWtF = dragNode, __if_O4NxT83GrjkPQWdCGIOspb = state, __slot_N9X9qVoAHmVPpCFXUdk2V2 = dragChanged, __slot_JMLUDt41rCkO4fk0xsZhFe = currentBpm, BPMMin = bpmLowerLimit, BPMMax = bpmUpperLimit};
+                    {__p_MaEimJaNYmfNFdcupwiq3b = bpmChannelNode, __customRegion_I5PiRlhfhZFNrkK9sYMqrI = region, __p_I5PiRlhfhZFNrkK9sYMqrI = forEachNode, __p_Ekjkn3zTydHMiToqioxoYe = setWidthNode, __p_UiH5CYaKQ4gQbPZUFkpWtF = dragNode, __if_O4NxT83GrjkPQWdCGIOspb = state, __slot_N9X9qVoAHmVPpCFXUdk2V2 = dragChanged, __slot_JMLUDt41rCkO4fk0xsZhFe = currentBpm, BPMMin = dragMin, BPMMax = dragMax};
             }
             else
             {
@@ -609,11 +608,10 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 this.__if_O4NxT83GrjkPQWdCGIOspb = state;
                 this.__slot_N9X9qVoAHmVPpCFXUdk2V2 = dragChanged;
                 this.__slot_JMLUDt41rCkO4fk0xsZhFe = currentBpm;
-                // In mutable mode BPMMin and BPMMax are replaced here by bpmLowerLimit and
-                // bpmUpperLimit (1 and 800). Later frames therefore clamp and drag within that
-                // range.
-                this.BPMMin = bpmLowerLimit;
-                this.BPMMax = bpmUpperLimit;
+                // In mutable mode BPMMin and BPMMax keep the range read at the start, so later
+                // frames clamp and drag within the range the user set.
+                this.BPMMin = dragMin;
+                this.BPMMax = dragMax;
             }
             
             return result_A;
