@@ -474,7 +474,7 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 
                 //NodeOutput: Press (ImGui)
                 var plusNode = state.__p_GQc0atf13JVN5KMlK88yCw;
-                plusNode = plusNode.Update(sameLineContext5, OperatorPlus_In, plusLabel, stepSize, null, __v_U3qzNtSkIMfOOD9QmcqaKI, __v_HW7oL5var1FLpAlK7V5Rby, __v_KjsbDk4qXIRMZi5pISaJdE, __v_QYSqs3RajzAOp8SPaqSjPX, out _, out _, out bool plusPressed, out _);
+                plusNode = plusNode.Update(sameLineContext5, OperatorPlus_In, plusLabel, stepSize, null, __v_U3qzNtSkIMfOOD9QmcqaKI, __v_HW7oL5var1FLpAlK7V5Rby, __v_KjsbDk4qXIRMZi5pISaJdE, __v_QYSqs3RajzAOp8SPaqSjPX, out VL.ImGui.Context plusContext, out _, out bool plusPressed, out _);
                 
                 //If:
                 _CoreLibBasics_.Primitive.Float32._Operations_.OperatorLess(clockBpm, bpmUpperLimit, out bool belowUpperLimit);
@@ -511,7 +511,9 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<int>, int>(tapCountChannelOut, newTapCount, "", tapCountChanged, out _);
                 
                 //SetValue
-                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<float>, float>(bpmChannel, newBpm, "", tapCountChanged, out _);
+                // The new BPM is pushed on a tap, and while a nudge button (- or +) is pressed once
+                // it differs from the clock's, so the nudge steps reach the clock.
+                _VL_Reactive_.Reactive.Channel._Operations_.SetValue<IChannel<float>, float>(bpmChannel, newBpm, "", tapCountChanged || ((canDecrease || canIncrease) && newBpm != clockBpm), out _);
                 
                 // In an immutable context a new state object is created only when some sub-node or
                 // the slot changed. Otherwise the same instance is kept so equality checks
@@ -564,10 +566,9 @@ namespace _VL_Kairos_Common_.Kairos.Common
                     state.__p_NMWOJ5iqQpuQLwp1B6oPg5 = tapCountChangedNode;
                     state.__slot_L9jFvBIuJ5jQalfvphvAXP = tapSlot;
                 }
-                // With the editor shown the returned context is null. Callers that chain more
-                // ImGui widgets after this one only get a usable context while the editor is
-                // hidden.
-                contextOut = null;
+                // With the editor shown, the context after its last button (plus) is passed on, so
+                // layout can continue after the row.
+                contextOut = plusContext;
             }
             else
             {
@@ -578,9 +579,8 @@ namespace _VL_Kairos_Common_.Kairos.Common
             
             Context_Out = contextOut;
             BPM_ImGui_MHI1hRV06U2MZpR2VGshXw result_A = this;
-            // Same copy-on-change rule for the node itself. Note that BPMMin and BPMMax are
-            // compared against and then overwritten with the fixed 1/800 limits, so after the
-            // first Update the range fields hold those limits.
+            // Same copy-on-change rule for the node itself. BPMMin and BPMMax keep the range read
+            // at the start of this Update, so a range set by the user stays.
             if (this.__GetContext__().IsImmutable)
             {
                 if (EqualityComparer<_VL_Reactive_.Reactive.Channel_OABFs2RUweQPCBnk4KbgaM<float>>.Default.Equals(bpmChannelNode, __p_MaEimJaNYmfNFdcupwiq3b) &&
@@ -591,12 +591,12 @@ namespace _VL_Kairos_Common_.Kairos.Common
                     EqualityComparer<object>.Default.Equals(state, __if_O4NxT83GrjkPQWdCGIOspb) &&
                     dragChanged == __slot_N9X9qVoAHmVPpCFXUdk2V2 &&
                     currentBpm == __slot_JMLUDt41rCkO4fk0xsZhFe &&
-                    bpmLowerLimit == BPMMin &&
-                    bpmUpperLimit == BPMMax)
+                    dragMin == BPMMin &&
+                    dragMax == BPMMax)
                     result_A = this;
                 else
                     result_A = new BPM_ImGui_MHI1hRV06U2MZpR2VGshXw(this)
-                    {__p_MaEimJaNYmfNFdcupwiq3b = bpmChannelNode, __customRegion_I5PiRlhfhZFNrkK9sYMqrI = region, __p_I5PiRlhfhZFNrkK9sYMqrI = forEachNode, __p_Ekjkn3zTydHMiToqioxoYe = setWidthNode, __p_UiH5CYaKQ4gQbPZUFkpWtF = dragNode, __if_O4NxT83GrjkPQWdCGIOspb = state, __slot_N9X9qVoAHmVPpCFXUdk2V2 = dragChanged, __slot_JMLUDt41rCkO4fk0xsZhFe = currentBpm, BPMMin = bpmLowerLimit, BPMMax = bpmUpperLimit};
+                    {__p_MaEimJaNYmfNFdcupwiq3b = bpmChannelNode, __customRegion_I5PiRlhfhZFNrkK9sYMqrI = region, __p_I5PiRlhfhZFNrkK9sYMqrI = forEachNode, __p_Ekjkn3zTydHMiToqioxoYe = setWidthNode, __p_UiH5CYaKQ4gQbPZUFkpWtF = dragNode, __if_O4NxT83GrjkPQWdCGIOspb = state, __slot_N9X9qVoAHmVPpCFXUdk2V2 = dragChanged, __slot_JMLUDt41rCkO4fk0xsZhFe = currentBpm, BPMMin = dragMin, BPMMax = dragMax};
             }
             else
             {
@@ -608,11 +608,10 @@ namespace _VL_Kairos_Common_.Kairos.Common
                 this.__if_O4NxT83GrjkPQWdCGIOspb = state;
                 this.__slot_N9X9qVoAHmVPpCFXUdk2V2 = dragChanged;
                 this.__slot_JMLUDt41rCkO4fk0xsZhFe = currentBpm;
-                // In mutable mode BPMMin and BPMMax are replaced here by bpmLowerLimit and
-                // bpmUpperLimit (1 and 800). Later frames therefore clamp and drag within that
-                // range.
-                this.BPMMin = bpmLowerLimit;
-                this.BPMMax = bpmUpperLimit;
+                // In mutable mode BPMMin and BPMMax keep the range read at the start, so later
+                // frames clamp and drag within the range the user set.
+                this.BPMMin = dragMin;
+                this.BPMMax = dragMax;
             }
             
             return result_A;
