@@ -52,5 +52,31 @@ namespace STCreator.Tests
                 Assert.Equal("/music/song.wav", loaded.Item5);
             }
         }
+
+        [Fact]
+        public void The_saved_track_values_replace_the_start_values_from_a_set_load_until_a_reset()
+        {
+            using (var app = new TestApp())
+            {
+                Spread<Spread<Spread<Spread<float>>>> Track(float value) => Spread.Create(Spread.Create(Spread.Create(Spread.Create(0f, value))));
+                var start = Spread.Create(Track(1), Track(2), Track(3));
+                var saved = Tuple.Create(Spread.Create(Track(7), Track(8), Track(9)), Spread<Spread<Spread<int>>>.Empty, Spread<float>.Empty, Spread<string>.Empty);
+                var decoder = SavedParamDecoder_EBoJouW3z17NJhBPyt5cLW.Create(app.Context);
+                Spread<Spread<Spread<Spread<float>>>> objects = null, timecodes = null;
+                // the outputs trail the inputs by two frames
+                void Frames(bool setLoaded, bool reset)
+                {
+                    for (int frame = 0; frame < 3; frame++)
+                        decoder = decoder.Update(start, saved, setLoaded && frame == 0, reset && frame == 0, out objects, out _, out timecodes);
+                }
+                Frames(false, false);
+                Assert.Equal(1f, objects[0][0][0][1]);
+                Frames(true, false);
+                Assert.Equal(7f, objects[0][0][0][1]);
+                Assert.Equal(9f, timecodes[0][0][0][1]);
+                Frames(false, true);
+                Assert.Equal(1f, objects[0][0][0][1]);
+            }
+        }
     }
 }

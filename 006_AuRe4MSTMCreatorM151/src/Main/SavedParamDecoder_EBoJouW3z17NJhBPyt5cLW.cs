@@ -112,7 +112,9 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             Spread<float> @params_5_out;
             Spread<string> @params_3_out;
             _CoreLibBasics_.Primitive.Tuple__4_Items._Operations_.Tuple_Split(@savedParameters, out @params_6_out, out @params_4_out, out @params_5_out, out @params_3_out);
-            int @switchIndex = 0;
+            bool @loadedState;
+            @__p_EzjPkQtjZ0OM2ZBKilZQoL_In = @__p_EzjPkQtjZ0OM2ZBKilZQoL_In.@GetState(out @loadedState);
+            int @switchIndex = System.Convert.ToInt32(@loadedState);
             var @inputBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(this.@__pin_group_Input_In_OBvaB5NctrUPPyF5m37ZX4, 2);
             @inputBuilder.Add(@tMStartValues);
             @inputBuilder.Add(@params_6_out);
