@@ -131,5 +131,16 @@ namespace STCreator.Tests
                 Assert.Equal(new[] { 0, 5, 0 }, objects.ToArray());
             }
         }
+
+        [Fact]
+        public void A_spectrorectangle_lies_at_the_given_position_and_size()
+        {
+            using (var app = new TestApp())
+            {
+                _AuRe4MSTMCreatorM1_5_1_.Main.Design.Spectrorectangle._Operations_.CreateSpectrorectangle(new Vector2(2, 1), new Vector2(4, 2), out var layer);
+                // centred on the position
+                Assert.Equal(new RectangleF(0, 0, 4, 2), layer.Bounds);
+            }
+        }
     }
 }

@@ -100,5 +100,13 @@ namespace _007.Tests
             Assert.Equal(1f, controls[0]);
             Assert.Equal(new[] { 0.5f, 0.25f }, live[0]);
         }
+
+        [Fact]
+        public void SpectrorectangleLiesAtTheGivenPositionAndSize()
+        {
+            _AuRe4MTCMCreatorM1_5_2_.Main.Design.Spectrorectangle._Operations_.CreateSpectrorectangle(new Stride.Core.Mathematics.Vector2(2, 1), new Stride.Core.Mathematics.Vector2(4, 2), out var layer);
+            // centred on the position
+            Assert.Equal(new Stride.Core.Mathematics.RectangleF(0, 0, 4, 2), layer.Bounds);
+        }
     }
 }
