@@ -133,6 +133,34 @@ namespace STCreator.Tests
         }
 
         [Fact]
+        public void The_beamer_panels_live_view_shows_the_camera_image()
+        {
+            using (var app = new TestApp())
+            using (var bitmap = new SkiaSharp.SKBitmap(8, 8))
+            using (var surface = SkiaSharp.SKSurface.Create(new SkiaSharp.SKImageInfo(400, 300)))
+            {
+                bitmap.Erase(SkiaSharp.SKColors.Magenta);
+                _VL_Skia_.Graphics.Skia.Imaging._Operations_.ToImage(SkiaSharp.SKImage.FromBitmap(bitmap), out var image);
+                var beamer = beamerUI_ExwEM3mYzHCQHhczucTDaU.Create(app.Context);
+                var root = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.CreateDefault();
+                for (int frame = 0; frame < 3; frame++)
+                {
+                    beamer = beamer.Update(1, Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>.Empty, new Vector2(4, 3),
+                        Spread<Spread<Vector3>>.Empty, Spread<Spread<string>>.Empty, image, Spread<int>.Empty, Spread<Spread<float>>.Empty, out var panel, out _, out _);
+                    root.SetInput(panel).Update(true);
+                }
+                root.GetLayer(out var layer);
+                surface.Canvas.Clear(SkiaSharp.SKColors.Black);
+                surface.Canvas.Scale(100);
+                layer.Render(new VL.Skia.CallerInfo(surface.Canvas, new SkiaSharp.SKRect(0, 0, 400, 300), SkiaSharp.SKMatrix.CreateScale(100, 100)));
+                // the live view spans the panel's width at its top
+                using (var shot = surface.Snapshot())
+                using (var pixels = SkiaSharp.SKBitmap.FromImage(shot))
+                    Assert.Contains(Enumerable.Range(0, 400), x => pixels.GetPixel(x, 50) == SkiaSharp.SKColors.Magenta);
+            }
+        }
+
+        [Fact]
         public void A_spectrorectangle_lies_at_the_given_position_and_size()
         {
             using (var app = new TestApp())

@@ -424,8 +424,8 @@ namespace _AuRe4MSTMCreatorM1_5_1_.Main
             var liveViewImage = this.__p_UvA5K9aMBCuNV9peXnkCdo;
             var liveViewAnchor = __v_HRG5KUNG2y4LTp3uOvz6oH;
             liveViewImage = liveViewImage.SetPositionSize(ActualPosition_Out5, liveViewSize, liveViewAnchor);
-            // The image widget is positioned and sized here, but ColorImage_In is not passed to it
-            // in this method.
+            // The image widget shows ColorImage_In, fitted into its rectangle.
+            liveViewImage = liveViewImage.SetImage(ColorImage_In, VL.Lib.Mathematics.SizeMode.FitIn);
             liveViewImage = liveViewImage.GetWidget(out var liveViewWidget);
 
             // The layout expects 18 slots in a fixed order. Empty default elements hold the unused
