@@ -100,20 +100,20 @@ namespace _AuRe4MSTMCreatorM1_4_
                     {
                         var state = global::VL.AppServices.CompilationHelper.Restore<ProcessorState>(stateInput, Context);
                         var Arg_In_308 = (global::_VL_Elementa_Core_.Elementa.Core.IElementum_I)inputs[0];
-                        // incomingLinks holds three entries per link in a fixed order: the value,
-                        // its changed flag and its connected state.
+                        // incomingLinks holds one value per link, in the order the owner adds them: the
+                        // processor settings, Open (the element's Enabled) and the refresh flag.
                         var Arg_Component_Processor_Settings_In_310 = (global::_VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I)incomingLinks[0 + 0];
-                        var pin_changed616 = (bool)incomingLinks[0 + 1];
-                        var pin_connectedState125 = (bool)incomingLinks[0 + 2];
+                        var enabled = (bool)incomingLinks[0 + 1];
+                        var refresh = (bool)incomingLinks[0 + 2];
 
                         var elementa = state.__p_KPKZkYAerETO9emsAUoseK;
                         // Each call returns the Elementa value to carry forward, so every step
                         // reassigns it and the final value is what gets stored in the state.
                         elementa = elementa.SetInput(Arg_In_308);
-                        // Update runs only when the incoming link reports a change; otherwise the
+                        // Update runs only on a frame the refresh flag is set; otherwise the
                         // element keeps its last update and only its input is refreshed.
-                        if (pin_changed616)
-                            elementa = elementa.Update(pin_connectedState125);
+                        if (refresh)
+                            elementa = elementa.Update(enabled);
 
                         global::VL.Skia.ILayer Layer;
                         // Layer and context are read before the new processor settings are
