@@ -39,7 +39,7 @@ using Stride.Core.Mathematics;
 namespace _VL_JalbeVo_.JalbeVo.Compositor2D
 {
     [VL.Core.CompilerServices.PrivateImpl]
-    internal abstract partial class Circle_Compositor2D_R<T> : VL.Core.IVLObject
+    public abstract partial class Circle_Compositor2D_R<T> : VL.Core.IVLObject
     {
         /// <summary>
         /// Returns this same instance and hands out the current layer, which may be null when no
