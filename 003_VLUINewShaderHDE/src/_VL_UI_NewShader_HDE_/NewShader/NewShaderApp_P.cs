@@ -757,7 +757,7 @@ namespace _VL_UI_NewShader_HDE_.NewShader
                     var collect0 = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.ImGui.FontConfig>(view4.__pin_group_Input_In_Gq0JSzqOV6cN8wazmlImtf, 1);
                     collect0.Add(output1);
                     var updated = collect0.Commit();
-                    // Wraps the one-element spread of font configs as the region output. The
+                    // Wraps the font config in a one-element spread as the region output. The
                     // font-size ForEach reads this output through a channel.
                     _VL_Collections_.Collections.Spread._Operations_.FromValue<VL.ImGui.FontConfig>(output1, out VL.Lib.Collections.Spread<VL.ImGui.FontConfig> f_);
                     if (__GetContext__().IsImmutable)
